@@ -1,0 +1,40 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+	sealed public partial class MainForm:RibbonForm
+	{
+		IContainer ComponentContainer = null;
+
+void ConfirmCloseAllChildren(object a,EventArgs b)
+{
+// No children, no prompt.
+if(MdiChildren.Length==0){return;}
+if(MessageBox.Show(Tooling.Translate.LngM(ResourceStrings.LookupString(1733056950),ResourceStrings.LookupString(1733056930)),ResourceStrings.LookupString(1733090603),MessageBoxButtons.YesNo,MessageBoxIcon.Question)==DialogResult.No){return;}
+// Only reached on Yes; any child's closing handler can still cancel its own Close.
+foreach(Form f in MdiChildren){f.Close();}
+}
+
+/// <summary>
+/// Null sender and arguments are passed, so the target handlers must not read them.
+/// </summary>
+void ForwardFirstCommand(object a,EventArgs b){OnSupportWebClick(null,null);}
+void ForwardSecondCommand(object a,EventArgs b){OnRegistrationClick(null,null);}
+
+void OpenExternalLink(object a,EventArgs b)
+{
+System.Diagnostics.Process.Start(ResourceStrings.LookupString(1733076691));
+}
+
+protected override void Dispose(bool disposing)
+{
+if(disposing)
+{
+if(ComponentContainer!=null)
+{
+ComponentContainer.Dispose();
+}
+}
+base.Dispose(disposing);
+}
+	}

@@ -1,0 +1,16 @@
+public sealed partial class CalculationForm : OperationForm
+{
+    #region Fields
+    /// <summary>
+    /// Record the form works on; set only through SetContext.
+    /// </summary>
+    private ValueRecord context;
+    #endregion
+    #region internal method
+    internal void SetContext(ValueRecord a) { this.context = a; }
+    /// <summary>
+    /// hasChanges is declared outside this part of the class.
+    /// </summary>
+    internal void SetHasChanges(bool a) { this.hasChanges = a; }
+    #endregion
+}

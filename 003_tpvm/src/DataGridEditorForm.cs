@@ -1,0 +1,484 @@
+using System.Drawing;
+using System.Windows.Forms;
+using TpvControls;
+
+/// <summary>
+/// Designer-built editor for an order's initial and extra dishes. Both grids forbid adding,
+/// deleting and resizing rows and allow one full-row selection at a time.
+/// </summary>
+public sealed class DataGridEditorForm : Form {
+  private System.ComponentModel.IContainer components;
+  private MyButton autoSortButton, saveCloseButton;
+  private MyGroupBoxMOD discountGroupBox;
+  private Label discountBeforeValueLabel;
+  private Label discountAfterValueLabel;
+  private Label discountBeforeCaptionLabel;
+  private Label discountAfterCaptionLabel;
+  private MyGroupBoxMOD expenseGroupBox;
+  private Label expenseAfterValueLabel;
+  private Label expenseBeforeValueLabel;
+  private Label expenseBeforeCaptionLabel;
+  private Label expenseAfterCaptionLabel;
+  private MyButton addStockButton;
+  private Label additionalOrderLabel;
+  private Label initialOrderLabel;
+  private MyGroupBoxMOD pointsGroupBox;
+  private Label pvcoNoteLabel;
+  private RadioButton pointDeductionRadioButton;
+  private MyTextBox starsPerTenThousandTextBox;
+  private Label starsPerTenThousandLabel;
+  private RadioButton thbRadioButton;
+  private MyTextBox pointsPerTextBox;
+  private Label pointsPerLabel;
+  private RadioButton pvcoRadioButton;
+  private MyButton cancelStockAdditionalButton, selectAllAdditionalButton, cancelStockInitialButton, selectAllInitialButton;
+  private MyDataGridView initialOrderGrid, additionalOrderGrid;
+  private Label codeLabel;
+
+  public DataGridEditorForm() {
+    InitializeComponent();
+  }
+
+  /// <summary>
+  /// Disposing the container also releases components registered in it; child controls are released
+  /// by the base Form.
+  /// </summary>
+  protected override void Dispose(bool disposing) {
+    if (disposing && components != null) {
+      components.Dispose();
+    }
+    base.Dispose(disposing);
+  }
+
+  /// <summary>
+  /// Layout is suspended on the form, the three group boxes and both grids until every property is
+  /// set, so controls are not laid out repeatedly mid-setup.
+  /// </summary>
+  private void InitializeComponent() {
+    DataGridViewCellStyle initialHeaderStyle = new DataGridViewCellStyle();
+    DataGridViewCellStyle initialCellStyle = new DataGridViewCellStyle();
+    DataGridViewCellStyle initialRowsStyle = new DataGridViewCellStyle();
+    DataGridViewCellStyle additionalHeaderStyle = new DataGridViewCellStyle();
+    DataGridViewCellStyle additionalCellStyle = new DataGridViewCellStyle();
+    DataGridViewCellStyle additionalRowsStyle = new DataGridViewCellStyle();
+    this.autoSortButton = new TpvControls.MyButton();
+    this.saveCloseButton = new TpvControls.MyButton();
+    this.discountGroupBox = new TpvControls.MyGroupBoxMOD();
+    this.discountBeforeValueLabel = new Label();
+    this.discountAfterValueLabel = new Label();
+    this.discountBeforeCaptionLabel = new Label();
+    this.discountAfterCaptionLabel = new Label();
+    this.expenseGroupBox = new TpvControls.MyGroupBoxMOD();
+    this.expenseAfterValueLabel = new Label();
+    this.expenseBeforeValueLabel = new Label();
+    this.expenseBeforeCaptionLabel = new Label();
+    this.expenseAfterCaptionLabel = new Label();
+    this.addStockButton = new TpvControls.MyButton();
+    this.additionalOrderLabel = new Label();
+    this.initialOrderLabel = new Label();
+    this.pointsGroupBox = new TpvControls.MyGroupBoxMOD();
+    this.pvcoNoteLabel = new Label();
+    this.pointDeductionRadioButton = new RadioButton();
+    this.starsPerTenThousandTextBox = new TpvControls.MyTextBox();
+    this.starsPerTenThousandLabel = new Label();
+    this.thbRadioButton = new RadioButton();
+    this.pointsPerTextBox = new TpvControls.MyTextBox();
+    this.pointsPerLabel = new Label();
+    this.pvcoRadioButton = new RadioButton();
+    this.cancelStockAdditionalButton = new TpvControls.MyButton();
+    this.selectAllAdditionalButton = new TpvControls.MyButton();
+    this.cancelStockInitialButton = new TpvControls.MyButton();
+    this.selectAllInitialButton = new TpvControls.MyButton();
+    this.initialOrderGrid = new TpvControls.MyDataGridView();
+    this.additionalOrderGrid = new TpvControls.MyDataGridView();
+    this.codeLabel = new Label();
+    this.discountGroupBox.SuspendLayout();
+    this.expenseGroupBox.SuspendLayout();
+    this.pointsGroupBox.SuspendLayout();
+    ((System.ComponentModel.ISupportInitialize)(this.initialOrderGrid)).BeginInit();
+    ((System.ComponentModel.ISupportInitialize)(this.additionalOrderGrid)).BeginInit();
+    this.SuspendLayout();
+    this.autoSortButton.BackColor = System.Drawing.Color.Gainsboro;
+    this.autoSortButton.Location = new System.Drawing.Point(724, 176);
+    this.autoSortButton.Name = "bjh";
+    this.autoSortButton.RoundCorners = ((TpvControls.Corners)((((TpvControls.Corners.TopRight | 
+    TpvControls.Corners.TopLeft) 
+    | TpvControls.Corners.BottomRight) 
+    | TpvControls.Corners.BottomLeft)));
+    this.autoSortButton.Size = new System.Drawing.Size(192, 23);
+    this.autoSortButton.TabIndex = 88;
+    this.autoSortButton.Text = "<เรียงลำดับอัตโนมัติ>";
+    this.saveCloseButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+    this.saveCloseButton.BackColor = System.Drawing.Color.Gainsboro;
+    this.saveCloseButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+    this.saveCloseButton.ImageIndex = 1;
+    this.saveCloseButton.Location = new System.Drawing.Point(786, 726);
+    this.saveCloseButton.Name = "bji";
+    this.saveCloseButton.RoundCorners = ((TpvControls.Corners)((((TpvControls.Corners.TopRight | 
+    TpvControls.Corners.TopLeft) 
+    | TpvControls.Corners.BottomRight) 
+    | TpvControls.Corners.BottomLeft)));
+    this.saveCloseButton.Size = new System.Drawing.Size(101, 23);
+    this.saveCloseButton.TabIndex = 84;
+    this.saveCloseButton.Text = "บันทึก/ปิดจอ";
+    this.discountGroupBox.BorderColor = System.Drawing.SystemColors.ControlDarkDark;
+    this.discountGroupBox.BorderColorLight = System.Drawing.SystemColors.ControlLightLight;
+    this.discountGroupBox.BorderRadius = 1;
+    this.discountGroupBox.Controls.Add(this.discountBeforeValueLabel);
+    this.discountGroupBox.Controls.Add(this.discountAfterValueLabel);
+    this.discountGroupBox.Controls.Add(this.discountBeforeCaptionLabel);
+    this.discountGroupBox.Controls.Add(this.discountAfterCaptionLabel);
+    this.discountGroupBox.Location = new System.Drawing.Point(12, 442);
+    this.discountGroupBox.Name = "bjj";
+    this.discountGroupBox.Size = new System.Drawing.Size(571, 62);
+    this.discountGroupBox.TabIndex = 87;
+    this.discountGroupBox.TabStop = false;
+    this.discountGroupBox.Text = "ส่วนลด";
+    this.discountBeforeValueLabel.BorderStyle = BorderStyle.FixedSingle;
+    this.discountBeforeValueLabel.Location = new System.Drawing.Point(80, 26);
+    this.discountBeforeValueLabel.Name = "bjk";
+    this.discountBeforeValueLabel.Size = new System.Drawing.Size(82, 20);
+    this.discountBeforeValueLabel.TabIndex = 60;
+    this.discountBeforeValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+    this.discountAfterValueLabel.BorderStyle = BorderStyle.FixedSingle;
+    this.discountAfterValueLabel.Location = new System.Drawing.Point(251, 24);
+    this.discountAfterValueLabel.Name = "bjl";
+    this.discountAfterValueLabel.Size = new System.Drawing.Size(82, 20);
+    this.discountAfterValueLabel.TabIndex = 60;
+    this.discountAfterValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+    this.discountBeforeCaptionLabel.AutoSize = true;
+    this.discountBeforeCaptionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+    this.discountBeforeCaptionLabel.Location = new System.Drawing.Point(10, 30);
+    this.discountBeforeCaptionLabel.Name = "bjm";
+    this.discountBeforeCaptionLabel.Size = new System.Drawing.Size(60, 13);
+    this.discountBeforeCaptionLabel.TabIndex = 70;
+    this.discountBeforeCaptionLabel.Text = "ราคาก่อนลด";
+    this.discountAfterCaptionLabel.AutoSize = true;
+    this.discountAfterCaptionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+    this.discountAfterCaptionLabel.Location = new System.Drawing.Point(168, 28);
+    this.discountAfterCaptionLabel.Name = "bjn";
+    this.discountAfterCaptionLabel.Size = new System.Drawing.Size(69, 13);
+    this.discountAfterCaptionLabel.TabIndex = 68;
+    this.discountAfterCaptionLabel.Text = "ราคาหลังลด";
+    this.expenseGroupBox.BorderColor = System.Drawing.SystemColors.ControlDarkDark;
+    this.expenseGroupBox.BorderColorLight = System.Drawing.SystemColors.ControlLightLight;
+    this.expenseGroupBox.BorderRadius = 1;
+    this.expenseGroupBox.Controls.Add(this.expenseAfterValueLabel);
+    this.expenseGroupBox.Controls.Add(this.expenseBeforeValueLabel);
+    this.expenseGroupBox.Controls.Add(this.expenseBeforeCaptionLabel);
+    this.expenseGroupBox.Controls.Add(this.expenseAfterCaptionLabel);
+    this.expenseGroupBox.Location = new System.Drawing.Point(12, 41);
+    this.expenseGroupBox.Name = "bjo";
+    this.expenseGroupBox.Size = new System.Drawing.Size(577, 62);
+    this.expenseGroupBox.TabIndex = 86;
+    this.expenseGroupBox.TabStop = false;
+    this.expenseGroupBox.Text = "ค่าใช้จ่าย";
+    this.expenseAfterValueLabel.BorderStyle = BorderStyle.FixedSingle;
+    this.expenseAfterValueLabel.Location = new System.Drawing.Point(324, 24);
+    this.expenseAfterValueLabel.Name = "bjp";
+    this.expenseAfterValueLabel.Size = new System.Drawing.Size(82, 20);
+    this.expenseAfterValueLabel.TabIndex = 60;
+    this.expenseAfterValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+    this.expenseBeforeValueLabel.BorderStyle = BorderStyle.FixedSingle;
+    this.expenseBeforeValueLabel.Location = new System.Drawing.Point(93, 27);
+    this.expenseBeforeValueLabel.Name = "bjq";
+    this.expenseBeforeValueLabel.Size = new System.Drawing.Size(82, 20);
+    this.expenseBeforeValueLabel.TabIndex = 60;
+    this.expenseBeforeValueLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+    this.expenseBeforeCaptionLabel.AutoSize = true;
+    this.expenseBeforeCaptionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+    this.expenseBeforeCaptionLabel.Location = new System.Drawing.Point(10, 31);
+    this.expenseBeforeCaptionLabel.Name = "bjr";
+    this.expenseBeforeCaptionLabel.Size = new System.Drawing.Size(60, 13);
+    this.expenseBeforeCaptionLabel.TabIndex = 67;
+    this.expenseBeforeCaptionLabel.Text = "ราคาก่อนลด";
+    this.expenseAfterCaptionLabel.AutoSize = true;
+    this.expenseAfterCaptionLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+    this.expenseAfterCaptionLabel.Location = new System.Drawing.Point(237, 28);
+    this.expenseAfterCaptionLabel.Name = "bjs";
+    this.expenseAfterCaptionLabel.Size = new System.Drawing.Size(69, 13);
+    this.expenseAfterCaptionLabel.TabIndex = 71;
+    this.expenseAfterCaptionLabel.Text = "ราคาหลังลด";
+    this.addStockButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+    this.addStockButton.BackColor = System.Drawing.Color.Gainsboro;
+    this.addStockButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+    this.addStockButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+    this.addStockButton.ImageIndex = 0;
+    this.addStockButton.Location = new System.Drawing.Point(786, 699);
+    this.addStockButton.Name = "bjt";
+    this.addStockButton.RoundCorners = ((TpvControls.Corners)((((TpvControls.Corners.TopRight | 
+    TpvControls.Corners.TopLeft) 
+    | TpvControls.Corners.BottomRight) 
+    | TpvControls.Corners.BottomLeft)));
+    this.addStockButton.Size = new System.Drawing.Size(101, 23);
+    this.addStockButton.TabIndex = 83;
+    this.addStockButton.Text = "เพิ่ม STOCK";
+    this.additionalOrderLabel.AutoSize = true;
+    this.additionalOrderLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+    this.additionalOrderLabel.Location = new System.Drawing.Point(9, 420);
+    this.additionalOrderLabel.Name = "bju";
+    this.additionalOrderLabel.Size = new System.Drawing.Size(116, 13);
+    this.additionalOrderLabel.TabIndex = 77;
+    this.additionalOrderLabel.Text = "อาหารที่สั่งเพิ่มเติม:";
+    this.initialOrderLabel.AutoSize = true;
+    this.initialOrderLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+    this.initialOrderLabel.Location = new System.Drawing.Point(21, 19);
+    this.initialOrderLabel.Name = "bjv";
+    this.initialOrderLabel.Size = new System.Drawing.Size(101, 13);
+    this.initialOrderLabel.TabIndex = 78;
+    this.initialOrderLabel.Text = "เริ่มต้นอาหารที่สั่ง:";
+    this.pointsGroupBox.BorderColor = System.Drawing.SystemColors.ControlDarkDark;
+    this.pointsGroupBox.BorderColorLight = System.Drawing.SystemColors.ControlLightLight;
+    this.pointsGroupBox.BorderRadius = 1;
+    this.pointsGroupBox.Controls.Add(this.pvcoNoteLabel);
+    this.pointsGroupBox.Controls.Add(this.pointDeductionRadioButton);
+    this.pointsGroupBox.Controls.Add(this.starsPerTenThousandTextBox);
+    this.pointsGroupBox.Controls.Add(this.starsPerTenThousandLabel);
+    this.pointsGroupBox.Controls.Add(this.thbRadioButton);
+    this.pointsGroupBox.Controls.Add(this.pointsPerTextBox);
+    this.pointsGroupBox.Controls.Add(this.pointsPerLabel);
+    this.pointsGroupBox.Controls.Add(this.pvcoRadioButton);
+    this.pointsGroupBox.Location = new System.Drawing.Point(724, 41);
+    this.pointsGroupBox.Name = "bjw";
+    this.pointsGroupBox.Size = new System.Drawing.Size(192, 129);
+    this.pointsGroupBox.TabIndex = 85;
+    this.pointsGroupBox.TabStop = false;
+    this.pointsGroupBox.Text = "สะสมแต้มบัตรอายอด";
+    this.pvcoNoteLabel.Location = new System.Drawing.Point(32, 135);
+    this.pvcoNoteLabel.Name = "bjx";
+    this.pvcoNoteLabel.Size = new System.Drawing.Size(121, 47);
+    this.pvcoNoteLabel.TabIndex = 1;
+    this.pvcoNoteLabel.Text = "คำนวนเป็นยอด PVCO เป็นเกณฑ์แต้มสะสม (เอาราคาค่าอาหาร แล้วหารด้วยค่า PVCO)";
+    this.pvcoNoteLabel.Visible = false;
+    this.pointDeductionRadioButton.AutoSize = true;
+    this.pointDeductionRadioButton.Location = new System.Drawing.Point(13, 180);
+    this.pointDeductionRadioButton.Name = "bjy";
+    this.pointDeductionRadioButton.Size = new System.Drawing.Size(128, 17);
+    this.pointDeductionRadioButton.TabIndex = 0;
+    this.pointDeductionRadioButton.Text = "คำนวนตัดแต้มเป็น POINT";
+    this.pointDeductionRadioButton.UseVisualStyleBackColor = true;
+    this.pointDeductionRadioButton.Visible = false;
+    this.starsPerTenThousandTextBox.BorderColor = System.Drawing.Color.Black;
+    this.starsPerTenThousandTextBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+    this.starsPerTenThousandTextBox.EnableNegativeNumber = false;
+    this.starsPerTenThousandTextBox.InputType = TpvControls.MyTextBox.InputTypeEnum.IntegerCanFormat;
+    this.starsPerTenThousandTextBox.Location = new System.Drawing.Point(93, 46);
+    this.starsPerTenThousandTextBox.MaxValue = 2147483647;
+    this.starsPerTenThousandTextBox.Name = "bjz";
+    this.starsPerTenThousandTextBox.Size = new System.Drawing.Size(82, 20);
+    this.starsPerTenThousandTextBox.TabIndex = 2;
+    this.starsPerTenThousandTextBox.Text = "1";
+    this.starsPerTenThousandTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+    this.starsPerTenThousandTextBox.UseAsNumericTextBox = false;
+    this.starsPerTenThousandTextBox.WaterMarkColor = System.Drawing.Color.Gray;
+    this.starsPerTenThousandTextBox.WaterMarkText = "";
+    this.starsPerTenThousandLabel.AutoSize = true;
+    this.starsPerTenThousandLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+    this.starsPerTenThousandLabel.Location = new System.Drawing.Point(10, 48);
+    this.starsPerTenThousandLabel.Name = "bka";
+    this.starsPerTenThousandLabel.Size = new System.Drawing.Size(72, 13);
+    this.starsPerTenThousandLabel.TabIndex = 2;
+    this.starsPerTenThousandLabel.Text = "ดาว/1 หมื่น";
+    this.thbRadioButton.AutoSize = true;
+    this.thbRadioButton.Checked = true;
+    this.thbRadioButton.Enabled = false;
+    this.thbRadioButton.Location = new System.Drawing.Point(13, 72);
+    this.thbRadioButton.Name = "bkb";
+    this.thbRadioButton.Size = new System.Drawing.Size(133, 17);
+    this.thbRadioButton.TabIndex = 0;
+    this.thbRadioButton.TabStop = true;
+    this.thbRadioButton.Text = "คำนวนเป็นยอด THB 1฿";
+    this.thbRadioButton.UseVisualStyleBackColor = true;
+    this.pointsPerTextBox.BorderColor = System.Drawing.Color.Black;
+    this.pointsPerTextBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+    this.pointsPerTextBox.EnableNegativeNumber = false;
+    this.pointsPerTextBox.InputType = TpvControls.MyTextBox.InputTypeEnum.IntegerCanFormat;
+    this.pointsPerTextBox.Location = new System.Drawing.Point(93, 20);
+    this.pointsPerTextBox.MaxValue = 2147483647;
+    this.pointsPerTextBox.Name = "bkc";
+    this.pointsPerTextBox.Size = new System.Drawing.Size(82, 20);
+    this.pointsPerTextBox.TabIndex = 1;
+    this.pointsPerTextBox.Text = "1";
+    this.pointsPerTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+    this.pointsPerTextBox.UseAsNumericTextBox = false;
+    this.pointsPerTextBox.WaterMarkColor = System.Drawing.Color.Gray;
+    this.pointsPerTextBox.WaterMarkText = "";
+    this.pointsPerLabel.AutoSize = true;
+    this.pointsPerLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(238)));
+    this.pointsPerLabel.Location = new System.Drawing.Point(10, 22);
+    this.pointsPerLabel.Name = "bkd";
+    this.pointsPerLabel.Size = new System.Drawing.Size(44, 13);
+    this.pointsPerLabel.TabIndex = 2;
+    this.pointsPerLabel.Text = "POINT/";
+    this.pvcoRadioButton.AutoSize = true;
+    this.pvcoRadioButton.Enabled = false;
+    this.pvcoRadioButton.Location = new System.Drawing.Point(13, 95);
+    this.pvcoRadioButton.Name = "bke";
+    this.pvcoRadioButton.Size = new System.Drawing.Size(156, 17);
+    this.pvcoRadioButton.TabIndex = 0;
+    this.pvcoRadioButton.Text = "คำนวนเป็นยอด PVCO 1฿";
+    this.pvcoRadioButton.UseVisualStyleBackColor = true;
+    this.cancelStockAdditionalButton.BackColor = System.Drawing.Color.Gainsboro;
+    this.cancelStockAdditionalButton.Location = new System.Drawing.Point(589, 544);
+    this.cancelStockAdditionalButton.Name = "bkf";
+    this.cancelStockAdditionalButton.RoundCorners = ((TpvControls.Corners)((((TpvControls.Corners.TopRight | 
+    TpvControls.Corners.TopLeft) 
+    | TpvControls.Corners.BottomRight) 
+    | TpvControls.Corners.BottomLeft)));
+    this.cancelStockAdditionalButton.Size = new System.Drawing.Size(101, 23);
+    this.cancelStockAdditionalButton.TabIndex = 81;
+    this.cancelStockAdditionalButton.Text = "ยกเลิก STOCK";
+    this.selectAllAdditionalButton.BackColor = System.Drawing.Color.Gainsboro;
+    this.selectAllAdditionalButton.Location = new System.Drawing.Point(589, 515);
+    this.selectAllAdditionalButton.Name = "bkg";
+    this.selectAllAdditionalButton.RoundCorners = ((TpvControls.Corners)((((TpvControls.Corners.TopRight | 
+    TpvControls.Corners.TopLeft) 
+    | TpvControls.Corners.BottomRight) 
+    | TpvControls.Corners.BottomLeft)));
+    this.selectAllAdditionalButton.Size = new System.Drawing.Size(101, 23);
+    this.selectAllAdditionalButton.TabIndex = 79;
+    this.selectAllAdditionalButton.Text = "เลือกทั้งหมด";
+    this.cancelStockInitialButton.BackColor = System.Drawing.Color.Gainsboro;
+    this.cancelStockInitialButton.Location = new System.Drawing.Point(595, 142);
+    this.cancelStockInitialButton.Name = "bkh";
+    this.cancelStockInitialButton.RoundCorners = ((TpvControls.Corners)((((TpvControls.Corners.TopRight | 
+    TpvControls.Corners.TopLeft) 
+    | TpvControls.Corners.BottomRight) 
+    | TpvControls.Corners.BottomLeft)));
+    this.cancelStockInitialButton.Size = new System.Drawing.Size(101, 23);
+    this.cancelStockInitialButton.TabIndex = 82;
+    this.cancelStockInitialButton.Text = "ยกเลิก STOCK";
+    this.selectAllInitialButton.BackColor = System.Drawing.Color.Gainsboro;
+    this.selectAllInitialButton.Location = new System.Drawing.Point(595, 113);
+    this.selectAllInitialButton.Name = "bki";
+    this.selectAllInitialButton.RoundCorners = ((TpvControls.Corners)((((TpvControls.Corners.TopRight | 
+    TpvControls.Corners.TopLeft) 
+    | TpvControls.Corners.BottomRight) 
+    | TpvControls.Corners.BottomLeft)));
+    this.selectAllInitialButton.Size = new System.Drawing.Size(101, 23);
+    this.selectAllInitialButton.TabIndex = 80;
+    this.selectAllInitialButton.Text = "เลือกทั้งหมด";
+    this.initialOrderGrid.AllowUserToAddRows = false;
+    this.initialOrderGrid.AllowUserToDeleteRows = false;
+    this.initialOrderGrid.AllowUserToResizeColumns = false;
+    this.initialOrderGrid.AllowUserToResizeRows = false;
+    this.initialOrderGrid.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+    initialHeaderStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+    initialHeaderStyle.BackColor = System.Drawing.SystemColors.Control;
+    initialHeaderStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+    initialHeaderStyle.ForeColor = System.Drawing.SystemColors.WindowText;
+    initialHeaderStyle.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+    initialHeaderStyle.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+    initialHeaderStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+    this.initialOrderGrid.ColumnHeadersDefaultCellStyle = initialHeaderStyle;
+    this.initialOrderGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+    this.initialOrderGrid.CustomBackColorForAlternateRow = System.Drawing.Color.Gainsboro;
+    this.initialOrderGrid.CustomSelectionBackColor = System.Drawing.Color.Silver;
+    this.initialOrderGrid.CustomSelectionForeColor = System.Drawing.Color.Black;
+    initialCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+    initialCellStyle.BackColor = System.Drawing.SystemColors.Window;
+    initialCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+    initialCellStyle.ForeColor = System.Drawing.SystemColors.ControlText;
+    initialCellStyle.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+    initialCellStyle.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+    initialCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+    this.initialOrderGrid.DefaultCellStyle = initialCellStyle;
+    this.initialOrderGrid.DrawString = "ดับเบิ้ลคลิกเพื่อแก้ไข";
+    this.initialOrderGrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+    this.initialOrderGrid.Location = new System.Drawing.Point(12, 109);
+    this.initialOrderGrid.MultiSelect = false;
+    this.initialOrderGrid.Name = "bkj";
+    this.initialOrderGrid.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+    initialRowsStyle.SelectionBackColor = System.Drawing.Color.Silver;
+    initialRowsStyle.SelectionForeColor = System.Drawing.Color.Black;
+    this.initialOrderGrid.RowsDefaultCellStyle = initialRowsStyle;
+    this.initialOrderGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+    this.initialOrderGrid.Size = new System.Drawing.Size(577, 297);
+    this.initialOrderGrid.TabIndex = 75;
+    this.initialOrderGrid.UseAlternateRowsCellsStyle = false;
+    this.initialOrderGrid.UseBorderSelectedCell = true;
+    this.initialOrderGrid.UseBorderSelectedRow = false;
+    this.initialOrderGrid.UseClearSelection = false;
+    this.initialOrderGrid.UseCustomSelection = true;
+    this.initialOrderGrid.UsePaintBackground = false;
+    this.additionalOrderGrid.AllowUserToAddRows = false;
+    this.additionalOrderGrid.AllowUserToDeleteRows = false;
+    this.additionalOrderGrid.AllowUserToResizeColumns = false;
+    this.additionalOrderGrid.AllowUserToResizeRows = false;
+    this.additionalOrderGrid.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
+    additionalHeaderStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+    additionalHeaderStyle.BackColor = System.Drawing.SystemColors.Control;
+    additionalHeaderStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+    additionalHeaderStyle.ForeColor = System.Drawing.SystemColors.WindowText;
+    additionalHeaderStyle.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+    additionalHeaderStyle.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+    additionalHeaderStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+    this.additionalOrderGrid.ColumnHeadersDefaultCellStyle = additionalHeaderStyle;
+    this.additionalOrderGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+    this.additionalOrderGrid.CustomBackColorForAlternateRow = System.Drawing.Color.Gainsboro;
+    this.additionalOrderGrid.CustomSelectionBackColor = System.Drawing.Color.Silver;
+    this.additionalOrderGrid.CustomSelectionForeColor = System.Drawing.Color.Black;
+    additionalCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+    additionalCellStyle.BackColor = System.Drawing.SystemColors.Window;
+    additionalCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+    additionalCellStyle.ForeColor = System.Drawing.SystemColors.ControlText;
+    additionalCellStyle.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+    additionalCellStyle.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+    additionalCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+    this.additionalOrderGrid.DefaultCellStyle = additionalCellStyle;
+    this.additionalOrderGrid.DrawString = "ดับเบิ้ลคลิกเพื่อแก้ไข";
+    this.additionalOrderGrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+    this.additionalOrderGrid.Location = new System.Drawing.Point(12, 515);
+    this.additionalOrderGrid.MultiSelect = false;
+    this.additionalOrderGrid.Name = "bkk";
+    this.additionalOrderGrid.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+    additionalRowsStyle.SelectionBackColor = System.Drawing.Color.Silver;
+    additionalRowsStyle.SelectionForeColor = System.Drawing.Color.Black;
+    this.additionalOrderGrid.RowsDefaultCellStyle = additionalRowsStyle;
+    this.additionalOrderGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+    this.additionalOrderGrid.Size = new System.Drawing.Size(571, 266);
+    this.additionalOrderGrid.TabIndex = 76;
+    this.additionalOrderGrid.UseAlternateRowsCellsStyle = false;
+    this.additionalOrderGrid.UseBorderSelectedCell = true;
+    this.additionalOrderGrid.UseBorderSelectedRow = false;
+    this.additionalOrderGrid.UseClearSelection = false;
+    this.additionalOrderGrid.UseCustomSelection = true;
+    this.additionalOrderGrid.UsePaintBackground = false;
+    this.codeLabel.AutoSize = true;
+    this.codeLabel.Location = new System.Drawing.Point(678, 401);
+    this.codeLabel.Name = "bkl";
+    this.codeLabel.Size = new System.Drawing.Size(35, 13);
+    this.codeLabel.TabIndex = 89;
+    this.codeLabel.Text = "รหัส :";
+    this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+    this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+    this.ClientSize = new System.Drawing.Size(923, 789);
+    this.Controls.Add(this.codeLabel);
+    this.Controls.Add(this.autoSortButton);
+    this.Controls.Add(this.saveCloseButton);
+    this.Controls.Add(this.discountGroupBox);
+    this.Controls.Add(this.expenseGroupBox);
+    this.Controls.Add(this.addStockButton);
+    this.Controls.Add(this.additionalOrderLabel);
+    this.Controls.Add(this.initialOrderLabel);
+    this.Controls.Add(this.pointsGroupBox);
+    this.Controls.Add(this.cancelStockAdditionalButton);
+    this.Controls.Add(this.selectAllAdditionalButton);
+    this.Controls.Add(this.cancelStockInitialButton);
+    this.Controls.Add(this.selectAllInitialButton);
+    this.Controls.Add(this.initialOrderGrid);
+    this.Controls.Add(this.additionalOrderGrid);
+    this.Name = "bg_m";
+    this.Text = "bg_m";
+    this.discountGroupBox.ResumeLayout(false);
+    this.discountGroupBox.PerformLayout();
+    this.expenseGroupBox.ResumeLayout(false);
+    this.expenseGroupBox.PerformLayout();
+    this.pointsGroupBox.ResumeLayout(false);
+    this.pointsGroupBox.PerformLayout();
+    ((System.ComponentModel.ISupportInitialize)(this.initialOrderGrid)).EndInit();
+    ((System.ComponentModel.ISupportInitialize)(this.additionalOrderGrid)).EndInit();
+    this.ResumeLayout(false);
+    this.PerformLayout();
+  }
+}

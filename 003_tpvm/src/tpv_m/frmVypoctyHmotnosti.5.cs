@@ -1,0 +1,164 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.Data;
+using System.IO;
+
+
+/// Class Name--------: frmVypoctyHmotnosti
+/// Form---------------: Výpočty hmotnosti obkladů
+/// File---------------: frmVypoctyHmotnosti.cs,tpv_m/Form/INV/Po/HMOTNOSTI/frmVypoctyHmotnosti.cs
+
+namespace tpv_m
+{
+    public sealed partial class frmVypoctyHmotnosti : Form
+    {
+
+        private void OpenChildDialog(object a, EventArgs k)
+        {
+            TabbedGridForm l = new TabbedGridForm();
+
+            l.StartPosition = FormStartPosition.CenterParent;
+
+            l.ShowDialog();
+        }
+
+        //po zmene certu Artikel SelectedIndexChanged  change --------------
+        private void OnSourceSelectionChanged(object a, EventArgs k)
+        {
+            // Selection changes fire while the list is still being filled; with no items
+            // SelectedValue would be null.
+            if (ProductComboBox.Items.Count == 0) return;
+
+            string w1 = ProductComboBox.SelectedValue.ToString();
+
+            // The selected value must hold exactly one '|', e.g. "0001.1.10|101" gives key
+            // "0001.1.10" and reference "101"; any other count skips the update entirely.
+            string[] w = w1.Split('|'); // delit *0001.1.10|101*    na   0001.1.10 , 101
+            if (w.Length == 2)
+            {
+                ReferenceComboBox.SelectedValue = w[1].ToString();
+                
+                // nacitame aj info
+
+                App.AdoSQLite S = new App.AdoSQLite();
+                S.SetQuery = StringResolver.ResolveString(-1194187605);
+                S.AddParameter(StringResolver.ResolveString(-1194235842),w[0].ToString());
+                DataSet f = S.ReturnDataSet();
+                DataTable dtr = f.Tables[0];
+                // The query returns two result sets: the first row of table 0 supplies the variant
+                // flag in column 3, and the first cell of table 1 supplies the value shown in the
+                // tooltip. An empty result throws here.
+                Double Ret = Double.Parse(f.Tables[1].Rows[0][0].ToString());
+                // Column 3 must hold text that Boolean.Parse accepts ("True"/"False"), otherwise a
+                // FormatException is thrown.
+                Boolean varianta=Boolean.Parse(dtr.Rows[0][3].ToString());
+                DependentComboBox.Enabled = varianta;
+                DependentLabel.Enabled = varianta;
+                string ss=string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194185774),StringResolver.ResolveString(-1194185777)), Ret.ToString());
+                InfoToolTip.SetToolTip(LengthTextBox,ss);    
+
+                
+            }
+
+        }
+
+        //Drag and Drop + drag and drop     +dragdrop   +Drag and drop  ----------------
+        private void OnDragEnterMove(object a, DragEventArgs k)
+        {
+            k.Effect = DragDropEffects.Move;
+        }
+
+        private void OnDragEnterText(object a, DragEventArgs k)
+        {
+            //event DragEnter  Textové informace obsahuje - nastaví efekty pro text.
+            if (k.Data.GetDataPresent(DataFormats.Text, false))
+            {
+                // Přetažení textu na jednom místě by zkopírovalo (DragDropEffects.Copy)
+                // text, a ve druhém by přesouval (DragDropEffects.Move). 
+                // oba jsou povoleny.
+                k.Effect = DragDropEffects.All;
+
+            }
+        }
+
+        private void OnDragOverText(object a, DragEventArgs k)
+        {
+            //Textové informace obsahuje - nastaví efekty pro text.
+            if (k.Data.GetDataPresent(DataFormats.Text))
+            {
+                k.Effect = DragDropEffects.Copy;
+            }
+            else
+            {
+                k.Effect = DragDropEffects.None;
+            }
+        }
+
+        private void OnTextBoxDragStart(object a, MouseEventArgs k)
+        {
+            // verze TpvControls MyTextBox  s drag and drop support
+            TpvControls.MyTextBox s = (TpvControls.MyTextBox)a;
+            // The text box itself is the drag payload, not its text, so targets that check only
+            // for DataFormats.Text reject it.
+            s.DoDragDrop(s, DragDropEffects.Copy | DragDropEffects.Move);
+        }
+
+        //zistime na ktorej polozke menu je kurzor mysi
+        private ToolStripMenuItem GetMenuItemAtMouse()
+        {
+            foreach (ToolStripMenuItem w in MainMenu.Items)
+            {
+                // Item bounds are in menu coordinates and are compared with the mouse position
+                // converted to form coordinates, so this only matches when the menu sits at the
+                // form's client origin.
+                if (w.Bounds.Contains(PointToClient(Control.MousePosition)))
+                {
+                    return w;
+                }
+            }
+            return null;
+        }
+
+        private void OnToggleMaximizeClick(object a, EventArgs k)
+        {
+            ToolStripMenuItem w = GetMenuItemAtMouse();
+            // A click that lands on a top-level menu item belongs to that item, so the window
+            // state is left alone.
+            if (w != null) return;
+
+            // Minimized windows are deliberately left untouched; only Normal and Maximized swap.
+            if (WindowState == FormWindowState.Maximized) this.WindowState = FormWindowState.Normal;
+            else if (WindowState == FormWindowState.Normal) this.WindowState = FormWindowState.Maximized;
+
+        }
+
+        private void OnWindowStateChanged(object a, EventArgs k)
+        {
+            WindowMaximizeItem.Visible = WindowState == FormWindowState.Maximized;
+            // Both items follow the same condition, so they are always shown or hidden together.
+            WindowRestoreItem.Visible = WindowState == FormWindowState.Maximized;
+        }
+
+        private void OnShowTitleAndText(object a, EventArgs k)
+        {
+
+            Form w = Parent.FindForm();
+            MessageBox.Show(w.Text );
+          // Throws if the control is not found, since FirstOrDefault yields null before the cast.
+          string ss=((TpvControls.MyTextBox)(w.Controls.Find(StringResolver.ResolveString(-1194254218),true)).FirstOrDefault()).Text;
+            MessageBox.Show(ss);
+            
+
+        }
+
+
+
+
+
+        private void OnExitClick(object a, EventArgs k)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,125 @@
+using System;
+using System.Windows.Forms;
+
+namespace TpvEdit
+{
+    /// <summary>
+    /// Zodpovídá za zobrazení historie operací s pokladnou 
+    /// </summary>
+    public partial class frmLisy_Zdvih : frmBaseEdit
+    {
+        #region Konstruktor a destruktor
+
+        /// <summary>
+        /// Vytvoření členů a pomocných objektů
+        /// </summary>
+        public frmLisy_Zdvih()
+        {
+            InitializeComponent();
+        }
+
+        #endregion
+
+        #region Telo
+        /// <summary>
+        /// Načte data do gridu
+        /// </summary>
+        protected override void NactiGrid()
+        {
+            tpv.AdoSQLite o = new tpv.AdoSQLite();
+            o.SetQuery = "SELECT * FROM ShTyp ORDER BY 1 DESC";
+            this.MyDataGridView1.DataSource = o.ReturnDataTable();
+
+        }
+
+        #endregion
+
+        #region Události
+
+        private void frmBaseHistorieZmen_Load(object sender, EventArgs e)
+        {
+            // Columns are designer-defined and bound by DataPropertyName, so automatic columns
+            // must be off before the data source is set.
+            this.MyDataGridView1.AutoGenerateColumns = false;
+            NactiGrid();
+            toolStripMenuItemEditace.Visible = false;
+            toolStripMenuItemNovy.Visible = false;
+            toolStripMenuItemOdstranit.Visible = false;
+            toolStripMenuItemUpravit.Visible = false;
+        }
+
+        private void MyButton3_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void MyButton5_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void MyButton8_Click(object sender, EventArgs e)
+        {
+            // Saving stops here when this check returns false, before any validation or database
+            // work.
+            if (!tpv.fce.EnableEditForUltimateVersion(true))
+                return;
+
+            string chybneRadky = string.Empty;
+            errChyby.Clear();
+
+            for (int i = 0; i < this.MyDataGridView1.Rows.Count; i++)
+            {
+                // The formatted text is checked, not Value, so the check sees what the user typed
+                // as shown in the cell; the same text is parsed again for the update.
+                string hodnota = this.MyDataGridView1[ZmvpCastka.Index, i].FormattedValue.ToString();
+                if (!tpv.fce.IsDouble(hodnota))
+                {
+                    // Row numbers are 1-based for the user; e.g. bad rows 0 and 2 give "1, 3, ".
+                    // The trailing separator is left in the message.
+                    chybneRadky = chybneRadky + (i + 1).ToString() + ", ";
+                }
+            }
+
+            if (chybneRadky != string.Empty)
+            {
+                errChyby.SetError(this.MyDataGridView1, tpv.Translate.LngM("frmHistorie_ChybneHodnoty", "Neplatná hodnota na řádku: ") + chybneRadky);
+                // Nothing is written unless every row passes, so a save is all or nothing.
+                return;
+            }
+
+            tpv.AdoSQLite o = new tpv.AdoSQLite();
+            try
+            {
+                // Every row is saved, edited or not; its history is written before the update so
+                // it holds the old value.
+                for (int i = 0; i < this.MyDataGridView1.Rows.Count; i++)
+                {
+                    o.SetQuery = tpv.fce.GetQueryForSaveHistory("ShTyp");
+                    o.AddParameter("@ShlID", this.MyDataGridView1[ZOZ_POC_SBIRA.Index, i].Value);
+                    o.ExcecuteCommandTransaction();
+
+                    o.SetQuery = "UPDATE ShTyp SET ZmvpCastka = @ZmvpCastka, ZmenaDatum = @ZmenaDatum, ZmenaPC = @ZmenaPC, ZmenaUser = @ZmenaUser, ZmenaLogin = @ZmenaLogin WHERE ShlID = @ShlID";
+                    o.AddParameterAsDouble("@ZmvpCastka", this.MyDataGridView1[ZmvpCastka.Index, i].FormattedValue.ToString());
+                    o.AddParameter("@ShlID", this.MyDataGridView1[ZOZ_POC_SBIRA.Index, i].Value);
+                    o.AddParameter("@ZmenaDatum", DateTime.Now);
+                    o.AddParameter("@ZmenaPC", Environment.MachineName);
+                    o.AddParameter("@ZmenaUser", Environment.UserName);
+                    o.AddParameter("@ZmenaLogin", tpv.App.LogonName);
+                    o.ExcecuteCommandTransaction();
+                }
+                // The commit runs only after all rows succeed; any exception rolls back every row
+                // of this save.
+                o.ConfirmTransaction();
+                MessageBox.Show(tpv.Translate.LngM("frmHistorie_Ulozeno", "Data byla uložena."), "Uložení", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+            catch (Exception ex)
+            {
+                o.RejectTransaction();
+                new tpv.ErrToLog(ex, this.Text, true, "Uložení");
+            }
+        }
+        #endregion
+
+    }
+}
