@@ -1,0 +1,107 @@
+using System;
+
+namespace tpv
+{
+    /// <summary>
+    /// Moduly programu (výpočty a editory). Id_Typ je číslo modulu, které se předává do kontrol oprávnění
+    /// a registrace (CheckPermission, HlaskaONeregModulu).
+    /// Každé jméno má vlastní hodnotu: okno O programu plní slovník klíči Enum.GetValues a dvě jména se stejnou
+    /// hodnotou by jeho načtení zastavila.
+    /// Vlastní kód této třídy není v prvním commitu; je napsán podle volajících.
+    /// </summary>
+    public static class Moduly
+    {
+        public enum Id_Typ
+        {
+            Tolerance = 1,
+            Pera = 2,
+            Obrobitelnost = 3,
+            Tisk = 4,
+            PrevodTvrdosti = 5,
+            ObrobeniLaser = 6,
+            NormyKalk_spoj = 7,
+            DeformacePrVrtaku = 8,
+            TPV_PERO = 9,
+            OptimalizaceDelkyPlechu = 10,
+            KalkulaceZakaznik = 11,
+            ZpobrazovaniIT = 12,
+            Zavity = 13,
+            ZakruzeniPlechu = 14,
+            Vypocet_hmotnosti = 15,
+            VypocetSouradnic = 16,
+            VypocetPresunuHmot = 17,
+            VypocetHmotnosti = 18,
+            ToleranceIT = 19,
+            TabulkaPlechu = 20,
+            TPV_ZAKRUZENIPLECHU = 21,
+            TPV_ZAKOCETLENYPLECH = 22,
+            TPV_TOLERANCEITEST = 23,
+            TPV_TOLERANCE = 24,
+            TPV_SCANGEOM = 25,
+            TPV_PREVODTVRDOSTI = 26,
+            TPV_PREVODPALCU = 27,
+            TPV_PARSTROJE = 28,
+            TPV_OBROBITELNOSTOCELI = 29,
+            TPV_NORMYZAVIT = 30,
+            TPV_NORMYSPOJENI = 31,
+            TPV_NORMYOCELISPOJENI = 32,
+            TPV_DUTYPROV2 = 33,
+            TPV_DUTYPROV = 34,
+            TPV_DRSNOSTPOROVNANI = 35,
+            TPV_DOKUM = 36,
+            Svary = 37,
+            Striha4 = 38,
+            StehovaniPlechu = 39,
+            RezaniDiamanty3 = 40,
+            PrevodPalcuNaMM = 41,
+            ParametryStroju = 42,
+            PaleniGrafickychZnacek = 43,
+            OjeRepase = 44,
+            ObrobeniOtvoru = 45,
+            NormySpojoveOceli = 46,
+            NormySpoj = 47,
+            NormyOceli = 48,
+            Natery_V_GI2 = 49,
+            DrsnostPorov = 50,
+            DokumentyVyuziti = 51,
+            DPrVrtaku2 = 52,
+            DPrVrtaku = 53,
+            vyteznost = 54,
+            vysek = 55,
+            tryskani = 56,
+            tepelna_zprac = 57,
+            tech_postup = 58,
+            strihani = 59,
+            rezani_novinky = 60,
+            prasek = 61,
+            panelova = 62,
+            natery = 63,
+            moreni = 64,
+            modOTmzdyRelaceKoeficient = 65,
+            merici_protokol = 66,
+            manipulace = 67,
+            hverani = 68,
+            hovvv = 69,
+            dratorez = 70,
+            TechnologickyPostup = 71,
+            TPV_OHYBROZVINUTADELKA = 72,
+            TPV_OHYBPLECHU = 73,
+            Soustruzeni = 74,
+            Ohybacka = 75,
+            OhybRozvDelka = 76,
+            OTrJS = 77,
+            NormyOhybuPlechu = 78,
+            Klemp = 79,
+            ITrJS = 80,
+            Drazkovani = 81
+        }
+
+        /// <summary>Název modulu pro titulek okna a seznamy: jméno hodnoty s mezerami místo podtržítek.</summary>
+        public static string ToStringEnums(Id_Typ typ)
+        {
+            string s = Enum.GetName(typeof(Id_Typ), typ);
+            if (s == null) return ((int)typ).ToString();
+            return s.Replace('_', ' ');
+        }
+    }
+}
