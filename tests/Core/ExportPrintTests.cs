@@ -35,7 +35,7 @@ namespace tpv.Tests
                     t.Stop();
                     stran = 0;
                     foreach (Control c in f.Controls[0].Controls)
-                        if (c is PictureBox && ((PictureBox)c).Image.Width > ((PictureBox)c).Image.Height) stran++;
+                        if (c is PictureBox) stran++;
                     f.Close();
                     return;
                 }

@@ -103,11 +103,16 @@ namespace tpv
         public void PrintPreviewNoDisplay(DataGridView dgv)
         {
             Priprav(dgv);
+            // Bez nainstalované tiskárny (Mono) čtení PageSettings selže: pak A4 na výšku, okraje 1".
             Size papir = new Size(827, 1169);
-            try { papir = new Size(stranka.PaperSize.Width, stranka.PaperSize.Height); }
-            catch (Exception) { }
-            if (stranka.Landscape) papir = new Size(papir.Height, papir.Width);
-            Margins o = stranka.Margins;
+            Margins o = new Margins(100, 100, 100, 100);
+            try
+            {
+                papir = new Size(stranka.PaperSize.Width, stranka.PaperSize.Height);
+                if (stranka.Landscape) papir = new Size(papir.Height, papir.Width);
+                o = stranka.Margins;
+            }
+            catch (InvalidPrinterException) { }
             RectangleF okraje = new RectangleF(o.Left, o.Top, papir.Width - o.Left - o.Right, papir.Height - o.Top - o.Bottom);
             List<Bitmap> obrazky = new List<Bitmap>();
             strany = null;

@@ -100,11 +100,11 @@ namespace tpv
             if (cbo != null && !cbo.DroppedDown) cbo.DroppedDown = true;
         }
 
-        /// <summary>Vybraná položka (šipkami) se zaškrtne.</summary>
+        /// <summary>Položka, kterou uživatel vybere (šipkami v combu), se zaškrtne.</summary>
         public static void cbo_SelectedValueChanged(object sender, EventArgs e)
         {
             CheckBoxComboBox cbo = sender as CheckBoxComboBox;
-            if (cbo == null || cbo.SelectedIndex < 0 || cbo.SelectedIndex >= cbo.CheckBoxItems.Count) return;
+            if (cbo == null || !cbo.Focused || cbo.SelectedIndex < 0 || cbo.SelectedIndex >= cbo.CheckBoxItems.Count) return;
             cbo.CheckBoxItems[cbo.SelectedIndex].Checked = true;
         }
 

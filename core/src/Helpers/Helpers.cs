@@ -60,7 +60,8 @@ namespace tpv
             foreach (DataRow r in dt.Rows)
                 c.Add(ValueHelpers.NullSafeToString(r[sloupec]));
             cbo.AutoCompleteCustomSource = c;
-            cbo.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            // combo bez psaní (DropDownList) našeptává jen ze svých položek
+            cbo.AutoCompleteSource = cbo.DropDownStyle == ComboBoxStyle.DropDownList ? AutoCompleteSource.ListItems : AutoCompleteSource.CustomSource;
             cbo.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
         }
     }

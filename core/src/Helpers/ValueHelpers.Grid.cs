@@ -234,10 +234,18 @@ namespace tpv
             if (w > 0) tab.ItemSize = new System.Drawing.Size(w, tab.ItemSize.Height);
         }
 
-        /// <summary>Titulek okna: jméno programu a text (modul).</summary>
-        public static void TitleForm(Form form, string text)
+        /// <summary>
+        /// Titulek okna: jméno programu, modul (je-li zadán) a komu je kopie registrována
+        /// (neregistrovaná kopie to má v titulku).
+        /// </summary>
+        public static void TitleForm(Form form, string modul)
         {
-            form.Text = string.IsNullOrEmpty(text) ? App.NAZEV : App.NAZEV + " - " + text;
+            string t = App.NAZEV;
+            if (!string.IsNullOrEmpty(modul))
+                t += " - " + modul;
+            string jmeno = RegistrationUser();
+            t += string.IsNullOrEmpty(jmeno) ? " - " + Translate.LngM("neregistrovaná kopie", "unregistered copy") : " - " + jmeno;
+            form.Text = t;
         }
     }
 }

@@ -428,10 +428,10 @@ namespace tpv
             return "INSERT INTO [" + tabulka + "] (" + cols + ") VALUES (" + vals + ")";
         }
 
-        /// <summary>Počet koeficientů se stejným zdrojem v témže typu (parametry Source a ID_Boss).</summary>
+        /// <summary>Počet koeficientů SP_Koef s týmž názvem (parametr Source) v témže typu (ID_Boss).</summary>
         public static string GetQueryForDuplicateSource(string zdroj)
         {
-            return "SELECT COUNT(*) FROM SP_Koef WHERE TRIM(Source) = TRIM(@Source) AND ID_Boss = @ID_Boss";
+            return "SELECT COUNT(*) FROM SP_Koef WHERE TRIM(Popis) = TRIM(@Source) AND ID_Boss = @ID_Boss";
         }
     }
 }

@@ -184,23 +184,32 @@ namespace tpv
             nud.Value = m;
         }
 
-        /// <summary>Hodnota s tolerancí z textového pole (text pole, s tolerancí je-li zadána).</summary>
+        /// <summary>
+        /// Hodnota s tolerancí z pole MyTextBoxTol: číslo a tolerační pole ("25 h7"); bez čísla
+        /// text pole tak, jak je.
+        /// </summary>
         public static string GetValueVithTol(Control box)
         {
-            return box == null ? string.Empty : box.Text.Trim();
+            if (box == null) return string.Empty;
+            TpvControls.MyTextBoxTol t = box as TpvControls.MyTextBoxTol;
+            if (t == null || t.Cislo < 0) return box.Text.Trim();
+            string pole = t.TolerancniPole;
+            return t.Cislo.ToString(CultureInfo.CurrentCulture) + (pole.Length > 0 ? " " + pole : string.Empty);
         }
 
-        /// <summary>Hodnoty do jedné buňky spojené oddělovačem (CharCZ: mínus mezi rozsahem).</summary>
-        public static string HodnotyDoBunky(string a, string b, bool rozsah)
+        /// <summary>
+        /// Hodnoty do jedné buňky: první hodnota, a je-li vyplněna druhá, spojená oddělovačem plus
+        /// (plus = true), jinak mínus. Prázdná druhá hodnota dá první samotnou.
+        /// </summary>
+        public static string HodnotyDoBunky(string a, string b, bool plus)
         {
             if (string.IsNullOrEmpty(b)) return a ?? string.Empty;
-            if (string.IsNullOrEmpty(a)) return b;
-            return a + (rozsah ? " - " : " + ") + b;
+            return (a ?? string.Empty) + (plus ? " + " : " - ") + b;
         }
 
-        public static string HodnotyDoBunky(string a, string b, string c, bool rozsah)
+        public static string HodnotyDoBunky(string a, string b, string c, bool plus)
         {
-            return HodnotyDoBunky(HodnotyDoBunky(a, b, rozsah), c, rozsah);
+            return HodnotyDoBunky(HodnotyDoBunky(a, b, plus), c, plus);
         }
 
         // ---------- texty ----------

@@ -57,7 +57,10 @@ namespace tpv
             string klic = c == okno ? koren : koren + "." + c.Name;
             if (string.IsNullOrEmpty(c.Name)) return;
             if (!(c is TextBoxBase) && !(c is ComboBox) && !(c is NumericUpDown))
-                c.Text = Text(klic, c.Text);
+            {
+                string t = Text(klic, c.Text);
+                if (t != c.Text) c.Text = t;
+            }
             if (toolTip != null)
             {
                 string tt = toolTip.GetToolTip(c);
@@ -66,7 +69,10 @@ namespace tpv
             DataGridView dgv = c as DataGridView;
             if (dgv != null)
                 foreach (DataGridViewColumn col in dgv.Columns)
-                    col.HeaderText = Text(klic + "." + col.Name, col.HeaderText);
+                {
+                    string h = Text(klic + "." + col.Name, col.HeaderText);
+                    if (h != col.HeaderText) col.HeaderText = h;
+                }
             ToolStrip ts = c as ToolStrip;
             if (ts != null) Polozky(koren, ts.Items);
         }
@@ -85,7 +91,8 @@ namespace tpv
             foreach (ToolStripItem i in polozky)
             {
                 if (string.IsNullOrEmpty(i.Name)) continue;
-                i.Text = Text(koren + "." + i.Name, i.Text);
+                string t = Text(koren + "." + i.Name, i.Text);
+                if (t != i.Text) i.Text = t;
                 ToolStripDropDownItem dd = i as ToolStripDropDownItem;
                 if (dd != null && dd.HasDropDownItems) Polozky(koren, dd.DropDownItems);
             }
