@@ -491,18 +491,5 @@ namespace LorveLia
         {
             lorveLiaControlBlock.Dispose();
         }
-
-        /// <summary>
-        /// Disposes the designer's components container, then lets the base Form release the
-        /// controls and its handle.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -53,7 +53,7 @@ namespace LorveLia
                 return false;
             }
         }
-        public static Image ByteArrayToImage(byte[] bytesArr)
+        public static System.Drawing.Image ByteArrayToImage(byte[] bytesArr)
         {
             System.IO.MemoryStream ms = new System.IO.MemoryStream(bytesArr);
             System.Drawing.Image returnImage = null;
@@ -602,7 +602,7 @@ namespace LorveLia
         public static string HDS = "";  //HARD DISK SERIAL
         #endregion
 
-        private static string _AcadChars(string s)
+        internal static string _AcadChars(string s)
         {
             s = s.Replace("%%c", "Ø");
             s = s.Replace("%%d", "°");
@@ -747,7 +747,7 @@ namespace LorveLia
             if (mtext.Style.WidthFactor > 0) sizeRif *= (float)mtext.Style.WidthFactor;
             tmp.AddString(str, myFont, myGraphicsPathFlag, sizeRif, rect, stringFmt);
 
-            Matrix trans = new Matrix(1f, 0, 0, -1f, 0, 0);
+            System.Drawing.Drawing2D.Matrix trans = new System.Drawing.Drawing2D.Matrix(1f, 0, 0, -1f, 0, 0);
             // when at the origin the bounds top left corner is at 0,0, we need to move the bounds top left corner to the coordinate origin
             switch (mtext.AttachmentPoint)
             {
@@ -790,7 +790,7 @@ namespace LorveLia
             tmp.Transform(trans);
             if (rotText != 0)
             {
-                Matrix trans2 = new Matrix(1f, 0, 0, 1f, 0, 0);
+                System.Drawing.Drawing2D.Matrix trans2 = new System.Drawing.Drawing2D.Matrix(1f, 0, 0, 1f, 0, 0);
                 trans2.RotateAt((float)rotText, location);
                 tmp.Transform(trans2);
             }

@@ -339,7 +339,7 @@ namespace LorveLia {
         /// Draws the pattern lines clipped to the region. Every exit resets the clip, so entities
         /// drawn later are not clipped to this hatch.
         /// </summary>
-        private void DrawHatchPattern(HatchPattern pattern,Region region) {
+        private void DrawHatchPattern(HatchPattern pattern,System.Drawing.Region region) {
 
             // Patterns with more than 2000 line definitions are not drawn.
             if (pattern.LineDefinitions.Count>2000) {

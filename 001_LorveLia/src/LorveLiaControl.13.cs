@@ -178,8 +178,8 @@ public partial class LorveLiaControl : UserControl
 			{
 				PatternName = "SOLID"
 			};
-			DefineBoundary(hatch, list, isHole: false);
-			DefineBoundary(hatch, list2, isHole: true);
+			DefineBoundary(hatch, list, outermost: false);
+			DefineBoundary(hatch, list2, outermost: true);
 			hatch.Color = AciColor.FromCadIndex(mline.Style.FillColor.Index);
 			// myPen keeps the fill colour after this method returns.
 			myPen = new Pen(mline.Style.FillColor.ToColor(), 0f);

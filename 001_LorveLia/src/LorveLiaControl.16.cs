@@ -12,7 +12,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using LorveLia.Tables;
 using LorveLia.Blocks;
-using clipper;
 
 
 namespace LorveLia

@@ -8,7 +8,6 @@ using LorveLia.Objects;
 using LorveLia.Tables;
 using LorveLia.Entities;
 using LorveLia.Header;
-using System.Windows.Media;
 using System.Resources;
 using System.Runtime.InteropServices;
 using System.Globalization;
@@ -353,7 +352,7 @@ namespace LorveLia
                                     var circle = myDXF.DXF.Circles[myDXF.DXF.Circles.Count - 1];
                                     circle.Thickness = thickness;
                                     if (ShowDimensions)
-                                        myDXF.AddDiametricDimension(circle, circle.Center + new Vector3(circle.Radius, 0, 0), "", AciColor.ByLayer.Index, "DIMENSION", "");
+                                        myDXF.AddDiametricDimension(circle, circle.Center + new Vector3(circle.Radius, 0, 0), "", AciColor.ByLayer, "DIMENSION", "");
                                     
                                 }
                                 

@@ -2,7 +2,6 @@ using LorveLia;
 using LorveLia.Blocks;
 using LorveLia.Blocks.Viewports;
 using LorveLia.Entities;
-using LorveLia.Layouts;
 using LorveLia.Objects;
 using LorveLia.Tables;
 using System;

@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Forms;
-using System.Windows.Media;
 
 using Microsoft.Win32;
 
@@ -15,7 +14,6 @@ using LorveLia.Entities;
 using LorveLia.Objects;
 using LorveLia.Blocks;
 using LorveLia.Tables;
-using System.Windows.Interop;
 
 namespace LorveLia
 {

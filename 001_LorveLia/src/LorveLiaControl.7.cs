@@ -854,7 +854,7 @@ namespace LorveLia
         /// <param name="Rotation">Rotation in degrees</param>
         /// <param name="Transparency">Optional transparency between 0-100</param>
         /// <param name="Store">Optional, true to store the image and fully redraw on the next refresh</param>
-        public void DrawImage(Image Image, Vector2 Position, float Width, float Height, float Rotation = 0f,
+        public void DrawImage(System.Drawing.Image Image, Vector2 Position, float Width, float Height, float Rotation = 0f,
             short Transparency = 50, bool Store = false)
         {
             _Image myImage = new _Image

@@ -58,8 +58,8 @@ namespace LorveLia
                             Vector3 p = MathHelper.Transform(
                                 pointRotated,
                                 ell.Normal,
-                                MathHelper.CoordinateSystem.Object,
-                                MathHelper.CoordinateSystem.World) + ell.Center;
+                                CoordinateSystem.Object,
+                                CoordinateSystem.World) + ell.Center;
 
                             // Unlike the other cases, ellipse endpoints are not rounded. Both
                             // sides of the != test and the later grouping therefore see raw
@@ -79,8 +79,8 @@ namespace LorveLia
                             p = MathHelper.Transform(
                                 pointRotated,
                                 ell.Normal,
-                                MathHelper.CoordinateSystem.Object,
-                                MathHelper.CoordinateSystem.World) + ell.Center;
+                                CoordinateSystem.Object,
+                                CoordinateSystem.World) + ell.Center;
 
 
 
