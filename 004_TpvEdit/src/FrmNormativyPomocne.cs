@@ -352,7 +352,7 @@ public class frmNormativyPomocne : frmBaseEdit
 
             // The copy button is enabled only while the integer taken from the selected type's
             // value is below 3.
-            int i= tpv.fce.IsInteger2(cboTyp.SelectedValue, 10, true);
+            int i= fce.IsInteger2(cboTyp.SelectedValue, 10, true);
             btnKopirovat.Enabled = (i < 3);
 
         }

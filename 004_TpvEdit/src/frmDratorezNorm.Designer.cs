@@ -145,7 +145,7 @@ namespace TpvEdit {
       this.grdData.CellBeginEdit += new DataGridViewCellCancelEventHandler(this.grdData_CellBeginEdit);
       this.grdData.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler((object sender, DataGridViewCellEventArgs e)  => {
         string esVal = this.grdData[this.Norma.Name, e.RowIndex].FormattedValue.ToString();
-        if (tpv.fce.IsDouble2(this.Old_Value, 0) != tpv.fce.IsDouble2(esVal, 0))
+        if (fce.IsDouble2(this.Old_Value, 0) != fce.IsDouble2(esVal, 0))
         {
           this.Edited1 = true;
           this.grdData[this.Edited.Name, e.RowIndex].Value = "Y";
@@ -462,11 +462,11 @@ namespace TpvEdit {
                      " INNER JOIN lokace DAT_ZAR ON(DATA.loca_id = DAT_ZAR.id_loc)" +
                      " INNER JOIN ciselnik_merne_jednotky ON(DATA.meas_unit = ciselnik_merne_jednotky.mj_id_j)" +
                      " WHERE DAT_LOKACE.type_ID = @ID_Typ";
-      if (tpv.fce.NullSafeToString(lkLok.SelectedValue) != "0") {
+      if (fce.NullSafeToString(lkLok.SelectedValue) != "0") {
         S_SQL += " AND DAT_LOKACE.zone_id = @ID_Y";
         sqlSaveDataTree.AddParameter("@ID_Y", lkLok.SelectedValue);
       }
-      if (tpv.fce.NullSafeToString(lkVar.SelectedValue) != "0") {
+      if (fce.NullSafeToString(lkVar.SelectedValue) != "0") {
         S_SQL += " AND DATA.var_nv = @Var_NV";
         sqlSaveDataTree.AddParameter("@Var_NV", lkVar.SelectedValue);
       }
@@ -476,7 +476,7 @@ namespace TpvEdit {
       sqlSaveDataTree.SetQuery = S_SQL;
       sqlSaveDataTree.AddParameter("@ID_Typ", lkDl.SelectedValue);
       this.grdData.DataSource = sqlSaveDataTree.ReturnDataTable();
-      tpv.fce.setColumnsWidth(this.grdData, false, 55, true, false);
+      fce.setColumnsWidth(this.grdData, false, 55, true, false);
     }
     
     private void lkLok_SelectedIndexChanged(object sender, System.EventArgs e) {
@@ -520,8 +520,8 @@ namespace TpvEdit {
     
     private void grdData_CellValidating(object sender, System.Windows.Forms.DataGridViewCellValidatingEventArgs e) {
       if ((e.ColumnIndex == this.Norma.Index)) {
-        string S_Value = tpv.fce.NullSafeToString(e.FormattedValue.ToString());
-        if ((!(string.IsNullOrEmpty(S_Value) || (tpv.fce.IsDouble(S_Value) == true)))) {
+        string S_Value = fce.NullSafeToString(e.FormattedValue.ToString());
+        if ((!(string.IsNullOrEmpty(S_Value) || (fce.IsDouble(S_Value) == true)))) {
           System.Windows.Forms.MessageBox.Show(tpv.Translate.LngM("Zadána norma není na číslo!", "TranVRatovaniNormySlovnik1"));
           e.Cancel = true;
         }
@@ -544,14 +544,14 @@ namespace TpvEdit {
       this.grdData.EndEdit();
       tpv.AdoSQLite sqlSaveDataTree = new tpv.AdoSQLite();
       try {
-        string S_SQLHis = tpv.fce.GetQueryForSaveHistory("dratovani_normy");
+        string S_SQLHis = fce.GetQueryForSaveHistory("dratovani_normy");
         int i_saved = 0;
         for (int i_row = 0; (i_row 
                     <= (this.grdData.Rows.Count - 1)); i_row++) {
           string sqlVal = this.grdData[this.Norma.Name, i_row].FormattedValue.ToString();
           string sqlTextStoVal = this.grdData[this.NormaText.Name, i_row].FormattedValue.ToString();
-          double d_sqlVal = tpv.fce.IsDouble2(sqlVal, 0);
-          double d_esVal = tpv.fce.IsDouble2(sqlTextStoVal, 0);
+          double d_sqlVal = fce.IsDouble2(sqlVal, 0);
+          double d_esVal = fce.IsDouble2(sqlTextStoVal, 0);
           if ((this.grdData[this.Edited.Name, i_row].FormattedValue.ToString() == "Y")) {
             string idVal = this.grdData[this.ID_Dratovani.Name, i_row].FormattedValue.ToString();
 
@@ -605,12 +605,12 @@ namespace TpvEdit {
     }
 
     private void btnImport_Click(object sender, System.EventArgs e) {
-      if ((!tpv.fce.EnableEditForUltimateVersion(true)))
+      if ((!fce.EnableEditForUltimateVersion(true)))
       {
         return;
       }
 
-      int i_row = tpv.fce.SelectedRow(this.grdData);
+      int i_row = fce.SelectedRow(this.grdData);
       if ((i_row == -1)) {
         if ((this.grdData.CurrentCell == null)) {
           return;

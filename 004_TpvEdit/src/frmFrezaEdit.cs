@@ -918,8 +918,8 @@ namespace TpvEdit
                 cbo_VypDle.Text, Hlava, id_Frezy, cbo_TypFr.SelectedValue.ToString());
 
             form.StartPosition = FormStartPosition.CenterParent;
-            form.RRHrub = tpv.fce.IsDouble2(txt_rrHrub.Text, 0);
-            form.RRHlaz = tpv.fce.IsDouble2(txt_rrHlaz.Text, 0);
+            form.RRHrub = fce.IsDouble2(txt_rrHrub.Text, 0);
+            form.RRHlaz = fce.IsDouble2(txt_rrHlaz.Text, 0);
             new tpv.Localization(form, this.toolTip1);
 
             // The grid is reloaded only when the dialog returns OK. Cancelling leaves the grid and
@@ -931,7 +931,7 @@ namespace TpvEdit
                 NactiData();
 
                 //nastaveni radku
-                tpv.fce.SelectRowByLastId(dgvFreza, "id_Frezy");
+                fce.SelectRowByLastId(dgvFreza, "id_Frezy");
 
                 //nastaveni zmeny editace
                 bZmena = true;
@@ -944,7 +944,7 @@ namespace TpvEdit
             try
             {
                 // -1 means no row is selected, and nothing is opened.
-                int Index = tpv.fce.SelectedRow(dgvFreza);
+                int Index = fce.SelectedRow(dgvFreza);
                 if (Index == -1) { return; }
 
                 //vstupni hodnoty
@@ -979,8 +979,8 @@ namespace TpvEdit
                     cbo_TypFr.SelectedValue.ToString(), bIsRight, bIsleft, CilovaDelkaRamene);
 
                 form.StartPosition = FormStartPosition.CenterParent;
-                form.RRHrub = tpv.fce.IsDouble2(txt_rrHrub.Text, 0);
-                form.RRHlaz = tpv.fce.IsDouble2(txt_rrHlaz.Text, 0);
+                form.RRHrub = fce.IsDouble2(txt_rrHrub.Text, 0);
+                form.RRHlaz = fce.IsDouble2(txt_rrHlaz.Text, 0);
                 new tpv.Localization(form, this.toolTip1);
 
                 DialogResult drs = form.ShowDialog();
@@ -1031,11 +1031,11 @@ namespace TpvEdit
                 txt_rrHlaz.Text = form.txt_rrHlaz.Text;
                 txt_prebehHrub.Text = form.txt_prebehHrub.Text;
                 txt_PrebehHlaz.Text = form.txt_PrebehHlaz.Text;
-                picFoto.Image = form.picFoto.Image;
+                picFoto.Image = form.pbPicture.Image;
 
                 //smer
-                ckb_Right.Checked = form.ckb_Right.Checked;
-                ckb_Left.Checked = form.ckb_Left.Checked;
+                ckb_Right.Checked = form.cbVychKL.Checked;
+                ckb_Left.Checked = form.cb_VychCNC.Checked;
 
                 //nastaveni zmeny editace
                 bZmena = true;
@@ -1046,7 +1046,7 @@ namespace TpvEdit
         private void btn_Smazat_Click(object sender, EventArgs e)
         {
             //zjisteni indexu, vstup, kontrola zaznamu
-            int Index = tpv.fce.SelectedRow(dgvFreza);
+            int Index = fce.SelectedRow(dgvFreza);
             if (Index == -1) { return; }
             // The last remaining row cannot be removed. With one row left, the user is told it can
             // only be moved.
@@ -1075,7 +1075,7 @@ namespace TpvEdit
             try
             {
                 //storno zaznamu
-                tpv.fce.StornoDbItem("id_Frezy", iIndex, true);
+                fce.StornoDbItem("id_Frezy", iIndex, true);
 
                 //aktualizace gridu
                 NactiData();
@@ -1124,11 +1124,11 @@ namespace TpvEdit
             if (dgvFreza.Columns[e.ColumnIndex].Name == "show_history" && e.RowIndex != -1)
             {
                 //zjisteni id_log
-                string id_log = tpv.fce.NullSafeToString(dgvFreza[e.ColumnIndex, e.RowIndex].Value);
-                if (tpv.fce.IsInteger(id_log))
+                string id_log = fce.NullSafeToString(dgvFreza[e.ColumnIndex, e.RowIndex].Value);
+                if (fce.IsInteger(id_log))
                 {
                     //vytvoreni promenne
-                    int id = tpv.fce.IsInteger2(id_log, -1);
+                    int id = fce.IsInteger2(id_log, -1);
                     // Only a positive integer in show_history counts as a history reference.
                     // Empty, zero or text values do nothing.
                     if (id > 0)
@@ -1160,10 +1160,10 @@ namespace TpvEdit
                 if (dgvFreza.Columns[hit.ColumnIndex].Name == "show_history" && hit.RowIndex != -1)
                 {
                     //zjisteni id_log
-                    string id_log = tpv.fce.NullSafeToString(dgvFreza[hit.ColumnIndex, hit.RowIndex].Value);
-                    if (tpv.fce.IsInteger(id_log))
+                    string id_log = fce.NullSafeToString(dgvFreza[hit.ColumnIndex, hit.RowIndex].Value);
+                    if (fce.IsInteger(id_log))
                     {
-                        int id = tpv.fce.IsInteger2(id_log, -1);
+                        int id = fce.IsInteger2(id_log, -1);
                         if (id > 0)
                         {
                             dgvFreza.Cursor = Cursors.Hand;
@@ -1194,7 +1194,7 @@ namespace TpvEdit
         private void EditacePopisuHistorie()
         {
             //omezeni pro verzi
-            if (!tpv.fce.EnableEditForUltimateVersion(true))
+            if (!fce.EnableEditForUltimateVersion(true))
             {
                 // When editing is not allowed, the check itself informs the user and nothing more
                 // happens here.
@@ -1202,8 +1202,8 @@ namespace TpvEdit
             }
 
             //ziskani radku
-            DataGridView dgv = dgvFreza;
-            int Index = tpv.fce.SelectedRow(dgv);
+            TpvControls.MyDataGridView dgv = dgvFreza;
+            int Index = fce.SelectedRow(dgv);
             if (Index == -1) { return; }
 
             //zjisteni id_log a ziskani parent_id
@@ -1226,7 +1226,7 @@ namespace TpvEdit
             // one that cannot be read as an integer, stops the edit.
             if (dgv.Columns.Contains("show_history"))
             {
-                Ident = tpv.fce.IsInteger2(dgv["show_history", Index].Value, 0);
+                Ident = fce.IsInteger2(dgv["show_history", Index].Value, 0);
                 if (Ident == 0)
                 {
                     System.Windows.Forms.MessageBox.Show(

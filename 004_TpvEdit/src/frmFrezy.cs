@@ -151,9 +151,9 @@ namespace TpvEdit
             {
                 // Every editing action first passes this gate; when it refuses, nothing is opened
                 // or changed.
-                if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+                if (!fce.EnableEditForUltimateVersion(true)) return;
 
-                int elSelected = tpv.fce.SelectedRow(dataGridView1);
+                int elSelected = fce.SelectedRow(dataGridView1);
                 if (elSelected == -1) return;
                                      
                 // The hidden id column holds id_Fre; the editor gets both the type and the entry
@@ -207,7 +207,7 @@ namespace TpvEdit
         // NOVY MODUL    
         private void buttonNovyTyp_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
 
           
             frmFrezaMain frm = new frmFrezaMain(id_Typ);
@@ -236,9 +236,9 @@ namespace TpvEdit
 
         private void buttonRemove_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
 
-            int elSelected = tpv.fce.SelectedRow(dataGridView1);
+            int elSelected = fce.SelectedRow(dataGridView1);
             if (elSelected == -1) return;
 
                   
@@ -307,8 +307,8 @@ namespace TpvEdit
         //duplikace pod novym nazvem
         private void btDuplicate_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
-            int elSelected = tpv.fce.SelectedRow(dataGridView1);
+            if (!fce.EnableEditForUltimateVersion(true)) return;
+            int elSelected = fce.SelectedRow(dataGridView1);
             if (elSelected == -1) return;
 
             AdoSQLite ado = new AdoSQLite();
@@ -400,8 +400,8 @@ namespace TpvEdit
         //copy to
         private void btCopyTo_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
-            int elSelected = tpv.fce.SelectedRow(dataGridView1);
+            if (!fce.EnableEditForUltimateVersion(true)) return;
+            int elSelected = fce.SelectedRow(dataGridView1);
             if (elSelected == -1) return;
 
             // The id and name are read before frmCopyTo opens, so they describe the row selected

@@ -179,7 +179,7 @@ namespace TpvEdit
             // source is set.
             this.dataGridView.AutoGenerateColumns = false;
             this.dataGridView.DataSource = dotaz.ReturnDataTable();
-            tpv.fce.setColumnsWidth(this.dataGridView, false, 55, true, false);
+            fce.setColumnsWidth(this.dataGridView, false, 55, true, false);
         }
     }
 }

@@ -310,8 +310,8 @@ namespace TpvEdit
         /// </summary>
         private void cmdOdstranit_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
-            int radek = tpv.fce.SelectedRow(this.dgvId);
+            if (!fce.EnableEditForUltimateVersion(true)) return;
+            int radek = fce.SelectedRow(this.dgvId);
             if (radek == -1) return;
             int Id = int.Parse(this.dgvId[tpv.naz.IdH, radek].Value.ToString());
             DialogResult dlgRes = MessageBox.Show(tpv.Translate.LngM(tpv.Text.nvRemoveHoraky + "?", tpv.Text.nvRemoving + "..?"), tpv.Messages.caption,
@@ -342,13 +342,13 @@ namespace TpvEdit
 
                 if (isBorrowed > 0)
                 {
-                    MessageBox.Show(tpv.Translate.LngM(Messages.cannotRemoveBorrowed, Messages.caption), tpv.Messages.caption,
+                    MessageBox.Show(tpv.Translate.LngM(tpv.Messages.cannotRemoveBorrowed, tpv.Messages.caption), tpv.Messages.caption,
                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 // The item is marked as cancelled through StornoDbItem rather than deleted, and
                 // the grid is reloaded so it reflects the change.
-                tpv.fce.StornoDbItem(tpv.naz.Horaky, Id, true);
+                fce.StornoDbItem(tpv.naz.Horaky, Id, true);
                 NactiGrid();
                 tpv.log log = new tpv.log(this.Text, -1, 7, Id);
                 log.UlozitLog();
@@ -363,9 +363,9 @@ namespace TpvEdit
 
         private void cmdUpravit_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
             int Row;
-            Row = tpv.fce.SelectedRow(this.dgvId);
+            Row = fce.SelectedRow(this.dgvId);
 
             if (Row == -1) return;
 
@@ -389,7 +389,7 @@ namespace TpvEdit
         }
         private void cmdNovy_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
             frmHorakyEdit edit = new frmHorakyEdit();
             edit.StartPosition = FormStartPosition.CenterParent;
             new tpv.Localization((Form)edit, toolTip1);
@@ -400,7 +400,7 @@ namespace TpvEdit
                 NactiGrid();
                 // After an insert, the new row is selected through the table's last id, because
                 // its position in the grid is not known.
-                tpv.fce.SelectRowByLastId(this.dgvId, tpv.naz.Horaky);
+                fce.SelectRowByLastId(this.dgvId, tpv.naz.Horaky);
             }
 
         }

@@ -383,12 +383,12 @@ namespace TpvEdit
                 DialogResult result = frm.ShowDialog();
                 if (result == DialogResult.OK)
                 {
-                    int rowIndex = tpv.fce.SelectedRow(frm.dataGridView1);
+                    int rowIndex = fce.SelectedRow(frm.dataGridView1);
                     if (rowIndex == -1)
                     {
                         return;
                     }
-                    double hm = tpv.fce.IsDouble2(frm.dataGridView1["hm", rowIndex].Value.ToString(), 0);
+                    double hm = fce.IsDouble2(frm.dataGridView1["hm", rowIndex].Value.ToString(), 0);
                     if (hm > 0)
                     {
                         string name = frm.dataGridView1["nazev", rowIndex].Value.ToString();
@@ -497,7 +497,7 @@ namespace TpvEdit
             this.btnNovyTypVykonu.TabIndex = 23;
             this.btnNovyTypVykonu.Click += new System.EventHandler((a, e) =>
             {
-                if (!tpv.fce.EnableEditForUltimateVersion())
+                if (!fce.EnableEditForUltimateVersion())
                 {
                     return;
                 }
@@ -987,12 +987,12 @@ namespace TpvEdit
                     
                     if (!string.IsNullOrEmpty(dt.Rows[0]["kalk_kod_vykony_typ_id"].ToString()))
                     {
-                        this.cmbTypVykonu.SelectedValue = tpv.fce.IsInteger2(dt.Rows[0]["kalk_kod_vykony_typ_id"].ToString(), -1, true);
+                        this.cmbTypVykonu.SelectedValue = fce.IsInteger2(dt.Rows[0]["kalk_kod_vykony_typ_id"].ToString(), -1, true);
                     }
                     
                     if (!string.IsNullOrEmpty(dt.Rows[0]["kalk_kod_profil_typ_id"].ToString()))
                     {
-                        this.cmbTypProfilu.SelectedValue = tpv.fce.IsInteger2(dt.Rows[0]["kalk_kod_profil_typ_id"].ToString(), -1, true);
+                        this.cmbTypProfilu.SelectedValue = fce.IsInteger2(dt.Rows[0]["kalk_kod_profil_typ_id"].ToString(), -1, true);
                     }
                     
                     this.txtTlNk.Text = dt.Rows[0]["tl_nk"].ToString();

@@ -124,7 +124,7 @@ namespace TpvEdit
 
             // This runs before the kalk_ver branches. When the material code is not kalk_kod_nk, a
             // non-numeric txtHm is flagged here whatever the version.
-            if (!tpv.fce.IsDouble(txtHm.Text) && cmbKalkKodNk.Text != this.kalk_kod_nk)
+            if (!fce.IsDouble(txtHm.Text) && cmbKalkKodNk.Text != this.kalk_kod_nk)
             {
                 // Chyba ceny
                 errorProvider.SetError(txtHm, tpv.Translate.LngM("Nelze zadat hodnotu. Hodnota není číslo.", "Neplatný formát čísla, zkontrolujte, zda je ve správném formátu."));
@@ -139,7 +139,7 @@ namespace TpvEdit
             }
             
 
-            if (cmbTypKalkulace.SelectedValue.ToString().ToUpper() == "S" && txtMaxDelkaProfilu.Text.Length > 0 && !tpv.fce.IsDouble(txtMaxDelkaProfilu.Text))
+            if (cmbTypKalkulace.SelectedValue.ToString().ToUpper() == "S" && txtMaxDelkaProfilu.Text.Length > 0 && !fce.IsDouble(txtMaxDelkaProfilu.Text))
             {
                 // Chyba Max.délky profilu
                 errorProvider.SetError(txtMaxDelkaProfilu, tpv.Translate.LngM("Nelze zadat hodnotu. Hodnota není číslo.", "Neplatný formát čísla, zkontrolujte, zda je ve správném formátu."));
@@ -154,21 +154,21 @@ namespace TpvEdit
                     // A row whose three value cells are all empty is skipped and is never saved. A
                     // row with any value filled must have all three numeric. IsDouble2 returns -1
                     // for a bad value, so a literal -1 is rejected too.
-                    if (!(tpv.fce.NullSafeToString(dgvNormy[1, i].Value) == string.Empty && tpv.fce.NullSafeToString(dgvNormy[2, i].Value) == string.Empty && tpv.fce.NullSafeToString(dgvNormy[3, i].Value) == string.Empty))
+                    if (!(fce.NullSafeToString(dgvNormy[1, i].Value) == string.Empty && fce.NullSafeToString(dgvNormy[2, i].Value) == string.Empty && fce.NullSafeToString(dgvNormy[3, i].Value) == string.Empty))
                     {
-                        if (tpv.fce.IsDouble2(dgvNormy[1, i].Value, -1, false) == -1)
+                        if (fce.IsDouble2(dgvNormy[1, i].Value, -1, false) == -1)
                         {
                             dgvNormy.Rows[i].ErrorText = tpv.Translate.LngM("Nelze zadat hodnotu. Hodnota není číslo.", "Neplatný formát čísla, zkontrolujte, zda je ve správném formátu.");
                             error = true;
                             errorProvider.SetError(dgvNormy, "Některý z řádků neobsahuje validní hodnotu.");
                         }
-                        else if (tpv.fce.IsDouble2(dgvNormy[2, i].Value, -1, false) == -1)
+                        else if (fce.IsDouble2(dgvNormy[2, i].Value, -1, false) == -1)
                         {
                             dgvNormy.Rows[i].ErrorText = tpv.Translate.LngM("Nelze zadat hodnotu. Hodnota není číslo.", "Neplatný formát čísla, zkontrolujte, zda je ve správném formátu.");
                             error = true;
                             errorProvider.SetError(dgvNormy, "Některý z řádků neobsahuje validní hodnotu.");
                         }
-                        else if (tpv.fce.IsDouble2(dgvNormy[3, i].Value, -1, false) == -1)
+                        else if (fce.IsDouble2(dgvNormy[3, i].Value, -1, false) == -1)
                         {
                             dgvNormy.Rows[i].ErrorText = tpv.Translate.LngM("Nelze zadat hodnotu. Hodnota není číslo.", "Neplatný formát čísla, zkontrolujte, zda je ve správném formátu.");
                             error = true;
@@ -194,7 +194,7 @@ namespace TpvEdit
                     // In this branch the length-unit rate (txtHm) is required and the last-piece
                     // rate is optional. Example: txtHm "12,5" with txtHmPosledniKus empty saves
                     // norma_koef 12,5 and norma_koef_2_nk 0.
-                    if (!tpv.fce.IsDouble(txtHm.Text))
+                    if (!fce.IsDouble(txtHm.Text))
                     {
                         errorProvider.SetError(txtHm, tpv.Translate.LngM("Nelze zadat hodnotu. Hodnota není číslo.", "Neplatný formát čísla, zkontrolujte, zda je ve správném formátu."));
                         error = true;
@@ -206,7 +206,7 @@ namespace TpvEdit
                     
                     if (!string.IsNullOrEmpty(txtHmPosledniKus.Text.Trim()))
                     {
-                        if (!tpv.fce.IsDouble(txtHmPosledniKus.Text))
+                        if (!fce.IsDouble(txtHmPosledniKus.Text))
                         {
                             errorProvider.SetError(txtHmPosledniKus, tpv.Translate.LngM("Nelze zadat hodnotu. Hodnota není číslo.", "Neplatný formát čísla, zkontrolujte, zda je ve správném formátu."));
                             error = true;
@@ -222,7 +222,7 @@ namespace TpvEdit
                     // In this branch the required and optional fields are swapped: the last-piece
                     // rate must be a number and the length-unit rate may be left empty, in which
                     // case koef stays "0".
-                    if (!tpv.fce.IsDouble(txtHmPosledniKus.Text))
+                    if (!fce.IsDouble(txtHmPosledniKus.Text))
                     {
                         errorProvider.SetError(txtHmPosledniKus, tpv.Translate.LngM("Nelze zadat hodnotu. Hodnota není číslo.", "Neplatný formát čísla, zkontrolujte, zda je ve správném formátu."));
                         error = true;
@@ -233,7 +233,7 @@ namespace TpvEdit
                     
                     if (!string.IsNullOrEmpty(txtHm.Text.Trim()))
                     {
-                        if (!tpv.fce.IsDouble(txtHm.Text))
+                        if (!fce.IsDouble(txtHm.Text))
                         {
                             errorProvider.SetError(txtHm, tpv.Translate.LngM("Nelze zadat hodnotu. Hodnota není číslo.", "Neplatný formát čísla, zkontrolujte, zda je ve správném formátu."));
                             error = true;
@@ -346,11 +346,11 @@ namespace TpvEdit
                     {
                         for (int i = 0; i < dgvNormy.Rows.Count; i++)
                         {
-                            if (!(tpv.fce.NullSafeToString(dgvNormy[1, i].Value) == string.Empty && tpv.fce.NullSafeToString(dgvNormy[2, i].Value) == string.Empty && tpv.fce.NullSafeToString(dgvNormy[3, i].Value) == string.Empty))
+                            if (!(fce.NullSafeToString(dgvNormy[1, i].Value) == string.Empty && fce.NullSafeToString(dgvNormy[2, i].Value) == string.Empty && fce.NullSafeToString(dgvNormy[3, i].Value) == string.Empty))
                             {
                                 // The result is discarded. Any existing row id is not used by the
                                 // insert.
-                                tpv.fce.IsInteger2(dgvNormy[0, i].Value, -1, true);
+                                fce.IsInteger2(dgvNormy[0, i].Value, -1, true);
 
                                 // These rows are inserted without _norma_id, unlike the edit path,
                                 // so nothing in this statement links them to the new record.
@@ -428,9 +428,9 @@ namespace TpvEdit
 
                         for (int i = 0; i < dgvNormy.Rows.Count; i++)
                         {
-                            if (!(tpv.fce.NullSafeToString(dgvNormy[1, i].Value) == string.Empty && tpv.fce.NullSafeToString(dgvNormy[2, i].Value) == string.Empty && tpv.fce.NullSafeToString(dgvNormy[3, i].Value) == string.Empty))
+                            if (!(fce.NullSafeToString(dgvNormy[1, i].Value) == string.Empty && fce.NullSafeToString(dgvNormy[2, i].Value) == string.Empty && fce.NullSafeToString(dgvNormy[3, i].Value) == string.Empty))
                             {
-                                tpv.fce.IsInteger2(dgvNormy[0, i].Value, -1, true);
+                                fce.IsInteger2(dgvNormy[0, i].Value, -1, true);
 
                                 sqlIns.SetQuery = "insert into tpv_kalk_vkony_extended (_norma_minuty,_norma_koef,_norma_id,_hm,_updated,_user_machine,_user_name,_user_login) values (:norma_minuty,:norma_koef,:_norma_id,:hm,:_updated,:_user_machine,:_user_name,:_user_login)";
                                 sqlIns.AddParameter("_norma_id", id);
@@ -646,10 +646,10 @@ namespace TpvEdit
 
             // An empty cell is accepted. Any other text must parse as a number, otherwise the edit
             // is cancelled and focus stays in the cell.
-            string newText = tpv.fce.NullSafeToString(e.FormattedValue.ToString());
+            string newText = fce.NullSafeToString(e.FormattedValue.ToString());
             if(!string.IsNullOrEmpty(newText))
             {
-                if(!tpv.fce.IsDouble(newText))
+                if(!fce.IsDouble(newText))
                 {
                     MessageBox.Show(tpv.Translate.LngM("Nelze zadat hodnotu. Hodnota není číslo.", "Neplatný formát čísla, zkontrolujte, zda je ve správném formátu."));
                     e.Cancel = true;
@@ -659,7 +659,7 @@ namespace TpvEdit
 
         private void btnNovyTypProfilu_Click(Object a, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion())
+            if (!fce.EnableEditForUltimateVersion())
             {
                 return;
             }

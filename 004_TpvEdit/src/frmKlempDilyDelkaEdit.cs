@@ -179,13 +179,13 @@ namespace TpvEdit
       {
         bool nevalidni = false;
         ep.Clear();
-        if (!tpv.fce.IsDouble(txtTloustkaDo.Text))
+        if (!fce.IsDouble(txtTloustkaDo.Text))
         {
           ep.SetError(txtTloustkaDo, tpv.Translate.LngM(LngDataHlp.ft.ErNevalidniCislo, LngDataHlp.ft.CisloZde));
           nevalidni = true;
         }
 
-        if (!tpv.fce.IsDouble(txtProrez.Text))
+        if (!fce.IsDouble(txtProrez.Text))
         {
           ep.SetError(txtProrez, tpv.Translate.LngM(LngDataHlp.ft.ErNevalidniCislo, LngDataHlp.ft.CisloZde));
           nevalidni = true;
@@ -204,7 +204,7 @@ namespace TpvEdit
         {
           try
           {
-            db.SetQuery = tpv.fce.GetQueryForSaveAddRecord("KlempDilyDelka");
+            db.SetQuery = fce.GetQueryForSaveAddRecord("KlempDilyDelka");
             db.AddParameterAsDouble("p1", txtTloustkaDo.Text);
             db.AddParameterAsDouble("p53", txtProrez.Text);
             db.AddParameter("p56", DateTime.Now);
@@ -226,7 +226,7 @@ namespace TpvEdit
         {
           try
           {
-            db.SetQuery = tpv.fce.GetQueryForSaveHistory("KlempDilyDelka");
+            db.SetQuery = fce.GetQueryForSaveHistory("KlempDilyDelka");
 
             //nejprve ulozi historii
             db.AddParameter("p63", id);

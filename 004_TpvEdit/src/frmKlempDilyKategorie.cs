@@ -101,7 +101,7 @@ namespace TpvEdit
                 return;
             }
                         
-            int selectedRow = tpv.fce.SelectedRow(this.dataGridView1);
+            int selectedRow = fce.SelectedRow(this.dataGridView1);
 
             // -1 means no row is selected, so there is nothing to edit.
             if (selectedRow == -1)
@@ -187,7 +187,7 @@ namespace TpvEdit
                 return;
             }
             
-            int selectedRow = tpv.fce.SelectedRow(this.dataGridView1);
+            int selectedRow = fce.SelectedRow(this.dataGridView1);
 
             if (selectedRow == -1)
             {

@@ -67,13 +67,13 @@ namespace TpvEdit
 			bool chyba = false;
 			this.errorProvider.Clear();
 			
-			if(tpv.fce.IsDouble(this.txtTloust.Text) == false)
+			if(fce.IsDouble(this.txtTloust.Text) == false)
 			{
 				this.errorProvider.SetError(this.txtTloust, tpv.Translate.LngM(tpv.SprLngKeys.pod_spr_retezce, tpv.SprLngKeys.format_cisla));
 				chyba = true;
 			}
 
-			if(tpv.fce.IsDouble(this.txtProrez.Text) == false)
+			if(fce.IsDouble(this.txtProrez.Text) == false)
 			{
 				this.errorProvider.SetError(this.txtProrez, tpv.Translate.LngM(tpv.SprLngKeys.pod_spr_retezce, tpv.SprLngKeys.format_cisla));
 				chyba = true;
@@ -124,7 +124,7 @@ namespace TpvEdit
 				{
 					// History is saved inside the same transaction as the update, so a failure in
 					// either step rolls back both.
-					ps.SetQuery = tpv.fce.GetQueryForSaveHistory("KlempMatTlum");
+					ps.SetQuery = fce.GetQueryForSaveHistory("KlempMatTlum");
 					ps.AddParameter("@ID", id_DilyTl);
 					ps.ExcecuteCommandTransaction();
 

@@ -227,34 +227,34 @@ namespace TpvEdit
             this.btnSave.Text = "Записать";
             this.btnSave.Click += new System.EventHandler((object se, System.EventArgs ev) => {
 
-				if(tpv.fce.EnableEditForUltimateVersion(true) == false)
+				if(fce.EnableEditForUltimateVersion(true) == false)
 			return;             
 
 				int chb_errors = 0;
 				this.errorProvider.Clear();
 
 				
-				if(tpv.fce.IsDouble(this.txtD.Text) == false)
+				if(fce.IsDouble(this.txtD.Text) == false)
 				{
 					this.errorProvider.SetError(this.txtD, tpv.Translate.LngM(tpv.SprLngKeys.pod_spr_retezce, tpv.SprLngKeys.format_cisla));
 					chb_errors ++;
 				}
-				if(tpv.fce.IsDouble(this.txtS.Text) == false)
+				if(fce.IsDouble(this.txtS.Text) == false)
 				{
 					this.errorProvider.SetError(this.txtS, tpv.Translate.LngM(tpv.SprLngKeys.pod_spr_retezce, tpv.SprLngKeys.format_cisla));
 					chb_errors ++;
 				}
-				if(tpv.fce.IsDouble(this.txtB.Text) == false)
+				if(fce.IsDouble(this.txtB.Text) == false)
 				{
 					this.errorProvider.SetError(this.txtB, tpv.Translate.LngM(tpv.SprLngKeys.pod_spr_retezce, tpv.SprLngKeys.format_cisla));
 					chb_errors ++;
 				}
-				if(tpv.fce.IsDouble(this.txtT.Text) == false)
+				if(fce.IsDouble(this.txtT.Text) == false)
 				{
 					this.errorProvider.SetError(this.txtT, tpv.Translate.LngM(tpv.SprLngKeys.pod_spr_retezce, tpv.SprLngKeys.format_cisla));
 					chb_errors ++;
 				}
-				if(tpv.fce.IsDouble(this.txtE.Text) == false)
+				if(fce.IsDouble(this.txtE.Text) == false)
 				{
 					this.errorProvider.SetError(this.txtE, tpv.Translate.LngM(tpv.SprLngKeys.pod_spr_retezce, tpv.SprLngKeys.format_cisla));
 					chb_errors ++;
@@ -273,7 +273,7 @@ namespace TpvEdit
 
 				tpv.AdoSQLite ps = new tpv.AdoSQLite();
 
-				ps.SetQuery = tpv.fce.GetQueryForSaveHistory(@"KoefSvar2");
+				ps.SetQuery = fce.GetQueryForSaveHistory(@"KoefSvar2");
 				ps.AddParameter("@ID", 1);
 				ps.ExcecuteCommandTransaction();
 				

@@ -339,9 +339,9 @@ namespace TpvEdit
         //editace
         private void MyButtonUpravit_Click(object a, System.EventArgs e) {
             // Editing is refused before any row is read when the licence level does not allow it.
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
             try {
-                int rwInd = tpv.fce.SelectedRow(myDataGridView);
+                int rwInd = fce.SelectedRow(myDataGridView);
 
                 // A value of -1 means no row is selected, so nothing opens.
                 if (rwInd == -1) return;
@@ -376,7 +376,7 @@ namespace TpvEdit
 
         //nový
         private void MyButtonNova_Click(object a, System.EventArgs e) {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
             try {
                 frmLisy_ManipulaceEdit frm = new frmLisy_ManipulaceEdit();
                 frm.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
@@ -387,7 +387,7 @@ namespace TpvEdit
                     NactiGrid();
                     // The new entry is found by the last inserted id in Lis_Manipulace, not by its
                     // grid position.
-                    tpv.fce.SelectRowByLastId(myDataGridView, "Lis_Manipulace");
+                    fce.SelectRowByLastId(myDataGridView, "Lis_Manipulace");
                 }
             }
             catch( Exception ex) { new tpv.ErrToLog (ex, this.Text, true, ""); }

@@ -123,7 +123,7 @@ namespace TpvEdit
 			else
 			{
 				try{
-					cmd.SetQuery =tpv.fce.GetQueryForSaveHistory("MANIPULACE");
+					cmd.SetQuery =fce.GetQueryForSaveHistory("MANIPULACE");
 					cmd.AddParameter("OID",ManID);
 					// The history query runs before the UPDATE so the saved copy holds the old
 					// values; both calls share one transaction, committed below or rejected in the

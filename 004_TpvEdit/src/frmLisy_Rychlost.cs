@@ -94,13 +94,13 @@ namespace TpvEdit
             this.cmdDelete.Click += new System.EventHandler((object sender, EventArgs e) =>
             {
                 // JEN PRO VERZI ULTIMATE
-                if (!tpv.fce.EnableEditForUltimateVersion(true)) { return; }
+                if (!fce.EnableEditForUltimateVersion(true)) { return; }
                 string v = string.Empty;
                 this.chyba.Clear();
                 for (int i = 0; i < this.dgv.Rows.Count; i++)
                 {
                     string h = this.dgv[this.VychoziRychlost.Index, i].FormattedValue.ToString();
-                    if (!tpv.fce.IsDouble(h))
+                    if (!fce.IsDouble(h))
                     {
                         v += (i+1).ToString() + ".řádek, ";
                     }
@@ -115,7 +115,7 @@ namespace TpvEdit
                 {
                     for (int i = 0; i < this.dgv.Rows.Count; i++)
                     {
-                        ado.SetQuery = tpv.fce.GetQueryForSaveHistory("UPDATE HistoryRychlost SET DateTime_Remove = @DateTime_Remove, MachineName_Remove = @MachineName_Remove, UserName_Remove = @UserName_Remove, LogonName_Remove = @LogonName_Remove WHERE DateTime_Remove IS NULL AND VychoziRychlost = @VychoziRychlost");
+                        ado.SetQuery = fce.GetQueryForSaveHistory("UPDATE HistoryRychlost SET DateTime_Remove = @DateTime_Remove, MachineName_Remove = @MachineName_Remove, UserName_Remove = @UserName_Remove, LogonName_Remove = @LogonName_Remove WHERE DateTime_Remove IS NULL AND VychoziRychlost = @VychoziRychlost");
                         ado.AddParameter("VychoziRychlost", this.dgv[this.KeyRecSkupin.Index, i].Value);
                         ado.ExcecuteCommandTransaction();
 

@@ -62,7 +62,7 @@ namespace TpvEdit
         {
             // Saving stops here when this check returns false, before any validation or database
             // work.
-            if (!tpv.fce.EnableEditForUltimateVersion(true))
+            if (!fce.EnableEditForUltimateVersion(true))
                 return;
 
             string chybneRadky = string.Empty;
@@ -73,7 +73,7 @@ namespace TpvEdit
                 // The formatted text is checked, not Value, so the check sees what the user typed
                 // as shown in the cell; the same text is parsed again for the update.
                 string hodnota = this.MyDataGridView1[ZmvpCastka.Index, i].FormattedValue.ToString();
-                if (!tpv.fce.IsDouble(hodnota))
+                if (!fce.IsDouble(hodnota))
                 {
                     // Row numbers are 1-based for the user; e.g. bad rows 0 and 2 give "1, 3, ".
                     // The trailing separator is left in the message.
@@ -95,7 +95,7 @@ namespace TpvEdit
                 // it holds the old value.
                 for (int i = 0; i < this.MyDataGridView1.Rows.Count; i++)
                 {
-                    o.SetQuery = tpv.fce.GetQueryForSaveHistory("ShTyp");
+                    o.SetQuery = fce.GetQueryForSaveHistory("ShTyp");
                     o.AddParameter("@ShlID", this.MyDataGridView1[ZOZ_POC_SBIRA.Index, i].Value);
                     o.ExcecuteCommandTransaction();
 

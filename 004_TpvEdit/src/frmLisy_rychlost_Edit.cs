@@ -212,13 +212,13 @@ namespace TpvEdit
             int pocet_chyb = 0;
             this.chyba.Clear();
 
-            if (!tpv.fce.IsInteger(this.txtNazevRychlost.Text))
+            if (!fce.IsInteger(this.txtNazevRychlost.Text))
             {
                 this.chyba.SetError(this.txtNazevRychlost, "Zadejte hodnotu ve tvaru desetin (v cm) ");
                 pocet_chyb++;
             }
 
-            if (!tpv.fce.IsDouble(this.txtVychoziRychlost.Text))
+            if (!fce.IsDouble(this.txtVychoziRychlost.Text))
             {
                 this.chyba.SetError(this.txtVychoziRychlost, "Zadejte název rychlosti ");
                 pocet_chyb++;

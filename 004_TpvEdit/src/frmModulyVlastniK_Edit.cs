@@ -52,12 +52,12 @@ namespace TpvEdit
                     // If the stored flag cannot be read, InExp falls back to false and PrcInExp
                     // falls back to true.
                     chbInExp.Checked =
-                        tpv.fce.ReturnBoolean(
+                        fce.ReturnBoolean(
                         dtActual.Rows[0]["InExp"].ToString(), false);
                     txtPriceExp.Text =
                         dtActual.Rows[0]["PriceExp"].ToString();
                     chbPriceExp.Checked =
-                        tpv.fce.ReturnBoolean(dtActual.Rows[0]["PrcInExp"].ToString(), true);
+                        fce.ReturnBoolean(dtActual.Rows[0]["PrcInExp"].ToString(), true);
                 }//end if
             }//end if
 
@@ -81,7 +81,7 @@ namespace TpvEdit
                     dtMods.Rows[i]["MealId"].ToString();
             }
             dgvSkupiny.AutoGenerateColumns = false;
-            tpv.fce.setColumnsWidth(dgvSkupiny, false, 55, true, false);
+            fce.setColumnsWidth(dgvSkupiny, false, 55, true, false);
 
             // A row is ticked only when both its group key and its meal key match a linked pair.
             // The same group under another meal stays unticked.
@@ -118,7 +118,7 @@ namespace TpvEdit
                 ErrorCount++;
             }
 
-            if (!tpv.fce.IsDouble(txtKoef.Text))
+            if (!fce.IsDouble(txtKoef.Text))
             {
                 epcLogin.SetError(txtKoef,
                     tpv.Translate.LngM("Není zadefinovaný koeficient!", "NeedKoef"));
@@ -264,7 +264,7 @@ namespace TpvEdit
                 //[Modif]
                 try
                 {
-                    ado.SetQuery = tpv.fce.GetQueryForSaveHistory("ModifierKoef");
+                    ado.SetQuery = fce.GetQueryForSaveHistory("ModifierKoef");
                     ado.AddParameter("@ModifId", EditModifierId);
 
                     // The Create* columns are overwritten on every edit, so they hold the time,

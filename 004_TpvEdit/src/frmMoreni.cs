@@ -563,7 +563,7 @@ SELECT * from #tbl union all select * from #tbl2 union all select * from #tbl3 w
             int row = fce.SelectedRow(myDataGridView1); if (row == -1) return;
             // IsInteger2 falls back to -1 instead of throwing, and the next line treats -1 as "no
             // valid id".
-            int id_row = tpv.fce.IsInteger2(myDataGridView1[Id.Index, row].FormattedValue.ToString(), -1, true);
+            int id_row = fce.IsInteger2(myDataGridView1[Id.Index, row].FormattedValue.ToString(), -1, true);
             if (id_row == -1) return;
 
             AdoSQLite ado = new AdoSQLite();

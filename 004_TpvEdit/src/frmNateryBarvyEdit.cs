@@ -252,12 +252,12 @@ namespace TpvEdit
 				this.errorProvider.SetError(this.txtNazev, tpv.Translate.LngF("Pole musí být vyplněno."));
 				flag = true;
 			}
-			if (!tpv.fce.IsDouble(this.txtTlVrstvy.Text))
+			if (!fce.IsDouble(this.txtTlVrstvy.Text))
 			{
 				this.errorProvider.SetError(this.txtTlVrstvy, tpv.Translate.LngM("Chybná hodnota v poli : ", "Tloušťka vrstvy schozu"));
 				flag = true;
 			}
-			if (!tpv.fce.IsDouble(this.txtVydatnost.Text))
+			if (!fce.IsDouble(this.txtVydatnost.Text))
 			{
 				this.errorProvider.SetError(this.txtVydatnost, tpv.Translate.LngM("Chybná hodnota v poli : ", "Tloušťka vrstvy schozu"));
 				flag = true;
@@ -318,7 +318,7 @@ namespace TpvEdit
 				// The history snapshot is written inside the same transaction as the UPDATE, so
 				// the copy keeps the values from before this edit. If any step fails,
 				// RejectTransaction in the catch discards both.
-				adoSQLite.SetQuery = tpv.fce.GetQueryForSaveHistory("NR_Povlaky");
+				adoSQLite.SetQuery = fce.GetQueryForSaveHistory("NR_Povlaky");
 				adoSQLite.AddParameter("@id", this._id);
 				adoSQLite.ExcecuteCommandTransaction();
 				adoSQLite.SetQuery = "UPDATE NR_Povlaky SET Nazev = @Nazev,TlVrstvyMax = @TlVrstvyMax,SpotrebaM2 = @SpotrebaM2,Pozn = @Pozn,DatePC = @DatePC,NamePC = @NamePC,UserName = @UserName, Logon=@Logon WHERE id=@id";

@@ -67,12 +67,12 @@ namespace TpvEdit
             {
                 // Edits are allowed only when this check passes; otherwise the call returns
                 // without opening the dialog.
-                if (!tpv.fce.EnableEditForUltimateVersion(true))
+                if (!fce.EnableEditForUltimateVersion(true))
                 {
                     return;
                 }
 
-                int index = tpv.fce.SelectedRow(grdData);
+                int index = fce.SelectedRow(grdData);
 
                 // With no row selected nothing is edited.
                 if (index == -1)
@@ -108,7 +108,7 @@ namespace TpvEdit
         }
         private void cmdNovy_Click(object a, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true))
+            if (!fce.EnableEditForUltimateVersion(true))
             {
                 return;
             }
@@ -167,7 +167,7 @@ namespace TpvEdit
             // The current total from the text box is handed to the recalculation dialog; IsDouble2
             // is given 0 as its second argument. The grid is reloaded only when that dialog
             // returns OK.
-            frmBrouTry_EditDVaTB frm = new frmBrouTry_EditDVaTB (string.Empty, tpv.fce.IsDouble2(txtSumBrouseni.Text,0 ));
+            frmBrouTry_EditDVaTB frm = new frmBrouTry_EditDVaTB (string.Empty, fce.IsDouble2(txtSumBrouseni.Text,0 ));
             DialogResult dlg = frm.ShowDialog();
             if (dlg == System.Windows.Forms.DialogResult.OK)
             {

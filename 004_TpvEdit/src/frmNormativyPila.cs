@@ -283,7 +283,7 @@ namespace TpvEdit
                 ado.AddParameter("INSERT_DATETIME", DateTime.Now);
                 ado.AddParameter("insert_comp", System.Environment.MachineName);
                 ado.AddParameter("insert_name", System.Environment.UserName);
-                ado.AddParameter("insert_logon", Tpv.App.LogonName);
+                ado.AddParameter("insert_logon", tpv.App.LogonName);
 
                 ado.ExecuteCommand();
 

@@ -211,7 +211,7 @@ namespace TpvEdit
 					// The current row is copied to history inside the same transaction as the
 					// update. Rejecting on failure drops the history copy and the change together,
 					// so history never holds a snapshot without a matching update.
-					aa.SetQuery=tpv.fce.GetQueryForSaveHistory("NormativyPomocne");				
+					aa.SetQuery=fce.GetQueryForSaveHistory("NormativyPomocne");				
 					aa.AddParameter("@id",this._id);
 					aa.ExcecuteCommandTransaction();	
 					aa.SetQuery=

@@ -184,13 +184,13 @@ namespace TpvEdit
             this.myButton2.Click += new System.EventHandler(delegate(object a, EventArgs e) {
                 bool chyba = false;
                 this.errorProvider.Clear(); 
-                if (!tpv.fce.IsDouble(myTextBox2.Text))
+                if (!fce.IsDouble(myTextBox2.Text))
 	            {
                     this.errorProvider.SetError(this.myTextBox2,Translate.LngM("Zadaná hodnota není čísllo","Zadaná hodnota není číslo"));
                     chyba = true;
 	            }
 
-                if (!tpv.fce.IsDouble(myTextBox1.Text))
+                if (!fce.IsDouble(myTextBox1.Text))
                 {
                     this.errorProvider.SetError(this.myTextBox1,Translate.LngM("Zadaná hodnota není čísllo", "Zadaná hodnota není číslo"));
                     chyba = true;
@@ -232,7 +232,7 @@ namespace TpvEdit
                 {
                     try
                     {
-                        ado.SetQuery = tpv.fce.GetQueryForSaveHistory("INSERT INTO proRezII_hist SELECT * FROM proRezII WHERE ID=?idprorez;");
+                        ado.SetQuery = fce.GetQueryForSaveHistory("INSERT INTO proRezII_hist SELECT * FROM proRezII WHERE ID=?idprorez;");
                         ado.AddParameter("?idprorez", _IDNormativyProrez);
                         ado.ExcecuteCommandTransaction();
 

@@ -216,7 +216,7 @@ namespace TpvEdit
                 AnyError = true;
             }
 
-            if (tpv.fce.IsDouble(txtbCasTryskani.Text) == false)
+            if (fce.IsDouble(txtbCasTryskani.Text) == false)
             {
                 errorProvider1.SetError(txtbCasTryskani, tpv.Translate.LngM("Musí to být číslo !", "Je to MUSITE hladpodatne !"));
                 AnyError = true;
@@ -278,7 +278,7 @@ namespace TpvEdit
                     // Snapshot the current row into history first, inside the same transaction as
                     // the update, so a failed update rolls back the history copy too.
                     tmAdoSQLite.SetQuery =
-tpv.fce.GetQueryForSaveHistory("NormyTryskaniOdPov", "IdNormyTryskaniOdPov");
+fce.GetQueryForSaveHistory("NormyTryskaniOdPov", "IdNormyTryskaniOdPov");
 
                     tmAdoSQLite.AddParameter(":vKey", idNormativu);
                     tmAdoSQLite.ExcecuteCommandTransaction();

@@ -103,16 +103,16 @@ namespace TpvEdit
             ado.AddParameter("h", 63);
             DataTable dt = ado.ReturnDataTable();
             myDataGridView1.DataSource = dt;
-            tpv.fce.setColumnsWidth(myDataGridView1, false, 55, true, false);
+            fce.setColumnsWidth(myDataGridView1, false, 55, true, false);
         }
 
         private void toolStripButtonDelete_Click(object a, EventArgs e)
         {
             // The permission check comes first, so nothing is selected, asked or queried without
             // edit rights.
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) { return; }
+            if (!fce.EnableEditForUltimateVersion(true)) { return; }
             // SelectedRow returns -1 when no row is selected, and the handler then exits silently.
-            int row = tpv.fce.SelectedRow(myDataGridView1);
+            int row = fce.SelectedRow(myDataGridView1);
             if (row == -1) { return; } // neni vybrano zadne pole
 
             // Id polozky
@@ -155,7 +155,7 @@ namespace TpvEdit
                 // The record is first marked as deleted through StornoDbItem, then the grid is
                 // reloaded. The log entry and the success message come only after both steps
                 // succeed. Any exception skips them and goes to ErrToLog instead.
-                tpv.fce.StornoDbItem("ct_nuzky_profily", id, true);
+                fce.StornoDbItem("ct_nuzky_profily", id, true);
 
                 NactiGrid();
 
@@ -173,10 +173,10 @@ namespace TpvEdit
 
         private void toolStripButtonEdit_Click(object a, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) { return; }
+            if (!fce.EnableEditForUltimateVersion(true)) { return; }
             try
             {
-                int row = tpv.fce.SelectedRow(myDataGridView1);
+                int row = fce.SelectedRow(myDataGridView1);
                 if (row == -1) { return; } // neni vybrano zadne pole
 
                 // Id polozky
@@ -209,7 +209,7 @@ namespace TpvEdit
         private void toolStripButtonAdd_Click(object a, EventArgs e) 
         {
          
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) { return; }
+            if (!fce.EnableEditForUltimateVersion(true)) { return; }
             frmNuzkyStrihaniProfEdit frm = new frmNuzkyStrihaniProfEdit();
             frm.StartPosition = FormStartPosition.CenterParent;
             new tpv.Localization(frm, toolTip1);
@@ -219,7 +219,7 @@ namespace TpvEdit
                 // nacteni gridu
                 NactiGrid();
                 // vyber posledniho zaznamu
-                tpv.fce.SelectRowByLastId(myDataGridView1, "n_id");
+                fce.SelectRowByLastId(myDataGridView1, "n_id");
             }
          
         }
@@ -231,13 +231,13 @@ namespace TpvEdit
 
         private void btnRename_Click(object a, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) { return; }
+            if (!fce.EnableEditForUltimateVersion(true)) { return; }
 
-            int row = tpv.fce.SelectedRow(myDataGridView1);
+            int row = fce.SelectedRow(myDataGridView1);
             if (row == -1) { return; } // neni vybrano zadne pole
             // IsInteger2 falls back to -1 for a non-integer cell. That value aborts the rename
             // below.
-            int id = tpv.fce.IsInteger2(myDataGridView1[n_id.Index, row].FormattedValue.ToString(), -1, true);
+            int id = fce.IsInteger2(myDataGridView1[n_id.Index, row].FormattedValue.ToString(), -1, true);
             if (id == -1) { return; }
 
             tpv.AdoSQLite ado = new tpv.AdoSQLite();

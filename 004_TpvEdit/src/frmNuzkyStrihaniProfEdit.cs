@@ -120,10 +120,10 @@ namespace TpvEdit
                 mtbVyrizMinVel.Text = dt.Rows[0]["vyrizMinVel"].ToString();
                 // These three columns pass through IsDouble2 with 0 as the second argument, unlike
                 // the plain ToString fields above.
-                mtbVyrizRozj.Text =tpv.fce.IsDouble2(dt.Rows[0]["vyrizRozj"].ToString(), 0).ToString();
+                mtbVyrizRozj.Text =fce.IsDouble2(dt.Rows[0]["vyrizRozj"].ToString(), 0).ToString();
  
-                mtbVyrizMaxVel.Text = tpv.fce.IsDouble2(dt.Rows[0]["vyrizMaxVel"].ToString(), 0).ToString();
-                mtbVyrizVelikostKusu.Text = tpv.fce.IsDouble2(dt.Rows[0]["vyrizVelikostKusu"].ToString(), 0).ToString();
+                mtbVyrizMaxVel.Text = fce.IsDouble2(dt.Rows[0]["vyrizMaxVel"].ToString(), 0).ToString();
+                mtbVyrizVelikostKusu.Text = fce.IsDouble2(dt.Rows[0]["vyrizVelikostKusu"].ToString(), 0).ToString();
 
                
                 cboSuroviny.SelectedValue = dt.Rows[0]["suroviny"].ToString();
@@ -131,7 +131,7 @@ namespace TpvEdit
                 
                 // The fixture is selected only when the stored typ_naradi is an integer. Otherwise
                 // the combo keeps the first item chosen above.
-                if (tpv.fce.IsInteger(dt.Rows[0]["typ_naradi"].ToString()))
+                if (fce.IsInteger(dt.Rows[0]["typ_naradi"].ToString()))
                 {
                     cboTypyStroju.SelectedValue = dt.Rows[0]["typ_naradi"].ToString();
                 }
@@ -156,34 +156,34 @@ namespace TpvEdit
                 error = true;
             }
             
-            if (!tpv.fce.IsDouble(mtbDelka.Text))
+            if (!fce.IsDouble(mtbDelka.Text))
             {
                 erpData.SetError(mtbDelka, tpv.Translate.LngM("Neplatná hodnota!", "Musíte zadat desetinné číslo v kladném formátu (např. 234.56)"));
                 error = true;
             }
-            if (!tpv.fce.IsDouble(mtbMaxDelkaVyrobku.Text))
+            if (!fce.IsDouble(mtbMaxDelkaVyrobku.Text))
             {
                 erpData.SetError(mtbMaxDelkaVyrobku, tpv.Translate.LngM("Neplatná hodnota!", "Musíte zadat desetinné číslo v kladném formátu (např. 234.56)"));
                 error = true;
             }
-            if (!tpv.fce.IsDouble(mtbSirkaProfilu.Text))
+            if (!fce.IsDouble(mtbSirkaProfilu.Text))
             {
                 erpData.SetError(mtbSirkaProfilu, tpv.Translate.LngM("Neplatná hodnota!", "Musíte zadat desetinné číslo v kladném formátu (např. 234.56)"));
                 error = true;
             }
-            if (!tpv.fce.IsDouble(mtbVyrizMinVel.Text))
+            if (!fce.IsDouble(mtbVyrizMinVel.Text))
             {
                 erpData.SetError(mtbVyrizMinVel, tpv.Translate.LngM("Neplatná hodnota!", "Musíte zadat desetinné číslo v kladném formátu (např. 234.56)"));
                 error = true;
             }
             // The second maximum size and the rozjeti width are optional. An empty box is
             // accepted, and only non-empty text must parse as a number.
-            if (mtbVyrizMaxVel.Text.Length > 0 && !tpv.fce.IsDouble(mtbVyrizMaxVel.Text))
+            if (mtbVyrizMaxVel.Text.Length > 0 && !fce.IsDouble(mtbVyrizMaxVel.Text))
             {
                 erpData.SetError(mtbVyrizMaxVel, tpv.Translate.LngM("Neplatná hodnota!", "Musíte zadat desetinné číslo v kladném formátu (např. 234.56)"));
                 error = true;
             }
-            if (mtbVyrizRozj.Text.Length > 0 && !tpv.fce.IsDouble(mtbVyrizRozj.Text))
+            if (mtbVyrizRozj.Text.Length > 0 && !fce.IsDouble(mtbVyrizRozj.Text))
             {
                 erpData.SetError(mtbVyrizRozj, tpv.Translate.LngM("Neplatná hodnota!", "Musíte zadat desetinné číslo v kladném formátu (např. 234.56)"));
                 error = true;
@@ -294,7 +294,7 @@ namespace TpvEdit
                     // The history copy is taken first, inside the transaction, so it keeps the
                     // values from before the edit. It is kept or discarded together with the
                     // update.
-                    db.SetQuery = tpv.fce.GetQueryForSaveHistory("nuzkyStrihaniProf");
+                    db.SetQuery = fce.GetQueryForSaveHistory("nuzkyStrihaniProf");
                     db.AddParameter("id", _id);
                     db.ExcecuteCommandTransaction();
                     // When editing, a typ_naradi 63 row that has this id is marked invalid here

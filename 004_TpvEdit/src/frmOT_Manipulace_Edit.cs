@@ -243,15 +243,15 @@ namespace TpvEdit {
       bool Errors = false;
       // This removes the markers left by an earlier failed attempt.
       this.errorProvider.Clear();
-      if (!tpv.fce.IsDouble(this.txtHmotnost.Text)) {
+      if (!fce.IsDouble(this.txtHmotnost.Text)) {
         this.errorProvider.SetError(this.txtHmotnost, tpv.Translate.LngM("Hodnota HMOTNOST není vyplněné nebo ve špatném formátu", "Zkontrolujte hodnotu target znova."));
         Errors = true;
       }
-      if (!tpv.fce.IsDouble(this.txtDelka.Text)) {
+      if (!fce.IsDouble(this.txtDelka.Text)) {
         this.errorProvider.SetError(this.txtDelka, tpv.Translate.LngM("Hodnota DELKA není vyplněné nebo ve špatném formátu", "Zkontrolujte hodnotu target znova."));
         Errors = true;
       }
-      if (!tpv.fce.IsDouble(this.txtCas.Text)) {
+      if (!fce.IsDouble(this.txtCas.Text)) {
         this.errorProvider.SetError(this.txtCas, tpv.Translate.LngM("Hodnota ČAS není vyplněné nebo ve špatném formátu", "Zkontrolujte hodnotu target znova."));
         Errors = true;
       }
@@ -293,7 +293,7 @@ namespace TpvEdit {
         try {
           // The current row is copied to the history table inside the same transaction as the
           // update, so the archive always holds the values from before this edit.
-          ecab.SetQuery = tpv.fce.GetQueryForSaveHistory("OT_Manipulace_History");
+          ecab.SetQuery = fce.GetQueryForSaveHistory("OT_Manipulace_History");
           ecab.AddParameter("@idOT_Manipulace", _id);
           ecab.ExcecuteCommandTransaction();
 

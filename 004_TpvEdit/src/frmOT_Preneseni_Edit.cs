@@ -240,15 +240,15 @@ namespace TpvEdit {
 
 			// All three fields are checked before returning, so every invalid field gets its own
 			// error marker at once.
-			if (tpv.fce.IsDouble(this.tbHmotnost.Text) == false) {				
+			if (fce.IsDouble(this.tbHmotnost.Text) == false) {				
 				this.errorProvider1.SetError(this.tbHmotnost, tpv.Translate.LngM("MCZTD_REQ_TXT", "MCZTD_VALID_NUM_INFO_TXT"));
 				_cancel = true;
 			}
-			if (tpv.fce.IsDouble(this.tbVzdalenost.Text) == false) {
+			if (fce.IsDouble(this.tbVzdalenost.Text) == false) {
 				this.errorProvider1.SetError(this.tbVzdalenost, tpv.Translate.LngM("MCZTD_REQ_TXT", "MCZTD_VALID_NUM_INFO_TXT"));
 				_cancel = true;
 			}
-			if (tpv.fce.IsDouble(this.tbCas.Text) == false) {
+			if (fce.IsDouble(this.tbCas.Text) == false) {
 				this.errorProvider1.SetError(this.tbCas, tpv.Translate.LngM("MCZTD_REQ_TXT", "MCZTD_VALID_NUM_INFO_TXT"));
 				_cancel = true;
 			}
@@ -292,7 +292,7 @@ namespace TpvEdit {
 				}
 			} else {
 				try {
-					ado_edit.SetQuery = tpv.fce.GetQueryForSaveHistory("ot_preneseni");
+					ado_edit.SetQuery = fce.GetQueryForSaveHistory("ot_preneseni");
 
 					ado_edit.AddParameter("id", this._id);
 

@@ -29,42 +29,42 @@ namespace TpvEdit
             }
 
             //KOEF ŠÍŘKA
-            if (!tpv.fce.IsDouble(txtKoefSirky.Text))
+            if (!fce.IsDouble(txtKoefSirky.Text))
             {
                 errorProvider.SetError(txtKoefSirky, tpv.Translate.LngM("Špatně zadaný formát čísla.", "Špatně"));
                 intErr++;
             }
 
             //PRUREZ
-            if (!tpv.fce.IsDouble(txtPrurez.Text))
+            if (!fce.IsDouble(txtPrurez.Text))
             {
                 errorProvider.SetError(txtPrurez, tpv.Translate.LngM("Špatně zadaný formát čísla.", "Špatně"));
                 intErr++;
             }
 
             //KOEF VYSKA
-            if (!tpv.fce.IsDouble(txtKoefVyska.Text))
+            if (!fce.IsDouble(txtKoefVyska.Text))
             {
                 errorProvider.SetError(txtKoefVyska, tpv.Translate.LngM("Špatně zadaný formát čísla.", "Špatně"));
                 intErr++;
             }
 
             //LAVA MEZERA
-            if (!tpv.fce.IsDouble(txtLavaMezera.Text))
+            if (!fce.IsDouble(txtLavaMezera.Text))
             {
                 errorProvider.SetError(txtLavaMezera, tpv.Translate.LngM("Špatně zadaný formát čísla.", "Špatně"));
                 intErr++;
             }
 
             //SIRKA MEZER
-            if (!tpv.fce.IsDouble(txtMezeraSirka.Text))
+            if (!fce.IsDouble(txtMezeraSirka.Text))
             {
                 errorProvider.SetError(txtMezeraSirka, tpv.Translate.LngM("Špatně zadaný formát čísla.", "Špatně"));
                 intErr++;
             }
 
             //VYSKA MEZER
-            if (!tpv.fce.IsDouble(txtMezeraVyska.Text))
+            if (!fce.IsDouble(txtMezeraVyska.Text))
             {
                 errorProvider.SetError(txtMezeraVyska, tpv.Translate.LngM("Špatně zadaný formát čísla.", "Špatně"));
                 intErr++;
@@ -123,7 +123,7 @@ namespace TpvEdit
                 }
                 else
                 {
-                    ado.SetQuery = tpv.fce.GetQueryForSaveHistory("tb_Nastav_ObrazTpvHis");
+                    ado.SetQuery = fce.GetQueryForSaveHistory("tb_Nastav_ObrazTpvHis");
                     ado.AddParameter("@Id", _id);
                     ado.ExcecuteCommandTransaction();
 

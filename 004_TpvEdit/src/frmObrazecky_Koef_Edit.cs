@@ -42,7 +42,7 @@ namespace TpvEdit
                 txtLavaMezera.Text = dt.Rows[0]["LavaMezera"].ToString();
                 txtMezeraSirka.Text = dt.Rows[0]["HorizontalniMezera"].ToString();
                 txtMezeraVyska.Text = dt.Rows[0]["VertikalniMezera"].ToString();
-                chkPrednast.Checked = tpv.fce.ReturnBoolean(dt.Rows[0]["Prednastaveno"].ToString(), false);
+                chkPrednast.Checked = fce.ReturnBoolean(dt.Rows[0]["Prednastaveno"].ToString(), false);
             }
         }
     }

@@ -108,15 +108,15 @@ namespace TpvEdit
 			adoSQLite.AddParameter(c.al(2020139082), id_Typ);
 			dataGridView1.AutoGenerateColumns = false;
 			dataGridView1.DataSource = adoSQLite.ReturnDataTable();
-			tpv.fce.setColumnsWidth(dataGridView1, false, 55, true, false);
+			fce.setColumnsWidth(dataGridView1, false, 55, true, false);
 		}
 
 		private void myButton2_Click(object sender, EventArgs e)
 		{
 			// Editing is blocked entirely unless this check passes.
-			if (tpv.fce.EnableEditForUltimateVersion(true))
+			if (fce.EnableEditForUltimateVersion(true))
 			{
-				int num = tpv.fce.SelectedRow(dataGridView1);
+				int num = fce.SelectedRow(dataGridView1);
 				if (num != -1)
 				{
 					// Row index -1 means nothing is selected. The id column is hidden but bound,
@@ -143,7 +143,7 @@ namespace TpvEdit
 
 		private void myButtonPridatDoRady_Click(object sender, EventArgs e)
 		{
-			if (tpv.fce.EnableEditForUltimateVersion(true))
+			if (fce.EnableEditForUltimateVersion(true))
 			{
 				frmOhybacky_Koef_Edit frmOhybacky_Koef_Edit = new frmOhybacky_Koef_Edit(-1, id_Typ);
 				frmOhybacky_Koef_Edit.StartPosition = FormStartPosition.CenterParent;
@@ -153,18 +153,18 @@ namespace TpvEdit
 					NactiGrid();
 					// A new entry takes the highest id, so the new row is selected after
 					// reloading.
-					tpv.fce.SelectRowByLastId(dataGridView1, c.al(2020145751));
+					fce.SelectRowByLastId(dataGridView1, c.al(2020145751));
 				}
 			}
 		}
 
 		private void myButtonBackWards_Click(object sender, EventArgs e)
 		{
-			if (!tpv.fce.EnableEditForUltimateVersion(true))
+			if (!fce.EnableEditForUltimateVersion(true))
 			{
 				return;
 			}
-			int num = tpv.fce.SelectedRow(dataGridView1);
+			int num = fce.SelectedRow(dataGridView1);
 			if (num == -1)
 			{
 				return;
@@ -202,7 +202,7 @@ namespace TpvEdit
 				// The grid is reloaded before the log is written, so the void already shows even
 				// if logging fails. Exceptions from any of these three steps go to the error log
 				// instead of the user.
-				tpv.fce.StornoDbItem(c.al(2020145751), num2, true);
+				fce.StornoDbItem(c.al(2020145751), num2, true);
 				NactiGrid();
 				new tpv.log(base.Text, -1, 7, num2).UlozitLog();
 				MessageBox.Show(tpv.Translate.LngM(c.al(2020137805), c.al(2020137798)), c.al(2020133062), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -220,14 +220,14 @@ namespace TpvEdit
 
 		private void myButtonPorovnat_Click(object sender, EventArgs e)
 		{
-			if (tpv.fce.EnableEditForUltimateVersion(true))
+			if (fce.EnableEditForUltimateVersion(true))
 			{
-				int num = tpv.fce.SelectedRow(dataGridView1);
+				int num = fce.SelectedRow(dataGridView1);
 				if (num != -1)
 				{
 					// IsInteger2 yields -1 when the hidden id text is not an integer, and the copy
 					// is then skipped silently.
-					int num2 = tpv.fce.IsInteger2(dataGridView1[this.id.Index, num].FormattedValue.ToString(), -1, true);
+					int num2 = fce.IsInteger2(dataGridView1[this.id.Index, num].FormattedValue.ToString(), -1, true);
 					if (num2 != -1)
 					{
 						tpv.AdoSQLite adoSQLite = new tpv.AdoSQLite();

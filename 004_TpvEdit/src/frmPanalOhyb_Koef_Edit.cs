@@ -281,43 +281,43 @@ namespace TpvEdit
                     err++;
                 }
 
-                if (!tpv.fce.IsDouble(textBoxKoefKWb.Text))
+                if (!fce.IsDouble(textBoxKoefKWb.Text))
                 {
                     errorProvider.SetError(textBoxKoefKWb, tpv.Translate.LngM("ChybíHodnotaPole", "Chybí hodnota pole"));
                     err++;
                 }
 
-                if (!tpv.fce.IsDouble(textBoxKoefP.Text))
+                if (!fce.IsDouble(textBoxKoefP.Text))
                 {
                     errorProvider.SetError(textBoxKoefP, tpv.Translate.LngM("ChybíHodnotaPole", "Chybí hodnota pole"));
                     err++;
                 }
 
-                if (!tpv.fce.IsDouble(textBoxD2.Text))
+                if (!fce.IsDouble(textBoxD2.Text))
                 {
                     errorProvider.SetError(textBoxD2, tpv.Translate.LngM("ChybíHodnotaPole", "Chybí hodnota pole"));
                     err++;
                 }
 
-                if (!tpv.fce.IsDouble(textBoxP3.Text))
+                if (!fce.IsDouble(textBoxP3.Text))
                 {
                     errorProvider.SetError(textBoxP3, tpv.Translate.LngM("ChybíHodnotaPole", "Chybí hodnota pole"));
                     err++;
                 }
 
-                if (!tpv.fce.IsDouble(textBoxP2.Text))
+                if (!fce.IsDouble(textBoxP2.Text))
                 {
                     errorProvider.SetError(textBoxP2, tpv.Translate.LngM("ChybíHodnotaPole", "Chybí hodnota pole"));
                     err++;
                 }
 
-                if (!tpv.fce.IsDouble(textBoxE2.Text))
+                if (!fce.IsDouble(textBoxE2.Text))
                 {
                     errorProvider.SetError(textBoxE2, tpv.Translate.LngM("ChybíHodnotaPole", "Chybí hodnota pole"));
                     err++;
                 }
 
-                if (!tpv.fce.IsDouble(textBoxA2.Text))
+                if (!fce.IsDouble(textBoxA2.Text))
                 {
                     errorProvider.SetError(textBoxA2, tpv.Translate.LngM("ChybíHodnotaPole", "Chybí hodnota pole"));
                     err++;
@@ -381,7 +381,7 @@ namespace TpvEdit
                     else
                     {
 
-                        goQueryInsOrUpd.SetQuery = tpv.fce.GetQueryForSaveHistory("6_MMPROC_OHYB_PANAL_SOURADNICE_KOEF");
+                        goQueryInsOrUpd.SetQuery = fce.GetQueryForSaveHistory("6_MMPROC_OHYB_PANAL_SOURADNICE_KOEF");
                         goQueryInsOrUpd.AddParameter("@id", id);
                         goQueryInsOrUpd.ExcecuteCommandTransaction();
                          if ((bool)chckAktualniNastaveni.Checked == true)
@@ -693,7 +693,7 @@ namespace TpvEdit
                     conComboBox.SelectedValue = tablex.Rows[0]["id_PlatnostL2"].ToString();
                     textBoxE2.Text = tablex.Rows[0]["rkoef_M3"].ToString();
                     textBoxA2.Text = tablex.Rows[0]["rkoef_m2"].ToString();
-                    chckAktualniNastaveni.Checked = tpv.fce.ReturnBoolean(tablex.Rows[0]["naktivni"].ToString(), false);
+                    chckAktualniNastaveni.Checked = fce.ReturnBoolean(tablex.Rows[0]["naktivni"].ToString(), false);
                 }
                 return;
             });

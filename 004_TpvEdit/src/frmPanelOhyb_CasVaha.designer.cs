@@ -46,16 +46,16 @@ namespace TpvEdit {
                     tpv.Translate.LngM("[Caption]", "[Caption_EN]") +
                     " asc";
             grid.DataSource = a.ReturnDataTable();
-            tpv.fce.setColumnsWidth(grid, false, 55, true, false);
+            fce.setColumnsWidth(grid, false, 55, true, false);
         }
 
         private void btnEdit_Click(object sender, EventArgs e) {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) {
+            if (!fce.EnableEditForUltimateVersion(true)) {
                 return;
             }
 
             // find row
-            var rowIndex = tpv.fce.SelectedRow(grid);
+            var rowIndex = fce.SelectedRow(grid);
             if (rowIndex == -1) {
                 return;
             }
@@ -79,7 +79,7 @@ namespace TpvEdit {
         }
 
         private void btnAdd_Click(object sender, EventArgs e) {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) {
+            if (!fce.EnableEditForUltimateVersion(true)) {
                 return;
             }
 
@@ -91,16 +91,16 @@ namespace TpvEdit {
             if (dr == DialogResult.OK) {
                 // refresh grid & select row
                 NactiGrid();
-                tpv.fce.SelectRowByLastId(grid, "CasVahaId");
+                fce.SelectRowByLastId(grid, "CasVahaId");
             }
         }
 
         private void btnRemove_Click(object sender, EventArgs e) {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) {
+            if (!fce.EnableEditForUltimateVersion(true)) {
                 return;
             }
 
-            int rowIndex = tpv.fce.SelectedRow(grid);
+            int rowIndex = fce.SelectedRow(grid);
             if (rowIndex == -1) {
                 return;
             }
@@ -108,7 +108,7 @@ namespace TpvEdit {
             var vID = Int32.Parse(grid[colCasVahaId.Name, rowIndex].Value.ToString());
             var vPohybovaJednotka = grid[colCaption.Name, rowIndex].FormattedValue.ToString();
 
-            if (!tpv.fce.IsDouble(vPohybovaJednotka)) {
+            if (!fce.IsDouble(vPohybovaJednotka)) {
                 // je treba vybrat povolenou hodnotu
                 MessageBox.Show(tpv.Translate.LngM("Přejete si zvolenou položku odstranit?", "Do you wish remove selected item?"),
                     "TpvEdit", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -128,7 +128,7 @@ namespace TpvEdit {
                     return;
                 }
 
-                tpv.fce.StornoDbItem("CasVahaId", vID, true);
+                fce.StornoDbItem("CasVahaId", vID, true);
                 NactiGrid();
 
                 // log

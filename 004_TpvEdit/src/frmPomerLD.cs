@@ -67,7 +67,7 @@ namespace TpvEdit
                         from " + InsLang.PomerLD + " order by 2";
             this.dataGridView.DataSource = ado.ReturnDataTable();
             // Widths are set after binding so they apply to the columns that were just loaded.
-            tpv.fce.setColumnsWidth(this.dataGridView, false, 55, true, false);
+            fce.setColumnsWidth(this.dataGridView, false, 55, true, false);
         }
 
         /// <summary>

@@ -466,15 +466,15 @@ namespace TpvEdit
          // Auto-generation would add duplicate columns.
          dgv.AutoGenerateColumns = false;
          dgv.DataSource = ado.ReturnDataTable(); 
-		 tpv.fce.setColumnsWidth(dgv, false, 55, true, false);
+		 fce.setColumnsWidth(dgv, false, 55, true, false);
 	}
 
         private void btUpravit_Click(object sender, EventArgs e)
         {
             // Every editing action is gated by this check and does nothing when it fails.
-            if (!tpv.fce.EnableEditForUltimateVersion()) return;
+            if (!fce.EnableEditForUltimateVersion()) return;
 
-            int cisrad = tpv.fce.SelectedRow(dgv);
+            int cisrad = fce.SelectedRow(dgv);
             if (cisrad == -1) return;
 
             // The hidden ID cell is parsed with int.Parse, so a non-numeric value throws here.
@@ -498,7 +498,7 @@ namespace TpvEdit
 
         private void btNovy_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion()) return;
+            if (!fce.EnableEditForUltimateVersion()) return;
 
             frmPraskLak_Koef_Edit frm = new frmPraskLak_Koef_Edit(-1, this.id_Typ);
             frm.StartPosition = FormStartPosition.CenterParent;
@@ -509,7 +509,7 @@ namespace TpvEdit
 				this.NactiGrid();
 				// A new row's ID is not known here, so the last inserted ID in the language table
 				// is selected after the reload.
-				tpv.fce.SelectRowByLastId(dgv, Environs.Jazyk.PopisJazykTAB);
+				fce.SelectRowByLastId(dgv, Environs.Jazyk.PopisJazykTAB);
 			}
 		}
 
@@ -518,9 +518,9 @@ namespace TpvEdit
         /// </summary>
         private void btStorno_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion()) return;
+            if (!fce.EnableEditForUltimateVersion()) return;
 
-            int cisrad = tpv.fce.SelectedRow(dgv);
+            int cisrad = fce.SelectedRow(dgv);
             if (cisrad == -1) return;
             int id = int.Parse(dgv[iD.Name, cisrad].Value.ToString());
             DialogResult dialog = MessageBox.Show(tpv.Translate.LngM("Chcete opravdu storno položku ?", "Do you really want to cancel the item ?"),
@@ -560,7 +560,7 @@ namespace TpvEdit
             {
                 // The row is marked as cancelled rather than removed. The grid is reloaded before
                 // the log is written, so a logging failure still leaves the grid current.
-                tpv.fce.StornoDbItem(Environs.Jazyk.PopisJazykTAB, id, true);
+                fce.StornoDbItem(Environs.Jazyk.PopisJazykTAB, id, true);
                 NactiGrid();
                 tpv.log log = new tpv.log(this.Text, -1, (int)tpv.TypLogu.Storno, id);
                 log.UlozitLog();
@@ -583,14 +583,14 @@ namespace TpvEdit
 
         private void myButton1_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion()) return;
+            if (!fce.EnableEditForUltimateVersion()) return;
 
-            int cisrad = tpv.fce.SelectedRow(dgv);
+            int cisrad = fce.SelectedRow(dgv);
             if (cisrad == -1) return;
 
             // Unlike the edit and cancel paths, a non-numeric ID falls back to -1 and the copy is
             // silently skipped.
-            int id = tpv.fce.IsInteger2(dgv[this.iD.Index, cisrad].FormattedValue.ToString(),-1);
+            int id = fce.IsInteger2(dgv[this.iD.Index, cisrad].FormattedValue.ToString(),-1);
             if (id == -1) return;
 
             tpv.AdoSQLite ado = new tpv.AdoSQLite();

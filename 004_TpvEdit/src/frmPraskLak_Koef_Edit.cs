@@ -61,7 +61,7 @@ namespace TpvEdit
                 txtJednotkusCas.Text = dt.Rows[0]["jedn_cena"].ToString();
                 txtKsH.Text = dt.Rows[0]["ks_h"].ToString();
                 txtKm.Text = dt.Rows[0]["km"].ToString();
-                chkDefault.Checked = tpv.fce.ReturnBoolean(dt.Rows[0]["default_bool"].ToString(), false);
+                chkDefault.Checked = fce.ReturnBoolean(dt.Rows[0]["default_bool"].ToString(), false);
             }
         }
         #endregion   
@@ -94,32 +94,32 @@ namespace TpvEdit
             }
             // Each numeric field must parse as a double. An empty field fails this test, so all
             // six values are required.
-            if (!tpv.fce.IsDouble(txtCena.Text))
+            if (!fce.IsDouble(txtCena.Text))
             {
                 errorProvider1.SetError(txtCena, tpv.Translate.LngM("Není vyplněno!", "Není vyplněno!, kód: 108129-2"));
                 iError++;
             }
-            if (!tpv.fce.IsDouble(txtGb.Text))
+            if (!fce.IsDouble(txtGb.Text))
             {
                 errorProvider1.SetError(txtGb, tpv.Translate.LngM("Není vyplněno!", "Není vyplněno!, kód: 108129-2"));
                 iError++;
             }
-            if (!tpv.fce.IsDouble(txtMnozstviKm.Text))
+            if (!fce.IsDouble(txtMnozstviKm.Text))
             {
                 errorProvider1.SetError(txtMnozstviKm, tpv.Translate.LngM("Není vyplněno!", "Není vyplněno!, kód: 108129-2"));
                 iError++;
             }
-            if (!tpv.fce.IsDouble(txtJednotkusCas.Text))
+            if (!fce.IsDouble(txtJednotkusCas.Text))
             {
                 errorProvider1.SetError(txtJednotkusCas, tpv.Translate.LngM("Není vyplněno!", "Není vyplněno!, kód: 108129-2"));
                 iError++;
             }
-            if (!tpv.fce.IsDouble(txtKsH.Text))
+            if (!fce.IsDouble(txtKsH.Text))
             {
                 errorProvider1.SetError(txtKsH, tpv.Translate.LngM("Není vyplněno!", "Není vyplněno!, kód: 108129-2"));
                 iError++;
             }
-            if (!tpv.fce.IsDouble(txtKm.Text))
+            if (!fce.IsDouble(txtKm.Text))
             {
                 errorProvider1.SetError(txtKm, tpv.Translate.LngM("Není vyplněno!", "Není vyplněno!, kód: 108129-2"));
                 iError++;
@@ -200,7 +200,7 @@ namespace TpvEdit
                 {
                     // The current row is copied to history before the update, so history holds the
                     // values as they were before this edit.
-                    ado.SetQuery = tpv.fce.GetQueryForSaveHistory("rvc_praskLak_operace_typ");
+                    ado.SetQuery = fce.GetQueryForSaveHistory("rvc_praskLak_operace_typ");
                     ado.AddParameter("id", _ID);
                     ado.ExcecuteCommandTransaction();
 

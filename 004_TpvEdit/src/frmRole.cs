@@ -40,14 +40,14 @@ namespace TpvEdit
             // auto-generation stays off to avoid duplicate columns.
             dataGridView1.AutoGenerateColumns = false;
             dataGridView1.DataSource = ado.ReturnDataTable();
-            tpv.fce.setColumnsWidth(dataGridView1, false, 55, true, false);
+            fce.setColumnsWidth(dataGridView1, false, 55, true, false);
         }
 
         #region novy role
 
         private void onClickNewRow(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true))
+            if (!fce.EnableEditForUltimateVersion(true))
                 return;
 
             frmRoleEdit frm = new frmRoleEdit();
@@ -59,7 +59,7 @@ namespace TpvEdit
                 NactiGrid();
                 // After a reload the new role sits wherever the sort places it, so it is looked up
                 // by the last inserted id in "role" rather than by position.
-                tpv.fce.SelectRowByLastId(dataGridView1, "role");
+                fce.SelectRowByLastId(dataGridView1, "role");
             }
         }
 
@@ -68,12 +68,12 @@ namespace TpvEdit
         #region Zmenit radek
         private void onClickEditRow(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true))
+            if (!fce.EnableEditForUltimateVersion(true))
                 return;
 
             try
             {
-                int positionRow = tpv.fce.SelectedRow(dataGridView1);
+                int positionRow = fce.SelectedRow(dataGridView1);
                 if (positionRow == -1) return;
 
                 int id = Int32.Parse(dataGridView1[idrole.Name, positionRow].Value.ToString());
@@ -110,10 +110,10 @@ namespace TpvEdit
         #region storno radek
         private void onClickDelRow(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true))
+            if (!fce.EnableEditForUltimateVersion(true))
                 return;
 
-            int positionRow = tpv.fce.SelectedRow(dataGridView1);
+            int positionRow = fce.SelectedRow(dataGridView1);
             if (positionRow == -1) return;
 
             int id = Int32.Parse(dataGridView1[idrole.Name, positionRow].Value.ToString());
@@ -146,7 +146,7 @@ namespace TpvEdit
             // Storno vybranou polozku
             try
             {
-                tpv.fce.StornoDbItem("role", id, true);
+                fce.StornoDbItem("role", id, true);
                 NactiGrid();
 
                 // The role is cancelled and the grid reloaded before the log entry is written; the

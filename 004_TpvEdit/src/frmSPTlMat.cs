@@ -308,12 +308,12 @@ namespace TpvEdit
         private void myButton4_Click(object sender, EventArgs e)
         {
             // Every change handler exits here when the edition does not allow editing.
-            if (tpv.fce.EnableEditForUltimateVersion(true) == false)
+            if (fce.EnableEditForUltimateVersion(true) == false)
                 return;
 
             try
             {
-                int id = tpv.fce.SelectedRow(myDataGridView1);
+                int id = fce.SelectedRow(myDataGridView1);
                 // SelectedRow returns -1 when no row is selected; nothing is opened then.
                 if (id == -1)
                     return;
@@ -352,7 +352,7 @@ namespace TpvEdit
         /// </summary>
         private void myButton3_Click(object sender, EventArgs e)
         {
-            if (tpv.fce.EnableEditForUltimateVersion(true) == false)
+            if (fce.EnableEditForUltimateVersion(true) == false)
                 return;
 
             frmSPTlMat_Edit sptlmat_edit = new frmSPTlMat_Edit();
@@ -373,10 +373,10 @@ namespace TpvEdit
         /// </summary>
         private void myButton2_Click(object sender, EventArgs e)
         {
-            if (tpv.fce.EnableEditForUltimateVersion(true) == false)
+            if (fce.EnableEditForUltimateVersion(true) == false)
                 return;
 
-            int id = tpv.fce.SelectedRow(myDataGridView1);
+            int id = fce.SelectedRow(myDataGridView1);
             if (id == -1)
                 return;
 

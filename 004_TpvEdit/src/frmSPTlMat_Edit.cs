@@ -65,12 +65,12 @@ namespace TpvEdit
             // returning, so each invalid box gets its own error mark.
             bool ok = false;
             erpErrP.Clear();
-            if (!tpv.fce.IsDouble(txbStTluDo.Text))
+            if (!fce.IsDouble(txbStTluDo.Text))
             {
                 erpErrP.SetError(txbStTluDo, tpv.Translate.LngM(tpv.Common.mc(2020140312), tpv.Common.mc(2020140333)));//Povinná položka|Zadejte platnou hodnotu
                 ok = true;
             }
-            if (!tpv.fce.IsDouble(txbKoef.Text))
+            if (!fce.IsDouble(txbKoef.Text))
             {
                 erpErrP.SetError(txbKoef, tpv.Translate.LngM(tpv.Common.mc(2020140312), tpv.Common.mc(2020140333)));//Povinná položka|Zadejte platnou hodnotu
                 ok = true;
@@ -127,7 +127,7 @@ namespace TpvEdit
                     // Saving history, then updating, both run inside one transaction. If either
                     // step throws, the catch rolls back both, so a history row never exists
                     // without its update.
-                    adoAS.SetQuery = tpv.fce.GetQueryForSaveHistory("spTlMat");
+                    adoAS.SetQuery = fce.GetQueryForSaveHistory("spTlMat");
 
                     adoAS.AddParameter("@id", id);
                     adoAS.ExcecuteCommandTransaction();

@@ -52,12 +52,12 @@ namespace TpvEdit
             errP.Clear();
             // Both fields are checked before returning, so every invalid box gets its own error
             // mark at once.
-            if (!tpv.fce.IsDouble(txt1.Text))
+            if (!fce.IsDouble(txt1.Text))
             {
                 errP.SetError(txt1, tpv.Translate.LngM("Zadejte cílovou délku", "Zadejte delku"));
                 chyba = true;
             }
-            if (!tpv.fce.IsDouble(txtCas.Text))
+            if (!fce.IsDouble(txtCas.Text))
             {
                 errP.SetError(txtCas, tpv.Translate.LngM("Zadejte cílovou délku", "Zadejte delku"));
                 chyba = true;
@@ -107,7 +107,7 @@ INSERT INTO SP_Rysovani (Delka, Cas, DatumZadani, PC, Uzivatel, LoginLng ) VALUE
                     // The history copy must be written before the UPDATE, while the row still
                     // holds its old values; both run in one transaction, so either both stay or
                     // neither does.
-                    sql.SetQuery = tpv.fce.GetQueryForSaveHistory("SP_Rysovani");
+                    sql.SetQuery = fce.GetQueryForSaveHistory("SP_Rysovani");
                     sql.AddParameter("ID", id);
                     sql.ExcecuteCommandTransaction();
                     sql.SetQuery = @"-- FRM_SP_RYSOVANI_EDIT.CS, opravit

@@ -167,12 +167,12 @@ namespace TpvEdit
             this.btnOK.Click += new System.EventHandler((a, e) => {
                 Boolean lError = false;
                 this.errOvlMK.Clear();
-                if (!tpv.fce.IsDouble(this.txtPlochaDo.Text))
+                if (!fce.IsDouble(this.txtPlochaDo.Text))
                 {
                     this.errOvlMK.SetError(this.txtPlochaDo, Translate.LngM("Pole musí obsahovat číslo.", String.Empty));
                     lError = true;
                 }
-                if (!tpv.fce.IsDouble(this.txtNaStul.Text))
+                if (!fce.IsDouble(this.txtNaStul.Text))
                 {
                     this.errOvlMK.SetError(this.txtNaStul, Translate.LngM("Pole musí obsahovat číslo.", String.Empty));
                     lError = true;
@@ -213,7 +213,7 @@ namespace TpvEdit
                     // je to update
                     try
                     {
-                        DAL.SetQuery = tpv.fce.GetQueryForSaveHistory("SP_Ustaveni");
+                        DAL.SetQuery = fce.GetQueryForSaveHistory("SP_Ustaveni");
                         DAL.AddParameter("SP_PravidloUstaveniID", this.id);
                         DAL.ExcecuteCommandTransaction();
                         DAL.SetQuery = "UPDATE SP_Ustaveni SET SP_PlochaDo = @SP_PlochaDo," +

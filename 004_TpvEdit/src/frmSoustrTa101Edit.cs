@@ -60,7 +60,7 @@ namespace TpvEdit
         {
             // If this check returns false, nothing is validated or saved and the dialog stays
             // open.
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) { return; }
+            if (!fce.EnableEditForUltimateVersion(true)) { return; }
             // Clears markers from a previous attempt so only the current errors are shown.
             m_errorProvider1.Clear();
             // Despite its name, true here means at least one field failed validation and the save
@@ -69,62 +69,62 @@ namespace TpvEdit
 
             // Every field is checked, with no early exit, so all invalid fields get a marker in
             // one pass.
-            if (!tpv.fce.IsDouble(tbPIZNE.Text))
+            if (!fce.IsDouble(tbPIZNE.Text))
             {
                 m_errorProvider1.SetError(tbPIZNE, tpv.Translate.LngM("MsgFormat", "MSG00000054"));
                 boolEnableSave = true;
             }
-            if (!tpv.fce.IsDouble(tbPAE.Text))
+            if (!fce.IsDouble(tbPAE.Text))
             {
                 m_errorProvider1.SetError(tbPAE, tpv.Translate.LngM("MsgFormat", "MSG00000054"));
                 boolEnableSave = true;
             }
-            if (!tpv.fce.IsDouble(tbPSE.Text))
+            if (!fce.IsDouble(tbPSE.Text))
             {
                 m_errorProvider1.SetError(tbPSE, tpv.Translate.LngM("MsgFormat", "MSG00000054"));
                 boolEnableSave = true;
             }
-            if (!tpv.fce.IsDouble(tbPMEL.Text))
+            if (!fce.IsDouble(tbPMEL.Text))
             {
                 m_errorProvider1.SetError(tbPMEL, tpv.Translate.LngM("MsgFormat", "MSG00000054"));
                 boolEnableSave = true;
             }
-            if (!tpv.fce.IsDouble(tbPJME.Text))
+            if (!fce.IsDouble(tbPJME.Text))
             {
                 m_errorProvider1.SetError(tbPJME, tpv.Translate.LngM("MsgFormat", "MSG00000054"));
                 boolEnableSave = true;
             }
-            if (!tpv.fce.IsDouble(tbPIMEL.Text))
+            if (!fce.IsDouble(tbPIMEL.Text))
             {
                 m_errorProvider1.SetError(tbPIMEL, tpv.Translate.LngM("MsgFormat", "MSG00000054"));
                 boolEnableSave = true;
             }
-            if (!tpv.fce.IsDouble(tbPSAE.Text))
+            if (!fce.IsDouble(tbPSAE.Text))
             {
                 m_errorProvider1.SetError(tbPSAE, tpv.Translate.LngM("MsgFormat", "MSG00000054"));
                 boolEnableSave = true;
             }
-            if (!tpv.fce.IsDouble(tbPDAE.Text))
+            if (!fce.IsDouble(tbPDAE.Text))
             {
                 m_errorProvider1.SetError(tbPDAE, tpv.Translate.LngM("MsgFormat", "MSG00000054"));
                 boolEnableSave = true;
             }
-            if (!tpv.fce.IsDouble(tbPOME.Text))
+            if (!fce.IsDouble(tbPOME.Text))
             {
                 m_errorProvider1.SetError(tbPOME, tpv.Translate.LngM("MsgFormat", "MSG00000054"));
                 boolEnableSave = true;
             }
-            if (!tpv.fce.IsDouble(tbPAHD.Text))
+            if (!fce.IsDouble(tbPAHD.Text))
             {
                 m_errorProvider1.SetError(tbPAHD, tpv.Translate.LngM("MsgFormat", "MSG00000054"));
                 boolEnableSave = true;
             }
-            if (!tpv.fce.IsDouble(tbPRTJE.Text))
+            if (!fce.IsDouble(tbPRTJE.Text))
             {
                 m_errorProvider1.SetError(tbPRTJE, tpv.Translate.LngM("MsgFormat", "MSG00000054"));
                 boolEnableSave = true;
             }
-            if (!tpv.fce.IsDouble(tbLDA500.Text))
+            if (!fce.IsDouble(tbLDA500.Text))
             {
                 m_errorProvider1.SetError(tbLDA500, tpv.Translate.LngM("MsgFormat", "MSG00000054"));
                 boolEnableSave = true;

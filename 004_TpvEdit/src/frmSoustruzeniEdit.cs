@@ -83,7 +83,7 @@ namespace TpvEdit
             q.AddParameter("id_Typ", idtyp);
             // The fallback passed to IsDouble2 is 1.6. Both an unreadable value and a stored 1.6
             // therefore reach the update below.
-            double currentPosuvC = tpv.fce.IsDouble2(q.ReturnOneValue(), 1.6);
+            double currentPosuvC = fce.IsDouble2(q.ReturnOneValue(), 1.6);
 
             if (currentPosuvC == 1.6)
             {
@@ -111,7 +111,7 @@ namespace TpvEdit
             q.SetQuery = _.sqlContent.Nuz_SelectById;
             q.AddParameter("id", this.cboNuz.SelectedValue);
             q.AddParameter("id_Typ", idtyp);
-            double currentPosuvC = tpv.fce.IsDouble2(q.ReturnOneValue(), 1.6);
+            double currentPosuvC = fce.IsDouble2(q.ReturnOneValue(), 1.6);
 
             if (currentPosuvC == 1.6)
             {
@@ -129,12 +129,12 @@ namespace TpvEdit
         private void btnEditDrsnostiHrubovani_Click(object sender, EventArgs e)
         {
             // podmínka - pokud nemám editační práva - tak je brát Read-Only mode
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
 
             try
             {
                 // SelectedRow returns -1 when no row is selected. In that case nothing is edited.
-                int row = tpv.fce.SelectedRow(this.dgvDrsnostHrubovani);
+                int row = fce.SelectedRow(this.dgvDrsnostHrubovani);
                 if (row == -1)
                     return;
 
@@ -174,11 +174,11 @@ namespace TpvEdit
         private void btnEditDrsnostiMRR_Click(object sender, EventArgs e)
         {
             // podmínka - pokud nemám editační práva - tak je brát Read-Only mode
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
 
             try
             {
-                int row = tpv.fce.SelectedRow(this.dgvDrsnostMRR);
+                int row = fce.SelectedRow(this.dgvDrsnostMRR);
                 if (row == -1)
                     return;
 
@@ -212,7 +212,7 @@ namespace TpvEdit
         private void btnDelNuz_Click(object sender, EventArgs e)
         {
             // podmínka - pokud nemám editační práva - tak je brát Read-Only mode
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
 
             // Assumes a tool is selected. A null SelectedValue throws before the confirmation
             // dialog appears.
@@ -226,7 +226,7 @@ namespace TpvEdit
             {
                 // The tool is removed through StornoDbItem. The combo and both tables are then
                 // reloaded from the database before the event is logged.
-                tpv.fce.StornoDbItem(_.sqlContent.Nuz_Storno, idNuz, true);
+                fce.StornoDbItem(_.sqlContent.Nuz_Storno, idNuz, true);
 
                 loadNuz();
 
@@ -251,7 +251,7 @@ namespace TpvEdit
         private void btnEditNuz_Click(object sender, EventArgs e)
         {
             // podmínka - pokud nemám editační práva - tak je brát Read-Only mode
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
 
             tpv.InputBoxResult result = tpv.InputBox.Show(tpv.Translate.LngM("Zadejte název nože a potvrďte tlačítkem OK.", "EditNuzZadani"), tpv.App.NAZEV, this.cboNuz.Text);
 
@@ -300,7 +300,7 @@ namespace TpvEdit
         private void btnNewNuz_Click(object sender, EventArgs e)
         {
             // podmínka - pokud nemám editační práva - tak je brát Read-Only mode
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
             frmNovyNuz f = new frmNovyNuz(idtyp);
             f.StartPosition = FormStartPosition.CenterParent;
             tpv.Localization l = new tpv.Localization(f, toolTip1);
@@ -380,7 +380,7 @@ namespace TpvEdit
         private void btnKopieDoCAM_Click(object sender, EventArgs e)
         {
             // podmínka - pokud nemám editační práva - tak je brát Read-Only mode
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
 
             // The id and name are read before the dialog opens. The copy uses these values even if
             // the selection changes afterwards.
@@ -472,7 +472,7 @@ namespace TpvEdit
         {
             // Ignored while reLoad is false, so only user clicks write this setting.
             if (!reLoad) return;
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
             tpv.AdoSQLite q = new tpv.AdoSQLite();
             q.SetQuery = _.sqlContent.Nuz_Update_NejeVypocetTEP;
             q.AddParameter("id_Noze", this.cboNuz.SelectedValue);
@@ -502,10 +502,10 @@ namespace TpvEdit
                 dgvDrsnostHrubovani.Cursor = Cursors.Default;
                 if (dgvDrsnostHrubovani.Columns[hit.ColumnIndex].Name == "HistorieZmen" && hit.RowIndex != -1)
                 {
-                    string vals = tpv.fce.NullSafeToString(dgvDrsnostHrubovani[hit.ColumnIndex, hit.RowIndex].Value);
-                    if (tpv.fce.IsInteger(vals))
+                    string vals = fce.NullSafeToString(dgvDrsnostHrubovani[hit.ColumnIndex, hit.RowIndex].Value);
+                    if (fce.IsInteger(vals))
                     {
-                        int id = tpv.fce.IsInteger2(vals, -1, true);
+                        int id = fce.IsInteger2(vals, -1, true);
                         if (id > 0)
                             dgvDrsnostHrubovani.Cursor = Cursors.Hand;
                     }
@@ -525,10 +525,10 @@ namespace TpvEdit
             // The history form opens only for a cell containing a positive integer count.
             if (dgvDrsnostMRR.Columns[e.ColumnIndex].Name == "VA_HistorieZmen" && e.RowIndex != -1)
             {
-                string vals = tpv.fce.NullSafeToString(dgvDrsnostMRR[e.ColumnIndex, e.RowIndex].Value);
-                if (tpv.fce.IsInteger(vals))
+                string vals = fce.NullSafeToString(dgvDrsnostMRR[e.ColumnIndex, e.RowIndex].Value);
+                if (fce.IsInteger(vals))
                 {
-                    int id = tpv.fce.IsInteger2(vals, -1, true);
+                    int id = fce.IsInteger2(vals, -1, true);
                     // odkaz je validní
                     if (id > 0)
                         CheckHistory(dgvDrsnostMRR, "VA_");
@@ -540,9 +540,9 @@ namespace TpvEdit
         private void CheckHistory(TpvControls.MyDataGridView dgv, string predpona)
         {
             // Viewing history also requires edit rights.
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
 
-            int row = tpv.fce.SelectedRow(dgv);
+            int row = fce.SelectedRow(dgv);
             if (row == -1)
                 return;
 
@@ -560,7 +560,7 @@ namespace TpvEdit
             // MRR grid's history column is named "VA_HistorieZmen".
             if (dgv.Columns.Contains("HistorieZmen"))
             {
-                int pocet = tpv.fce.IsInteger2(dgv["HistorieZmen", row].Value, 0, true);
+                int pocet = fce.IsInteger2(dgv["HistorieZmen", row].Value, 0, true);
                 if (pocet == 0)
                 {
                     MessageBox.Show(tpv.Translate.LngF("Pro tento záznam neexistuje historie změn."), tpv.App.NAZEV, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -591,10 +591,10 @@ namespace TpvEdit
                 dgvDrsnostMRR.Cursor = Cursors.Default;
                 if (dgvDrsnostMRR.Columns[hit.ColumnIndex].Name == "VA_HistorieZmen" && hit.RowIndex != -1)
                 {
-                    string vals = tpv.fce.NullSafeToString(dgvDrsnostMRR[hit.ColumnIndex, hit.RowIndex].Value);
-                    if (tpv.fce.IsInteger(vals))
+                    string vals = fce.NullSafeToString(dgvDrsnostMRR[hit.ColumnIndex, hit.RowIndex].Value);
+                    if (fce.IsInteger(vals))
                     {
-                        int id = tpv.fce.IsInteger2(vals, -1, true);
+                        int id = fce.IsInteger2(vals, -1, true);
                         if (id > 0)
                             dgvDrsnostMRR.Cursor = Cursors.Hand;
                     }
@@ -663,10 +663,10 @@ namespace TpvEdit
                 return;
             if (dgvDrsnostHrubovani.Columns[e.ColumnIndex].Name == "HistorieZmen" && e.RowIndex != -1)
             {
-                string vals = tpv.fce.NullSafeToString(dgvDrsnostHrubovani[e.ColumnIndex, e.RowIndex].Value);
-                if (tpv.fce.IsInteger(vals))
+                string vals = fce.NullSafeToString(dgvDrsnostHrubovani[e.ColumnIndex, e.RowIndex].Value);
+                if (fce.IsInteger(vals))
                 {
-                    int id = tpv.fce.IsInteger2(vals, -1, true);
+                    int id = fce.IsInteger2(vals, -1, true);
                     // odkaz je validní
                     if (id > 0)
                         CheckHistory(dgvDrsnostHrubovani, string.Empty);
@@ -693,7 +693,7 @@ namespace TpvEdit
             // Ignored while reLoad is false, so only user clicks write this setting.
             if (!reLoad) return;
             // podmínka - pokud nemám editační práva - tak je brát Read-Only mode
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
             tpv.AdoSQLite q = new tpv.AdoSQLite();
             q.SetQuery = _.sqlContent.Nuz_Update_Slopova_namaha;
             q.AddParameter("id_Noze", this.cboNuz.SelectedValue);

@@ -64,11 +64,11 @@ namespace TpvEdit {
 			// 1) Kontroly
 			errorProvider.Clear();
 
-			if ( !tpv.fce.IsDouble( txtTlloustka.Text ) ) {
+			if ( !fce.IsDouble( txtTlloustka.Text ) ) {
 				errorProvider.SetError( txtTlloustka, tpv.Translate.LngM( "Tato hodnota musí být číslo!", "Chyba" ) );	// Tato hodnota musí být číslo! | Chyba
 				bIsChyba = true;
 			}
-			if ( !tpv.fce.IsDouble( txtKoeficient.Text ) ) {
+			if ( !fce.IsDouble( txtKoeficient.Text ) ) {
 				errorProvider.SetError( txtKoeficient, tpv.Translate.LngM( "Tato hodnota musí být číslo!", "Chyba" ) );	// Tato hodnota musí být číslo! | Chyba
 				bIsChyba = true;
 			}
@@ -107,7 +107,7 @@ namespace TpvEdit {
 				// Editace existujícího záznamu
 				try {
 					// archivace starých
-					adoDB.SetQuery = tpv.fce.GetQueryForSaveHistory("STRIHANI_PROFILOVYCH_SIREK_MATERIAL");
+					adoDB.SetQuery = fce.GetQueryForSaveHistory("STRIHANI_PROFILOVYCH_SIREK_MATERIAL");
 					adoDB.AddParameter( "ID", iID );
 					adoDB.ExcecuteCommandTransaction();
 					// update nových (vlastně nový záznam)

@@ -260,13 +260,13 @@ namespace TpvEdit
         private void myBtnEditovat_Click(object sender, EventArgs e)
         {
             // Every change is gated by the edition check. When it fails, nothing happens.
-            if (tpv.fce.EnableEditForUltimateVersion(true))
+            if (fce.EnableEditForUltimateVersion(true))
             {
                 try
                 {
                     frmStrihaniProfTlMat_Edit _edit;
                     // This is -1 when no row is selected, and in that case the click does nothing.
-                    int rowIndex = tpv.fce.SelectedRow(this.myTabulka);
+                    int rowIndex = fce.SelectedRow(this.myTabulka);
                     if (rowIndex != -1)
                     {
                         // The ID column is hidden but still carries the key used by the edit
@@ -301,7 +301,7 @@ namespace TpvEdit
 
         private void myBtnNovy_Click(object sender, EventArgs e)
         {
-            if (tpv.fce.EnableEditForUltimateVersion(true))
+            if (fce.EnableEditForUltimateVersion(true))
             {
                 frmStrihaniProfTlMat_Edit _edit = new frmStrihaniProfTlMat_Edit();
                 _edit.StartPosition = FormStartPosition.CenterParent;
@@ -311,16 +311,16 @@ namespace TpvEdit
                     this.NactiGrid();
                     // A new row's position in the POPIS-sorted list is unknown, so it is found
                     // through the table's last inserted id.
-                    tpv.fce.SelectRowByLastId(this.myTabulka, "VYROB.ProfilMat");
+                    fce.SelectRowByLastId(this.myTabulka, "VYROB.ProfilMat");
                 }
             }
         }
 
         private void myBtnOdstranit_Click(object sender, EventArgs e)
         {
-            if (tpv.fce.EnableEditForUltimateVersion(true))
+            if (fce.EnableEditForUltimateVersion(true))
             {
-                int rowIndex = tpv.fce.SelectedRow(this.myTabulka);
+                int rowIndex = fce.SelectedRow(this.myTabulka);
                 if (rowIndex != -1)
                 {
                     int id = int.Parse(this.myTabulka[this.ID.Name, rowIndex].Value.ToString());
@@ -332,7 +332,7 @@ namespace TpvEdit
                         {
                             // The log entry and the confirmation message run only if this call
                             // returns without throwing.
-                            tpv.fce.StornoDbItem("VYROB.ProfilMat", id, true);
+                            fce.StornoDbItem("VYROB.ProfilMat", id, true);
                             this.NactiGrid();
                             new tpv.log(this.Text, -1, 7, id).UlozitLog();
                             MessageBox.Show(tpv.Translate.LngM("Materiál odstraněn", "ΩαΞυξς ΑΞωλΧΞς"), "", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

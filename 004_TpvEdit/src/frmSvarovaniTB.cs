@@ -86,9 +86,9 @@ namespace TpvEdit
         {
             // Every editing action first passes EnableEditForUltimateVersion and does nothing when
             // it returns false.
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
 
-            int index = tpv.fce.SelectedRow(dataGridView);
+            int index = fce.SelectedRow(dataGridView);
             if (index == -1) return;
 
             int id = int.Parse(dataGridView[col_id.Name, index].FormattedValue.ToString());
@@ -112,7 +112,7 @@ namespace TpvEdit
 
         private void myButton3_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
 
             frmSvarovaniTbEdit fr = new frmSvarovaniTbEdit(id_Typ);
             fr.StartPosition = FormStartPosition.CenterParent;
@@ -125,7 +125,7 @@ namespace TpvEdit
                 frmSvarovaniTB_Load(null, null);
                 // A new entry's row position is unknown, so the row is located by the table's last
                 // inserted id.
-                tpv.fce.SelectRowByLastId(dataGridView, "tpv_koef_tb_barvy");
+                fce.SelectRowByLastId(dataGridView, "tpv_koef_tb_barvy");
                 MessageBox.Show(tpv.Translate.LngF("Změny byly úspěšně uloženy."), "TPV", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
@@ -137,9 +137,9 @@ namespace TpvEdit
 
         private void myButton2_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
 
-            int index = tpv.fce.SelectedRow(dataGridView);
+            int index = fce.SelectedRow(dataGridView);
             if (index == -1) return;
             var id = int.Parse(dataGridView[col_id.Name, index].Value.ToString());
             DialogResult dr = MessageBox.Show(tpv.Translate.LngM("Opravdu chcete tento dílčí koeficient odstranit?", "msgOdstranitKoef"),
@@ -171,7 +171,7 @@ namespace TpvEdit
             {
                 // Cancellation goes through the shared StornoDbItem helper rather than a direct
                 // delete; the grid is reloaded only after it returns without throwing.
-                tpv.fce.StornoDbItem("tpv_koef_tb_barvy", id, true);
+                fce.StornoDbItem("tpv_koef_tb_barvy", id, true);
 
                 NactiGrid();
 
@@ -190,14 +190,14 @@ namespace TpvEdit
 
         private void button1_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) return;
+            if (!fce.EnableEditForUltimateVersion(true)) return;
 
-            int index = tpv.fce.SelectedRow(dataGridView);
+            int index = fce.SelectedRow(dataGridView);
             if (index == -1) return;
 
             // IsInteger2 returns -1 for a value that is not an integer, and the action stops there
             // instead of throwing as int.Parse would.
-            int id = tpv.fce.IsInteger2(dataGridView[col_id.Index, index].FormattedValue.ToString(), -1, true);
+            int id = fce.IsInteger2(dataGridView[col_id.Index, index].FormattedValue.ToString(), -1, true);
             if (id == -1) return;
 
             tpv.AdoSQLite ado = new tpv.AdoSQLite();

@@ -215,7 +215,7 @@ namespace TpvEdit
 			this.btnSave.TabIndex = 3;
 			this.btnSave.Text = "Uložit";
 			this.btnSave.Click += new System.EventHandler((object sender, System.EventArgs e) => {
-				if (tpv.fce.EnableEditForUltimateVersion(true) == false)
+				if (fce.EnableEditForUltimateVersion(true) == false)
 				{
 					return;
 				}
@@ -238,7 +238,7 @@ namespace TpvEdit
 						}
 
 						db = new tpv.AdoSQLite();
-						db.SetQuery = tpv.fce.GetQueryForSaveHistory(c.al(2020115661));
+						db.SetQuery = fce.GetQueryForSaveHistory(c.al(2020115661));
 						db.AddParameter(c.al(2020134473), id);
 						db.ExcecuteCommandTransaction();
 						db.SetQuery = c.al(2020247600);
@@ -1712,7 +1712,7 @@ namespace TpvEdit
 			this.btnStorno.TabIndex = 79;
 			this.btnStorno.Text = "Uložit jako...";
 			this.btnStorno.Click += new System.EventHandler((object sender, System.EventArgs e) => {
-				if (tpv.fce.EnableEditForUltimateVersion(true) == false)
+				if (fce.EnableEditForUltimateVersion(true) == false)
 				{
 					return;
 				}
@@ -1752,7 +1752,7 @@ namespace TpvEdit
 
 				try
 				{
-					tpv.fce.StornoDbItem(c.al(2020145751), id, true);
+					fce.StornoDbItem(c.al(2020145751), id, true);
 					this.frmTrObroKoeficienty_Load(null,  null);
 					tpv.log logEntry = new tpv.log(this.Text, -1, 7, id);
 					logEntry.UlozitLog();
@@ -1977,8 +1977,8 @@ namespace TpvEdit
 					string columnName = dgvRates.Columns[e.ColumnIndex].Name;
 					if (columnName == colDieta.Name || columnName == colStrava.Name)
 					{
-						string value = tpv.fce.NullSafeToString(e.FormattedValue.ToString());
-						if (string.IsNullOrEmpty(value) == false && tpv.fce.IsDouble(value) == false)
+						string value = fce.NullSafeToString(e.FormattedValue.ToString());
+						if (string.IsNullOrEmpty(value) == false && fce.IsDouble(value) == false)
 						{
 							System.Windows.Forms.MessageBox.Show(tpv.Translate.LngM(c.al(2020140312), c.al(2020140333)));
 							e.Cancel = true;

@@ -341,34 +341,34 @@ namespace TpvEdit
             {
                 int p = 0;
                 // A non-integer entry leaves that combo as it is.
-                if (tpv.fce.IsInteger(ids[p]))
+                if (fce.IsInteger(ids[p]))
                 { this.gff.SelectedValue = ids[p]; }
                 p++;
-                if (tpv.fce.IsInteger(ids[p]))
+                if (fce.IsInteger(ids[p]))
                 { this.gfd.SelectedValue = ids[p]; }
                 p++;
-                if (tpv.fce.IsInteger(ids[p]))
+                if (fce.IsInteger(ids[p]))
                 { this.gfb.SelectedValue = ids[p]; }
                 p++;
-                if (tpv.fce.IsInteger(ids[p]))
+                if (fce.IsInteger(ids[p]))
                 { this.gez.SelectedValue = ids[p]; }
                 p++;
-                if (tpv.fce.IsInteger(ids[p]))
+                if (fce.IsInteger(ids[p]))
                 { this.gex.SelectedValue = ids[p]; }
                 p++;
-                if (tpv.fce.IsInteger(ids[p]))
+                if (fce.IsInteger(ids[p]))
                 { this.gev.SelectedValue = ids[p]; }
                 p++;
-                if (tpv.fce.IsInteger(ids[p]))
+                if (fce.IsInteger(ids[p]))
                 { this.gfl.SelectedValue = ids[p]; }
                 p++;
-                if (tpv.fce.IsInteger(ids[p]))
+                if (fce.IsInteger(ids[p]))
                 { this.gfj.SelectedValue = ids[p]; }
                 p++;
-                if (tpv.fce.IsInteger(ids[p]))
+                if (fce.IsInteger(ids[p]))
                 { this.gfh.SelectedValue = ids[p]; }
                 p++;
-                if (tpv.fce.IsInteger(ids[p]))
+                if (fce.IsInteger(ids[p]))
                 { this.gfn.SelectedValue = ids[p]; }
                 p++;
             }

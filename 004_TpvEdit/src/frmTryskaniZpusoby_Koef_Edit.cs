@@ -199,35 +199,35 @@ namespace TpvEdit
                 }
 
                 // Do
-                if (!tpv.fce.IsDouble(txtDo.Text))
+                if (!fce.IsDouble(txtDo.Text))
                 {
                     ErrorProvider.SetError(txtDo, tpv.Translate.LngM("Zadejte číslo!", "wt_nemozne_vpis_konfigurace"));
                     kontrola++;
                 }
 
                 // Od
-                if (!tpv.fce.IsDouble(txtOd.Text))
+                if (!fce.IsDouble(txtOd.Text))
                 {
                     ErrorProvider.SetError(txtOd, tpv.Translate.LngM("Zadejte číslo!", "wt_nemozne_vpis_konfigurace"));
                     kontrola++;
                 }
 
                 // Koef_Slabost
-                if (!tpv.fce.IsDouble(txtKoef_Slabost.Text))
+                if (!fce.IsDouble(txtKoef_Slabost.Text))
                 {
                     ErrorProvider.SetError(txtKoef_Slabost, tpv.Translate.LngM("Zadejte číslo!", "wt_nemozne_vpis_konfigurace"));
                     kontrola++;
                 }
 
                 // Koef_Zatizeni
-                if (!tpv.fce.IsDouble(txtKoef_Zatizeni.Text))
+                if (!fce.IsDouble(txtKoef_Zatizeni.Text))
                 {
                     ErrorProvider.SetError(txtKoef_Zatizeni, tpv.Translate.LngM("Zadejte číslo!", "wt_nemozne_vpis_konfigurace"));
                     kontrola++;
                 }
 
                 // Koef_Prostor
-                if (!tpv.fce.IsDouble(txtKoef_Prostor.Text))
+                if (!fce.IsDouble(txtKoef_Prostor.Text))
                 {
                     ErrorProvider.SetError(txtKoef_Prostor, tpv.Translate.LngM("Zadejte číslo!", "wt_nemozne_vpis_konfigurace"));
                     kontrola++;
@@ -289,7 +289,7 @@ namespace TpvEdit
                         #region Nejdříve archiv
 
                         ado.SetQuery =
-                            tpv.fce.GetQueryForSaveHistory("calc_TryskaniZpusob_Koef");
+                            fce.GetQueryForSaveHistory("calc_TryskaniZpusob_Koef");
                         ado.AddParameter("@id", _id);
 
                         ado.ExcecuteCommandTransaction();

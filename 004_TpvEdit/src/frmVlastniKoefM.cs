@@ -10,7 +10,7 @@ namespace TpvEdit
         {
             // Nothing happens unless the edition allows editing. The same check guards edit and
             // delete.
-            if (!tpv.fce.EnableEditForUltimateVersion(true))
+            if (!fce.EnableEditForUltimateVersion(true))
                 return;
             // Add passes -1 to the edit dialog, while edit passes the selected row's id.
             frmVlastniKoefM_Edit frmVlastniKoefM_Edit = new frmVlastniKoefM_Edit(-1);
@@ -21,7 +21,7 @@ namespace TpvEdit
                 this.NactiGrid();
                 // This must run after NactiGrid, so the row just inserted into vlastni_koef can be
                 // selected in the new data source.
-                tpv.fce.SelectRowByLastId(this.myDataGridView1, "vlastni_koef");
+                fce.SelectRowByLastId(this.myDataGridView1, "vlastni_koef");
             }
         }
 
@@ -57,9 +57,9 @@ namespace TpvEdit
 
         private void myButtonEdit_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true))
+            if (!fce.EnableEditForUltimateVersion(true))
                 return;
-            int index = tpv.fce.SelectedRow(this.myDataGridView1);
+            int index = fce.SelectedRow(this.myDataGridView1);
             if (index == -1)
                 return;
             // The id column is hidden but is still read by name. int.Parse throws if the cell is
@@ -82,9 +82,9 @@ namespace TpvEdit
 
         private void myButtonDel_Click(object sender, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true))
+            if (!fce.EnableEditForUltimateVersion(true))
                 return;
-            int index = tpv.fce.SelectedRow(this.myDataGridView1);
+            int index = fce.SelectedRow(this.myDataGridView1);
             if (index == -1)
                 return;
             int intId = int.Parse(this.myDataGridView1[this.id.Name, index].Value.ToString());

@@ -30,9 +30,9 @@ namespace TpvEdit
                 {
                     txNazev.Text = dtControl.Rows[0]["Nazev"].ToString();
                     tbKoefM.Text = dtControl.Rows[0]["KoefM"].ToString();
-                    ckSelectM.Checked = tpv.fce.ReturnBoolean(dtControl.Rows[0]["Default"].ToString(), false);
+                    ckSelectM.Checked = fce.ReturnBoolean(dtControl.Rows[0]["Default"].ToString(), false);
                     txtVychoziCenaMacin.Text = dtControl.Rows[0]["DefaultMarginCena"].ToString();
-                    ckbImportExport.Checked = tpv.fce.ReturnBoolean(dtControl.Rows[0]["isImportExport"].ToString(), false);
+                    ckbImportExport.Checked = fce.ReturnBoolean(dtControl.Rows[0]["isImportExport"].ToString(), false);
                 }
             }
 
@@ -63,7 +63,7 @@ namespace TpvEdit
             }
 
             dgvSklady.AutoGenerateColumns = false;
-            tpv.fce.setColumnsWidth(dgvSklady, false, 55, true, false);
+            fce.setColumnsWidth(dgvSklady, false, 55, true, false);
 
             for (int i = 0; i < dtVybraneSklady.Rows.Count; i++)
             {
@@ -93,7 +93,7 @@ namespace TpvEdit
                 chyba++;
             }
 
-            if (!tpv.fce.IsDouble(tbKoefM.Text))
+            if (!fce.IsDouble(tbKoefM.Text))
             {
                 err.SetError(tbKoefM, tpv.Translate.LngM("Koeficient marže", "Musíte zadat koeficient marže!"));
                 chyba++;
@@ -212,7 +212,7 @@ namespace TpvEdit
                 try
                 {
                     //kopie do historie
-                    obList_Over.SetQuery = tpv.fce.GetQueryForSaveHistory("ID_itemVlastniKoefM");
+                    obList_Over.SetQuery = fce.GetQueryForSaveHistory("ID_itemVlastniKoefM");
                     obList_Over.AddParameter("ID_itemVlastniKoefM", idDesNastavenichoKoefu);
 
                     //Zápis hlavičky

@@ -261,7 +261,7 @@ namespace TpvEdit
                     {
                         txtVstupText.Text = dt2.Rows[0]["L0N_41_text"].ToString();
                         txtVstupPriplatek.Text = dt2.Rows[0]["L0N_49_cislo"].ToString();
-                        cboVstupRytmus.SelectedValue = tpv.fce.IsInteger2((object)dt2.Rows[0]["text"].ToString(), 1, true);
+                        cboVstupRytmus.SelectedValue = fce.IsInteger2((object)dt2.Rows[0]["text"].ToString(), 1, true);
                     }
                 });
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
@@ -288,7 +288,7 @@ namespace TpvEdit
 
             // The surcharge must parse as a number, because it is stored with
             // AddParameterAsDouble.
-            if (!tpv.fce.IsDouble(txtVstupPriplatek.Text))
+            if (!fce.IsDouble(txtVstupPriplatek.Text))
             {
                 errorProvider1.SetError(txtVstupPriplatek, tpv.Translate.LngM("Zadejte text kontrolního připlatku.", "OId=3573"));
                 x++;
@@ -355,7 +355,7 @@ namespace TpvEdit
                 {
                     // The history query is set before the UPDATE, so the stored row is captured
                     // before it changes.
-                    pp.SetQuery = tpv.fce.GetQueryForSaveHistory("SELECT * FROM " + tpv.s.C6N + "tpv_L0_2xy WHERE L0N_2_L1_2xy_id = @L0N_2_L1_2xy_id");
+                    pp.SetQuery = fce.GetQueryForSaveHistory("SELECT * FROM " + tpv.s.C6N + "tpv_L0_2xy WHERE L0N_2_L1_2xy_id = @L0N_2_L1_2xy_id");
                     pp.AddParameter("@L0N_2_L1_2xy_id", this.m_id);
                     pp.SetQuery = "UPDATE " + tpv.s.C6N + "tpv_L0_2xy SET L0N_41_text = @L0N_41_text, L0N_49_cislo = @L0N_49_cislo,"
                                 + " L0N_210_operator = @L0N_210_operator, L0N_26_date = @L0N_26_date, MachineName = @MachineName, UserID = @UserID, UserName = @UserName"

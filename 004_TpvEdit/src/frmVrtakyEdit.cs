@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using tpv;
 
 namespace TpvEdit
 {
@@ -196,7 +197,7 @@ namespace TpvEdit
         {
           // The current row is copied to the history table first, inside the same transaction as
           // the update. Any failure rolls back both.
-          q.SetQuery = tpv.fce.GetQueryForSaveHistory("Vrtak", "Id");//metoda vytvoří sql s názvem historické tabulky
+          q.SetQuery = fce.GetQueryForSaveHistory("Vrtak", "Id");//metoda vytvoří sql s názvem historické tabulky
           q.AddParameter("par1", ID);
           q.ExcecuteCommandTransaction();
           q.SetQuery = @" update Vrtak set Nazev = ?, RychlostRezu = ?, Posuv = ?, IDTyp = ?, DatumZmeny = ?, PocitacZmeny = ?, UzivatelZmeny = ?, LogonName = ?, RozsahOd = ?, RozsahDo = ?, MaxDelka = ?, VzorecPosuv = ?, IDMac = ? where Id = ?";

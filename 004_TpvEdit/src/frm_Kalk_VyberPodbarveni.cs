@@ -22,7 +22,7 @@ namespace TpvEdit
             // boxes keep their defaults.
             if (dataTable.Rows.Count == 1)
             {
-                chkPouzitPodbarveni.Checked = tpv.fce.ReturnBoolean(dataTable.Rows[0]["UsePodbarveni"].ToString(), false);
+                chkPouzitPodbarveni.Checked = fce.ReturnBoolean(dataTable.Rows[0]["UsePodbarveni"].ToString(), false);
                 // An empty column keeps the designer colour. The column-to-box pairing here must
                 // stay identical to the one in cmdUloz_Click, or colours will swap between boxes
                 // on every save.
@@ -93,7 +93,7 @@ namespace TpvEdit
                         b = (TpvControls.MyButton)ctrl;
                         // Only tagged buttons, the pick and reset ones, follow the checkbox.
                         // Untagged buttons such as Save and Cancel keep their state.
-                        if (tpv.fce.NullSafeToString(b.Tag) != string.Empty) { b.Enabled = chkPouzitPodbarveni.Checked; }
+                        if (fce.NullSafeToString(b.Tag) != string.Empty) { b.Enabled = chkPouzitPodbarveni.Checked; }
                     }
                 }
             }
@@ -101,7 +101,7 @@ namespace TpvEdit
         private void cmdUloz_Click(object sender, EventArgs e)
         {
             // Outside the full edition this returns without saving and leaves the dialog open.
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) { return; }
+            if (!fce.EnableEditForUltimateVersion(true)) { return; }
             try
             {
                 tpv.AdoSQLite ado = new tpv.AdoSQLite();

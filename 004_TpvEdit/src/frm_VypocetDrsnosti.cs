@@ -317,7 +317,7 @@ namespace TpvEdit
                 lb_chyba.Text = string.Empty;
                 if (edt_prutok.Text.Length > 0 && edt_velikost.Text.Length > 0 && cbb_vypocet.Text.Length > 0)
                 {
-                    if (tpv.fce.IsDouble(edt_velikost.Text) && tpv.fce.IsDouble(edt_prutok.Text))
+                    if (fce.IsDouble(edt_velikost.Text) && fce.IsDouble(edt_prutok.Text))
                     {
                         NCalc.Expression ex1 = new NCalc.Expression(cbb_vypocet.SelectedValue.ToString());
                         // A parameter is set only when the formula text mentions its name.
@@ -332,7 +332,7 @@ namespace TpvEdit
                         object result1 = ex1.Evaluate();
                         // -1 is the fallback for a result that is not a number, so a formula that
                         // truly evaluates to -1 is also reported as an error.
-                        double dresult = tpv.fce.IsDouble2(result1, -1d, false);
+                        double dresult = fce.IsDouble2(result1, -1d, false);
                         if (dresult == -1.0)
                         {
                             lb_chyba.Text = tpv.Translate.LngM("frm_VypocetDrsnosti", "chybny_vyp");

@@ -6,7 +6,7 @@ using tpv;
 
 namespace TpvEdit.Stehovani
 {
-    public partial class frmNormativyStehovani2 : tpv.frmBaseEdit
+    public partial class frmNormativyStehovani2 : TpvEdit.frmBaseEdit
     {
         public frmNormativyStehovani2()
         {

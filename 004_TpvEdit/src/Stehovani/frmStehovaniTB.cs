@@ -7,7 +7,7 @@ using TpvControls;
 namespace TpvEdit.Stehovani
 {
     //stehovani tabule
-    public class frmStehovaniTB : tpv.frmBaseEdit
+    public class frmStehovaniTB : TpvEdit.frmBaseEdit
     {
         private System.ComponentModel.IContainer components;
         private TpvControls.MyButton btZavrit;
@@ -91,15 +91,15 @@ namespace TpvEdit.Stehovani
             ado1.SetQuery = this.query;
             this.dgvHistory.DataSource = ado1.ReturnDataTable();
             // Column widths are set after binding so they apply to the loaded data.
-            tpv.fce.setColumnsWidth(this.dgvHistory, false, 55, true, false);
+            fce.setColumnsWidth(this.dgvHistory, false, 55, true, false);
         }
 
         private void Upravit(object a, EventArgs e)
         {
             // Editing is refused unless the edition allows it; the same check guards adding a
             // record.
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) { return; }
-            int selected = tpv.fce.SelectedRow(this.dgvHistory);
+            if (!fce.EnableEditForUltimateVersion(true)) { return; }
+            int selected = fce.SelectedRow(this.dgvHistory);
             // A value of -1 means no row is selected, so there is nothing to edit.
             if (selected == -1) { return; }
             // ILocalId is a hidden column but still holds the bound value, so the id is read from
@@ -127,7 +127,7 @@ namespace TpvEdit.Stehovani
 
         private void Novy(object a, EventArgs e)
         {
-            if (!tpv.fce.EnableEditForUltimateVersion(true)) { return; }
+            if (!fce.EnableEditForUltimateVersion(true)) { return; }
             frmStehovaniTbEdit f = new frmStehovaniTbEdit();
             f.StartPosition = FormStartPosition.CenterParent;
             new tpv.Localization(f, this.toolTip1);
@@ -137,7 +137,7 @@ namespace TpvEdit.Stehovani
                 this.frmStehovaniTB_Load(null, null);
                 // After an insert the new record's row index is unknown, so the row is located by
                 // its ILocalId instead of by position.
-                tpv.fce.SelectRowByLastId(this.dgvHistory, "ILocalId");
+                fce.SelectRowByLastId(this.dgvHistory, "ILocalId");
             }
         }
 

@@ -1,0 +1,190 @@
+// Jednorázové statické držáky hodnot, které čtou formuláře dílu TpvEdit. Jejich vlastní kód v
+// prvním commitu není: popisky a čísla akcí jsou napsány podle volajících (akce logu jako ve
+// frmHustota: 5 úprava, 6 vložení, 7 odstranění); kde je hodnotou SQL nebo název tabulky, který
+// první commit neukazuje, drží člen token ze svého názvu (viz README).
+namespace TpvEdit
+{
+    public static class Const
+    {
+        public const string CONST_MsgInfoText = "TPV";
+        public const string TABLE_msKoefCistky = "TABLE_msKoefCistky";
+        public const string TABLE_msEditace = "TABLE_msEditace";
+        public const string TABLE_cKoefMsPrirazeni = "TABLE_cKoefMsPrirazeni";
+    }
+
+    public static class Constants
+    {
+        public const string TpvEditCaption = "TPV";
+        public const string DbColumnNameForInsertCol = "DbColumnNameForInsertCol";
+        public static class IdUserAction { public const int Update = 5; public const int Duplicate = 6; public const int Delete = 7; }
+        public static class StavFaktura { public const int Smazany = 1; }
+    }
+
+    public static class DbColumnNames
+    {
+        public const string ID = "@ID";
+        public const string ID_Boss = "@ID_Boss";
+        public const string ID_Typ = "@ID_Typ";
+        public const string Popis = "@Popis";
+        public const string Source = "@Source";
+        public const string Stav = "@Stav";
+        public const string vcelkemDPH = "@vcelkemDPH";
+        public const string MachineName = "@MachineName";
+        public const string UserName = "@UserName";
+        public const string App_LogonName = "@App_LogonName";
+    }
+
+    public static class DB
+    {
+        /// <summary>Časy normativů řezání; tabulka a sloupce podle názvů členů.</summary>
+        public static class TabCasyNormativyRezani
+        {
+            public const string TableName = "CasyNormativyRezani";
+            public const string id_Norm_rezani = "@id_Norm_rezani";
+            public const string tlDo_rezu = "@tlDo_rezu";
+            public const string Cas_na_mm = "@Cas_na_mm";
+            public const string akt_datum = "@akt_datum";
+            public const string aktWks = "@aktWks";
+            public const string aktusr = "@aktusr";
+            public const string aktprog = "@aktprog";
+            public const string FullInsertQuery = "INSERT INTO CasyNormativyRezani (tlDo_rezu, Cas_na_mm, akt_datum, aktWks, aktusr, aktprog) " +
+                "VALUES (@tlDo_rezu, @Cas_na_mm, @akt_datum, @aktWks, @aktusr, @aktprog)";
+            public const string FullUpdateQuery = "UPDATE CasyNormativyRezani SET tlDo_rezu = @tlDo_rezu, Cas_na_mm = @Cas_na_mm, akt_datum = @akt_datum, " +
+                "aktWks = @aktWks, aktusr = @aktusr, aktprog = @aktprog WHERE id_Norm_rezani = @id_Norm_rezani";
+        }
+    }
+
+    public static class _
+    {
+        public static class sqlContent
+        {
+            public const string Nuz_Editace_Nazev = "Nuz_Editace_Nazev";
+            public const string Nuz_HrubovaniOABby_id_Noze = "Nuz_HrubovaniOABby_id_Noze";
+            public const string Nuz_Hrubovani_OA_Insert = "Nuz_Hrubovani_OA_Insert";
+            public const string Nuz_Hrubovani_SelectAll_dgv = "Nuz_Hrubovani_SelectAll_dgv";
+            public const string Nuz_Insert = "Nuz_Insert";
+            public const string Nuz_SelectById = "Nuz_SelectById";
+            public const string Nuz_SelectBy_Nazev = "Nuz_SelectBy_Nazev";
+            public const string Nuz_SelectBy_id_Typ = "Nuz_SelectBy_id_Typ";
+            public const string Nuz_SelectMaxIdBy_id_Typ = "Nuz_SelectMaxIdBy_id_Typ";
+            public const string Nuz_SelectMaxId_Noze = "Nuz_SelectMaxId_Noze";
+            public const string Nuz_Storno = "Nuz_Storno";
+            public const string Nuz_Update_NejeVypocetTEP = "Nuz_Update_NejeVypocetTEP";
+            public const string Nuz_Update_PosuvC_For_Zero_Values = "Nuz_Update_PosuvC_For_Zero_Values";
+            public const string Nuz_Update_Slopova_namaha = "Nuz_Update_Slopova_namaha";
+            public const string Nuz_VA_SelectAll_dgv = "Nuz_VA_SelectAll_dgv";
+        }
+    }
+
+    public static class Environs
+    {
+        public const string UcetJednotkyAnd = "";
+        public static class Jazyk
+        {
+            public const string PopisJazykTAB = "tid_PraskLaky_Koeficienty";
+            public const string PopisJazykPole = "CO";
+            public const string PopisJazykPoleWhere = "";
+        }
+    }
+
+    public static class Config
+    {
+        public const string PokladnaDatabaseFile = "PokladnaDatabaseFile";
+    }
+
+    public static class F
+    {
+        public static class Constants
+        {
+            public const string _MsgBox_tit_info = "TPV";
+        }
+    }
+
+    public enum SelectIndex { SAZBY_KOEF_STANDARD }
+
+    public class SelectInfo
+    {
+        public static readonly SelectInfo info = new SelectInfo();
+        public string GetQuery(SelectIndex index) { return index.ToString(); }
+        public string GetInsertCol(SelectIndex index, string podminka) { return index.ToString() + podminka; }
+    }
+
+    public static class Dsql
+    {
+        public static string GetTableName(string id) { return id; }
+        public static string GetGenIdName(string id) { return id; }
+    }
+
+    public static class fceDb
+    {
+        public const string ClassTypObrabenehoMaterialu = "tdTypObrabenehoMat";
+        public const string QueryGetCount_KoefNePouziteVeCtvrtleti = "QueryGetCount_KoefNePouziteVeCtvrtleti";
+        public static string GetInsertForNewKoef() { return "GetInsertForNewKoef"; }
+        public static string GetQueryCountStav(string sloupec) { return "GetQueryCountStav" + sloupec; }
+    }
+
+
+    public static class Enm
+    {
+        public const string tpv_Auto = "TPV";
+    }
+
+    public static class LngDataHlp
+    {
+        public static class ft
+        {
+            public const string KlempDilyDelkaEditFrmCaption = "Nová délka";
+            public const string KlempDilyDelkaEditFrmCaption2 = "Editace délky";
+            public const string ErNevalidniCislo = "Zadejte platné číslo";
+            public const string CisloZde = "Enter a valid number";
+        }
+    }
+
+    public static class MyAppGlobals
+    {
+        public const string caption = "TPV";
+    }
+
+    public static class EditaceTransakce { public const int etNovyZaznam = 6; public const int etStorno = 7; }
+    public static class TypeLog { public const int Duplikace = 6; public const int Storno = 7; }
+    public static class LogEnumType { public const int Update = 5; public const int Insert = 6; }
+    public static class LogMessageType { public const int Update = 5; public const int Insert = 6; }
+    public static class LogAkce { public const int PrEd = 5; public const int PrPr = 6; }
+    public static class globEnums
+    {
+        public static class enumLogTable { public const int EDIT = 5; public const int INPUT = 6; }
+    }
+
+    public static class logType { public const int Edit = 5; public const int Modify = 5; public const int Novy = 6; public const int Delete = 7; }
+    public static class action { public const int Insert = 6; public const int Delete = 7; }
+    public static class akceTableList { public const int Update = 5; public const int Insert = 6; }
+    public static class tableList { public const int GeometrieLisu = -1; }
+    public static class app
+    {
+        public static class HistoryActionEnum { public const int Modify = 5; }
+    }
+    public static class ado
+    {
+        public static class Operation { public const int dModulyV = 7; }
+    }
+    public static class msg_global { public const string INFORMACE = "TPV"; }
+    public static class sn
+    {
+        public const string Dotaz = "TPV";
+        public const string cPar = "cPar";
+    }
+    public static class tables { public const string PomerLD = "PomerLD"; }
+    public static class frmMain
+    {
+        public const string prLang = "prLang";
+        public const string wrongNumberFormat = "wrongNumberFormat";
+    }
+    public static class x
+    {
+        public const string frmNormativyRezaniEdit_z1 = "frmNormativyRezaniEdit_z1";
+        public const string frmNormativyRezaniEdit_z2 = "frmNormativyRezaniEdit_z2";
+        public const string fn_validatingForm_fceK1 = "fn_validatingForm_fceK1";
+        public const string errFormatCisla = "errFormatCisla";
+        public const string m5_errVlozeni = "m5_errVlozeni";
+    }
+}
