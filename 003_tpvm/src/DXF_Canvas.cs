@@ -97,7 +97,7 @@ namespace tpv
         {
             switch (e)
             {
-                case Text t: return new[] { t.Position.ToVector2() };
+                case LorveLia.Entities.Text t: return new[] { t.Position.ToVector2() };
                 case MText t: return new[] { t.Position.ToVector2() };
                 case LorveLia.Entities.Point p: return new[] { p.Position.ToVector2() };
                 case Insert i: return new[] { i.Position.ToVector2() };
