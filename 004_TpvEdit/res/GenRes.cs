@@ -22,9 +22,10 @@ static class GenRes
         foreach (string soubor in Directory.GetFiles(src, "*.cs", SearchOption.AllDirectories))
         {
             string text = File.ReadAllText(soubor);
-            Match t = Regex.Match(text, @"new\s+(?:System\.ComponentModel\.)?ComponentResourceManager\(\s*typeof\(\s*([\w.]+)\s*\)\s*\)");
+            Match t = Regex.Match(text, @"(\w+)\s*=\s*new\s+(?:System\.ComponentModel\.)?ComponentResourceManager\s*\(\s*typeof\s*\(\s*([\w.]+)\s*\)\s*\)");
             if (!t.Success) continue;
-            string trida = t.Groups[1].Value;
+            string promenna = t.Groups[1].Value;
+            string trida = t.Groups[2].Value;
             if (!trida.Contains("."))
             {
                 Match ns = Regex.Match(text, @"^\s*namespace\s+([\w.]+)", RegexOptions.Multiline);
@@ -32,12 +33,12 @@ static class GenRes
             }
             Dictionary<string, object> sada;
             if (!sady.TryGetValue(trida, out sada)) sady[trida] = sada = new Dictionary<string, object>();
-            foreach (Match m in Regex.Matches(text, @"(?:([\w.]+)\.ImageStream\s*=\s*)?\(\(\s*([\w.]+)\s*\)\s*\(\s*resources\.GetObject\(\s*([^()]*(?:\([^()]*\))?)\s*\)"))
+            foreach (Match m in Regex.Matches(text, @"(?:([\w.]+)\.ImageStream\s*=\s*(?:\((?=\s*\())?\s*)?\(\s*([\w.]+)\s*\)\s*\(?\s*\b" + promenna + @"\.GetObject\s*\(\s*([^()]*(?:\([^()]*\))?)\s*\)"))
             {
                 string klic = Klic(m.Groups[3].Value);
                 string typ = m.Groups[2].Value;
                 if (klic == null || sada.ContainsKey(klic)) continue;
-                if (typ.EndsWith("ImageListStreamer")) sada[klic] = Seznam(text, m.Groups[1].Value);
+                if (typ.EndsWith("ImageListStreamer")) sada[klic] = Seznam(TextTridy(soubor), m.Groups[1].Value);
                 else if (typ.EndsWith("Icon")) sada[klic] = Ikona();
                 else sada[klic] = new Bitmap(16, 16);
             }
@@ -56,10 +57,23 @@ static class GenRes
         return 0;
     }
 
+    // Text všech souborů třídy (X.cs, X.Designer.cs, X.2.cs…): obrázky seznamu se počítají i tam,
+    // kde je formulář použije mimo designer.
+    static string TextTridy(string soubor)
+    {
+        string jmeno = Path.GetFileName(soubor);
+        string kmen = jmeno.Substring(0, jmeno.IndexOf('.'));
+        var sb = new System.Text.StringBuilder();
+        foreach (string f in Directory.GetFiles(Path.GetDirectoryName(soubor), kmen + ".*"))
+            sb.Append(File.ReadAllText(f));
+        return sb.ToString();
+    }
+
     // Klíč: textová konstanta, nebo číslo skrytého textu (c.al(n), c._n, Common.mc(n)), jehož
     // přístup vrací číslo jako text.
     static string Klic(string arg)
     {
+        arg = arg.Trim();
         Match s = Regex.Match(arg, "^\"(.*)\"$");
         if (s.Success) return s.Groups[1].Value;
         Match n = Regex.Match(arg, @"(\d{6,})");

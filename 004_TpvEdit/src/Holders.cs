@@ -81,7 +81,9 @@ namespace TpvEdit
         public const string UcetJednotkyAnd = "";
         public static class Jazyk
         {
-            public const string PopisJazykTAB = "tid_PraskLaky_Koeficienty";
+            // frmPraskLak_Koef připojuje tuto hodnotu za WHERE hlavního dotazu seznamu, ale jinde ji
+            // používá jako jméno tabulky; prázdná hodnota nechá seznam fungovat (viz README).
+            public const string PopisJazykTAB = "";
             public const string PopisJazykPole = "CO";
             public const string PopisJazykPoleWhere = "";
         }

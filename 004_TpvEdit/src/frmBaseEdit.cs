@@ -8,15 +8,6 @@ using tpv;
 namespace TpvEdit
 {
     /// <summary>
-    /// Sloupec gridu nabízený k importu: název sloupce v databázi a text jeho hlavičky.
-    /// </summary>
-    public class SloupceProImport
-    {
-        public string colNazevDb = string.Empty;
-        public string colNazevHlavicka = string.Empty;
-    }
-
-    /// <summary>
     /// Vizuální základ seznamů normativů: menu Editace (nový, upravit, odstranit, odstranit vše,
     /// násobit, import, kopírování), Historie a Info, kontextové menu gridu a společné akce nad
     /// tabulkou normativyTb. Odvozené formuláře plní grid v NactiGrid a nastavují tabulky a sloupce.

@@ -142,7 +142,18 @@ namespace TpvEdit
         protected void NactiRadek()
         {
             if (this.id == -1) { return; }
-            AdoSQLite ado = new AdoSQLite();
+            try
+            {
+                NactiRadek(new AdoSQLite());
+            }
+            catch (Exception ex)
+            {
+                new ErrToLog(ex, this.Text, true, "TPV");
+            }
+        }
+
+        private void NactiRadek(AdoSQLite ado)
+        {
             ado.SetQuery = "SELECT * FROM [" + tabulka + "] WHERE [" + sloupecId + "] = @ID";
             ado.AddParameter("@ID", this.id);
             DataTable dt = ado.ReturnDataTable();
@@ -223,7 +234,7 @@ namespace TpvEdit
                 foreach (Pole p in pole)
                 {
                     string text = p.Ovladac.Text.Trim();
-                    if (p.Cislo && text == string.Empty) ado.AddParameter("@p" + k, DBNull.Value);
+                    if (text == string.Empty && !(p.Ovladac is CheckBox)) ado.AddParameter("@p" + k, DBNull.Value);
                     else if (p.Cislo) ado.AddParameterAsDouble("@p" + k, text);
                     else ado.AddParameter("@p" + k, Hodnota(p));
                     k++;
