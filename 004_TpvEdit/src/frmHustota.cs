@@ -111,7 +111,7 @@ namespace TpvEdit
             // ColumnHust
             // 
             this.ColumnHust.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.ColumnHust.DataPropertyName = "Hust";
+            this.ColumnHust.DataPropertyName = "Material";
             this.ColumnHust.FillWeight = 150F;
             this.ColumnHust.HeaderText = "Textbook_124";
             this.ColumnHust.Name = "Hust";
@@ -119,7 +119,7 @@ namespace TpvEdit
             // 
             // ColumnHodn
             // 
-            this.ColumnHodn.DataPropertyName = "Hodn";
+            this.ColumnHodn.DataPropertyName = "Hustota";
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle3.Format = "N2";
             this.ColumnHodn.DefaultCellStyle = dataGridViewCellStyle3;
@@ -257,8 +257,8 @@ namespace TpvEdit
 
         private void FormOpen(object sender, EventArgs e)
         {
-            this.query = "SELECT * FROM TableHustota";
-            this.queryForHistory = "SELECT Id, Hust AS [[textbook:61]], Hodn AS [[textbook:433]] FROM TableHustota ";
+            this.query = "SELECT * FROM hustota";
+            this.queryForHistory = "SELECT Id, Material AS [[textbook:61]], Hustota AS [[textbook:433]] FROM hustota ";
             this.queryForInfo = "select [Obsah] from [TableInfo] where [Section]='Hustota'";
             // The context menu items are routed to the same handlers as the buttons, so they pass
             // through the same edition check.
@@ -389,7 +389,7 @@ namespace TpvEdit
                     // The entry is first marked in the database, then the grid is reloaded, and
                     // only then is the deletion logged under the same Id. If the storno call
                     // throws, neither the reload nor the log entry happens.
-                    fce.StornoDbItem("Id", id, true);
+                    fce.StornoDbItem("hustota", id, true);
                     FillDataGrid();
                     log log = new log(this.Text, -1, 7, id);
                     log.UlozitLog();                    

@@ -436,7 +436,7 @@ namespace TpvEdit
         protected override void NactiGrid()
         {
             AdoSQLite ado = new AdoSQLite();
-            ado.SetQuery = query;
+            ado.SetQuery = string.Format(query, string.Empty);
             ado.AddParameter("@id_Typy", this.id_Typ);
             myDataGridView1.AutoGenerateColumns = false;
             myDataGridView1.DataSource = ado.ReturnDataTable();

@@ -182,11 +182,11 @@ namespace TpvEdit
 						VALUES (?,?,?,?,?,?,?,?,?,?,?)";
 					aa.AddParameter("@id_Z",_id_Z);
 					aa.AddParameter("@Nazev",this.txtNazev.Text);
-					aa.AddParameterAsDouble("@Sirka",this.txtSirka.Text);
 					aa.AddParameterAsDouble("@KoefOdpad",this.txtKoeficient.Text);
 					aa.AddParameterAsDouble("@Hmotnost",this.txtHmotnost.Text);
-					aa.AddParameterAsDouble("@Vyska",this.txtVyska.Text);
 					aa.AddParameter("@Jednotka",this.cboJednotka.Text);
+					aa.AddParameterAsDouble("@Sirka",this.txtSirka.Text);
+					aa.AddParameterAsDouble("@Vyska",this.txtVyska.Text);
 					aa.AddParameter("@cas",DateTime.Now);
 					aa.AddParameter("@pc_name",Environment.MachineName);
 					aa.AddParameter("@login_users",Environment.UserName);
@@ -216,18 +216,18 @@ namespace TpvEdit
 					aa.ExcecuteCommandTransaction();	
 					aa.SetQuery=
 						@"UPDATE NormativyPomocne SET id_Z=?,Nazev=?,KoefOdpad=?, Hmotnost=?, Jednotka=?, Sirka=?, Vyska=?,cas=?,pc_name=?,login_users=?,login_name=? WHERE id=?";	
-					aa.AddParameter("@id",this._id);
 					aa.AddParameter("@id_Z",_id_Z);
 					aa.AddParameter("@Nazev",this.txtNazev.Text);
-					aa.AddParameterAsDouble("@Sirka",this.txtSirka.Text);
 					aa.AddParameterAsDouble("@KoefOdpad",this.txtKoeficient.Text);
 					aa.AddParameterAsDouble("@Hmotnost",this.txtHmotnost.Text);
-					aa.AddParameterAsDouble("@Vyska",this.txtVyska.Text);
 					aa.AddParameter("@Jednotka",this.cboJednotka.Text);
+					aa.AddParameterAsDouble("@Sirka",this.txtSirka.Text);
+					aa.AddParameterAsDouble("@Vyska",this.txtVyska.Text);
 					aa.AddParameter("@cas",DateTime.Now);
 					aa.AddParameter("@pc_name",Environment.MachineName);
 					aa.AddParameter("@login_users",Environment.UserName);
 					aa.AddParameter("@login_name",App.LogonName);
+					aa.AddParameter("@id",this._id);
 					aa.ExcecuteCommandTransaction();	
 					// The dialog closes with OK only after the commit. On an exception it stays
 					// open with the user's entries intact.

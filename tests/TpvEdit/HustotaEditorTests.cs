@@ -5,7 +5,10 @@ using Xunit;
 
 namespace tpv.Tests
 {
-    /// <summary>Hustoty: editor frmHustotaEdit zapisuje do tabulky hustota, seznam frmHustota čte TableHustota.</summary>
+    /// <summary>
+    /// Hustoty: seznam frmHustota a jeho editor frmHustotaEdit (tabulka hustota). Obsluhy seznamu
+    /// stojí za licenční bránou, test proto dělá to, co by udělaly: otevře editor s hodnotami řádku.
+    /// </summary>
     [Collection("TpvEdit databaze")]
     public class HustotaEditorTests
     {
@@ -18,26 +21,38 @@ namespace tpv.Tests
         }
 
         [Fact]
-        public void Editor_PridaUpraviAChybnouHodnotuOdmitne()
+        public void Seznam_PridaDvaUpraviOdstraniAChybnouHodnotuOdmitne()
         {
+            frmHustota seznam = new frmHustota();
+            TpvEditDb.Volej(seznam, "FormOpen", null, null);
+            int pred = TpvEditDb.Pole<MyDataGridView>(seznam, "dataGridView1").Rows.Count;
+
             Assert.Equal(DialogResult.OK, Uloz(new frmHustotaEdit(), "Ocel H", "7850"));
             Assert.Equal(DialogResult.OK, Uloz(new frmHustotaEdit(), "Hliník H", "2700"));
-            Assert.Equal(2, TpvEditDb.Tabulka("SELECT Material FROM hustota WHERE Material LIKE '% H'").Rows.Count);
-
             frmHustotaEdit chybna = new frmHustotaEdit();
             Assert.NotEqual(DialogResult.OK, Uloz(chybna, "Měď H", "abc"));
             Assert.NotEqual(string.Empty, TpvEditDb.Pole<ErrorProvider>(chybna, "errorProvider1").GetError(TpvEditDb.Pole<MyTextBox>(chybna, "txtHustota")));
-            Assert.Equal(2, TpvEditDb.Tabulka("SELECT Material FROM hustota WHERE Material LIKE '% H'").Rows.Count);
+            TpvEditDb.Volej(seznam, "FillDataGrid");
+            Assert.Equal(pred + 2, TpvEditDb.Pole<MyDataGridView>(seznam, "dataGridView1").Rows.Count);
 
-            // úprava řádku s klíčem: editor ho nejprve zkopíruje do hustota_history
-            TpvEditDb.Tabulka("INSERT INTO hustota (ID, Material, Hustota) VALUES (50, 'Mosaz H', 8400)");
-            Assert.Equal(DialogResult.OK, Uloz(new frmHustotaEdit(50, "Mosaz H", 8400), "Mosaz H", "8500"));
-            Assert.Equal(8500.0, System.Convert.ToDouble(TpvEditDb.Tabulka("SELECT Hustota FROM hustota WHERE ID = 50").Rows[0][0]));
-            Assert.Equal(8400.0, System.Convert.ToDouble(TpvEditDb.Tabulka("SELECT Hustota FROM hustota_history WHERE ID = 50").Rows[0]["Hustota"]));
+            // úprava: řádek mřížky do editoru jako ButtonEdit; původní hodnota jde do hustota_history
+            int r = TpvEditDb.Radek(seznam, "dataGridView1", "ColumnHust", "Ocel H");
+            int id = int.Parse(TpvEditDb.Bunka(seznam, "dataGridView1", "ColumnId", r));
+            frmHustotaEdit uprava = new frmHustotaEdit(id, TpvEditDb.Bunka(seznam, "dataGridView1", "ColumnHust", r), double.Parse(TpvEditDb.Bunka(seznam, "dataGridView1", "ColumnHodn", r)));
+            Assert.Equal(DialogResult.OK, Uloz(uprava, "Ocel H", "7900"));
+            TpvEditDb.Volej(seznam, "FillDataGrid");
+            Assert.Equal(7900.0, double.Parse(TpvEditDb.Bunka(seznam, "dataGridView1", "ColumnHodn", TpvEditDb.Radek(seznam, "dataGridView1", "ColumnId", id.ToString()))));
+            Assert.Equal(7850.0, System.Convert.ToDouble(TpvEditDb.Tabulka("SELECT Hustota FROM hustota_history WHERE ID = " + id).Rows[0][0]));
 
-            frmHustota seznam = new frmHustota();
-            TpvEditDb.Volej(seznam, "FormOpen", null, null);
-            Assert.Equal(TpvEditDb.Tabulka("SELECT * FROM TableHustota").Rows.Count, TpvEditDb.Pole<MyDataGridView>(seznam, "dataGridView1").Rows.Count);
+            // odstranění bez licence odmítne brána, za ní ButtonRemove volá storno tabulky hustota
+            TpvEditDb.Pole<MyDataGridView>(seznam, "dataGridView1").Rows[r].Selected = true;
+            TpvEditDb.Hlaseni(() => TpvEditDb.Volej(seznam, "ButtonRemove", null, null));
+            Assert.Equal(pred + 2, TpvEditDb.Tabulka("SELECT ID FROM hustota").Rows.Count);
+            ValueHelpers.StornoDbItem("hustota", id, true);
+            TpvEditDb.Volej(seznam, "FillDataGrid");
+            Assert.Equal(pred + 1, TpvEditDb.Pole<MyDataGridView>(seznam, "dataGridView1").Rows.Count);
+            Assert.Equal(-1, TpvEditDb.Radek(seznam, "dataGridView1", "ColumnId", id.ToString()));
+            Assert.Equal(1, TpvEditDb.Tabulka("SELECT ID FROM hustota WHERE Material = 'Hliník H'").Rows.Count);
         }
     }
 }

@@ -33,6 +33,12 @@ namespace tpv.Tests
             Assert.NotEqual(string.Empty, TpvEditDb.Pole<ErrorProvider>(chybna, "errorProvider1").GetError(chybna.Controls["txtNastaveni"]));
             Assert.NotEqual(DialogResult.OK, Uloz(new frmMoreni_Edit(-1), "", "5"));
             Assert.Equal(2, TpvEditDb.Tabulka("SELECT id_Moreni FROM Moreni").Rows.Count);
+
+            // seznam frmMoreni: dotaz s {0} (bez doplňující podmínky) ukáže řádky svého typu
+            TpvEditDb.Tabulka("UPDATE Moreni SET id_Typy = 7 WHERE id_Moreni = " + id);
+            frmMoreni seznam = new frmMoreni(7);
+            TpvEditDb.Volej(seznam, "frmMoreni_Load", null, null);
+            Assert.Equal(1, TpvEditDb.Pole<TpvControls.MyDataGridView>(seznam, "myDataGridView1").Rows.Count);
         }
     }
 }

@@ -29,6 +29,24 @@ namespace tpv
         private SqliteConnection _trConn;
         private SqliteTransaction _tr;
 
+        static AdoSQLite()
+        {
+            SqliteFunction.RegisterFunction(typeof(PrimaryKeyCollation));
+        }
+
+        /// <summary>
+        /// Řazení COLLATE PRIMARYKEY, které píše SQL seznamů (frmKlempDilyDelka); SQLite ho nezná a co přesně dělá,
+        /// první commit neukazuje: řadí text bez ohledu na velikost písmen.
+        /// </summary>
+        [SqliteFunction(Name = "PRIMARYKEY", FuncType = FunctionType.Collation)]
+        private sealed class PrimaryKeyCollation : SqliteFunction
+        {
+            public override int Compare(string param1, string param2)
+            {
+                return string.Compare(param1, param2, StringComparison.OrdinalIgnoreCase);
+            }
+        }
+
         public AdoSQLite()
         {
             _dbFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DbFileName);

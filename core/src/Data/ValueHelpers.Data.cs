@@ -14,9 +14,9 @@ namespace tpv
     public static partial class ValueHelpers
     {
         /// <summary>Sloupce příznaku storna: nastaví se na 1 (Aktivni naopak na 0).</summary>
-        private static readonly string[] StornoSloupce = { "Storno", "SOFTWARE_DELETE", "n_smazano", "Smazano" };
+        private static readonly string[] StornoSloupce = { "Storno", "bStorno", "SOFTWARE_DELETE", "n_smazano", "Smazano" };
 
-        /// <summary>Stornuje záznam tabulky v hlavní databázi (příznak storna = storno, záznam zůstává).</summary>
+        /// <summary>Stornuje záznam tabulky v hlavní databázi (příznak storna = storno, záznam zůstává; bez příznaku se záznam odstraní).</summary>
         public static void StornoDbItem(string tabulka, int id, bool storno = true)
         {
             Storno(new AdoSQLite(), tabulka, id, storno);
@@ -42,9 +42,13 @@ namespace tpv
                 sloupec = "Aktivni";
                 obracene = true;
             }
-            if (sloupec == null)
+            if (info.Rows.Count == 0 || (sloupec == null && !storno))
                 throw new InvalidOperationException(string.Format(Translate.LngM("Tabulka {0} nemá sloupec pro storno záznamu.", "Table {0} has no column to cancel a record."), tabulka));
-            ado.SetQuery = "UPDATE [" + tabulka + "] SET [" + sloupec + "] = @storno WHERE [" + KeyColumn(info) + "] = @id";
+            // Tabulka bez příznaku storna (její seznam storno nefiltruje): záznam se odstraní.
+            if (sloupec == null)
+                ado.SetQuery = "DELETE FROM [" + tabulka + "] WHERE [" + KeyColumn(info) + "] = @id";
+            else
+                ado.SetQuery = "UPDATE [" + tabulka + "] SET [" + sloupec + "] = @storno WHERE [" + KeyColumn(info) + "] = @id";
             ado.AddParameter("@storno", storno != obracene ? 1 : 0);
             ado.AddParameter("@id", id);
             ado.ExecuteCommand();

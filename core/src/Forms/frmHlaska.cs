@@ -1,7 +1,6 @@
 // frmHlaska: the notice that a function belongs to the registered program (shown by the main window
 // for the registration link and for a second window of a module in an unregistered copy, and by
 // 003's modules with a message number). Its own code is not in the first commit.
-// It needs only the core: it belongs in the core once 003 uses it (003 calls frmHlaska(0) and frmHlaska(-1)).
 using System.Drawing;
 using System.Windows.Forms;
 

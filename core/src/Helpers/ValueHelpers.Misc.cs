@@ -406,24 +406,22 @@ namespace tpv
         // ---------- dotazy (TpvEdit) ----------
 
         /// <summary>
-        /// INSERT do tabulky ze všech sloupců kromě klíče; parametry p1, p2… v pořadí sloupců
-        /// (nezadaný parametr je NULL).
+        /// INSERT do tabulky ze všech sloupců kromě klíče a sloupců s výchozí hodnotou; hodnoty jsou holé ?
+        /// a berou parametry v pořadí přidání (volající je jmenuje po svém: p1, p53, p56…), nezadaný je NULL.
         /// </summary>
         public static string GetQueryForSaveAddRecord(string tabulka)
         {
             AdoSQLite ado = new AdoSQLite();
-            ado.SetQuery = "SELECT name, pk FROM pragma_table_info(@t)";
+            ado.SetQuery = "SELECT name, pk, dflt_value FROM pragma_table_info(@t)";
             ado.AddParameter("@t", tabulka);
             DataTable dt = ado.ReturnDataTable();
             StringBuilder cols = new StringBuilder(), vals = new StringBuilder();
-            int n = 0;
             foreach (DataRow r in dt.Rows)
             {
-                if (IsInteger2(r["pk"], 0) > 0) continue;
-                n++;
+                if (IsInteger2(r["pk"], 0) > 0 || r["dflt_value"] != DBNull.Value) continue;
                 if (cols.Length > 0) { cols.Append(", "); vals.Append(", "); }
                 cols.Append("[").Append(r["name"]).Append("]");
-                vals.Append("@p").Append(n);
+                vals.Append("?");
             }
             return "INSERT INTO [" + tabulka + "] (" + cols + ") VALUES (" + vals + ")";
         }
