@@ -117,7 +117,7 @@ CREATE TABLE normativy_paleni (ID INTEGER PRIMARY KEY, n_zpusob_paleni, o_m_min 
 CREATE TABLE normativy_paleni_historie (ID INTEGER PRIMARY KEY);
 CREATE TABLE NormativyBrouseni (TlakDo DOUBLE, CasDo DOUBLE, NmodDatum DATETIME, NmodJmeno TEXT, NmodStanice TEXT, NmodUzivatel TEXT, NmodCentrala INTEGER);
 CREATE TABLE NormativyPomocne (id INTEGER PRIMARY KEY, id_Z INTEGER, id_Typ INTEGER, Nazev TEXT, KoefOdpad DOUBLE, Hmotnost DOUBLE, Jednotka TEXT, Sirka DOUBLE, Vyska DOUBLE, cas DATETIME, pc_name TEXT, login_users TEXT, login_name TEXT, Decimalniho, Pozn TEXT, Hodn, Cena DOUBLE);
-CREATE TABLE NormativyPomocneTyp (id INTEGER PRIMARY KEY);
+CREATE TABLE NormativyPomocneTyp (id INTEGER PRIMARY KEY, nazev TEXT);
 CREATE TABLE NormyTryskaniOdPov (IdNormyTryskaniOdPov INTEGER PRIMARY KEY, Povrch TEXT, DobaTryskani DOUBLE, DatumVkladu DATETIME, PcJmeno TEXT, UzvJmeno TEXT, UzvJmenoSim TEXT);
 CREATE TABLE NR_Povlaky (id INTEGER PRIMARY KEY, NaturyDataSetData_id INTEGER, Nazev TEXT, TlVrstvyMax DOUBLE, SpotrebaM2 DOUBLE, Pozn TEXT, DatePC DATETIME, NamePC TEXT, UserName TEXT, Logon TEXT);
 CREATE TABLE NuzkyStrihaniProf (id INTEGER PRIMARY KEY, nazev TEXT, typ_naradi, platnost INTEGER, datumVymazu DATETIME, maxDelkaVyrobku DOUBLE, delkaProfilu DOUBLE, delka DOUBLE, vyrizVelikostKusu DOUBLE, suroviny, celkemIter DOUBLE, celeObdelniky DOUBLE, aplikovatNaVsechno BOOLEAN, vyrizRozj DOUBLE, vyrizMaxVel DOUBLE, vyrizMinVel DOUBLE, datumEditace TEXT, nazevPC TEXT, zkratkaUzivatele TEXT);

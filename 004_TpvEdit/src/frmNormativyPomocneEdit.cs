@@ -61,7 +61,7 @@ namespace TpvEdit
 			AdoSQLite ado = new AdoSQLite();
 			// The type combo is bound to the second table of the result. The first table holds the
 			// edited row and is only read when _id is not -1.
-			ado.SetQuery="SELECT * FROM NormativyPomocne LEFT JOIN NormativyPomocneTyp ON NormativyPomocneTyp.id=NormativyPomocne.id_Typ WHERE NormativyPomocne.id = ? AND id_Z = ?";
+			ado.SetQuery="SELECT * FROM NormativyPomocne LEFT JOIN NormativyPomocneTyp ON NormativyPomocneTyp.id=NormativyPomocne.id_Typ WHERE NormativyPomocne.id = ? AND id_Z = ?; SELECT * FROM NormativyPomocneTyp";
 			ado.AddParameter("@id",_id);
 			ado.AddParameter("@id_Z",_id_Z);
 			System.Data.DataSet ds = ado.ReturnDataSet();

@@ -7,14 +7,14 @@ namespace tpv.Tests
 {
     /// <summary>
     /// Pomocné normativy: seznam frmNormativyPomocne (typ z NormativPomocnyCisel) a editor
-    /// frmNormativyPomocneEdit (tabulka NormativyPomocne). Krok Load editoru čte druhou tabulku výsledku,
-    /// kterou daný dotaz nevrací; test proto plní pole editoru sám.
+    /// frmNormativyPomocneEdit (tabulka NormativyPomocne); editor se otevře svým krokem Load.
     /// </summary>
     [Collection("TpvEdit databaze")]
     public class NormativyPomocneEditorTests
     {
         private static DialogResult Uloz(frmNormativyPomocneEdit f, string nazev, string sirka, string hmotnost)
         {
+            TpvEditDb.Volej(f, "frmUzivatel_Load", null, null);
             TpvEditDb.Pole<MyTextBox>(f, "txtNazev").Text = nazev;
             TpvEditDb.Pole<MyTextBox>(f, "txtSirka").Text = sirka;
             TpvEditDb.Pole<MyTextBox>(f, "txtHmotnost").Text = hmotnost;
