@@ -76,8 +76,8 @@ static class GenRes
         arg = arg.Trim();
         Match s = Regex.Match(arg, "^\"(.*)\"$");
         if (s.Success) return s.Groups[1].Value;
-        Match n = Regex.Match(arg, @"(\d{6,})");
-        return n.Success ? n.Groups[1].Value : null;
+        Match n = Regex.Match(arg, @"(-?)\s*(\d{6,})");
+        return n.Success ? n.Groups[1].Value + n.Groups[2].Value : null;
     }
 
     // Seznam obrázků: data ve tvaru, který čte ImageListStreamer ("MSFt" + RLE hlavička seznamu a
