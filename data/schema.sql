@@ -278,7 +278,7 @@ CREATE TABLE Unit (Id INTEGER PRIMARY KEY, Popis TEXT);
 CREATE TABLE uprava_frezy (id INTEGER PRIMARY KEY, nazev TEXT, mne_id_fr_typ, fr_druh_frezy_mne_id_frFrezy INTEGER, rrHrub DOUBLE, rrHlaz DOUBLE, prebehHrub DOUBLE, prebehHlaz DOUBLE, vypDle INTEGER, instime DATETIME, NameMC TEXT, nameLogOn TEXT, KODTR TEXT, img, vychozi INTEGER, vychoziProCnc BOOLEAN);
 CREATE TABLE user (ID INTEGER PRIMARY KEY, login TEXT);
 CREATE TABLE users (idrole INTEGER, dd_rec);
-CREATE TABLE Uzivatel (ID INTEGER PRIMARY KEY, Zkratka TEXT, Prijmeni, Jmeno TEXT, Adm, Sup, AD, Ovl, Email, Akt, Telefon, Pozn TEXT);
+CREATE TABLE Uzivatel (ID INTEGER PRIMARY KEY, Zkratka TEXT, Prijmeni, Jmeno TEXT, Adm, Sup, AD, Ovl, Email, Akt, Telefon, Pozn TEXT, Heslo TEXT);
 CREATE TABLE uzivatele (id INTEGER PRIMARY KEY, label, status);
 CREATE TABLE UzivatelRole (Nazev TEXT);
 CREATE TABLE UzivatelskeNormativy (UzivatelskeNormativyId INTEGER PRIMARY KEY, fk_OsoId_TypOsoby INTEGER, fk_OsoNazev INTEGER, NormativHodnota DOUBLE, Datum_Zaznamu DATETIME, Windows_PC TEXT, Windows_Uzivatel TEXT, Aplikace_Uzivatel TEXT, fk_VzOpeId_TypOperace INTEGER, fk_Id_VO INTEGER);

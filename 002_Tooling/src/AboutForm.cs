@@ -11,6 +11,10 @@ public sealed class AboutForm : Form {
     private LinkLabel LLavAR;
     private TpvControls.MyButton OKav;
 
+    public AboutForm() {
+        InitializeComponent();
+    }
+
     protected override void Dispose(bool disposing) {
         if(disposing && components != null) {
             components.Dispose();

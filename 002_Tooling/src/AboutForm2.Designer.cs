@@ -9,6 +9,7 @@ using System.Diagnostics;
 using System.ComponentModel;
 using TpvControls;
 using Tooling;
+using tpv;
 
 public sealed class AboutForm2 : Form
 {
@@ -33,6 +34,11 @@ public sealed class AboutForm2 : Form
 	private PictureBox picSupport;
 	private RichTextBox txtSupport;
 	private ToolTip toolTip;
+
+	public AboutForm2()
+	{
+		InitializeComponent();
+	}
 
 	protected override void Dispose(bool a)
 	{

@@ -7,6 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using Tooling;
+using tpv;
 
 public sealed class AboutForm3 : Form
 {
@@ -31,6 +32,11 @@ public sealed class AboutForm3 : Form
     private Label LblPlatnostLic;
     private TpvControls.MyButton btnZobrazeniLogu;
     private TpvControls.MyButton btnLicenceProgramu;
+
+    public AboutForm3()
+    {
+        InitializeComponent();
+    }
 
     private void O_programu_Load(object sender, EventArgs e)
     {
@@ -168,7 +174,7 @@ public sealed class AboutForm3 : Form
 
     private void btnLicenceProgramu_Click(object sender, EventArgs e)
     {
-        LicenseDialog dialog = new LicenseDialog();
+        InfoTextForm dialog = new InfoTextForm();
         dialog.ShowDialog();
     }
 

@@ -8,7 +8,7 @@ internal sealed class ImageResources {
     
     internal static global::System.Resources.ResourceManager GetResourceManager() {
         if (object.ReferenceEquals(resourceMan, null)) {
-            global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(ResourceStrings.LookupString(1733140438), typeof(ImageResources).Assembly);
+            global::System.Resources.ResourceManager temp = new BlankImageResourceManager(ResourceStrings.LookupString(1733140438), typeof(ImageResources).Assembly);
             resourceMan = temp;
         }
         return resourceMan;

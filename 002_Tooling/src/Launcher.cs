@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Tooling;
+using tpv;
 using System.Reflection;
 using System.Linq;
 
@@ -308,7 +309,7 @@ internal static class Launcher
                         fLogin.Activate();
                         // An empty logon name after the dialog closes ends startup without opening
                         // the main form.
-                        if (Tooling.App.LogonName == string.Empty)
+                        if (tpv.App.LogonName == string.Empty)
                         {
                             return;
                         }
@@ -329,7 +330,7 @@ internal static class Launcher
                         fLogin.ShowDialog();
                         fLogin.Activate();
                         // As above, an empty logon name ends startup.
-                        if (Tooling.App.LogonName == string.Empty)
+                        if (tpv.App.LogonName == string.Empty)
                         {
                             return;
                         }

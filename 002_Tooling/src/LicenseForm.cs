@@ -5,6 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Data;
 using System.Windows.Forms;
 using Tooling;
+using tpv;
 using TpvControls;
 
 /// <summary>
@@ -23,6 +24,11 @@ public sealed class LicenseForm : System.Windows.Forms.Form
 	private TpvControls.MyButton btnCancel;
 	private System.Windows.Forms.ImageList imageList;
 	private System.Windows.Forms.Button btnTest;
+
+	public LicenseForm()
+	{
+		InitializeComponent();
+	}
 
 	//Form overrides dispose to clean up the component list.
 	protected override void Dispose(bool disposing)
@@ -68,13 +74,13 @@ public sealed class LicenseForm : System.Windows.Forms.Form
 		this.lnkRemoveLicense.Text = ResourceStrings.LookupString(1733098583);
 		this.lnkRemoveLicense.LinkClicked += (sender, e) =>
 		{
-			System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(Tooling.Translate.LngM(ResourceStrings.LookupString(1733098802), ResourceStrings.LookupString(1733098812)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+			System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(tpv.Translate.LngM(ResourceStrings.LookupString(1733098802), ResourceStrings.LookupString(1733098812)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
 			if (result == System.Windows.Forms.DialogResult.Yes)
 			{
-				Tooling.AppSettings.WriteValue(Tooling.AppSettings.RegKey.RegCode.ToString(), string.Empty);
-				Tooling.AppSettings.App_TypeOfLicence = Tooling.clsVersion.Verze.DemoVersion.ToString();
-				Tooling.AppSettings.App_RegName = string.Empty;
-				System.Windows.Forms.MessageBox.Show(Tooling.Translate.LngM(ResourceStrings.LookupString(1733098752), ResourceStrings.LookupString(1733098762)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+				tpv.AppSettings.WriteValue(tpv.AppSettings.RegKey.RegCode.ToString(), string.Empty);
+				tpv.AppSettings.App_TypeOfLicence = tpv.clsVersion.Verze.DemoVersion.ToString();
+				tpv.AppSettings.App_RegName = string.Empty;
+				System.Windows.Forms.MessageBox.Show(tpv.Translate.LngM(ResourceStrings.LookupString(1733098752), ResourceStrings.LookupString(1733098762)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 				this.Close();
 			}
 		};
@@ -196,8 +202,8 @@ public sealed class LicenseForm : System.Windows.Forms.Form
 		this.btnTest.Visible = false;
 		this.btnTest.Click += (sender, e) =>
 		{
-			Tooling.cXML pb = new Tooling.cXML();
-			Tooling.cXML pbi = new Tooling.cXML();
+			tpv.cXML pb = new tpv.cXML();
+			tpv.cXML pbi = new tpv.cXML();
 			for (int i = 1; i < 20; i++)
 			{
 				pb.WriteValue(ResourceStrings.LookupString(1733099248) + i.ToString(), (i * 2).ToString());
@@ -230,8 +236,8 @@ public sealed class LicenseForm : System.Windows.Forms.Form
 		this.Text = ResourceStrings.LookupString(1733098641);
 		this.Load += (sender, e) =>
 		{
-			this.txtName.Text = Tooling.AppSettings.App_RegName;
-			if (Tooling.AppSettings.App_RegName == string.Empty)
+			this.txtName.Text = tpv.AppSettings.App_RegName;
+			if (tpv.AppSettings.App_RegName == string.Empty)
 			{
 				this.lnkRemoveLicense.Enabled = false;
 				try
@@ -244,7 +250,7 @@ public sealed class LicenseForm : System.Windows.Forms.Form
 						sReg = vstup;
 						try
 						{
-							sReg = Tooling.AppHelpers.Decrypt(sReg.Trim(), ResourceStrings.LookupString(1733098850), true);
+							sReg = AppHelpers.Decrypt(sReg.Trim(), ResourceStrings.LookupString(1733098850), true);
 							if (!string.IsNullOrEmpty(sReg))
 							{
 								string[] arrVals = sReg.Split('|');
@@ -265,10 +271,10 @@ public sealed class LicenseForm : System.Windows.Forms.Form
 				}
 				catch (Exception ex)
 				{
-					new Tooling.ErrToLog(ResourceStrings.LookupString(1733098843), ex, false, ResourceStrings.LookupString(1733090603));
+					new tpv.ErrToLog(ResourceStrings.LookupString(1733098843), ex, false, ResourceStrings.LookupString(1733090603));
 				}
 			}
-			Tooling.Pismo.ZmenaPisma(this);
+			tpv.Pismo.ZmenaPisma(this);
 		};
 		this.ResumeLayout(false);
 		this.PerformLayout();
@@ -281,7 +287,7 @@ public sealed class LicenseForm : System.Windows.Forms.Form
 			// Blank or whitespace-only input is rejected before any decryption.
 			if (txtCode.Text.Trim().Length == 0)
 			{
-				System.Windows.Forms.MessageBox.Show(Tooling.Translate.LngM(ResourceStrings.LookupString(1733098967), ResourceStrings.LookupString(1733098945)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+				System.Windows.Forms.MessageBox.Show(tpv.Translate.LngM(ResourceStrings.LookupString(1733098967), ResourceStrings.LookupString(1733098945)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 				return;
 			}
 			//Hodnota
@@ -300,7 +306,7 @@ public sealed class LicenseForm : System.Windows.Forms.Form
 				if (arrVals.Length == 8) //Old license
 				{
 					//Save RegCode
-					if (Tooling.AppSettings.App_IsPortable)
+					if (tpv.AppSettings.App_IsPortable)
 					{
 						AppSettings.WriteValueToGlobalXML(AppSettings.RegKey.RegCode.ToString(), txtCode.Text.Trim(), null);
 					}
@@ -313,7 +319,7 @@ public sealed class LicenseForm : System.Windows.Forms.Form
 					AppSettings.GetTypeOfLicence4(txtCode.Text.Trim(), string.Empty);
 					if (AppSettings.App_TypeOfLicence != clsVersion.Verze.DemoVersion.ToString())
 					{
-						System.Windows.Forms.MessageBox.Show(Tooling.Translate.LngM(ResourceStrings.LookupString(1733098898), ResourceStrings.LookupString(1733098908)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+						System.Windows.Forms.MessageBox.Show(tpv.Translate.LngM(ResourceStrings.LookupString(1733098898), ResourceStrings.LookupString(1733098908)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 					}
 					this.Close();
 				}
@@ -324,13 +330,13 @@ public sealed class LicenseForm : System.Windows.Forms.Form
 					// A new key is turned into an old-format key, which must also decrypt to 8
 					// fields before anything is stored.
 					sReg = t.Key;
-					sReg = Tooling.AppHelpers.Decrypt(sReg, ResourceStrings.LookupString(1733098850), true);
+					sReg = AppHelpers.Decrypt(sReg, ResourceStrings.LookupString(1733098850), true);
 					arrVals = sReg.Split('|');
 					if (!string.IsNullOrEmpty(sReg))
 					{
 						if (arrVals.Length == 8)
 						{
-							if (Tooling.AppSettings.App_IsPortable)
+							if (tpv.AppSettings.App_IsPortable)
 							{
 								// The derived key goes to RegCode, and the typed 32-character key
 								// is kept separately under RegCodeTpv365.
@@ -345,35 +351,35 @@ public sealed class LicenseForm : System.Windows.Forms.Form
 							AppSettings.GetTypeOfLicence4(t.Key, string.Empty);
 							if (AppSettings.App_TypeOfLicence != clsVersion.Verze.DemoVersion.ToString())
 							{
-								System.Windows.Forms.MessageBox.Show(Tooling.Translate.LngM(ResourceStrings.LookupString(1733098898), ResourceStrings.LookupString(1733098908)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
+								System.Windows.Forms.MessageBox.Show(tpv.Translate.LngM(ResourceStrings.LookupString(1733098898), ResourceStrings.LookupString(1733098908)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 							}
 							this.Close();
 						}
 						else
 						{
-							System.Windows.Forms.MessageBox.Show(Tooling.Translate.LngM(ResourceStrings.LookupString(1733099117), ResourceStrings.LookupString(1733099095)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+							System.Windows.Forms.MessageBox.Show(tpv.Translate.LngM(ResourceStrings.LookupString(1733099117), ResourceStrings.LookupString(1733099095)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 						}
 					}
 					else
 					{
-						System.Windows.Forms.MessageBox.Show(Tooling.Translate.LngM(ResourceStrings.LookupString(1733099117), ResourceStrings.LookupString(1733099095)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+						System.Windows.Forms.MessageBox.Show(tpv.Translate.LngM(ResourceStrings.LookupString(1733099117), ResourceStrings.LookupString(1733099095)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 					}
 				}
 				else if (string.IsNullOrEmpty(sReg))
 				{
-					System.Windows.Forms.MessageBox.Show(Tooling.Translate.LngM(ResourceStrings.LookupString(1733099117), ResourceStrings.LookupString(1733099095)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+					System.Windows.Forms.MessageBox.Show(tpv.Translate.LngM(ResourceStrings.LookupString(1733099117), ResourceStrings.LookupString(1733099095)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 				}
 			}
 			catch (Exception)
 			{
 				// Decryption and storage failures show the same invalid-key message as a malformed
 				// code.
-				System.Windows.Forms.MessageBox.Show(Tooling.Translate.LngM(ResourceStrings.LookupString(1733099117), ResourceStrings.LookupString(1733099095)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+				System.Windows.Forms.MessageBox.Show(tpv.Translate.LngM(ResourceStrings.LookupString(1733099117), ResourceStrings.LookupString(1733099095)), ResourceStrings.LookupString(1733090603), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
 			}
 		}
 		catch (Exception ex)
 		{
-			new Tooling.ErrToLog(ResourceStrings.LookupString(1733099024), ex, true, ResourceStrings.LookupString(1733090603));
+			new tpv.ErrToLog(ResourceStrings.LookupString(1733099024), ex, true, ResourceStrings.LookupString(1733090603));
 		}
 	}
 }

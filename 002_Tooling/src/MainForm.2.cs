@@ -14,7 +14,7 @@ public sealed partial class MainForm : RibbonForm
 
 		// The enum member's name is the key passed to the check, so renaming the member changes
 		// which licence it matches. A false result stops the handler before any dialog is built.
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.ukly.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.ukly.ToString()))
 
 		{
 
@@ -28,7 +28,7 @@ public sealed partial class MainForm : RibbonForm
 
 		// Localization does its work in the constructor, and the instance is not kept. It has to
 		// run before ShowDialog, which blocks until the dialog closes.
-		new Tooling.Localization(frmNormativyStehovani2, toolTip);
+		new tpv.Localization(frmNormativyStehovani2, toolTip);
 
 		frmNormativyStehovani2.ShowDialog();
 
@@ -42,7 +42,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.ukly.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.ukly.ToString()))
 
 		{
 
@@ -54,7 +54,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmStehovani2Ost.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmStehovani2Ost, toolTip);
+		new tpv.Localization(frmStehovani2Ost, toolTip);
 
 		frmStehovani2Ost.ShowDialog();
 
@@ -70,7 +70,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.ukly.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.ukly.ToString()))
 
 		{
 
@@ -82,7 +82,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmStehovani2Ost.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmStehovani2Ost, toolTip);
+		new tpv.Localization(frmStehovani2Ost, toolTip);
 
 		frmStehovani2Ost.ShowDialog();
 
@@ -106,7 +106,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.svarovani.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.svarovani.ToString()))
 
 		{
 
@@ -118,7 +118,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmSvarPolohy.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmSvarPolohy, toolTip);
+		new tpv.Localization(frmSvarPolohy, toolTip);
 
 		frmSvarPolohy.ShowDialog();
 
@@ -130,7 +130,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.svarovani.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.svarovani.ToString()))
 
 		{
 
@@ -142,7 +142,7 @@ public sealed partial class MainForm : RibbonForm
 		// own setting rather than CenterParent.
 		TpvEdit.frmBrouseniSv frmBrouseniSv = new TpvEdit.frmBrouseniSv();
 
-		new Tooling.Localization(frmBrouseniSv, toolTip);
+		new tpv.Localization(frmBrouseniSv, toolTip);
 
 		frmBrouseniSv.ShowDialog();
 
@@ -154,7 +154,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.svarovani.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.svarovani.ToString()))
 
 		{
 
@@ -164,7 +164,7 @@ public sealed partial class MainForm : RibbonForm
 
 		TpvEdit.frmSvarPracnost frmSvarPracnost = new TpvEdit.frmSvarPracnost();
 
-		new Tooling.Localization(frmSvarPracnost, toolTip);
+		new tpv.Localization(frmSvarPracnost, toolTip);
 
 		frmSvarPracnost.ShowDialog();
 
@@ -176,7 +176,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.ohyby.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.ohyby.ToString()))
 
 		{
 
@@ -188,7 +188,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmLisy_Ohyby.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmLisy_Ohyby, toolTip);
+		new tpv.Localization(frmLisy_Ohyby, toolTip);
 
 		frmLisy_Ohyby.ShowDialog();
 
@@ -200,7 +200,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.ohyby.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.ohyby.ToString()))
 
 		{
 
@@ -212,7 +212,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmOhybacky_CasDelka.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmOhybacky_CasDelka, toolTip);
+		new tpv.Localization(frmOhybacky_CasDelka, toolTip);
 
 		frmOhybacky_CasDelka.ShowDialog();
 
@@ -224,7 +224,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.ohyby.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.ohyby.ToString()))
 
 		{
 
@@ -236,7 +236,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmOhybacky_CasVaha.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmOhybacky_CasVaha, toolTip);
+		new tpv.Localization(frmOhybacky_CasVaha, toolTip);
 
 		frmOhybacky_CasVaha.ShowDialog();
 
@@ -248,7 +248,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.ohyby.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.ohyby.ToString()))
 
 		{
 
@@ -260,7 +260,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmPanelOhyb_CasDelka.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmPanelOhyb_CasDelka, toolTip);
+		new tpv.Localization(frmPanelOhyb_CasDelka, toolTip);
 
 		frmPanelOhyb_CasDelka.ShowDialog();
 
@@ -272,7 +272,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.ohyby.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.ohyby.ToString()))
 
 		{
 
@@ -284,7 +284,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmPanelOhyb_CasVaha.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmPanelOhyb_CasVaha, toolTip);
+		new tpv.Localization(frmPanelOhyb_CasVaha, toolTip);
 
 		frmPanelOhyb_CasVaha.ShowDialog();
 
@@ -296,7 +296,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.operace_TZ_a_manip.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.operace_TZ_a_manip.ToString()))
 
 		{
 
@@ -308,7 +308,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmOT_Manipulace.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmOT_Manipulace, toolTip);
+		new tpv.Localization(frmOT_Manipulace, toolTip);
 
 		frmOT_Manipulace.ShowDialog();
 
@@ -320,7 +320,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.vysek.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.vysek.ToString()))
 
 		{
 
@@ -333,7 +333,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmVysekavacky.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmVysekavacky, toolTip);
+		new tpv.Localization(frmVysekavacky, toolTip);
 
 		frmVysekavacky.ShowDialog();
 
@@ -345,7 +345,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.vysek.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.vysek.ToString()))
 
 		{
 
@@ -357,7 +357,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmVysekavac_Nastroje.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmVysekavac_Nastroje, toolTip);
+		new tpv.Localization(frmVysekavac_Nastroje, toolTip);
 
 		frmVysekavac_Nastroje.ShowDialog();
 
@@ -369,7 +369,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.vysek.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.vysek.ToString()))
 
 		{
 
@@ -381,7 +381,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmVysekavac_Ustaveni.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmVysekavac_Ustaveni, toolTip);
+		new tpv.Localization(frmVysekavac_Ustaveni, toolTip);
 
 		frmVysekavac_Ustaveni.ShowDialog();
 
@@ -394,7 +394,7 @@ public sealed partial class MainForm : RibbonForm
 	{
 
 		// This is gated by ohyby like the bending dialogs, and so is OpenSPTlMat.
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.ohyby.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.ohyby.ToString()))
 
 		{
 
@@ -406,7 +406,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmKlempDilyDelka.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmKlempDilyDelka, toolTip);
+		new tpv.Localization(frmKlempDilyDelka, toolTip);
 
 		frmKlempDilyDelka.ShowDialog();
 
@@ -418,7 +418,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.ohyby.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.ohyby.ToString()))
 
 		{
 
@@ -430,7 +430,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmSPTlMat.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmSPTlMat, toolTip);
+		new tpv.Localization(frmSPTlMat, toolTip);
 
 		frmSPTlMat.ShowDialog();
 
@@ -442,7 +442,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.nateryrezu.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.nateryrezu.ToString()))
 
 		{
 
@@ -456,7 +456,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmNatrery.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmNatrery, toolTip);
+		new tpv.Localization(frmNatrery, toolTip);
 
 		frmNatrery.ShowDialog();
 
@@ -468,7 +468,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.nateryrezu.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.nateryrezu.ToString()))
 
 		{
 
@@ -480,7 +480,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmNormativyNatery.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmNormativyNatery, toolTip);
+		new tpv.Localization(frmNormativyNatery, toolTip);
 
 		frmNormativyNatery.ShowDialog();
 
@@ -492,7 +492,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.nateryrezu.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.nateryrezu.ToString()))
 
 		{
 
@@ -504,7 +504,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmNormativyPomocne.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmNormativyPomocne, toolTip);
+		new tpv.Localization(frmNormativyPomocne, toolTip);
 
 		frmNormativyPomocne.ShowDialog();
 
@@ -516,7 +516,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.nateryrezu.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.nateryrezu.ToString()))
 
 		{
 
@@ -528,7 +528,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmNateryBarvy.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmNateryBarvy, toolTip);
+		new tpv.Localization(frmNateryBarvy, toolTip);
 
 		frmNateryBarvy.ShowDialog();
 
@@ -540,7 +540,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.lakovani.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.lakovani.ToString()))
 
 		{
 
@@ -554,7 +554,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmNormativyTZ.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmNormativyTZ, toolTip);
+		new tpv.Localization(frmNormativyTZ, toolTip);
 
 		frmNormativyTZ.ShowDialog();
 
@@ -566,7 +566,7 @@ public sealed partial class MainForm : RibbonForm
 
 	{
 
-		if (!Tooling.AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.nateryrezu.ToString()))
+		if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.nateryrezu.ToString()))
 
 		{
 
@@ -579,7 +579,7 @@ public sealed partial class MainForm : RibbonForm
 
 		frmMoreni.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(frmMoreni, toolTip);
+		new tpv.Localization(frmMoreni, toolTip);
 
 		frmMoreni.ShowDialog();
 
@@ -597,11 +597,11 @@ public sealed partial class MainForm : RibbonForm
 
 			// A form shown with ShowDialog is not disposed when it closes. That keeps its grid
 			// readable below, and it lets the form itself be passed on to the calculation form.
-			Tooling.frmLoadFiltered frmLoad = new Tooling.frmLoadFiltered();
+			tpv.frmLoadFiltered frmLoad = new tpv.frmLoadFiltered();
 
 			frmLoad.StartPosition = FormStartPosition.CenterParent;
 
-			new Tooling.Localization(frmLoad, toolTip);
+			new tpv.Localization(frmLoad, toolTip);
 
 			// The local named DialogResult hides the property, but DialogResult.OK below still
 			// resolves to the enum member. Cancelling or closing the list ends the handler.
@@ -616,7 +616,7 @@ public sealed partial class MainForm : RibbonForm
 			}
 
 			// -1 means no row is selected, and then nothing is opened.
-			int num = Tooling.AppHelpers.SelectedRow(frmLoad.dataGridView1);
+			int num = AppHelpers.SelectedRow(frmLoad.dataGridView1);
 
 			if (num == -1)
 
@@ -639,7 +639,7 @@ public sealed partial class MainForm : RibbonForm
 		{
 
 			// Any failure in parsing, querying or building the form ends up here and is logged.
-			new Tooling.ErrToLog("Chyba: ", e, true, "chyba nacteni modulu");
+			new tpv.ErrToLog("Chyba: ", e, true, "chyba nacteni modulu");
 
 		}
 
@@ -650,11 +650,11 @@ public sealed partial class MainForm : RibbonForm
 	/// frm. An ID with no branch below, such as anything from 19 to 35, opens nothing and returns
 	/// without a message, though the query and button lookup still run.
 	/// </summary>
-	private void OpenFormForType(int ID_Typp, Tooling.frmBaseFiltered frm, int rowIndd)
+	private void OpenFormForType(int ID_Typp, tpv.frmBaseFiltered frm, int rowIndd)
 
 	{
 
-		Tooling.AdoSQLite adoSQLite = new Tooling.AdoSQLite();
+		tpv.AdoSQLite adoSQLite = new tpv.AdoSQLite();
 
 		adoSQLite.SetQuery = "select TypEdit from Typ where ID_Typ=@paramTyp";
 
@@ -844,7 +844,7 @@ public sealed partial class MainForm : RibbonForm
 
 			frmTrObro5.id_Typ = ID_Typp;
 
-			frmTrObro5.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.hverani);
+			frmTrObro5.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.hverani);
 
 			AddChildFormButton(frmTrObro5, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -930,7 +930,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmVyteznostPlechu newForm17 = new tpv_m.frmVyteznostPlechu(frm);
 
-			frm.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.vyteznost);
+			frm.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.vyteznost);
 
 			AddChildFormButton(newForm17, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -946,7 +946,7 @@ public sealed partial class MainForm : RibbonForm
 
 			frmTrObro8.id_Typ = ID_Typp;
 
-			frmTrObro8.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.ITrJS);
+			frmTrObro8.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.ITrJS);
 
 			AddChildFormButton(frmTrObro8, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -962,7 +962,7 @@ public sealed partial class MainForm : RibbonForm
 
 			frmTrObro9.id_Typ = ID_Typp;
 
-			frmTrObro9.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.OTrJS);
+			frmTrObro9.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.OTrJS);
 
 			AddChildFormButton(frmTrObro9, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -976,7 +976,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmVysekavac newForm18 = new tpv_m.frmVysekavac(frm);
 
-			newForm18.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.vysek);
+			newForm18.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.vysek);
 
 			AddChildFormButton(newForm18, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -990,7 +990,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmOhybacky2 newForm19 = new tpv_m.frmOhybacky2(frm);
 
-			newForm19.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.Ohybacka);
+			newForm19.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.Ohybacka);
 
 			AddChildFormButton(newForm19, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1004,7 +1004,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmPaneloveOhybani newForm20 = new tpv_m.frmPaneloveOhybani(frm);
 
-			newForm20.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.panelova);
+			newForm20.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.panelova);
 
 			AddChildFormButton(newForm20, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1018,7 +1018,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmKlempDily newForm21 = new tpv_m.frmKlempDily(frm);
 
-			newForm21.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.Klemp);
+			newForm21.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.Klemp);
 
 			AddChildFormButton(newForm21, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1032,7 +1032,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmMerProtokol newForm22 = new tpv_m.frmMerProtokol(frm);
 
-			newForm22.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.merici_protokol);
+			newForm22.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.merici_protokol);
 
 			AddChildFormButton(newForm22, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1048,7 +1048,7 @@ public sealed partial class MainForm : RibbonForm
 
 			frmTrObro10.id_Typ = ID_Typp;
 
-			frmTrObro10.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.hovvv);
+			frmTrObro10.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.hovvv);
 
 			AddChildFormButton(frmTrObro10, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1062,7 +1062,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmTepZpracN newForm23 = new tpv_m.frmTepZpracN(frm);
 
-			newForm23.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.tepelna_zprac);
+			newForm23.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.tepelna_zprac);
 
 			AddChildFormButton(newForm23, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1076,7 +1076,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmPraskoveLakovani newForm24 = new tpv_m.frmPraskoveLakovani(frm);
 
-			newForm24.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.prasek);
+			newForm24.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.prasek);
 
 			AddChildFormButton(newForm24, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1090,7 +1090,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmNatery newForm25 = new tpv_m.frmNatery(frm);
 
-			newForm25.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.natery);
+			newForm25.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.natery);
 
 			AddChildFormButton(newForm25, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1104,7 +1104,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmStrihani newForm26 = new tpv_m.frmStrihani(frm);
 
-			newForm26.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.strihani);
+			newForm26.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.strihani);
 
 			AddChildFormButton(newForm26, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1118,7 +1118,7 @@ public sealed partial class MainForm : RibbonForm
 
 		{
 
-			int num = Tooling.AppHelpers.IsInteger2(frm.dataGridView1.Rows[rowIndd].Cells["ID_Vlast"].FormattedValue.ToString(), -1, true);
+			int num = AppHelpers.IsInteger2(frm.dataGridView1.Rows[rowIndd].Cells["ID_Vlast"].FormattedValue.ToString(), -1, true);
 
 			tpv_m.frmVlastniM frmVlastniM = new tpv_m.frmVlastniM(frm, num);
 
@@ -1134,7 +1134,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmMoreni frmMoreni = new tpv_m.frmMoreni(frm);
 
-			frmMoreni.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.moreni);
+			frmMoreni.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.moreni);
 
 			AddChildFormButton(frmMoreni, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1148,7 +1148,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmTryskani frmTryskani = new tpv_m.frmTryskani(frm);
 
-			frmTryskani.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.tryskani);
+			frmTryskani.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.tryskani);
 
 			AddChildFormButton(frmTryskani, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1162,7 +1162,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmManipulace frmManipulace = new tpv_m.frmManipulace(frm);
 
-			frmManipulace.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.manipulace);
+			frmManipulace.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.manipulace);
 
 			AddChildFormButton(frmManipulace, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1176,7 +1176,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmDratorez frmDratorez = new tpv_m.frmDratorez(frm);
 
-			frmDratorez.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.dratorez);
+			frmDratorez.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.dratorez);
 
 			AddChildFormButton(frmDratorez, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1190,7 +1190,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.Kalkulace.frmTechPostup frmTechPostup = new tpv_m.Kalkulace.frmTechPostup(frm);
 
-			frmTechPostup.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.tech_postup);
+			frmTechPostup.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.tech_postup);
 
 			AddChildFormButton(frmTechPostup, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1208,7 +1208,7 @@ public sealed partial class MainForm : RibbonForm
 
 			frmRezani.id_Typ = ID_Typp;
 
-			frmRezani.Text = Tooling.Moduly.ToStringEnums(Tooling.Moduly.Id_Typ.rezani_novinky);
+			frmRezani.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.rezani_novinky);
 
 			frmRezani.Tag = frmRezani.Text;
 
@@ -1230,16 +1230,16 @@ public sealed partial class MainForm : RibbonForm
 
 		licenseForm.StartPosition = FormStartPosition.CenterParent;
 
-		new Tooling.Localization(licenseForm, toolTip);
+		new tpv.Localization(licenseForm, toolTip);
 
 		licenseForm.ShowDialog();
 
 		// The title is set only after the licence dialog has closed.
-		Tooling.AppHelpers.TitleForm(this, string.Empty);
+		AppHelpers.TitleForm(this, string.Empty);
 
 		// A non-empty registration name hides StatusLabel03. When the name is empty the label
 		// keeps its current visibility.
-		if (Tooling.AppSettings.App_RegName != string.Empty)
+		if (tpv.AppSettings.App_RegName != string.Empty)
 
 		{
 
@@ -1252,7 +1252,7 @@ public sealed partial class MainForm : RibbonForm
 
 		// The licence type is compared with the enum member name as an exact, case-sensitive
 		// string. The stored value must match that name character for character.
-		if (Tooling.AppSettings.App_TypeOfLicence == Tooling.clsVersion.Verze.edu.ToString())
+		if (tpv.AppSettings.App_TypeOfLicence == tpv.clsVersion.Verze.edu.ToString())
 
 		{
 

@@ -5,8 +5,9 @@ using System.IO;
 using System.Windows.Forms;
 using TpvControls;
 using Tooling;
+using tpv;
 using TpvEdit;
-using App = Tooling.App;
+using App = tpv.App;
 
 public sealed partial class MainForm : RibbonForm
 {

@@ -10,7 +10,7 @@ void ConfirmCloseAllChildren(object a,EventArgs b)
 {
 // No children, no prompt.
 if(MdiChildren.Length==0){return;}
-if(MessageBox.Show(Tooling.Translate.LngM(ResourceStrings.LookupString(1733056950),ResourceStrings.LookupString(1733056930)),ResourceStrings.LookupString(1733090603),MessageBoxButtons.YesNo,MessageBoxIcon.Question)==DialogResult.No){return;}
+if(MessageBox.Show(tpv.Translate.LngM(ResourceStrings.LookupString(1733056950),ResourceStrings.LookupString(1733056930)),ResourceStrings.LookupString(1733090603),MessageBoxButtons.YesNo,MessageBoxIcon.Question)==DialogResult.No){return;}
 // Only reached on Yes; any child's closing handler can still cancel its own Close.
 foreach(Form f in MdiChildren){f.Close();}
 }

@@ -7,6 +7,7 @@ using System.IO;
 using System.Threading;
 using System.Reflection;
 using Tooling;
+using tpv;
 using System.Drawing.Imaging;
 
 public sealed partial class MainForm : System.Windows.Forms.RibbonForm
@@ -22,7 +23,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
         try
         {
             SplashScreenTPV.UdpateStatusText(Translate.LngM("Vytvářím LOG aplikace", ResourceStrings.LookupString(1733161340)));
-            Tooling.objDb.CheckDbVersion();
+            tpv.objDb.CheckDbVersion();
 
             SplashScreenTPV.UdpateStatusText(Translate.LngM("Sestavam nabídky programu", ResourceStrings.LookupString(1733161293)));
 
@@ -161,6 +162,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
 
                 DateTime dt1 = System.DateTime.Now;
                 int pocprelozenhp = 0;
+#if false // captions of another version of the program (catering); this program's captions are set in InitializeComponent
                 Tab14.Text = Translate.LngM("Kancelář", ResourceStrings.LookupString(1733049136));
                 Panel27.Text = Translate.LngF("U stavky");
                 Panel05.Text = Translate.LngM("Správa databáze", ResourceStrings.LookupString(1733045036));
@@ -182,10 +184,12 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
                 StatusLabel07.Text = Translate.LngM("Skladové zásoby", ResourceStrings.LookupString(1733061148));
                 StatusLabel08.Text = Translate.LngM("Akce - data", ResourceStrings.LookupString(1733061335));
 
+#endif
                 // The text set in the PZ branch above is already in place, because this thread
                 // starts after that branch.
                 StatusLabel09.Text = Translate.LngF(StatusLabel09.Text);
 
+#if false // captions of another version of the program (catering); this program's captions are set in InitializeComponent
                 string sp = Translate.LngM("Nabídky jídel", ResourceStrings.LookupString(1733038224));
 
                 // A single translation is shared by four panels.
@@ -209,6 +213,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
                 Panel24.Text = Translate.LngM("Administrace", ResourceStrings.LookupString(1733062154));
                 Panel23.Text = Translate.LngM("Evidence osob -lidé", ResourceStrings.LookupString(1733050858));
 
+#endif
                 foreach (System.Windows.Forms.RibbonTab zal in this.mainRibbon.Tabs)
                 {
 

@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using Utility.ModifyRegistry;
 using Tooling;
+using tpv;
 using tpv_m.Kalkulace;
 using tpv_m;
 
@@ -471,7 +472,7 @@ public sealed partial class MainForm : RibbonForm
         if (ogAktualizace.isAvailable == true || ogAktualizace.downloadUrl.Length == 0 || ogAktualizace.version == null)
         {
             if (App.bKontrolaAktQuiet == false)
-                MessageBox.Show(this, Tooling.Translate.LngM("Nepodařilo se ověřit verzi aktualizace, je nutné ověřit ji manuálně.", ResourceStrings.LookupString(1733157594)), Tooling.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(this, tpv.Translate.LngM("Nepodařilo se ověřit verzi aktualizace, je nutné ověřit ji manuálně.", ResourceStrings.LookupString(1733157594)), tpv.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             return false;
         }
@@ -498,7 +499,7 @@ public sealed partial class MainForm : RibbonForm
             string sPC = System.Net.WebUtility.HtmlEncode((System.Environment.MachineName));
             string sSerCislo = AppSettings.App_RegName;
             string sKom = AppSettings.App_TypeOfLicence + " , v" + sVerze;
-            FormServer.Navigate(string.Format("http://203.0.113.10:9999/logic/OznamiUzivateliOAktualizaci.ashx?Akce=Custom&Vzkaz=OtevřenoOknoOAktualizaci&Kom={0}&PC={1}&User={2}&Domena={3}&SerCislo={4}", sKom, sPC, sUser, sAdr, sSerCislo));
+            FormServer.Navigate(string.Format("http://{5}:9999/logic/OznamiUzivateliOAktualizaci.ashx?Akce=Custom&Vzkaz=OtevřenoOknoOAktualizaci&Kom={0}&PC={1}&User={2}&Domena={3}&SerCislo={4}", sKom, sPC, sUser, sAdr, sSerCislo, AppSettings.GetValueFromGlobalXML("App_AdresaAktualizace")));
             FormServer = null;
         }
         catch { }
@@ -507,7 +508,7 @@ public sealed partial class MainForm : RibbonForm
         if (iRetCompVers >= 0)
         {
             if (App.bKontrolaAktQuiet == false)
-                MessageBox.Show(this, Tooling.Translate.LngM("Tato verze je aktuální.", ResourceStrings.LookupString(1733157843)), Tooling.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(this, tpv.Translate.LngM("Tato verze je aktuální.", ResourceStrings.LookupString(1733157843)), tpv.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.OK, MessageBoxIcon.Information);
             return false;
         }
         int iOpenedMdiChildren = this.MdiChildren.Count();//Otevřené obrazovky(potomci MDI rodiče)
@@ -522,13 +523,13 @@ public sealed partial class MainForm : RibbonForm
     {
         if (obVytvorVzkaz.failed)
         {
-            DialogResult dlg = MessageBox.Show(this, Tooling.Translate.LngM("Z důvodu nutné opravy, která se týká Vašeho modulu nelze aktualizovat. Kontaktujte Výpočetní středisko Brasatec s.r.o.", ResourceStrings.LookupString(1733157984)), Tooling.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            DialogResult dlg = MessageBox.Show(this, tpv.Translate.LngM("Z důvodu nutné opravy, která se týká Vašeho modulu nelze aktualizovat. Kontaktujte Výpočetní středisko Brasatec s.r.o.", ResourceStrings.LookupString(1733157984)), tpv.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.OK, MessageBoxIcon.Error);
             return;
         }
         if (App.bNestahovatNovouVerzi == true) return;
 
 
-        if (DialogResult.Yes != MessageBox.Show(this, Tooling.Translate.LngM("Je nová verze programu, kterou je nyní nutné stáhnout a nainstalovat. Chcete tak učinit?", ResourceStrings.LookupString(1733157891)), Tooling.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+        if (DialogResult.Yes != MessageBox.Show(this, tpv.Translate.LngM("Je nová verze programu, kterou je nyní nutné stáhnout a nainstalovat. Chcete tak učinit?", ResourceStrings.LookupString(1733157891)), tpv.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.YesNo, MessageBoxIcon.Question))
         {
             try { File.Delete(obVytvorVzkaz.filePath); }
             catch { }
@@ -542,7 +543,7 @@ public sealed partial class MainForm : RibbonForm
         }
         catch (Exception)
         {
-            MessageBox.Show(this, Tooling.Translate.LngM("Nepodařilo se spustit instalaci aktualizace, která byla stažena, je nutné spustit jí manuálně.", ResourceStrings.LookupString(1733158098)), Tooling.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(this, tpv.Translate.LngM("Nepodařilo se spustit instalaci aktualizace, která byla stažena, je nutné spustit jí manuálně.", ResourceStrings.LookupString(1733158098)), tpv.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.OK, MessageBoxIcon.Error);
             try { File.Delete(obVytvorVzkaz.filePath); }
             catch { }
         }

@@ -6,6 +6,7 @@ using System.Net.NetworkInformation;
 using System.Security.Cryptography;
 using System.Collections.Specialized; //for ordered dictionary
 using Tooling;
+using tpv;
 using TpvControls;
 
 public sealed partial class MainForm : RibbonForm
@@ -19,7 +20,6 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private DateTime StartTime = DateTime.Now;
 
-    private IContainer ComponentContainer;
     private Ribbon mainRibbon;
     private RibbonTab Tab01;
     private RibbonPanel Panel01;
@@ -431,7 +431,7 @@ public sealed partial class MainForm : RibbonForm
     /// Field initializers run before the constructor body, so this instance exists before the
     /// splash thread is started.
     /// </summary>
-    private Tooling.SplashScreenFormTPV SplashForm = new Tooling.SplashScreenFormTPV();
+    private tpv.SplashScreenFormTPV SplashForm = new tpv.SplashScreenFormTPV();
     private TpvControls.MyComboBox ComboBox02 = new TpvControls.MyComboBox();
 
     /// <summary>
@@ -443,22 +443,23 @@ public sealed partial class MainForm : RibbonForm
     public MainForm()
     {
         SuspendLayout();
+        InitializeComponent();
         this.Hide();
 
         // The splash runs on its own thread so it can display while this constructor keeps working
         // on the UI thread.
-        System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(Tooling.SplashScreenTPV.ShowSplashScreen));
+        System.Threading.Thread t = new System.Threading.Thread(new System.Threading.ThreadStart(tpv.SplashScreenTPV.ShowSplashScreen));
         // As a background thread it does not keep the process alive if the main thread exits
         // first.
         t.IsBackground = true;
 
         t.Start();
-        Tooling.SplashScreenTPV.UdpateStatusText("úvodní nastavení");
+        tpv.SplashScreenTPV.UdpateStatusText("úvodní nastavení");
 
         Settings();
 
-        Tooling.SplashScreenTPV.UdpateStatusText("inicializace databatáze");
-        var license = Tooling.AppSettings.App_TypeOfLicence;
+        tpv.SplashScreenTPV.UdpateStatusText("inicializace databatáze");
+        var license = tpv.AppSettings.App_TypeOfLicence;
 
         try
         {
@@ -472,7 +473,7 @@ public sealed partial class MainForm : RibbonForm
             // The exception is not rethrown, so the main form still opens after an update-checker
             // failure. The message text is built from a Czech literal plus the Translate.LngM
             // result.
-            new Tooling.ErrToLog(ex, "Chyba v konstruktoru" + Translate.LngM("Hlavní formulář", "the Main Form"), true);
+            new tpv.ErrToLog(ex, "Chyba v konstruktoru" + Translate.LngM("Hlavní formulář", "the Main Form"), true);
         }
     }	// the constructor
 
@@ -498,7 +499,7 @@ public sealed partial class MainForm : RibbonForm
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
         // Localization is applied before ShowDialog. Because ShowDialog blocks, anything placed
         // after it would only run once the editor has already closed.
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         // ShowDialog blocks until the editor closes, so the next call runs only after the user
         // leaves the editor, whatever the dialog result. Every handler in this file follows the
         // same check, create, localize, show, then Aktualizace_DrzakMat1 order.
@@ -538,7 +539,7 @@ public sealed partial class MainForm : RibbonForm
 
         TpvEdit.frmKalkVykonyEdit f = new TpvEdit.frmKalkVykonyEdit(vykon);
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }
@@ -554,7 +555,7 @@ public sealed partial class MainForm : RibbonForm
     {
         TpvEdit.frmKalkulaceKoef f = new TpvEdit.frmKalkulaceKoef();
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }
@@ -569,7 +570,7 @@ public sealed partial class MainForm : RibbonForm
 
         TpvEdit.frm_Kalk_VyberPodbarveni f = new TpvEdit.frm_Kalk_VyberPodbarveni();
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }
@@ -584,7 +585,7 @@ public sealed partial class MainForm : RibbonForm
 
         TpvEdit.frmRozdeleniMat f = new TpvEdit.frmRozdeleniMat();
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
 
@@ -598,7 +599,7 @@ public sealed partial class MainForm : RibbonForm
         // Unlike the other handlers, StartPosition is not set here, so the form opens at its own
         // default position.
         TpvEdit.frmVlastniKoefM f = new TpvEdit.frmVlastniKoefM();
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }
@@ -616,12 +617,12 @@ public sealed partial class MainForm : RibbonForm
         // in the calculation handlers. Renaming ModulyProgramu.oNORM changes the string passed and
         // so which module is checked. Every norm and profile editor below uses this same oNORM
         // check.
-        if (!AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.oNORM.ToString()))
+        if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.oNORM.ToString()))
             return;
 
         TpvEdit.frmHustota f = new TpvEdit.frmHustota();
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }
@@ -631,12 +632,12 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private void OpenHorakyEditor(object sender, System.EventArgs e)
     {
-        if (!AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.oNORM.ToString()))
+        if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.oNORM.ToString()))
             return;
 
         TpvEdit.frmHoraky f = new TpvEdit.frmHoraky();
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }
@@ -646,12 +647,12 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private void OpenGrindingStandards(object sender, System.EventArgs e)
     {
-        if (!AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.oNORM.ToString()))
+        if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.oNORM.ToString()))
             return;
 
         TpvEdit.frmNormativyBrouseni f = new TpvEdit.frmNormativyBrouseni();
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }
@@ -661,12 +662,12 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private void OpenCuttingStandards(object sender, System.EventArgs e)
     {
-        if (!AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.oNORM.ToString()))
+        if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.oNORM.ToString()))
             return;
 
         TpvEdit.frmNormativyRezani f = new TpvEdit.frmNormativyRezani();
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }
@@ -676,12 +677,12 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private void OpenKerfStandards(object sender, System.EventArgs e)
     {
-        if (!AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.oNORM.ToString()))
+        if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.oNORM.ToString()))
             return;
 
         TpvEdit.frmNormativyProrez f = new TpvEdit.frmNormativyProrez();
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }
@@ -691,12 +692,12 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private void OpenSawStandards(object sender, System.EventArgs e)
     {
-        if (!AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.oNORM.ToString()))
+        if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.oNORM.ToString()))
             return;
 
         TpvEdit.frmNormativyPila f = new TpvEdit.frmNormativyPila();
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }
@@ -707,12 +708,12 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     private void OpenProfiles(object sender, System.EventArgs e)
     {
-        if (!AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.oNORM.ToString()))
+        if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.oNORM.ToString()))
             return;
 
         TpvEdit.frmProfily f = new TpvEdit.frmProfily();
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }    
@@ -722,12 +723,12 @@ public sealed partial class MainForm : RibbonForm
     /// </summary>
     void OpenProfileCuttingMaterial(object sender, System.EventArgs e)
     {
-        if (!AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.oNORM.ToString()))
+        if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.oNORM.ToString()))
             return;
 
         TpvEdit.frmStrihaniProfTlMat f = new TpvEdit.frmStrihaniProfTlMat();
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }
@@ -739,12 +740,12 @@ public sealed partial class MainForm : RibbonForm
     {
         // Relocation uses its own module, oStehovani, passed by enum name in the same way as
         // oNORM.
-        if (!AppHelpers.HlaskaONeregModulu(Tooling.ModulyProg.ModulyProgramu.oStehovani.ToString()))
+        if (!AppHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.oStehovani.ToString()))
             return;
 
         TpvEdit.Stehovani.frmStehovaniTB f = new TpvEdit.Stehovani.frmStehovaniTB();
         f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-        new Tooling.Localization(f, toolTip);
+        new tpv.Localization(f, toolTip);
         f.ShowDialog();
         this.Aktualizace_DrzakMat1();
     }

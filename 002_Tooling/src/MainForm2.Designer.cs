@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using TpvControls;
 using Tooling;
+using tpv;
 
 public sealed class MainForm2 : Form
 {

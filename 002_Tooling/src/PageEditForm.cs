@@ -180,8 +180,8 @@ public sealed class PageEditForm : Form
                 OpenFileDialog openFileDialog = new OpenFileDialog
                     {
                     InitialDirectory = @"c:\",
-                    Title = Tooling.Translate.LngM("Signing", "Vyber obrázek"),
-                    Filter = Tooling.Translate.LngM("Soubory|*.pdf; *.png; *.jpg; *.bmp", "Files|*.pdf; *.png; *.jpg; *.bmp"),
+                    Title = tpv.Translate.LngM("Signing", "Vyber obrázek"),
+                    Filter = tpv.Translate.LngM("Soubory|*.pdf; *.png; *.jpg; *.bmp", "Files|*.pdf; *.png; *.jpg; *.bmp"),
                     };
 
                 DialogResult result = openFileDialog.ShowDialog();
@@ -191,7 +191,7 @@ public sealed class PageEditForm : Form
                         {
                         string fileFormat = System.IO.Path.GetExtension(openFileDialog.FileName);
                         Image productPicture = null;
-                        Tooling.PdfGetImage pdfGetImage = new Tooling.PdfGetImage();
+                        tpv.PdfGetImage pdfGetImage = new tpv.PdfGetImage();
                         if (fileFormat.ToUpper() == ".PDF")
                             {
                             productPicture = pdfGetImage.GetImageFromPdf(openFileDialog.FileName);
@@ -201,7 +201,7 @@ public sealed class PageEditForm : Form
                             productPicture = new Bitmap(openFileDialog.FileName);
                             }
 
-                        productPicture = Tooling.AppHelpers.ScaleImage(productPicture, 32, 32, true);
+                        productPicture = AppHelpers.ScaleImage(productPicture, 32, 32, true);
                         this.pboxSignPicture.Image = productPicture;
 
                         if (fileFormat.ToUpper() == ".PDF")
@@ -215,7 +215,7 @@ public sealed class PageEditForm : Form
 
             catch (Exception ex)
                 {
-                new Tooling.ErrToLog("Chyba načtení obrázku", ex, this.Name, true, "EmailAddress");
+                new tpv.ErrToLog("Chyba načtení obrázku", ex, this.Name, true, "EmailAddress");
                 }
 
             });
@@ -280,7 +280,7 @@ public sealed class PageEditForm : Form
     private void Form_Load(object sender, EventArgs args)
         {
         string _GetSQL = "SELECT email, email_message, email_signpic FROM signature WHERE id=@Id";
-        Tooling.AdoSQLite _tpvdb = new Tooling.AdoSQLite();
+        tpv.AdoSQLite _tpvdb = new tpv.AdoSQLite();
         _tpvdb.SetQuery = _GetSQL;
         _tpvdb.AddParameter("@Id", _Id);
 
@@ -294,12 +294,12 @@ public sealed class PageEditForm : Form
         // leaves the box empty.
         if (!string.IsNullOrEmpty(data.Rows[0]["email_signpic"].ToString()))
             {
-            Tooling.ImageHelper ih = new Tooling.ImageHelper();
+            tpv.ImageHelper ih = new tpv.ImageHelper();
             byte[] bytes = (byte[])data.Rows[0]["email_signpic"];
             using (System.IO.MemoryStream ms = new MemoryStream(bytes))
                 {
                 Image image = Image.FromStream(ms);
-                image = Tooling.AppHelpers.ScaleImage(image, 32, 32, true);
+                image = AppHelpers.ScaleImage(image, 32, 32, true);
                 this.pboxSignPicture.Image = image;
                 }
             }
@@ -317,7 +317,7 @@ public sealed class PageEditForm : Form
         if (this.pboxSignPicture.Image == null)
             return;
 
-        DialogResult dialogResult = MessageBox.Show(Tooling.Translate.LngM("Podpis", "Vymazat z podpisu obral?"), "EmailAddress", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+        DialogResult dialogResult = MessageBox.Show(tpv.Translate.LngM("Podpis", "Vymazat z podpisu obral?"), "EmailAddress", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         if (dialogResult == System.Windows.Forms.DialogResult.Yes)
             {
             this.pboxSignPicture.Image = null;
@@ -339,8 +339,8 @@ public sealed class PageEditForm : Form
         // With no flag set nothing is written and the dialog closes without DialogResult.OK.
         if (_FormSaveEmail || _FormSaveMessage || _FormSavePicture)
             {
-            Tooling.AdoSQLite _tpvdb = new Tooling.AdoSQLite();
-            Tooling.AdoSQLiteSaveDb _tpvdbSave = new Tooling.AdoSQLiteSaveDb(false, false);
+            tpv.AdoSQLite _tpvdb = new tpv.AdoSQLite();
+            tpv.AdoSQLiteSaveDb _tpvdbSave = new tpv.AdoSQLiteSaveDb(false, false);
 
             try
                 {
@@ -421,7 +421,7 @@ public sealed class PageEditForm : Form
                 _tpvdb.RejectTransaction();
                 _tpvdbSave.RejectTransaction();
 
-                new Tooling.ErrToLog("Chyba komentáře", ex, true, "EmailAddress");
+                new tpv.ErrToLog("Chyba komentáře", ex, true, "EmailAddress");
                 }
             }
         else

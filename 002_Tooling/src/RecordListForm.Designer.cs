@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using Tooling;
+using tpv;
 
 partial class RecordListForm
 {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using TpvControls;
 using Tooling;
+using tpv;
 
 
 /// <summary>
@@ -39,6 +40,11 @@ public sealed partial class RecordListForm : Form
     private DataGridViewCheckBoxColumn Adm;
     private DataGridViewCheckBoxColumn Ovl;
     private DataGridViewCheckBoxColumn AD;
+
+    public RecordListForm()
+    {
+        InitializeComponent();
+    }
 
     /// <summary>
     /// Main form load. Data is loaded from the settings database
@@ -77,7 +83,7 @@ public sealed partial class RecordListForm : Form
 
         //change font
         /////////////
-        Tooling.Pismo.ZmenaPisma(this);
+        tpv.Pismo.ZmenaPisma(this);
     }
 
     /// <summary>
@@ -112,14 +118,14 @@ public sealed partial class RecordListForm : Form
         this.cbxLoginJenUzPrednastavenych.Checked = bool.Parse(a1.Rows[0]["LoginJenUzPrednastavenych"].ToString());
         this.cbxZobrazitJenVlastniKalk.Checked = bool.Parse(a1.Rows[0]["ZobrazitJenVlastniKalkulace"].ToString());
         //Prava pro Checkboxu - adm
-        this.cbxLoginJenUzPrednastavenych.Enabled = (Tooling.App.Opravneni.IsAdmin == true) ? true : false;
+        this.cbxLoginJenUzPrednastavenych.Enabled = (tpv.App.Opravneni.IsAdmin == true) ? true : false;
         // Non-admins can see these options but cannot change them. They are still written back
         // when the window closes.
-        this.cbxOtevritPriOtevreni.Enabled = (Tooling.App.Opravneni.IsAdmin == true) ? true : false;
-        this.checkBox1.Enabled = (Tooling.App.Opravneni.IsAdmin == true) ? true : false; ;
+        this.cbxOtevritPriOtevreni.Enabled = (tpv.App.Opravneni.IsAdmin == true) ? true : false;
+        this.checkBox1.Enabled = (tpv.App.Opravneni.IsAdmin == true) ? true : false; ;
         //Prava pro buttony - adm
-        this.btVlas.Enabled = (Tooling.App.Opravneni.IsAdmin == true) ? true : false;
-        this.btZmenit.Enabled = (Tooling.App.Opravneni.IsAdmin == true) ? true : false;
+        this.btVlas.Enabled = (tpv.App.Opravneni.IsAdmin == true) ? true : false;
+        this.btZmenit.Enabled = (tpv.App.Opravneni.IsAdmin == true) ? true : false;
     }
 
     /// <summary>
@@ -140,7 +146,7 @@ public sealed partial class RecordListForm : Form
         // cannot modify main user
         if (prijmeni.ToUpper() == "ADMIN")
         {
-            MessageBox.Show(Tooling.Translate.LngM("Uživatel nelze modifikovat.", "The user cannot be modified."), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(tpv.Translate.LngM("Uživatel nelze modifikovat.", "The user cannot be modified."), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             return;
         }
 
@@ -194,11 +200,11 @@ public sealed partial class RecordListForm : Form
 
         if (prijmeni.ToUpper() == "ADMIN")
         {
-            MessageBox.Show(Tooling.Translate.LngM("Uživatel nelze vypnout.", "The user cannot be disabled."), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(tpv.Translate.LngM("Uživatel nelze vypnout.", "The user cannot be disabled."), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             return;
         }
 
-        DialogResult a1 = MessageBox.Show(Tooling.Translate.LngM("Opravdu chcete uživatele","Are you sure you want to user"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+        DialogResult a1 = MessageBox.Show(tpv.Translate.LngM("Opravdu chcete uživatele","Are you sure you want to user"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         if (a1 == DialogResult.Yes)
         {
             AdoSQLite bd = new AdoSQLite(); 

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Tooling;
+using tpv;
 
 using tpvc = global::TpvControls;
 using TpvControls;
@@ -64,15 +65,15 @@ public sealed class PasswordChangeDialog : System.Windows.Forms.Form
         // resets the selected user's password without it.
         if (datagrid == null)
         {
-            Tooling.AdoSQLite sql = new Tooling.AdoSQLite();
-            string oldHash = Tooling.AppHelpers.GeneratePasswordHash2(mtbStarehesle.Text.Trim());
+            tpv.AdoSQLite sql = new tpv.AdoSQLite();
+            string oldHash = AppHelpers.GeneratePasswordHash2(mtbStarehesle.Text.Trim());
             sql.SetQuery = ResourceStrings.LookupString(1733097737);
             sql.AddParameter(ResourceStrings.LookupString(1733097891), (object)_userName);
             sql.AddParameter(ResourceStrings.LookupString(1733097898), (object)oldHash);
             DataTable found = sql.ReturnDataTable();
             if (found.Rows.Count == 0)
             {
-                ErrorProvideChangePW.SetError(mtbStarehesle, Tooling.Translate.LngM(ResourceStrings.LookupString(1733097877), ResourceStrings.LookupString(1733097887)));
+                ErrorProvideChangePW.SetError(mtbStarehesle, tpv.Translate.LngM(ResourceStrings.LookupString(1733097877), ResourceStrings.LookupString(1733097887)));
                 return;
             }
             // The user id is taken from the first column of the first matching row. int.Parse
@@ -82,7 +83,7 @@ public sealed class PasswordChangeDialog : System.Windows.Forms.Form
         }
         else
         {
-            int row = Tooling.AppHelpers.SelectedRow(datagrid);
+            int row = AppHelpers.SelectedRow(datagrid);
             // -1 means no row is selected. The dialog then stays open without any message.
             if (row == -1)
             {
@@ -106,13 +107,13 @@ public sealed class PasswordChangeDialog : System.Windows.Forms.Form
     {
         if (mtbNovehesle.Text == string.Empty)
         {
-            ErrorProvideChangePW.SetError(mtbNovehesle, Tooling.Translate.LngM(ResourceStrings.LookupString(1733098094), ResourceStrings.LookupString(1733098072)));
+            ErrorProvideChangePW.SetError(mtbNovehesle, tpv.Translate.LngM(ResourceStrings.LookupString(1733098094), ResourceStrings.LookupString(1733098072)));
             return false;
         }
         // The comparison is exact and case-sensitive. The message text depends on the mode.
         if (mtbNovehesle.Text != mtbNoveOpakovanehesle.Text)
         {
-            ErrorProvideChangePW.SetError(mtbNovehesle, Tooling.Translate.LngM(ResourceStrings.LookupString(1733098041), mismatchDefault));
+            ErrorProvideChangePW.SetError(mtbNovehesle, tpv.Translate.LngM(ResourceStrings.LookupString(1733098041), mismatchDefault));
             return false;
         }
         return true;
@@ -120,13 +121,13 @@ public sealed class PasswordChangeDialog : System.Windows.Forms.Form
 
     private void UlozHeslo(int userId)
     {
-        Tooling.AdoSQLite sql = new Tooling.AdoSQLite();
-        string newHash = Tooling.AppHelpers.GeneratePasswordHash2(mtbNovehesle.Text);
+        tpv.AdoSQLite sql = new tpv.AdoSQLite();
+        string newHash = AppHelpers.GeneratePasswordHash2(mtbNovehesle.Text);
         sql.SetQuery = ResourceStrings.LookupString(1733098013);
         sql.AddParameter(ResourceStrings.LookupString(1733098223), (object)userId);
         sql.AddParameter(ResourceStrings.LookupString(1733098201), (object)newHash);
         sql.ExecuteCommand();
-        MessageBox.Show(Tooling.Translate.LngM(ResourceStrings.LookupString(1733098178), ResourceStrings.LookupString(1733098188)), ResourceStrings.LookupString(1733090603), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        MessageBox.Show(tpv.Translate.LngM(ResourceStrings.LookupString(1733098178), ResourceStrings.LookupString(1733098188)), ResourceStrings.LookupString(1733090603), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         // Set before Close so a caller using ShowDialog sees OK. The close button returns Cancel.
         DialogResult = System.Windows.Forms.DialogResult.OK;
         Close();
@@ -339,9 +340,9 @@ public sealed class PasswordChangeDialog : System.Windows.Forms.Form
             mtbStarehesle.Select();
         }
 
-        mylblGradient1.Text += Tooling.Translate.LngM(ResourceStrings.LookupString(1733097782), ResourceStrings.LookupString(1733097760)) + _userName;
+        mylblGradient1.Text += tpv.Translate.LngM(ResourceStrings.LookupString(1733097782), ResourceStrings.LookupString(1733097760)) + _userName;
 
-        Tooling.Pismo.ZmenaPisma(this);
+        tpv.Pismo.ZmenaPisma(this);
     }
 }
 

@@ -5,7 +5,7 @@ using System.Data;
 using System.Linq;
 using System.IO;
 using System.Windows.Forms;
-using App;
+using tpv;
 
 public sealed partial class AttachmentForm : Form
 {
@@ -186,7 +186,7 @@ public sealed partial class AttachmentForm : Form
                     conn.AddParameter("@PRIL_POZN", TextBox_popis.Text);
                     conn.AddParameter("@MC", System.Environment.MachineName);
                     conn.AddParameter("@uzivatel_os", System.Environment.UserName);
-                    conn.AddParameter("@uzivatel_ver", App.App.LogonName);
+                    conn.AddParameter("@uzivatel_ver", tpv.App.LogonName);
                     conn.AddParameter("@datum_vytvorenia", DateTime.Now);
                     conn.AddParameter("@ID_typ_prilohy", comboBox_typ_prilohy.SelectedValue);
                     // The workplace company ID is fixed at 2 for every inserted row.

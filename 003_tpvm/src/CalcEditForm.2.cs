@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using App;
+using tpv;
 
 public sealed partial class CalcEditForm
 {
@@ -509,7 +509,7 @@ public sealed partial class CalcEditForm
 
             // The type's row is looked up by the selected value and the caption text. At least one
             // row is expected, since Rows[0] is read without a check.
-            App.AdoSQLite s = new App.AdoSQLite();
+            tpv.AdoSQLite s = new tpv.AdoSQLite();
 
             s.SetQuery = StringResolver.ResolveString(-1193960115);
 
@@ -551,31 +551,31 @@ public sealed partial class CalcEditForm
 
             // The tooltip begins with the price and the info label. Each optional column that is
             // not empty adds a line with its translated caption, in a fixed order.
-            string tool = App.Translate.LngF(StringResolver.ResolveString(-1194040500)) + FirstHeightBox.Text + StringResolver.ResolveString(-1194234905) + FirstInfoLabel.Text;
+            string tool = tpv.Translate.LngF(StringResolver.ResolveString(-1194040500)) + FirstHeightBox.Text + StringResolver.ResolveString(-1194234905) + FirstInfoLabel.Text;
 
             if (dt.Rows[0][StringResolver.ResolveString(-1194040450)].ToString() != string.Empty)
             {
-                tool += StringResolver.ResolveString(-1194241796) + App.Translate.LngF(StringResolver.ResolveString(-1194040468)) + dt.Rows[0][StringResolver.ResolveString(-1194040450)].ToString() + StringResolver.ResolveString(-1194234905) + CaptionText;
+                tool += StringResolver.ResolveString(-1194241796) + tpv.Translate.LngF(StringResolver.ResolveString(-1194040468)) + dt.Rows[0][StringResolver.ResolveString(-1194040450)].ToString() + StringResolver.ResolveString(-1194234905) + CaptionText;
             }
 
             if (dt.Rows[0][StringResolver.ResolveString(-1194239181)].ToString() != string.Empty)
             {
-                tool += StringResolver.ResolveString(-1194241796) + App.Translate.LngF(StringResolver.ResolveString(-1194040575)) + dt.Rows[0][StringResolver.ResolveString(-1194239181)].ToString();
+                tool += StringResolver.ResolveString(-1194241796) + tpv.Translate.LngF(StringResolver.ResolveString(-1194040575)) + dt.Rows[0][StringResolver.ResolveString(-1194239181)].ToString();
             }
 
             if (dt.Rows[0][StringResolver.ResolveString(-1194323843)].ToString() != string.Empty)
             {
-                tool += StringResolver.ResolveString(-1194241796) + App.Translate.LngF(StringResolver.ResolveString(-1194040524)) + dt.Rows[0][StringResolver.ResolveString(-1194323843)].ToString();
+                tool += StringResolver.ResolveString(-1194241796) + tpv.Translate.LngF(StringResolver.ResolveString(-1194040524)) + dt.Rows[0][StringResolver.ResolveString(-1194323843)].ToString();
             }
 
             if (dt.Rows[0][StringResolver.ResolveString(-1194040383)].ToString() != string.Empty)
             {
-                tool += StringResolver.ResolveString(-1194241796) + App.Translate.LngF(StringResolver.ResolveString(-1194040329)) + dt.Rows[0][StringResolver.ResolveString(-1194040383)].ToString();
+                tool += StringResolver.ResolveString(-1194241796) + tpv.Translate.LngF(StringResolver.ResolveString(-1194040329)) + dt.Rows[0][StringResolver.ResolveString(-1194040383)].ToString();
             }
 
             if (dt.Rows[0][StringResolver.ResolveString(-1194323891)].ToString() != string.Empty)
             {
-                tool += StringResolver.ResolveString(-1194241796) + App.Translate.LngF(StringResolver.ResolveString(-1194040346)) + dt.Rows[0][StringResolver.ResolveString(-1194323891)].ToString();
+                tool += StringResolver.ResolveString(-1194241796) + tpv.Translate.LngF(StringResolver.ResolveString(-1194040346)) + dt.Rows[0][StringResolver.ResolveString(-1194323891)].ToString();
             }
 
             // The free-text column is added as is, without a caption.
@@ -616,7 +616,7 @@ public sealed partial class CalcEditForm
             HeightBox.ReadOnly = false;
             HeightBox.Visible = true;
             SecondUnitLabel.Visible = true;
-            SecondPriceLabel.Text = App.Translate.LngM(StringResolver.ResolveString(-1193952203), StringResolver.ResolveString(-1193952223)) + StringResolver.ResolveString(-1194040395);
+            SecondPriceLabel.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1193952203), StringResolver.ResolveString(-1193952223)) + StringResolver.ResolveString(-1194040395);
 
             FourthCaptionLabel.Visible = true;
             SecondSumLabel.Visible = true;
@@ -630,7 +630,7 @@ public sealed partial class CalcEditForm
         }
         else
         {
-            App.AdoSQLite s = new App.AdoSQLite();
+            tpv.AdoSQLite s = new tpv.AdoSQLite();
 
             s.SetQuery = StringResolver.ResolveString(-1194040404);
             s.AddParameter(StringResolver.ResolveString(-1194235213), SecondSelectBox.SelectedValue);
@@ -653,7 +653,7 @@ public sealed partial class CalcEditForm
 
                 HeightBox.Visible = false;
                 SecondUnitLabel.Visible = false;
-                SecondPriceLabel.Text = App.Translate.LngM(StringResolver.ResolveString(-1194293409), StringResolver.ResolveString(-1194293420)) + StringResolver.ResolveString(-1194040395);
+                SecondPriceLabel.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194293409), StringResolver.ResolveString(-1194293420)) + StringResolver.ResolveString(-1194040395);
                 FourthCaptionLabel.Visible = false;
                 SecondSumLabel.Visible = false;
                 AreaBox.Visible = false;
@@ -670,7 +670,7 @@ public sealed partial class CalcEditForm
 
                 HeightBox.Visible = true;
                 SecondUnitLabel.Visible = true;
-                SecondPriceLabel.Text = App.Translate.LngM(StringResolver.ResolveString(-1193952203), StringResolver.ResolveString(-1193952223)) + StringResolver.ResolveString(-1194040395);
+                SecondPriceLabel.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1193952203), StringResolver.ResolveString(-1193952223)) + StringResolver.ResolveString(-1194040395);
                 FourthCaptionLabel.Visible = true;
                 SecondSumLabel.Visible = true;
                 AreaBox.Visible = true;
@@ -688,29 +688,29 @@ public sealed partial class CalcEditForm
                 AreaBox.Text = (ValueHelpers.IsDouble2(SecondWidthBox.Text, 0) * ValueHelpers.IsDouble2(HeightBox.Text, 0)).ToString(StringResolver.ResolveString(-1194250069));
                 SecondKeyBox.Text = SecondSelectBox.SelectedValue.ToString();
 
-                tool = App.Translate.LngF(StringResolver.ResolveString(-1194040500)) + HeightBox.Text + StringResolver.ResolveString(-1194234905) + FourthCaptionLabel.Text;
+                tool = tpv.Translate.LngF(StringResolver.ResolveString(-1194040500)) + HeightBox.Text + StringResolver.ResolveString(-1194234905) + FourthCaptionLabel.Text;
             }
 
             // These optional lines match those in OnTypeSelectionChanged. In the per-piece case
             // the tooltip starts empty, so it may begin with a separator.
             if (dt.Rows[0][StringResolver.ResolveString(-1194239181)].ToString() != string.Empty)
             {
-                tool += StringResolver.ResolveString(-1194241796) + App.Translate.LngF(StringResolver.ResolveString(-1194040575)) + dt.Rows[0][StringResolver.ResolveString(-1194239181)].ToString();
+                tool += StringResolver.ResolveString(-1194241796) + tpv.Translate.LngF(StringResolver.ResolveString(-1194040575)) + dt.Rows[0][StringResolver.ResolveString(-1194239181)].ToString();
             }
 
             if (dt.Rows[0][StringResolver.ResolveString(-1194323843)].ToString() != string.Empty)
             {
-                tool += StringResolver.ResolveString(-1194241796) + App.Translate.LngF(StringResolver.ResolveString(-1194040524)) + dt.Rows[0][StringResolver.ResolveString(-1194323843)].ToString();
+                tool += StringResolver.ResolveString(-1194241796) + tpv.Translate.LngF(StringResolver.ResolveString(-1194040524)) + dt.Rows[0][StringResolver.ResolveString(-1194323843)].ToString();
             }
 
             if (dt.Rows[0][StringResolver.ResolveString(-1194040383)].ToString() != string.Empty)
             {
-                tool += StringResolver.ResolveString(-1194241796) + App.Translate.LngF(StringResolver.ResolveString(-1194040329)) + dt.Rows[0][StringResolver.ResolveString(-1194040383)].ToString();
+                tool += StringResolver.ResolveString(-1194241796) + tpv.Translate.LngF(StringResolver.ResolveString(-1194040329)) + dt.Rows[0][StringResolver.ResolveString(-1194040383)].ToString();
             }
 
             if (dt.Rows[0][StringResolver.ResolveString(-1194323891)].ToString() != string.Empty)
             {
-                tool += StringResolver.ResolveString(-1194241796) + App.Translate.LngF(StringResolver.ResolveString(-1194040346)) + dt.Rows[0][StringResolver.ResolveString(-1194323891)].ToString();
+                tool += StringResolver.ResolveString(-1194241796) + tpv.Translate.LngF(StringResolver.ResolveString(-1194040346)) + dt.Rows[0][StringResolver.ResolveString(-1194323891)].ToString();
             }
 
             HintToolTip.SetToolTip(SecondSelectBox, tool);

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 
 public sealed partial class CalcEditForm : System.Windows.Forms.Form

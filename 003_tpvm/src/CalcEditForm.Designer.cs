@@ -9,23 +9,23 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 {
 	private void OnNewMaterialClick(object sender, EventArgs e)
 	{
-		if (! App.ValueHelpers.HlaskaONeregModulu(10))
+		if (! tpv.ValueHelpers.HlaskaONeregModulu(10))
 		
 		{
 			return;
 		}
-		if (! App.ValueHelpers.EnableEditMaterialForUltimateVersion())
+		if (! tpv.ValueHelpers.EnableEditMaterialForUltimateVersion())
 		
 		{
 			return;
 		}
-		TpvEdit.frmKalkVykony_EditV9 editForm = new TpvEdit.frmKalkVykony_EditV9(-1, "UCTO", App.AppSettings.App_ShowIdMat);
+		TpvEdit.frmKalkVykony_EditV9 editForm = new TpvEdit.frmKalkVykony_EditV9(-1, "UCTO", tpv.AppSettings.App_ShowIdMat);
 		editForm.StartPosition = FormStartPosition.CenterParent;
 		DialogResult result = editForm.ShowDialog();
 		if (result == DialogResult.OK)
 		{
-			App.AdoSQLite db = new App.AdoSQLite();
-			db.SetQuery = "select Id, " + App.Translate.LngM("NazevL", "Nazev") + " from Materialy where Nazev is not null and Typ = 0 order by CisloR DESC, Popis";
+			tpv.AdoSQLite db = new tpv.AdoSQLite();
+			db.SetQuery = "select Id, " + tpv.Translate.LngM("NazevL", "Nazev") + " from Materialy where Nazev is not null and Typ = 0 order by CisloR DESC, Popis";
 			System.Data.DataTable table = db.ReturnDataTable();
 			PrimaryCombo.DataSource = table;
 			PrimaryCombo.DisplayMember = "Nazev";
@@ -111,8 +111,8 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 	private void OnSearchMaterialClick(object sender, EventArgs e)
 	
 	{
-		App.frmHledatMat searchForm = new App.frmHledatMat("NAKUP", CaptionText, FlagCheckBox5.Checked);
-		new App.Localization(searchForm, HintToolTip);
+		tpv.frmHledatMat searchForm = new tpv.frmHledatMat("NAKUP", CaptionText, FlagCheckBox5.Checked);
+		new tpv.Localization(searchForm, HintToolTip);
 		DialogResult result = searchForm.ShowDialog();
 		if (result == DialogResult.OK && searchForm.Id > -1d)
 		
@@ -139,7 +139,7 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 	
 	private void OnHelpClick(object sender, EventArgs e)
 	{
-		new App.Napoveda("tpv_dokumentace\\index.htm#PlanovaniZdroje/MistaPlanovani.htm");
+		new tpv.Napoveda("tpv_dokumentace\\index.htm#PlanovaniZdroje/MistaPlanovani.htm");
 	}
 	
 	private void OnSaveTemplate(object sender, EventArgs e)
@@ -172,7 +172,7 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 			{
 				calculator.txtVzorec.Text = textBox.Text;
 			}
-			calculatorPopup = new App.PopupHelper(calculator, textBox);
+			calculatorPopup = new tpv.PopupHelper(calculator, textBox);
 			calculatorPopup.Show(this);
 		}
 		else if (owner is MyTextBoxTol)
@@ -182,19 +182,19 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 			{
 				calculator.txtVzorec.Text = toleranceBox.Text;
 			}
-			calculatorPopup = new App.PopupHelper(calculator, toleranceBox);
+			calculatorPopup = new tpv.PopupHelper(calculator, toleranceBox);
 			calculatorPopup.Show(this);
 		}
 	}
 	
 	private void OnEditSelectedMaterial(object sender, EventArgs e)
 	{
-		if (! App.ValueHelpers.HlaskaONeregModulu(10))
+		if (! tpv.ValueHelpers.HlaskaONeregModulu(10))
 		
 		{
 			return;
 		}
-		if (! App.ValueHelpers.EnableEditMaterialForUltimateVersion())
+		if (! tpv.ValueHelpers.EnableEditMaterialForUltimateVersion())
 		
 		{
 			return;
@@ -203,20 +203,20 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 		{
 			return;
 		}
-		int materialId = App.ValueHelpers.IsInteger2(PrimaryCombo.SelectedValue, -1, true);
+		int materialId = tpv.ValueHelpers.IsInteger2(PrimaryCombo.SelectedValue, -1, true);
 		if (materialId <= 0)
 		{
 			return;
 		}
 		try
 		{
-			TpvEdit.frmKalkVykony_EditV9 editForm = new TpvEdit.frmKalkVykony_EditV9(materialId, "UCTO", App.AppSettings.App_ShowIdMat);
+			TpvEdit.frmKalkVykony_EditV9 editForm = new TpvEdit.frmKalkVykony_EditV9(materialId, "UCTO", tpv.AppSettings.App_ShowIdMat);
 			editForm.StartPosition = FormStartPosition.CenterParent;
 			DialogResult result = editForm.ShowDialog();
 			if (result == DialogResult.OK)
 			{
-				App.AdoSQLite db = new App.AdoSQLite();
-				db.SetQuery = "select Id, " + App.Translate.LngM("NazevL", "Nazev") + " from Materialy where Nazev is not null and Typ = 0 order by CisloR DESC, Popis";
+				tpv.AdoSQLite db = new tpv.AdoSQLite();
+				db.SetQuery = "select Id, " + tpv.Translate.LngM("NazevL", "Nazev") + " from Materialy where Nazev is not null and Typ = 0 order by CisloR DESC, Popis";
 				IsLoading = true;
 				System.Data.DataTable table = db.ReturnDataTable();
 				PrimaryCombo.DataSource = table;
@@ -231,18 +231,18 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 		catch (Exception ex)
 		{
 			IsLoading = true;
-			new App.ErrToLog("Uprava položky ucto", ex, true, "DOCHAZKA_SCHVALENI_PLANU");
+			new tpv.ErrToLog("Uprava položky ucto", ex, true, "DOCHAZKA_SCHVALENI_PLANU");
 		}
 	}
 	
 	private void OnEditSelectedGroup(object sender, EventArgs e)
 	{
-		if (! App.ValueHelpers.HlaskaONeregModulu(10))
+		if (! tpv.ValueHelpers.HlaskaONeregModulu(10))
 		
 		{
 			return;
 		}
-		if (! App.ValueHelpers.EnableEditMaterialForUltimateVersion())
+		if (! tpv.ValueHelpers.EnableEditMaterialForUltimateVersion())
 		
 		{
 			return;
@@ -251,20 +251,20 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 		{
 			return;
 		}
-		int materialId = App.ValueHelpers.IsInteger2(SecondSelectBox.SelectedValue, -1, true);
+		int materialId = tpv.ValueHelpers.IsInteger2(SecondSelectBox.SelectedValue, -1, true);
 		if (materialId <= 0)
 		{
 			return;
 		}
 		try
 		{
-			TpvEdit.frmKalkVykony_EditV9 editForm = new TpvEdit.frmKalkVykony_EditV9(materialId, "NAKUP", App.AppSettings.App_ShowIdMat);
+			TpvEdit.frmKalkVykony_EditV9 editForm = new TpvEdit.frmKalkVykony_EditV9(materialId, "NAKUP", tpv.AppSettings.App_ShowIdMat);
 			editForm.StartPosition = FormStartPosition.CenterParent;
 			DialogResult result = editForm.ShowDialog();
 			if (result == DialogResult.OK)
 			{
-				App.AdoSQLite db = new App.AdoSQLite();
-				db.SetQuery = "select Id, " + App.Translate.LngM("Nazev2", "Nazev") + " from Materialy where Nazev is not null and Typ = 0 order by CisloR DESC, Popis";
+				tpv.AdoSQLite db = new tpv.AdoSQLite();
+				db.SetQuery = "select Id, " + tpv.Translate.LngM("Nazev2", "Nazev") + " from Materialy where Nazev is not null and Typ = 0 order by CisloR DESC, Popis";
 				IsLoading = true;
 				System.Data.DataTable table = db.ReturnDataTable();
 				SecondSelectBox.DataSource = table;
@@ -279,15 +279,15 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 		catch (Exception ex)
 		{
 			IsLoading = true;
-			new App.ErrToLog("Uprava položky nakup", ex, true, "DOCHAZKA_SCHVALENI_PLANU");
+			new tpv.ErrToLog("Uprava položky nakup", ex, true, "DOCHAZKA_SCHVALENI_PLANU");
 		}
 	}
 	
 	private void OnOpenFilteredBase(object sender, EventArgs e)
 	{
-		App.frmBaseFiltered baseForm = new App.frmBaseFiltered();
+		tpv.frmBaseFiltered baseForm = new tpv.frmBaseFiltered();
 		baseForm.StartPosition = FormStartPosition.CenterParent;
-		new App.Localization(baseForm, HintToolTip);
+		new tpv.Localization(baseForm, HintToolTip);
 		try
 		{
 			System.Threading.Thread.Sleep(100);
@@ -302,7 +302,7 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 	private void OnCopyFromDialog(object sender, EventArgs e)
 	{
 		ParentSelectionForm selectionForm = new ParentSelectionForm(ColumnsSource, "KALKULACE_VYKONY_AUTO", CaptionText, CopyExtrasCheck.Checked);
-		new App.Localization(selectionForm, HintToolTip);
+		new tpv.Localization(selectionForm, HintToolTip);
 		DialogResult result = selectionForm.ShowDialog();
 		if (result == DialogResult.OK)
 		{
@@ -346,7 +346,7 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 		{
 			string suffix = EleventhPercentBox.Text.Trim().ToUpper();
 			string unit = FifthCaptionLabel.Text;
-			if (App.ValueHelpers.NullSafeToString(FifthSelectBox.SelectedValue) == "N4")
+			if (tpv.ValueHelpers.NullSafeToString(FifthSelectBox.SelectedValue) == "N4")
 			{
 				unit = EighthTypeCombo.Text;
 			}
@@ -358,10 +358,10 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 			{
 				return;
 			}
-			if (!string.IsNullOrEmpty(suffix) && suffix == unit.ToUpper() && App.ValueHelpers.IsDouble(BaseCostTextBox.Text))
+			if (!string.IsNullOrEmpty(suffix) && suffix == unit.ToUpper() && tpv.ValueHelpers.IsDouble(BaseCostTextBox.Text))
 			{
-				double baseCost = App.ValueHelpers.IsDouble2(BaseCostTextBox.Text, 0d);
-				double price = App.ValueHelpers.IsDouble2(EleventhPercentBox.Text.Trim().ToUpper().Replace(unit.ToUpper(), string.Empty), -1d);
+				double baseCost = tpv.ValueHelpers.IsDouble2(BaseCostTextBox.Text, 0d);
+				double price = tpv.ValueHelpers.IsDouble2(EleventhPercentBox.Text.Trim().ToUpper().Replace(unit.ToUpper(), string.Empty), -1d);
 				if (price < baseCost)
 				{
 					price += baseCost;
@@ -389,11 +389,11 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 		if (PercentTextBox.Text.Trim().Length > 0)
 		{
 			string suffix = PercentTextBox.Text.Trim().ToUpper();
-			suffix = App.ValueHelpers.ExtractStringRev(suffix);
-			if (!string.IsNullOrEmpty(suffix) && suffix == ModeComboBox.Text.ToUpper() && App.ValueHelpers.IsDouble(CostTextBox.Text))
+			suffix = tpv.ValueHelpers.ExtractStringRev(suffix);
+			if (!string.IsNullOrEmpty(suffix) && suffix == ModeComboBox.Text.ToUpper() && tpv.ValueHelpers.IsDouble(CostTextBox.Text))
 			{
-				double cost = App.ValueHelpers.IsDouble2(CostTextBox.Text, 0d);
-				double price = App.ValueHelpers.IsDouble2(PercentTextBox.Text.Trim().ToUpper().Replace(ModeComboBox.Text.ToUpper(), string.Empty), -1d);
+				double cost = tpv.ValueHelpers.IsDouble2(CostTextBox.Text, 0d);
+				double price = tpv.ValueHelpers.IsDouble2(PercentTextBox.Text.Trim().ToUpper().Replace(ModeComboBox.Text.ToUpper(), string.Empty), -1d);
 				if (price < cost)
 				{
 					price += cost;

@@ -7,10 +7,9 @@ using System.Security.Cryptography;
 using TpvEdit;
 using Microsoft.Win32;
 using TpvControls;
-using ExpandableGridView;
 using System.Linq;
 using NCalc;
-using App;
+using tpv;
 
 public sealed partial class CalcEditForm : Form
 {

@@ -3,8 +3,6 @@ using System.Data;
 using TpvControls;
 using TpvEdit;
 using System.Drawing;
-using ExpandableGridView;
-
 public sealed partial class CalculationForm : OperationForm
 {
 
@@ -36,7 +34,7 @@ public sealed partial class CalculationForm : OperationForm
         this.caption = k;
         this.CurrentTypeId = x;
         this.tag = y;
-        this.HeaderBar.Text = App.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
+        this.HeaderBar.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
         // Copied after the header is set so both show the same translated title.
         this.Text = this.HeaderBar.Text;
         this.Icon = Icon.FromHandle(((Bitmap)this.iconImages.Images[3]).GetHicon());

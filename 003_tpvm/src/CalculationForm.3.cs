@@ -1,10 +1,6 @@
 public sealed partial class CalculationForm : OperationForm
 {
     #region Fields
-    /// <summary>
-    /// Record the form works on; set only through SetContext.
-    /// </summary>
-    private ValueRecord context;
     #endregion
     #region internal method
     internal void SetContext(ValueRecord a) { this.context = a; }

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using TpvControls;
-using App;
+using tpv;
 
 public sealed partial class CalculationForm : OperationForm
 {
@@ -491,7 +491,7 @@ public sealed partial class CalculationForm : OperationForm
             ItemTabControl.TabPages.Remove(settingsTab32);
         }
         // Runs after the type-specific removals, so it works only on the pages that are left.
-        Calculator.ApplyTabSettings(-1, CurrentTypeId, ItemTabControl);
+        Calculator.BuildTabs(-1, CurrentTypeId, ItemTabControl);
 
         if (CurrentTypeId == 1 || CurrentTypeId == 2 || CurrentTypeId == 17)
         {
@@ -537,10 +537,10 @@ public sealed partial class CalculationForm : OperationForm
         if (SelectedRow != null)
         {
             TabControlStyler.StyleTabControl(ItemTabControl);
-            LoadData(true);
+            load_From_Link(true);
             // Attributes are reloaded only when an attribute model is set, that is, when it is
             // above zero.
-            if (Calculator.AttributeModel > 0) Calculator.ReloadAttributes(SelectedRow, string.Empty);
+            if (Calculator.ItemCount > 0) Calculator.FillTabFromRow(SelectedRow, string.Empty);
         }
         else
         {

@@ -1,11 +1,9 @@
 using System.Data;
 using System.Windows.Forms;
-using App;
+using tpv;
 
 public sealed partial class CalculationForm : OperationForm {
 
-    private ValueRecord context;
-    private DataTable dataTable;
 
     /// <summary>
     /// a names the single box to reload. An empty string reloads all of them. Any other value

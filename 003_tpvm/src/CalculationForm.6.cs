@@ -4,11 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 using System.Xml;
 using TpvControls;
-using App;
+using tpv;
 
 public sealed partial class CalculationForm : OperationForm
 {
-	protected override void FillFromSelectedRow(bool add = true)
+	protected override void load_From_Link(bool add = true)
 	{
 		// The cell is read with Value.ToString(), so this column must never be null here. Every
 		// branch below compares against this text.

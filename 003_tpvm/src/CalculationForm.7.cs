@@ -4,12 +4,11 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
-using App;
+using tpv;
 using TpvControls;
 
 public sealed partial class CalculationForm : OperationForm
 {
-	private ValueRecord context;
 
 	/// <summary>
 	/// Copies values from the first row of a stored XML settings document into the controls whose

@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DGV = ExpandableGridView;
-using KB.CheckBoxComboBox;
-using App;
+using tpv;
 using TpvControls;
 using TpvEdit;
 

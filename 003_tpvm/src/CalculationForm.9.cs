@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data;
 using TpvControls;
+using tpv_m;
 
 public sealed partial class CalculationForm : OperationForm {
 
@@ -350,9 +351,9 @@ public sealed partial class CalculationForm : OperationForm {
           {
               int rowIndex = tpv.ValueHelpers.SelectedRow(dialog.DataGrid);
               SelectedRow = dialog.DataGrid.Rows[rowIndex];
-              // The chosen row is stored before it is applied, because ApplySelectedRow reads
+              // The chosen row is stored before it is applied, because load_From_Link reads
               // SelectedRow.
-              ApplySelectedRow(false);
+              load_From_Link(false);
           }
       }
 
@@ -403,5 +404,4 @@ public sealed partial class CalculationForm : OperationForm {
           }
       }
 
-	  private System.Data.DataTable dataTable;
 }

@@ -12,7 +12,7 @@ public sealed class CalculationPanel : UserControl
     private double firstResult = 0;
     private double secondResult = 0;
     private double mass = 0;
-    private App.promAkoef profileSettings;
+    private tpv.promAkoef profileSettings;
     private IContainer components;
     private Button button1;
     private Label label30;
@@ -111,7 +111,7 @@ public sealed class CalculationPanel : UserControl
         return mass;
     }
 
-    public void SetProfileSettings(App.promAkoef a)
+    public void SetProfileSettings(tpv.promAkoef a)
     {
         profileSettings = a;
     }
@@ -124,10 +124,10 @@ public sealed class CalculationPanel : UserControl
         {
             return;
         }
-        var oAdo = new App.AdoSQLite();
+        var oAdo = new tpv.AdoSQLite();
         try
         {
-            if (App.AppSettings.App_PocetNaDM)
+            if (tpv.AppSettings.App_PocetNaDM)
             {
                 QuantityBox.DecimalPlaces = 1;
             }
@@ -137,7 +137,7 @@ public sealed class CalculationPanel : UserControl
             PrimaryCombo.DisplayMember = StringResolver.ResolveString(-1194237821);
             PrimaryCombo.ValueMember = StringResolver.ResolveString(-1194237917);
 
-            oAdo = new App.AdoSQLite();
+            oAdo = new tpv.AdoSQLite();
             oAdo.SetQuery = StringResolver.ResolveString(-1194063834);
             var lookupData = oAdo.ReturnDataSet();
             FourthCombo.DataSource = lookupData.Tables[0];
@@ -189,7 +189,7 @@ public sealed class CalculationPanel : UserControl
             LoadRecipe(null, null);
             LoadReserveValue(null, null);
 
-            new App.Localization(this, toolTip1, null, null);
+            new tpv.Localization(this, toolTip1, null, null);
         }
         catch (Exception ex)
         {
@@ -212,7 +212,7 @@ public sealed class CalculationPanel : UserControl
             return;
         }
 
-        var oAdo = new App.AdoSQLite();
+        var oAdo = new tpv.AdoSQLite();
         oAdo.SetQuery = StringResolver.ResolveString(-1194062059);
         oAdo.AddParameter(StringResolver.ResolveString(-1194235213), PrimaryCombo.SelectedValue);
         DataTable dataTable = oAdo.ReturnDataTable();
@@ -306,7 +306,7 @@ public sealed class CalculationPanel : UserControl
             var derivedBox = (TpvControls.MyTextBox)Controls.Find(StringResolver.ResolveString(-1194068455), true).FirstOrDefault();
             // The derived column holds either a plain number, shown as is, or an expression that
             // is evaluated against the first result.
-            if (App.ValueHelpers.IsDouble(derivedFormula))
+            if (tpv.ValueHelpers.IsDouble(derivedFormula))
             {
                 derivedBox.Text = derivedFormula;
             }
@@ -321,7 +321,7 @@ public sealed class CalculationPanel : UserControl
 
     private void LoadPreviewImage()
     {
-        var imageHelper = new App.ImageHelper();
+        var imageHelper = new tpv.ImageHelper();
         PreviewPicture.Image = null;
         // The selected value of the type combo must parse as an int, or this throws.
         imageHelper.LoadImage(PreviewPicture, StringResolver.ResolveString(-1194061856),
@@ -358,7 +358,7 @@ public sealed class CalculationPanel : UserControl
             foreach (string parn in parNamesPom)
             {
                 TpvControls.MyTextBox tt = (TpvControls.MyTextBox)Controls.Find(StringResolver.ResolveString(-1194068080) + parn.ToString().ToUpper(), true).FirstOrDefault();
-                formulaB.Parameters[parn.ToString()] = App.ValueHelpers.IsDouble2(tt.Text, 0);
+                formulaB.Parameters[parn.ToString()] = tpv.ValueHelpers.IsDouble2(tt.Text, 0);
             }
             // The constant parameter is bound only when the formula text contains its marker, so
             // other formulas are left untouched.
@@ -412,7 +412,7 @@ public sealed class CalculationPanel : UserControl
                 TpvControls.MyTextBox tt = (TpvControls.MyTextBox)Controls.Find(StringResolver.ResolveString(-1194068080) + name.ToString().ToUpper(), true).FirstOrDefault();
                 // One named parameter is skipped unless its box holds a number, leaving it unbound
                 // for the expression.
-                if ((name.ToString().ToUpper() != StringResolver.ResolveString(-1194200854) || App.ValueHelpers.IsDouble(tt.Text)))
+                if ((name.ToString().ToUpper() != StringResolver.ResolveString(-1194200854) || tpv.ValueHelpers.IsDouble(tt.Text)))
                 {
                     // This parameter is not read from a box. It is bound to the first result, so
                     // the second formula can build on the first.
@@ -422,7 +422,7 @@ public sealed class CalculationPanel : UserControl
                     }
                     else
                     {
-                        formula.Parameters[name.ToString()] = App.ValueHelpers.IsDouble2(tt.Text, 0);
+                        formula.Parameters[name.ToString()] = tpv.ValueHelpers.IsDouble2(tt.Text, 0);
                     }
                 }
             }
@@ -468,57 +468,57 @@ public sealed class CalculationPanel : UserControl
             TpvControls.MyTextBox txtb_te = (TpvControls.MyTextBox)Controls.Find(StringResolver.ResolveString(-1194068080) + parer.ToString().ToUpper(), true).FirstOrDefault();
             // Disabled boxes are not used by the current formulas, so their content is not
             // checked.
-            if (txtb_te.Enabled && !App.ValueHelpers.IsDouble(txtb_te.Text))
+            if (txtb_te.Enabled && !tpv.ValueHelpers.IsDouble(txtb_te.Text))
             {
                 if (showErrors)
                 {
-                    errorProvider.SetError(txtb_te, App.Translate.LngM(StringResolver.ResolveString(-1194061932), StringResolver.ResolveString(-1194199855)));
+                    errorProvider.SetError(txtb_te, tpv.Translate.LngM(StringResolver.ResolveString(-1194061932), StringResolver.ResolveString(-1194199855)));
                 }
 
                 errorCount = errorCount + 1;
             }
         }
-        if (!App.ValueHelpers.IsDouble(TotalBox.Text))
+        if (!tpv.ValueHelpers.IsDouble(TotalBox.Text))
         {
             if (showErrors)
             {
-                errorProvider.SetError(TotalBox, App.Translate.LngM(StringResolver.ResolveString(-1194061952), StringResolver.ResolveString(-1194061892)));
+                errorProvider.SetError(TotalBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194061952), StringResolver.ResolveString(-1194061892)));
             }
 
             errorCount = errorCount + 1;
         }
-        if (!App.ValueHelpers.IsDouble(ExponentBox.Text))
+        if (!tpv.ValueHelpers.IsDouble(ExponentBox.Text))
         {
             if (showErrors)
             {
-                errorProvider.SetError(ExponentBox, App.Translate.LngM(StringResolver.ResolveString(-1194062247), StringResolver.ResolveString(-1194062250)));
+                errorProvider.SetError(ExponentBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194062247), StringResolver.ResolveString(-1194062250)));
             }
 
             errorCount = errorCount + 1;
         }
-        if (!App.ValueHelpers.IsDouble(DensityBox.Text))
+        if (!tpv.ValueHelpers.IsDouble(DensityBox.Text))
         {
             if (showErrors)
             {
-                errorProvider.SetError(DensityBox, App.Translate.LngM(StringResolver.ResolveString(-1194062247), StringResolver.ResolveString(-1194062250)));
+                errorProvider.SetError(DensityBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194062247), StringResolver.ResolveString(-1194062250)));
             }
 
             errorCount = errorCount + 1;
         }
-        if (!App.ValueHelpers.IsDouble(FactorBox.Text))
+        if (!tpv.ValueHelpers.IsDouble(FactorBox.Text))
         {
             if (showErrors)
             {
-                errorProvider.SetError(FactorBox, App.Translate.LngM(StringResolver.ResolveString(-1194062247), StringResolver.ResolveString(-1194062250)));
+                errorProvider.SetError(FactorBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194062247), StringResolver.ResolveString(-1194062250)));
             }
 
             errorCount = errorCount + 1;
         }
-        if (!App.ValueHelpers.IsDouble(ReserveBox.Text))
+        if (!tpv.ValueHelpers.IsDouble(ReserveBox.Text))
         {
             if (showErrors)
             {
-                errorProvider.SetError(ReserveBox, App.Translate.LngM(StringResolver.ResolveString(-1194062247), StringResolver.ResolveString(-1194062250)));
+                errorProvider.SetError(ReserveBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194062247), StringResolver.ResolveString(-1194062250)));
             }
 
             errorCount = errorCount + 1;
@@ -528,7 +528,7 @@ public sealed class CalculationPanel : UserControl
         {
             if (showErrors)
             {
-                errorProvider.SetError((PrimaryCombo), App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                errorProvider.SetError((PrimaryCombo), tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
             }
 
             errorCount = errorCount + 1;
@@ -537,7 +537,7 @@ public sealed class CalculationPanel : UserControl
         {
             if (showErrors)
             {
-                errorProvider.SetError((SecondCombo), App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                errorProvider.SetError((SecondCombo), tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
             }
 
             errorCount = errorCount + 1;
@@ -546,7 +546,7 @@ public sealed class CalculationPanel : UserControl
         {
             if (showErrors)
             {
-                errorProvider.SetError((FifthCombo), App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                errorProvider.SetError((FifthCombo), tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
             }
 
             errorCount = errorCount + 1;
@@ -555,7 +555,7 @@ public sealed class CalculationPanel : UserControl
         {
             if (showErrors)
             {
-                errorProvider.SetError((FirstCombo), App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                errorProvider.SetError((FirstCombo), tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
             }
 
             errorCount = errorCount + 1;
@@ -564,7 +564,7 @@ public sealed class CalculationPanel : UserControl
         {
             if (showErrors)
             {
-                errorProvider.SetError((SixthCombo), App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                errorProvider.SetError((SixthCombo), tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
             }
 
             errorCount = errorCount + 1;
@@ -573,7 +573,7 @@ public sealed class CalculationPanel : UserControl
         {
             if (showErrors)
             {
-                errorProvider.SetError((ThirdCombo), App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                errorProvider.SetError((ThirdCombo), tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
             }
 
             errorCount = errorCount + 1;
@@ -582,7 +582,7 @@ public sealed class CalculationPanel : UserControl
         {
             if (showErrors)
             {
-                errorProvider.SetError((FourthCombo), App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                errorProvider.SetError((FourthCombo), tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
             }
 
             errorCount = errorCount + 1;
@@ -600,7 +600,7 @@ public sealed class CalculationPanel : UserControl
         {
             return;
         }
-        var oAdo = new App.AdoSQLite();
+        var oAdo = new tpv.AdoSQLite();
         oAdo.SetQuery = StringResolver.ResolveString(-1194062212);
         oAdo.AddParameter(StringResolver.ResolveString(-1194235213), ThirdCombo.SelectedValue);
         ReserveBox.Text = oAdo.ReturnOneValue();
@@ -629,7 +629,7 @@ public sealed class CalculationPanel : UserControl
         CalculateFirst();
         // A numeric derived value was already written once in LoadRecipe and needs no evaluation
         // here.
-        if (!string.IsNullOrWhiteSpace(derivedFormula) && !App.ValueHelpers.IsDouble(derivedFormula))
+        if (!string.IsNullOrWhiteSpace(derivedFormula) && !tpv.ValueHelpers.IsDouble(derivedFormula))
         {
             NCalc.Expression derivedExpression = new NCalc.Expression(derivedFormula);
             derivedExpression.Parameters[StringResolver.ResolveString(-1194068458)] = firstResult;
@@ -732,15 +732,15 @@ public sealed class CalculationPanel : UserControl
         // The button's Tag holds the name of the text box it edits. If no such box is found,
         // nothing happens.
         TpvControls.MyButton btn_t = (TpvControls.MyButton)sender;
-        string t1 = App.ValueHelpers.NullSafeToString(btn_t.Tag);
-        TpvControls.MyTextBox t_x = App.ValueHelpers.FindControlByName(btn_t, t1);
+        string t1 = tpv.ValueHelpers.NullSafeToString(btn_t.Tag);
+        TpvControls.MyTextBox t_x = tpv.ValueHelpers.FindControlByName(btn_t, t1);
         if (t_x == null)
             return;
         ValueInputForm2 dv_editor = new ValueInputForm2(true, false, true);
         DialogResult dv_result = dv_editor.ShowDialog();
         if (dv_result == DialogResult.OK)
         {
-            t_x.Text = dv_editor.gzt().ToString();
+            t_x.Text = dv_editor.GetValue().ToString();
         }
     }
 

@@ -102,7 +102,7 @@ public sealed class CheckFilterDialog : Form
             Close();
             return;
         }
-        errorProvider.SetError(groupBoxOptions, App.Translate.LngM(StringResolver.ResolveString(-1194200943), StringResolver.ResolveString(-1194200947)));
+        errorProvider.SetError(groupBoxOptions, tpv.Translate.LngM(StringResolver.ResolveString(-1194200943), StringResolver.ResolveString(-1194200947)));
     }
 
     private void buttonClearFilter_Click(object sender, EventArgs e)

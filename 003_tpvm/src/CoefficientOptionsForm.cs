@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
-using App;
+using tpv;
 
 /// <summary>
 /// Modal options dialog; the caller sets mode before showing it and reads the public controls after
@@ -222,32 +222,32 @@ public sealed class CoefficientOptionsForm : Form
         this.Text = StringResolver.ResolveString(-1194217582);
         base.Load += delegate (object sender, EventArgs e)
         {
-            App.saveAndLoadFrm saveAndLoadFrm = new App.saveAndLoadFrm();
+            tpv.saveAndLoadFrm saveAndLoadFrm = new tpv.saveAndLoadFrm();
             saveAndLoadFrm.LoadFormControls(this);
             if (this.mode.Contains(StringResolver.ResolveString(-1194219392)))
             {
                 this.removeCheckBox.Visible = false;
-                App.CheckBoxCbo.NactiVlastniKoefCbo(this.firstCoefficientsCombo, 11, StringResolver.ResolveString(-1194257105));
-                App.CheckBoxCbo.NactiVlastniKoefCbo(this.secondCoefficientsCombo, 11, StringResolver.ResolveString(-1194219331));
+                tpv.CheckBoxCbo.NactiVlastniKoefCbo(this.firstCoefficientsCombo, 11, StringResolver.ResolveString(-1194257105));
+                tpv.CheckBoxCbo.NactiVlastniKoefCbo(this.secondCoefficientsCombo, 11, StringResolver.ResolveString(-1194219331));
             }
             else
             {
                 if (this.mode.Contains(StringResolver.ResolveString(-1194219348)))
                 {
-                    App.CheckBoxCbo.NactiVlastniKoefCbo(this.firstCoefficientsCombo, 8, StringResolver.ResolveString(-1194257105));
-                    App.CheckBoxCbo.NactiVlastniKoefCbo(this.secondCoefficientsCombo, 8, StringResolver.ResolveString(-1194219331));
+                    tpv.CheckBoxCbo.NactiVlastniKoefCbo(this.firstCoefficientsCombo, 8, StringResolver.ResolveString(-1194257105));
+                    tpv.CheckBoxCbo.NactiVlastniKoefCbo(this.secondCoefficientsCombo, 8, StringResolver.ResolveString(-1194219331));
                 }
                 else
                 {
                     if (this.mode.Contains(StringResolver.ResolveString(-1194217640)))
                     {
-                        App.CheckBoxCbo.NactiVlastniKoefCbo(this.firstCoefficientsCombo, 63, StringResolver.ResolveString(-1194257105));
-                        App.CheckBoxCbo.NactiVlastniKoefCbo(this.secondCoefficientsCombo, 63, StringResolver.ResolveString(-1194219331));
+                        tpv.CheckBoxCbo.NactiVlastniKoefCbo(this.firstCoefficientsCombo, 63, StringResolver.ResolveString(-1194257105));
+                        tpv.CheckBoxCbo.NactiVlastniKoefCbo(this.secondCoefficientsCombo, 63, StringResolver.ResolveString(-1194219331));
                     }
                 }
             }
             this.removeCheckBox.Checked = this.remove;
-            this.valueComboBox.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194217653), StringResolver.ResolveString(-1194217664)));
+            this.valueComboBox.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194217653), StringResolver.ResolveString(-1194217664)));
             this.valueComboBox.Items.Add(StringResolver.ResolveString(-1194217623));
             this.valueComboBox.Items.Add(StringResolver.ResolveString(-1194217632));
             this.valueComboBox.Items.Add(StringResolver.ResolveString(-1194217697));

@@ -299,13 +299,13 @@ public sealed class CoefficientSelectDialog : Form
 	/// </summary>
 	private void Dialog_Load(object sender, EventArgs e)
 	{
-		App.AdoSQLite adoSQLite = new App.AdoSQLite();
+		tpv.AdoSQLite adoSQLite = new tpv.AdoSQLite();
 		adoSQLite.SetQuery = "SELECT Id, Nazev FROM tMOBIL_FIRMY;";
 		DataTable dataSource = adoSQLite.ReturnDataTable();
 		companyCombo.DataSource = dataSource;
 		companyCombo.DisplayMember = "Nazev";
 		companyCombo.ValueMember = "Id";
 		// Only rows with Stav=1 are offered, sorted by name.
-		App.CheckBoxCbo.NactiVlastniKoefCbo(CoefficientCombo, 14, "Stav=1 ORDER BY Nazev");
+		tpv.CheckBoxCbo.NactiVlastniKoefCbo(CoefficientCombo, 14, "Stav=1 ORDER BY Nazev");
 	}
 }

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 
 public sealed class CopyOptionsForm : Form

@@ -100,7 +100,7 @@ public sealed class DimensionDialog : Form
 
 		Load += delegate
 		{
-			App.Pismo.ZmenaPisma(this);
+			tpv.Pismo.ZmenaPisma(this);
 			string s = StringResolver.ResolveString(-1193983401);
 			string[] items = s.Split(new[] { ',' });
 			for (int i = 0; i < items.Length; i++)
@@ -135,12 +135,12 @@ public sealed class DimensionDialog : Form
 		// with the same message.
 		if (parts.Length != 2)
 		{
-			errorProvider.SetError(DimensionBox, App.Translate.LngM(StringResolver.ResolveString(-1193983479), StringResolver.ResolveString(-1193983482)));
+			errorProvider.SetError(DimensionBox, tpv.Translate.LngM(StringResolver.ResolveString(-1193983479), StringResolver.ResolveString(-1193983482)));
 			return;
 		}
-		if (!App.ValueHelpers.IsDouble(parts[0]) || !App.ValueHelpers.IsDouble(parts[1]))
+		if (!tpv.ValueHelpers.IsDouble(parts[0]) || !tpv.ValueHelpers.IsDouble(parts[1]))
 		{
-			errorProvider.SetError(DimensionBox, App.Translate.LngM(StringResolver.ResolveString(-1193983479), StringResolver.ResolveString(-1193983482)));
+			errorProvider.SetError(DimensionBox, tpv.Translate.LngM(StringResolver.ResolveString(-1193983479), StringResolver.ResolveString(-1193983482)));
 			return;
 		}
 		DialogResult = DialogResult.OK;

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using App;
+using tpv;
 
 public sealed class EntryEditDialog : OperationForm
 {
@@ -564,7 +564,7 @@ public sealed class EntryEditDialog : OperationForm
             this.typeComboBox.DisplayMember = "Popis";
             this.typeComboBox.DataSource = dtAtrb;
 
-            Calculator.AdjustWindowHeight(-1, 60, mainTabControl);
+            Calculator.BuildTabs(-1, 60, mainTabControl);
             AddCorrectionButtons(mainTabControl);
             ApplyNumericDecimals(mainTabControl);
             ConfigureOperationTemplates(mainTabControl);
@@ -572,8 +572,8 @@ public sealed class EntryEditDialog : OperationForm
             if (SelectedRow != null)
             {
                 TabControlStyler.StyleTabControl(mainTabControl);
-                vyplnprvek(true);
-                if (Calculator.RuleCount > 0){Calculator.LoadRowRules(SelectedRow, string.Empty);}
+                load_From_Link(true);
+                if (Calculator.ItemCount > 0){Calculator.FillTabFromRow(SelectedRow, string.Empty);}
             }
             else
             {
@@ -622,7 +622,7 @@ public sealed class EntryEditDialog : OperationForm
     }
 
     #region drws_other_classes__metody_zde
-    protected override void vyplnprvek(bool pouzij_tag = true)
+    protected override void load_From_Link(bool pouzij_tag = true)
     {
 
         // This throws if the row has no "NazevSekceLess" cell or its value is null. The value must
@@ -672,7 +672,7 @@ public sealed class EntryEditDialog : OperationForm
     {
         if (!this.tbCRUD_Validace_Dat()) { return; }
         // The rules are validated only when any exist. A failure keeps the dialog open.
-        if (Calculator.RuleCount > 0 && !Calculator.ValidateRules()) { return; }
+        if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab()) { return; }
         DialogResult = DialogResult.OK;
         Close();      
     }
@@ -767,7 +767,7 @@ public sealed class EntryEditDialog : OperationForm
             // idx comes straight from the filtered grid; a negative value would throw on the
             // indexer.
             SelectedRow = frmFiltr.DataGrid.Rows[idx];
-            vyplnprvek(true);
+            load_From_Link(true);
         }
     }
     #endregion

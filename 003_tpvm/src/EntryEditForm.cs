@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using App;
+using tpv;
 using TpvControls;
 
 /// <summary>
@@ -82,7 +82,7 @@ public sealed class EntryEditForm : Form {
                   query.AddParameter(StringResolver.ResolveString(-1194233832), DateTime.Now);
                   query.AddParameter(StringResolver.ResolveString(-1194233845), Environment.MachineName);
                   query.AddParameter(StringResolver.ResolveString(-1194233800), Environment.UserName);
-                  query.AddParameter(StringResolver.ResolveString(-1194233816), App.App.LogonName);
+                  query.AddParameter(StringResolver.ResolveString(-1194233816), tpv.App.LogonName);
                   // Index 0 writes one fixed pair of values and every other index writes the other
                   // pair, matching the split in FillUnits.
                   if (this.typeBox.SelectedIndex == 0) {

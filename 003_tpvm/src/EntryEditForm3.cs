@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using TpvControls;
-using App;
+using tpv;
 
 /// <summary>
 /// Summary description for frmPristupFirDial.
@@ -754,7 +754,7 @@ public sealed class EntryEditForm3 : System.Windows.Forms.Form
 		sql.AddParameter("@datum", DateTime.Now);
 		sql.AddParameter("@pocitac", Environment.MachineName);
 		sql.AddParameter("@uzivatel", Environment.UserName);
-		sql.AddParameter("@logon", App.App.LogonName);
+		sql.AddParameter("@logon", tpv.App.LogonName);
 	}
 
 	private void myButton1_Click(object sender, System.EventArgs e)

@@ -9,9 +9,9 @@ public sealed class EntryEditorForm : Form
     public string customTitle = string.Empty;
     //
     DataGridViewRow rowFromGrid=null;
-    App.promAkoef _cst_PromAkoef = null;
+    tpv.promAkoef _cst_PromAkoef = null;
     //
-    App.PopupHelper _popup;
+    tpv.PopupHelper _popup;
     #endregion
 
     #region Konstruktor
@@ -19,7 +19,7 @@ public sealed class EntryEditorForm : Form
     /// Used for a new entry. The promAkoef argument supplies the id and typ used as query
     /// parameters in Load.
     /// </summary>
-    public EntryEditorForm(App.promAkoef promAkoef)
+    public EntryEditorForm(tpv.promAkoef promAkoef)
     {
         InitializeComponent();
         //
@@ -31,14 +31,14 @@ public sealed class EntryEditorForm : Form
     /// Used for editing. The row's cells are read in Load by column name, so the grid must have
     /// those columns.
     /// </summary>
-    public EntryEditorForm(DataGridViewRow rowFromGrid, App.promAkoef promAkoef)
+    public EntryEditorForm(DataGridViewRow rowFromGrid, tpv.promAkoef promAkoef)
     {
         InitializeComponent();
 
         this.rowFromGrid = rowFromGrid;
         this._cst_PromAkoef = promAkoef;
         //
-        lblGradient1.Text = App.Translate.LngM("Úprava", "Editing");
+        lblGradient1.Text = tpv.Translate.LngM("Úprava", "Editing");
         this.Text = lblGradient1.Text;
         //
         this.Icon = Icon.FromHandle(((Bitmap)cISImageList.Images[3]).GetHicon());
@@ -63,11 +63,11 @@ public sealed class EntryEditorForm : Form
         //
         if (rowFromGrid != null)
         {
-            lblGradient1.Text = App.Translate.LngM("Úprava prom. AKO", "Edit prom. AKO");
+            lblGradient1.Text = tpv.Translate.LngM("Úprava prom. AKO", "Edit prom. AKO");
         }
         this.Text = lblGradient1.Text;
         //
-        App.AdoSQLite dd = new App.AdoSQLite();
+        tpv.AdoSQLite dd = new tpv.AdoSQLite();
         // One batch returns three result sets, read below by index: 0 for the category list, 1 for
         // the subtype list, 2 for the type list. Reordering the SELECTs shifts which table feeds
         // which combo.
@@ -79,7 +79,7 @@ public sealed class EntryEditorForm : Form
         categoryComboBox.DisplayMember = dt.Columns["label"].ToString();
         categoryComboBox.ValueMember = dt.Columns["id"].ToString();
         //
-        App.AutoCompleteHelper.VlozNaseptavac(categoryComboBox, dt);
+        tpv.AutoCompleteHelper.VlozNaseptavac(categoryComboBox, dt);
         // dod
         DataTable dt1 = ds.Tables[1];
         // When there are no subtype rows, the combo is disabled and greyed out. Validation skips
@@ -123,7 +123,7 @@ public sealed class EntryEditorForm : Form
         // Calculator hooks are attached after the data is bound, and they cover controls nested at
         // any depth.
         EventsHandler();
-        App.Pismo.ZmenaPisma(this);
+        tpv.Pismo.ZmenaPisma(this);
         //##UITOOLS
         btnOk.Font = new Font(btnOk.Font.FontFamily, btnOk.Font.SizeInPoints, FontStyle.Bold);
         btnVypocet.Font = new Font(btnVypocet.Font.FontFamily, btnVypocet.Font.SizeInPoints, FontStyle.Bold);
@@ -172,7 +172,7 @@ public sealed class EntryEditorForm : Form
         }
         catch (Exception ex)
         {
-            new App.ErrToLog(ex, this.Text, true, "prcNastaveni");
+            new tpv.ErrToLog(ex, this.Text, true, "prcNastaveni");
         }
     }
     #endregion
@@ -218,14 +218,14 @@ public sealed class EntryEditorForm : Form
         //
         if (categoryComboBox.SelectedIndex == -1)
         {
-            errorProvider1.SetError(categoryComboBox, App.Translate.LngM("Zvolte název !", "Choose name!"));
+            errorProvider1.SetError(categoryComboBox, tpv.Translate.LngM("Zvolte název !", "Choose name!"));
             chybaCounter++;
         }
         if (subtypeComboBox.Enabled)
         {
             if (subtypeComboBox.SelectedIndex == -1)
             {
-                errorProvider1.SetError(subtypeComboBox, App.Translate.LngM("Zvolte název !", "Choose name!"));
+                errorProvider1.SetError(subtypeComboBox, tpv.Translate.LngM("Zvolte název !", "Choose name!"));
                 chybaCounter++;
             }
         }
@@ -233,15 +233,15 @@ public sealed class EntryEditorForm : Form
         {
             if (typeComboBox.SelectedIndex == -1)
             {
-                errorProvider1.SetError(typeComboBox, App.Translate.LngM("Zvolte název !", "Choose name!"));
+                errorProvider1.SetError(typeComboBox, tpv.Translate.LngM("Zvolte název !", "Choose name!"));
                 chybaCounter++;
             }
         }
         // Only the amount is checked for number format. On failure its text is selected so the
         // user can retype it directly.
-        if (!App.ValueHelpers.IsDouble(amountTextBox.Text))
+        if (!tpv.ValueHelpers.IsDouble(amountTextBox.Text))
         {
-            errorProvider1.SetError(amountTextBox, App.Translate.LngM("Zadejte hodnotu ve formátu 0.00 !", "Enter value format 0.00 !"));
+            errorProvider1.SetError(amountTextBox, tpv.Translate.LngM("Zadejte hodnotu ve formátu 0.00 !", "Enter value format 0.00 !"));
             amountTextBox.Focus();
             amountTextBox.Select(0, amountTextBox.Text.Length);
             chybaCounter++;
@@ -267,8 +267,8 @@ public sealed class EntryEditorForm : Form
     private void btnCal_Click(object sender, EventArgs e)
     {
         TpvControls.MyButton ctr=(TpvControls.MyButton)sender;
-        string s=App.ValueHelpers.NullSafeToString(ctr.Tag);
-        TpvControls.MyTextBox ctr1=App.ValueHelpers.FindControlByName(ctr, s);
+        string s=tpv.ValueHelpers.NullSafeToString(ctr.Tag);
+        TpvControls.MyTextBox ctr1=tpv.ValueHelpers.FindControlByName(ctr, s);
         if (ctr1 != null)
         {
             ValueInputForm2 frm = new ValueInputForm2(true, false, true);
@@ -276,7 +276,7 @@ public sealed class EntryEditorForm : Form
             if (dialogResult == DialogResult.OK)
             {
                 // The target text is overwritten only when the input dialog returns OK.
-                ctr1.Text = frm.gzt().ToString();
+                ctr1.Text = frm.GetValue().ToString();
             }
 
         }
@@ -379,7 +379,7 @@ public sealed class EntryEditorForm : Form
             }
             // The popup is kept in a field, so only the most recently opened popup stays
             // referenced.
-            _popup = new App.PopupHelper(calc, txt);
+            _popup = new tpv.PopupHelper(calc, txt);
             _popup.Show(this);
             return;
         }
@@ -390,7 +390,7 @@ public sealed class EntryEditorForm : Form
             {
                 calc.txtVzorec.Text = txtTol.Text;
             }
-            _popup = new App.PopupHelper(calc, txtTol);
+            _popup = new tpv.PopupHelper(calc, txtTol);
             _popup.Show(this);
         }
     }

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 
 /// <summary>
@@ -73,7 +73,7 @@ public sealed class EntryEditorForm2 : Form
 		errorProvider = new ErrorProvider(components);
 		colorImageList = new ImageList(components);
 		colorButton = new MyButton();
-		errorProvider.BeginInit();
+		((System.ComponentModel.ISupportInitialize)(errorProvider)).BeginInit();
 		base.SuspendLayout();
 		buttonImageList.ImageStream = (ImageListStreamer)resources.GetObject("_");
 		buttonImageList.TransparentColor = Color.Transparent;
@@ -224,7 +224,7 @@ public sealed class EntryEditorForm2 : Form
 					valueTextBox.Text = dataTable.Rows[0][0].ToString();
 				}
 			});
-		errorProvider.EndInit();
+		((System.ComponentModel.ISupportInitialize)(errorProvider)).EndInit();
 		base.ResumeLayout(performLayout: false);
 		PerformLayout();
 	}

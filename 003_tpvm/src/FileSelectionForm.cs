@@ -5,7 +5,7 @@ using System.Drawing;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 
 /// <summary>

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DgvFilterPopup;
-using App;
+using tpv;
 
 /// <summary>
 /// Search dialog that copies the caller's columns, fills the grid from the number table and returns

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 using TpvControls;
-using App;
+using tpv;
 
 public static class GridFiller
 {

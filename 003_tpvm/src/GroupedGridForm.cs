@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 #region GroupedGridForm
-public sealed class GroupedGridForm : App.frmBaseFiltered
+public sealed class GroupedGridForm : tpv.frmBaseFiltered
 {
     #region Promenne
 
@@ -130,16 +130,16 @@ public sealed class GroupedGridForm : App.frmBaseFiltered
     {
         VytvorSloupce(false, false);
         dataGridView1.AutoGenerateColumns = false;
-        App.ValueHelpers.DisableDataGridViewSorting(dataGridView1);
+        tpv.ValueHelpers.DisableDataGridViewSorting(dataGridView1);
         NactiHodnoty();
 
         // One rectangle is kept per column, so this must run after the columns exist.
         arrRect = new Rectangle[dataGridView1.Columns.Count];
         toolStripMenuItemOdstranit.Visible = false;
         toolStripMenuItemOtevrit.Visible = false;
-        nazevModuluToolStripMenuItem.Text = App.Translate.LngM("Doplnění IČ svazků", "Doplnění IČ svazků") + ": ???????????????????????????????";
+        nazevModuluToolStripMenuItem.Text = tpv.Translate.LngM("Doplnění IČ svazků", "Doplnění IČ svazků") + ": ???????????????????????????????";
 
-        App.Pismo.ZmenaPisma(this);
+        tpv.Pismo.ZmenaPisma(this);
     }
     #endregion
 
@@ -219,7 +219,7 @@ public sealed class GroupedGridForm : App.frmBaseFiltered
         }
         #endregion
 
-        App.ValueHelpers.setColumnsWidth(dataGridView1, false, 55, true, false);
+        tpv.ValueHelpers.setColumnsWidth(dataGridView1, false, 55, true, false);
     }
     #endregion
 

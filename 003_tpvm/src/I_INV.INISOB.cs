@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using App;
+using tpv;
 using DgvFilterPopup;
 
 /// <summary>
@@ -357,7 +357,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // columnDate
         //
         this.columnDate.DataPropertyName = StringResolver.ResolveString(-1193945189);
-        this.columnDate.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193985578), StringResolver.ResolveString(-1193985502));
+        this.columnDate.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193985578), StringResolver.ResolveString(-1193985502));
         this.columnDate.Name = StringResolver.ResolveString(-1193945189);
         this.columnDate.ReadOnly = true;
 
@@ -374,7 +374,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // columnDay
         //
         this.columnDay.DataPropertyName = StringResolver.ResolveString(-1194111919);
-        this.columnDay.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193939468), StringResolver.ResolveString(-1194111931));
+        this.columnDay.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193939468), StringResolver.ResolveString(-1194111931));
         this.columnDay.Name = StringResolver.ResolveString(-1194111919);
         this.columnDay.ReadOnly = true;
 
@@ -383,7 +383,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         //
         this.columnFlow.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
         this.columnFlow.DataPropertyName = StringResolver.ResolveString(-1193952183);
-        this.columnFlow.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193939504), StringResolver.ResolveString(-1194316354));
+        this.columnFlow.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193939504), StringResolver.ResolveString(-1194316354));
         this.columnFlow.Name = StringResolver.ResolveString(-1193952183);
         this.columnFlow.ReadOnly = true;
 
@@ -391,7 +391,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // columnAction
         //
         this.columnAction.DataPropertyName = StringResolver.ResolveString(-1194239964);
-        this.columnAction.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194239985), StringResolver.ResolveString(-1194239995));
+        this.columnAction.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194239985), StringResolver.ResolveString(-1194239995));
         this.columnAction.Name = StringResolver.ResolveString(-1194239964);
         this.columnAction.ReadOnly = true;
 
@@ -399,7 +399,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // columnCode
         //
         this.columnCode.DataPropertyName = StringResolver.ResolveString(-1194202724);
-        this.columnCode.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194239804), StringResolver.ResolveString(-1194240784));
+        this.columnCode.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194239804), StringResolver.ResolveString(-1194240784));
         this.columnCode.Name = StringResolver.ResolveString(-1194202724);
         this.columnCode.ReadOnly = true;
 
@@ -407,7 +407,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // columnName
         //
         this.columnName.DataPropertyName = StringResolver.ResolveString(-1193952136);
-        this.columnName.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194236828), StringResolver.ResolveString(-1194236910));
+        this.columnName.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194236828), StringResolver.ResolveString(-1194236910));
         this.columnName.Name = StringResolver.ResolveString(-1193952136);
         this.columnName.ReadOnly = true;
 
@@ -417,7 +417,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyleJ = new System.Windows.Forms.DataGridViewCellStyle();
         dataGridViewCellStyleJ.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
         this.priceColumn.DefaultCellStyle = dataGridViewCellStyleJ;
-        this.priceColumn.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194238115), StringResolver.ResolveString(-1194239181));
+        this.priceColumn.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194238115), StringResolver.ResolveString(-1194239181));
         this.priceColumn.DataPropertyName = StringResolver.ResolveString(-1194255873);
         this.priceColumn.Name = StringResolver.ResolveString(-1194255873);
         this.priceColumn.ReadOnly = true;
@@ -426,7 +426,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         //
         // columnLimit
         //
-        this.columnLimit.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193952148), StringResolver.ResolveString(-1193952231));
+        this.columnLimit.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193952148), StringResolver.ResolveString(-1193952231));
         this.columnLimit.DataPropertyName = StringResolver.ResolveString(-1193986805);
         this.columnLimit.Name = StringResolver.ResolveString(-1193986805);
         this.columnLimit.ReadOnly = true;
@@ -438,7 +438,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStylePocetZadani = new System.Windows.Forms.DataGridViewCellStyle();
         dataGridViewCellStylePocetZadani.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
         this.columnEntryCount.DefaultCellStyle = dataGridViewCellStylePocetZadani;
-        this.columnEntryCount.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194208440), StringResolver.ResolveString(-1194255196));
+        this.columnEntryCount.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194208440), StringResolver.ResolveString(-1194255196));
         this.columnEntryCount.DataPropertyName = StringResolver.ResolveString(-1193986791);
         this.columnEntryCount.Name = StringResolver.ResolveString(-1193986791);
         this.columnEntryCount.ReadOnly = true;
@@ -452,7 +452,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // Empty quantities display as blank cells.
         dataGridViewCellStyleN.NullValue = null;
         this.columnQuantity.DefaultCellStyle = dataGridViewCellStyleN;
-        this.columnQuantity.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193952234), StringResolver.ResolveString(-1193952943));
+        this.columnQuantity.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193952234), StringResolver.ResolveString(-1193952943));
         this.columnQuantity.DataPropertyName = StringResolver.ResolveString(-1194121467);
         this.columnQuantity.Name = StringResolver.ResolveString(-1194121467);
         this.columnQuantity.ReadOnly = true;
@@ -472,7 +472,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         //
         // columnTitle
         //
-        this.columnTitle.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193952253), StringResolver.ResolveString(-1194204288));
+        this.columnTitle.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193952253), StringResolver.ResolveString(-1194204288));
         this.columnTitle.DataPropertyName = StringResolver.ResolveString(-1194123104);
         this.columnTitle.Name = StringResolver.ResolveString(-1194123104);
         this.columnTitle.ReadOnly = true;
@@ -481,7 +481,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // columnNote
         //
         this.columnNote.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-        this.columnNote.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193952200), StringResolver.ResolveString(-1194250628));
+        this.columnNote.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193952200), StringResolver.ResolveString(-1194250628));
         this.columnNote.DataPropertyName = StringResolver.ResolveString(-1193986593);
         this.columnNote.Name = StringResolver.ResolveString(-1193986593);
         this.columnNote.ReadOnly = true;
@@ -496,7 +496,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // A null NullValue shows an empty cell instead of a placeholder when the date is DBNull.
         dataGridView_cellstyle_datum4.NullValue = null;
         this.columnPlannedStart.DefaultCellStyle = dataGridView_cellstyle_datum4;
-        this.columnPlannedStart.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193952203), StringResolver.ResolveString(-1193952223));
+        this.columnPlannedStart.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193952203), StringResolver.ResolveString(-1193952223));
         this.columnPlannedStart.DataPropertyName = StringResolver.ResolveString(-1193986811);
         this.columnPlannedStart.Name = StringResolver.ResolveString(-1193986811);
         this.columnPlannedStart.ReadOnly = true;
@@ -510,7 +510,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         dataGridView_cellstyle_datum6.Format = s_FormatDate;
         dataGridView_cellstyle_datum6.NullValue = null;
         this.columnFrom.DefaultCellStyle = dataGridView_cellstyle_datum6;
-        this.columnFrom.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193952054), StringResolver.ResolveString(-1193952057));
+        this.columnFrom.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193952054), StringResolver.ResolveString(-1193952057));
         this.columnFrom.DataPropertyName = StringResolver.ResolveString(-1193945175);
         this.columnFrom.Name = StringResolver.ResolveString(-1193945175);
         this.columnFrom.ReadOnly = true;
@@ -519,7 +519,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         //
         // columnTime
         //
-        this.columnTime.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193952014), StringResolver.ResolveString(-1193952017));
+        this.columnTime.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193952014), StringResolver.ResolveString(-1193952017));
         this.columnTime.DataPropertyName = StringResolver.ResolveString(-1194121365);
         this.columnTime.Name = StringResolver.ResolveString(-1194121365);
         this.columnTime.ReadOnly = true;
@@ -532,7 +532,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // This reuses the style object created for columnFrom, so columnFrom and columnDuration
         // share one style instance. A change to it affects both columns.
         this.columnDuration.DefaultCellStyle = dataGridView_cellstyle_datum6;
-        this.columnDuration.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193945385), StringResolver.ResolveString(-1193996263));
+        this.columnDuration.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193945385), StringResolver.ResolveString(-1193996263));
         this.columnDuration.DataPropertyName = StringResolver.ResolveString(-1193985308);
         this.columnDuration.Name = StringResolver.ResolveString(-1193985308);
         this.columnDuration.ReadOnly = true;
@@ -547,7 +547,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // After this assignment three columns share one DefaultCellStyle object. Changing the
         // style of any one of them changes all three.
         this.columnFinished.DefaultCellStyle = dataGridView_cellstyle_datum6;
-        this.columnFinished.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193952054), StringResolver.ResolveString(-1193952793));
+        this.columnFinished.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193952054), StringResolver.ResolveString(-1193952793));
         this.columnFinished.DataPropertyName = StringResolver.ResolveString(-1193945508);
         this.columnFinished.Name = StringResolver.ResolveString(-1193945508);
         this.columnFinished.ReadOnly = true;
@@ -557,7 +557,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // columnDetail
         //
         this.columnDetail.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-        this.columnDetail.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194236828), StringResolver.ResolveString(-1194236910));
+        this.columnDetail.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194236828), StringResolver.ResolveString(-1194236910));
         this.columnDetail.Name = StringResolver.ResolveString(-1193986585);
         this.columnDetail.DataPropertyName = StringResolver.ResolveString(-1193986585);
         this.columnDetail.ReadOnly = true;
@@ -565,8 +565,8 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         //
         // columnDependent
         //
-        this.columnDependent.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194236828), StringResolver.ResolveString(-1194281414));
-        this.columnDependent.ToolTipText = App.Translate.LngF(StringResolver.ResolveString(-1193952111));
+        this.columnDependent.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194236828), StringResolver.ResolveString(-1194281414));
+        this.columnDependent.ToolTipText = tpv.Translate.LngF(StringResolver.ResolveString(-1193952111));
         this.columnDependent.Name = StringResolver.ResolveString(-1194121452);
         this.columnDependent.DataPropertyName = StringResolver.ResolveString(-1194121452);
         this.columnDependent.ReadOnly = true;
@@ -577,7 +577,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // columnRangeFrom
         //
         this.columnRangeFrom.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-        this.columnRangeFrom.HeaderText = App.Translate.LngF(StringResolver.ResolveString(-1194203000));
+        this.columnRangeFrom.HeaderText = tpv.Translate.LngF(StringResolver.ResolveString(-1194203000));
         this.columnRangeFrom.Name = StringResolver.ResolveString(-1194111772);
         this.columnRangeFrom.DataPropertyName = StringResolver.ResolveString(-1194111772);
         this.columnRangeFrom.ReadOnly = true;
@@ -588,7 +588,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // columnRangeTo
         //
         this.columnRangeTo.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-        this.columnRangeTo.HeaderText = App.Translate.LngF(StringResolver.ResolveString(-1193953166));
+        this.columnRangeTo.HeaderText = tpv.Translate.LngF(StringResolver.ResolveString(-1193953166));
         this.columnRangeTo.Name = StringResolver.ResolveString(-1194111870);
         this.columnRangeTo.DataPropertyName = StringResolver.ResolveString(-1194111870);
         this.columnRangeTo.ReadOnly = true;
@@ -598,7 +598,7 @@ public sealed class ModuleDetailForm : frmBaseFiltered
         // extraColumn
         //
         this.extraColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
-        this.extraColumn.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1193966774), StringResolver.ResolveString(-1193966778));
+        this.extraColumn.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1193966774), StringResolver.ResolveString(-1193966778));
         this.extraColumn.Name = StringResolver.ResolveString(-1193943680);
         this.extraColumn.DataPropertyName = StringResolver.ResolveString(-1193943680);
         this.extraColumn.ReadOnly = true;

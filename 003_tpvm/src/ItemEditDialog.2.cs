@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using App;
+using tpv;
 using TpvControls;
 
 public sealed partial class ItemEditDialog : OperationForm
@@ -3649,7 +3649,7 @@ public sealed partial class ItemEditDialog : OperationForm
         this.okButton.Size = new System.Drawing.Size(101, 23);
         this.okButton.TabIndex = 12;
         this.okButton.Text = StringResolver.ResolveString(-1194231742);
-        this.okButton.Click += new System.EventHandler(this.__nfbe69776dd44f4b7d2a6c58a);
+        this.okButton.Click += new System.EventHandler(this.OnCloseClick);
         // 
         // cancelButton
         // 
@@ -3733,21 +3733,21 @@ public sealed partial class ItemEditDialog : OperationForm
             SixthCountUpDown.Minimum = new decimal(0);
             CurrentTypeId = 61;
 
-            if (App.AppSettings.App_ZarovnaniZal == 1)
+            if (tpv.AppSettings.App_ZarovnaniZal == 1)
             {
                 MainTabs.ZarovnaniTextu = TpvControls.TextAlign.CenterRight;
             }
             
             if (SelectedRow != null)
             {  
-                this.HeaderBar.Text = App.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245)); 
+                this.HeaderBar.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245)); 
             }
             this.Text = HeaderBar.Text;
             gradientLabel.Text = MainTabs.TabPages[MainTabs.SelectedIndex].Text;
             
             MainTabs.TabPages.Remove(layoutTab);
                                     
-            App.AdoSQLite Ado = new App.AdoSQLite();
+            tpv.AdoSQLite Ado = new tpv.AdoSQLite();
             Ado.SetQuery = StringResolver.ResolveString(-1194251257);
             Ado.AddParameter(StringResolver.ResolveString(-1194237257), 61);
             DataTable dt = Ado.ReturnDataTable();
@@ -3810,7 +3810,7 @@ public sealed partial class ItemEditDialog : OperationForm
                 printPictureE.Enabled = false; printPictureF.Enabled = false;
             }
 
-            Calculator.fvz(-1, 61, MainTabs);
+            Calculator.BuildTabs(-1, 61, MainTabs);
             AddCorrectionButtons(MainTabs);
             ApplyNumericDecimals(MainTabs);
             ConfigureOperationTemplates(MainTabs);
@@ -3818,8 +3818,8 @@ public sealed partial class ItemEditDialog : OperationForm
             if (SelectedRow != null)
             {
                 TabControlStyler.StyleTabControl(MainTabs);
-                __n44afecd95bce8c7a7e3f01f8(true);
-                if (Calculator.fvy > 0) Calculator.fwc(SelectedRow, StringResolver.ResolveString(-1194235112));
+                load_From_Link(true);
+                if (Calculator.ItemCount > 0) Calculator.FillTabFromRow(SelectedRow, StringResolver.ResolveString(-1194235112));
             }
             else
             {
@@ -3842,7 +3842,7 @@ public sealed partial class ItemEditDialog : OperationForm
             isUpdating = false;
 
             HookNumericBoxes();
-            App.Pismo.ZmenaPisma(this);
+            tpv.Pismo.ZmenaPisma(this);
                               
             LayoutHeaderTab(MainTabs, gradientLabel);
             this.cancelButton.Font = new Font(this.cancelButton.Font.FontFamily, this.cancelButton.Font.SizeInPoints, FontStyle.Bold);

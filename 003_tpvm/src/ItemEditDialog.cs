@@ -13,6 +13,7 @@ using OfficeOpenXml;
 /// </summary>
 public sealed partial class ItemEditDialog : OperationForm
 {
+    private bool isUpdating;
 
     #region Deklarace
 
@@ -185,9 +186,7 @@ public sealed partial class ItemEditDialog : OperationForm
 
     private TpvControls.MyGroupBoxMOD detailGroupC;
     private System.Windows.Forms.PictureBox detailPictureH;
-    private System.Windows.Forms.PictureBox detailPictureI;
     private System.Windows.Forms.PictureBox detailPictureJ;
-    public TpvControls.MyNumericUpDown detailInputE;
     public TpvControls.MyNumericUpDown ThirdCountUpDown;
 
     private System.Windows.Forms.Label detailLabel14;
@@ -347,7 +346,7 @@ public sealed partial class ItemEditDialog : OperationForm
         rowKey = key;
         // The header text is translated and then copied to the window caption, so both show the
         // same title.
-        this.HeaderBar.Text = App.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
+        this.HeaderBar.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
         this.Text = this.HeaderBar.Text;
         this.Icon = System.Drawing.Icon.FromHandle(((Bitmap)this.iconImages.Images[3]).GetHicon());
     }
@@ -404,7 +403,7 @@ public sealed partial class ItemEditDialog : OperationForm
     /// exception is logged and stops the rest of the filling. Fields set before the failure keep
     /// their new values, and the rest keep their defaults.
     /// </summary>
-    protected override void __n44afecd95bce8c7a7e3f01f8(bool refresh = true)
+    protected override void load_From_Link(bool refresh = true)
     {
         try
         {
@@ -438,13 +437,13 @@ public sealed partial class ItemEditDialog : OperationForm
                 // The XML in this cell is loaded into controls across MainTabs before extraInput
                 // and the check list are set. Those two are set afterwards, so they win over
                 // anything the XML set.
-                App.ValueHelpers.NactiZXML(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].FormattedValue.ToString(), MainTabs);
-                App.ValueHelpers.SetValueToNumericUpDown(extraInput, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.NactiZXML(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].FormattedValue.ToString(), MainTabs);
+                tpv.ValueHelpers.SetValueToNumericUpDown(extraInput, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
 
                 // The check list is touched only when the cell has text. An empty cell leaves the
                 // defaults checked instead of clearing them.
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(extraChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(extraChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
             else if (tabKey == StringResolver.ResolveString(-1194251341))
             {
@@ -468,7 +467,7 @@ public sealed partial class ItemEditDialog : OperationForm
                 TopLimitUpDown.Value = decimal.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194250918)].FormattedValue.ToString());
                 // This goes through the helper and NullSafeToString rather than a direct Parse, so
                 // a null cell does not throw at this point.
-                App.ValueHelpers.SetValueToNumericUpDown(PrimaryValueUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(PrimaryValueUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 NominalValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
 
                 // These direct Value.ToString calls throw on a null cell. The exception goes to
@@ -478,12 +477,12 @@ public sealed partial class ItemEditDialog : OperationForm
                 notesTextD.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
 
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(layoutChecksA, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(layoutChecksA, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
 
                 // The two range boxes use NullSafeToString, so empty cells are allowed here. Only
                 // this tab and the one at the fifth branch fill range boxes.
-                SecondRangeBox.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194230111)].Value);
-                FirstRangeBox.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194250775)].Value);
+                SecondRangeBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194230111)].Value);
+                FirstRangeBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194250775)].Value);
             }
             else if (tabKey == StringResolver.ResolveString(-1194251771))
             {
@@ -498,7 +497,7 @@ public sealed partial class ItemEditDialog : OperationForm
                 SecondSourceCombo.SelectedValue = SelectedRow.Cells[StringResolver.ResolveString(-1194250554)].Value.ToString();
 
                 SecondaryCountUpDown.Value = decimal.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194250918)].FormattedValue.ToString());
-                App.ValueHelpers.SetValueToNumericUpDown(SecondaryValueUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(SecondaryValueUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 SecondValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
 
                 // On this tab the first tolerance cell goes to LowerLimitTolerance and the second
@@ -509,7 +508,7 @@ public sealed partial class ItemEditDialog : OperationForm
                 notesTextE.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
 
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(layoutChecksB, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(layoutChecksB, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
             else if (tabKey == StringResolver.ResolveString(-1194251634))
             {
@@ -524,7 +523,7 @@ public sealed partial class ItemEditDialog : OperationForm
                 ThirdSourceCombo.SelectedValue = SelectedRow.Cells[StringResolver.ResolveString(-1194250554)].Value.ToString();
 
                 ThirdCountUpDown.Value = decimal.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194250918)].FormattedValue.ToString());
-                App.ValueHelpers.SetValueToNumericUpDown(TertiaryValueUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(TertiaryValueUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 ThirdValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
 
                 // This tab has only one tolerance box, so it reads only the first tolerance cell.
@@ -532,7 +531,7 @@ public sealed partial class ItemEditDialog : OperationForm
                 notesTextF.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
 
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(layoutChecksC, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(layoutChecksC, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
             else if (tabKey == StringResolver.ResolveString(-1194251944))
             {
@@ -547,7 +546,7 @@ public sealed partial class ItemEditDialog : OperationForm
                 FourthSourceCombo.SelectedValue = SelectedRow.Cells[StringResolver.ResolveString(-1194250554)].Value.ToString();
 
                 FourthCountUpDown.Value = decimal.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194250918)].FormattedValue.ToString());
-                App.ValueHelpers.SetValueToNumericUpDown(QuaternaryValueUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(QuaternaryValueUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 SixthValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
 
                 // On this tab the tolerance cells fill plain text boxes, plus a third cell,
@@ -558,7 +557,7 @@ public sealed partial class ItemEditDialog : OperationForm
                 notesTextG.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
 
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(layoutChecksD, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(layoutChecksD, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
             else if (tabKey == StringResolver.ResolveString(-1194243875))
             {
@@ -573,17 +572,17 @@ public sealed partial class ItemEditDialog : OperationForm
                 FifthSourceCombo.SelectedValue = SelectedRow.Cells[StringResolver.ResolveString(-1194250554)].Value.ToString();
 
                 FifthCountUpDown.Value = decimal.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194250918)].FormattedValue.ToString());
-                App.ValueHelpers.SetValueToNumericUpDown(QuinaryValueUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(QuinaryValueUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 EighthValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
 
                 SeventhValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230073)].Value.ToString();
                 notesTextH.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
 
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(layoutChecksE, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(layoutChecksE, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
 
-                ThirdRangeBox.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194230111)].Value);
-                FourthRangeBox.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194250775)].Value);
+                ThirdRangeBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194230111)].Value);
+                FourthRangeBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194250775)].Value);
             }
             else if (tabKey == StringResolver.ResolveString(-1194251795))
             {
@@ -598,7 +597,7 @@ public sealed partial class ItemEditDialog : OperationForm
                 SixthSourceCombo.SelectedValue = SelectedRow.Cells[StringResolver.ResolveString(-1194250554)].Value.ToString();
 
                 SixthCountUpDown.Value = decimal.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194250918)].FormattedValue.ToString());
-                App.ValueHelpers.SetValueToNumericUpDown(SeventhCountUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(SeventhCountUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
 
                 // The cell packs up to four groups separated by '/', and each group holds three
                 // fields separated by ';'. For example, "a;b;c/d;e;f" fills the first two groups:
@@ -647,13 +646,13 @@ public sealed partial class ItemEditDialog : OperationForm
                 printTextA.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
 
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(printChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(printChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
             else if (tabKey == StringResolver.ResolveString(-1194251880))
             {
                 // ScaleUpDown has to be set before the division below, because the stored cell
                 // value is divided by it.
-                App.ValueHelpers.SetValueToNumericUpDown(ScaleUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(ScaleUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
 
                 // The cell holds the scaled amount, and the box shows it per unit of scale. For
                 // example, a cell of 12 with a scale of 4 shows 3. This is double arithmetic, so a
@@ -672,7 +671,7 @@ public sealed partial class ItemEditDialog : OperationForm
         catch (System.Exception exc)
         {
             // Every failure above ends here. The dialog still opens, partly filled.
-            new App.ErrToLog(StringResolver.ResolveString(-1194249421), exc, this.Text, true, StringResolver.ResolveString(-1194234587));
+            new tpv.ErrToLog(StringResolver.ResolveString(-1194249421), exc, this.Text, true, StringResolver.ResolveString(-1194234587));
         }
     }
 
@@ -688,7 +687,7 @@ public sealed partial class ItemEditDialog : OperationForm
 
         // The calculation check is consulted only when fvy is positive. Because && short-circuits,
         // fwb is not called at all otherwise. A false result keeps the dialog open.
-        if (this.Calculator.fvy > 0 && !this.Calculator.fwb())
+        if (this.Calculator.ItemCount > 0 && !this.Calculator.ValidateCurrentTab())
             return;
 
         // DialogResult is set before Close, so the caller of ShowDialog receives OK. Closing by

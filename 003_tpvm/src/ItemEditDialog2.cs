@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using PresentationControls;
-using App;
+using tpv;
 using TpvControls;
 
 //========================================zboží==================================
@@ -109,7 +109,7 @@ public sealed class ItemEditDialog2 : OperationForm
     /// <summary>
     /// Copies the selected row into the tab that matches its type.
     /// </summary>
-    protected override void __n44afecd95bce8c7a7e3f01f8(bool odted = true)
+    protected override void load_From_Link(bool odted = true)
     {
         string hledani = SelectedRow.Cells[StringResolver.ResolveString(-1194198569)].Value.ToString();
         // The tab is picked by matching its Tag against the row's type cell. If no tab matches,
@@ -169,7 +169,7 @@ public sealed class ItemEditDialog2 : OperationForm
         }
         // The extra calculator check runs only when fvy is positive. If it fails, the dialog stays
         // open.
-        if (Calculator.fvy > 0 && !Calculator.fwb())
+        if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab())
         {
             return;
         }
@@ -310,7 +310,7 @@ public sealed class ItemEditDialog2 : OperationForm
             int checkBoxAbc = ValueHelpers.SelectedRow(count.DataGrid);
             SelectedRow = count.DataGrid.Rows[checkBoxAbc];
             // Refills the form from the row picked in the list, as when opening an existing entry.
-            __n44afecd95bce8c7a7e3f01f8(true);
+            load_From_Link(true);
         }
     }
     void btnRedoUndoClick(object sender, EventArgs e)
@@ -480,7 +480,7 @@ public sealed class ItemEditDialog2 : OperationForm
         this.btStorno.Size = new System.Drawing.Size(101, 23);
         this.btStorno.TabIndex = 8;
         this.btStorno.Text = StringResolver.ResolveString(-1194231742);
-        this.btStorno.Click += new System.EventHandler(this.__nfbe69776dd44f4b7d2a6c58a);
+        this.btStorno.Click += new System.EventHandler(this.OnCloseClick);
         // 
         // imageList1
         // 
@@ -1247,7 +1247,7 @@ public sealed class ItemEditDialog2 : OperationForm
           this.CalcComboBox.DisplayMember = StringResolver.ResolveString(-1194251087);
           this.CalcComboBox.DataSource = dataTable1;
 
-          Calculator.fvz(-1, 43, MainTabControl);
+          Calculator.BuildTabs(-1, 43, MainTabControl);
           AddCorrectionButtons(MainTabControl);
           ApplyNumericDecimals(MainTabControl);
           ConfigureOperationTemplates(MainTabControl);
@@ -1256,10 +1256,10 @@ public sealed class ItemEditDialog2 : OperationForm
           {
               TabControlStyler.StyleTabControl(MainTabControl);
 
-              __n44afecd95bce8c7a7e3f01f8(true);
-              if (Calculator.fvy > 0)
+              load_From_Link(true);
+              if (Calculator.ItemCount > 0)
               {
-                  Calculator.fwc(SelectedRow, StringResolver.ResolveString(-1194198569));
+                  Calculator.FillTabFromRow(SelectedRow, StringResolver.ResolveString(-1194198569));
               }
           }
           else

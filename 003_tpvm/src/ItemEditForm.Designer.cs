@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using PresentationControls;
-using App;
+using tpv;
 using TpvControls;
 
 public sealed partial class ItemEditForm : OperationForm
@@ -199,20 +199,20 @@ public sealed partial class ItemEditForm : OperationForm
         this.countUpDown2.BeginInit();
         this.generalTab.SuspendLayout();
         this.reportExtraUpDown.BeginInit();
-        this.warningIcon.BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.warningIcon)).BeginInit();
         this.counterUpDown.BeginInit();
         this.dimensionsTab.SuspendLayout();
         this.reportExtraUpDown2.BeginInit();
-        this.infoIcon.BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.infoIcon)).BeginInit();
         this.widthUpDown.BeginInit();
         this.spacingTab.SuspendLayout();
-        this.errorIcon.BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.errorIcon)).BeginInit();
         this.heightUpDown.BeginInit();
         this.marginTab.SuspendLayout();
-        this.statusIcon.BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.statusIcon)).BeginInit();
         this.depthUpDown.BeginInit();
         this.limitsTab.SuspendLayout();
-        this.okIcon.BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.okIcon)).BeginInit();
         this.reportDecimalUpDown.BeginInit();
         this.countUpDown.BeginInit();
         this.detailsTab.SuspendLayout();
@@ -221,7 +221,7 @@ public sealed partial class ItemEditForm : OperationForm
         this.multiplierUpDown.BeginInit();
         this.extrasTab.SuspendLayout();
         this.extraCountUpDown.BeginInit();
-        this.errorProvider.BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
         base.SuspendLayout();
         this.HeaderBar.Size = new System.Drawing.Size(659, 0x22);
         this.InfoLabel.Location = new System.Drawing.Point(0xe2, 0x22);
@@ -2257,7 +2257,7 @@ public sealed partial class ItemEditForm : OperationForm
         this.browseButton.Size = new System.Drawing.Size(0x65, 0x17);
         this.browseButton.TabIndex = 12;
         this.browseButton.Text = StringResolver.ResolveString(-1194231742);
-        this.browseButton.Click += new EventHandler(this.OnCancelClick);
+        this.browseButton.Click += new EventHandler(this.OnCloseClick);
         this.cancelButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
         this.cancelButton.BackColor = Color.Gainsboro;
         this.cancelButton.Font = new System.Drawing.Font(StringResolver.ResolveString(-1194236069), 8.25f, FontStyle.Bold, GraphicsUnit.Point, 0xee);
@@ -2318,20 +2318,20 @@ public sealed partial class ItemEditForm : OperationForm
         this.Text = StringResolver.ResolveString(-1194261225);
         base.Load += delegate (object sender, EventArgs e) {
             this.CurrentTypeId = 12;
-            if (App.AppSettings.App_ZarovnaniZal == 1)
+            if (tpv.AppSettings.App_ZarovnaniZal == 1)
             {
                 this.mainTabs.ZarovnaniTextu = TextAlign.Right;
             }
             if (this.SelectedRow != null)
             {
-                this.HeaderBar.Text = App.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
+                this.HeaderBar.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
             }
             this.Text = this.HeaderBar.Text;
             this.reportExtraUpDown2.Minimum = 0M;
             this.reportExtraUpDown.Minimum = 0M;
             this.gradientLabel.Text = this.mainTabs.TabPages[this.mainTabs.SelectedIndex].Text;
             AdoSQLite sqLite = new AdoSQLite();
-            sqLite.SetQuery = (StringResolver.ResolveString(-1194272856) + App.Translate.LngM(StringResolver.ResolveString(-1194273213), StringResolver.ResolveString(-1194273160))) + StringResolver.ResolveString(-1194138714);
+            sqLite.SetQuery = (StringResolver.ResolveString(-1194272856) + tpv.Translate.LngM(StringResolver.ResolveString(-1194273213), StringResolver.ResolveString(-1194273160))) + StringResolver.ResolveString(-1194138714);
             sqLite.AddParameter(StringResolver.ResolveString(-1194250027), this.editMode);
             DataSet set = sqLite.ReturnDataSet();
             DataTable table = set.Tables[0];
@@ -2374,7 +2374,7 @@ public sealed partial class ItemEditForm : OperationForm
             this.detailsNameBox.Text = this.itemKey;
             this.lengthValueBox.Text = this.itemKey;
             this.maxLimit = double.Parse(set.Tables[1].Rows[0][0].ToString());
-            string limitHint = string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194218245), StringResolver.ResolveString(-1194190487)), this.maxLimit.ToString());
+            string limitHint = string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194218245), StringResolver.ResolveString(-1194190487)), this.maxLimit.ToString());
             this.hintTip.SetToolTip(this.nameBox, limitHint);
             this.hintTip.SetToolTip(this.heightValueBox, limitHint);
             this.hintTip.SetToolTip(this.thicknessValueBox, limitHint);
@@ -2391,17 +2391,17 @@ public sealed partial class ItemEditForm : OperationForm
             this.layerTypeCombo.ValueMember = StringResolver.ResolveString(-1194237917);
             this.layerTypeCombo.DisplayMember = StringResolver.ResolveString(-1194251087);
             this.layerTypeCombo.DataSource = table2;
-            Calculator.Initialize(-1, this.CurrentTypeId, this.mainTabs);
+            Calculator.BuildTabs(-1, this.CurrentTypeId, this.mainTabs);
             AddCorrectionButtons(this.mainTabs);
             ApplyNumericDecimals(this.mainTabs);
             ConfigureOperationTemplates(this.mainTabs);
             if (this.SelectedRow != null)
             {
                 TabControlStyler.StyleTabControl(this.mainTabs);
-                ApplyEditState(true);
-                if (Calculator.LoadedCount > 0)
+                load_From_Link(true);
+                if (Calculator.ItemCount > 0)
                 {
-                    Calculator.LoadRow(this.SelectedRow, StringResolver.ResolveString(-1194198569));
+                    Calculator.FillTabFromRow(this.SelectedRow, StringResolver.ResolveString(-1194198569));
                 }
             }
             else
@@ -2454,24 +2454,24 @@ public sealed partial class ItemEditForm : OperationForm
         this.generalTab.ResumeLayout(false);
         this.generalTab.PerformLayout();
         this.reportExtraUpDown.EndInit();
-        this.warningIcon.EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.warningIcon)).EndInit();
         this.counterUpDown.EndInit();
         this.dimensionsTab.ResumeLayout(false);
         this.dimensionsTab.PerformLayout();
         this.reportExtraUpDown2.EndInit();
-        this.infoIcon.EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.infoIcon)).EndInit();
         this.widthUpDown.EndInit();
         this.spacingTab.ResumeLayout(false);
         this.spacingTab.PerformLayout();
-        this.errorIcon.EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.errorIcon)).EndInit();
         this.heightUpDown.EndInit();
         this.marginTab.ResumeLayout(false);
         this.marginTab.PerformLayout();
-        this.statusIcon.EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.statusIcon)).EndInit();
         this.depthUpDown.EndInit();
         this.limitsTab.ResumeLayout(false);
         this.limitsTab.PerformLayout();
-        this.okIcon.EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.okIcon)).EndInit();
         this.reportDecimalUpDown.EndInit();
         this.countUpDown.EndInit();
         this.detailsTab.ResumeLayout(false);
@@ -2483,7 +2483,7 @@ public sealed partial class ItemEditForm : OperationForm
         this.extrasTab.ResumeLayout(false);
         this.extrasTab.PerformLayout();
         this.extraCountUpDown.EndInit();
-        this.errorProvider.EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
         base.ResumeLayout(false);
         base.PerformLayout();
     }

@@ -216,7 +216,7 @@ public sealed partial class ItemEditForm : OperationForm
         isNew = newItem;
         itemKey = sqlIns;
         editMode = mode;
-        HeaderBar.Text = App.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
+        HeaderBar.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
         this.Text = HeaderBar.Text;
         this.Icon = System.Drawing.Icon.FromHandle(((System.Drawing.Bitmap)iconList.Images[3]).GetHicon());
     }
@@ -234,7 +234,7 @@ public sealed partial class ItemEditForm : OperationForm
     /// Fills the dialog from SelectedRow. It needs SelectedRow, so it only works with the
     /// constructor that takes a row.
     /// </summary>
-    protected override void rUpdateForm(bool vyp = true)
+    protected override void load_From_Link(bool vyp = true)
     {
         try
         {
@@ -262,13 +262,13 @@ public sealed partial class ItemEditForm : OperationForm
             {
                 // This kind also restores control values from the serialized text in this cell
                 // across all of mainTabs, and then sets the count and name on top of them.
-                App.ValueHelpers.NactiZXML(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].FormattedValue.ToString(), mainTabs);
-                App.ValueHelpers.SetValueToNumericUpDown(layerCountUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
-                layerNameBox.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].Value);
+                tpv.ValueHelpers.NactiZXML(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].FormattedValue.ToString(), mainTabs);
+                tpv.ValueHelpers.SetValueToNumericUpDown(layerCountUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                layerNameBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].Value);
                 // The check list is only applied when the cell has text, so an empty value leaves
                 // every item unchecked rather than passing an empty list on.
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(layerChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(layerChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
             else if (akcio == StringResolver.ResolveString(-1194251341))
             {
@@ -276,7 +276,7 @@ public sealed partial class ItemEditForm : OperationForm
                 // string. Anything else makes int.Parse throw, and the controls after it in this
                 // branch stay unfilled.
                 toleranceTypeCombo.SelectedValue = int.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194270991)].Value.ToString());
-                App.ValueHelpers.SetValueToNumericUpDown(counterUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(counterUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 nameBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
                 maxTolerance.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230073)].Value.ToString();
                 lowerToleranceBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230025)].Value.ToString();
@@ -287,16 +287,16 @@ public sealed partial class ItemEditForm : OperationForm
                 reportPrintCheck.Checked = bool.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194242057)].FormattedValue.ToString());
                 detailCheckBox.Checked = bool.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194242164)].FormattedValue.ToString());
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListB, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListB, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
                 // IsInteger2 is given 0 as its fallback, so a missing or non-integer cell shows 0
                 // rather than throwing.
-                reportExtraUpDown.Value = (decimal)App.ValueHelpers.IsInteger2(SelectedRow.Cells[StringResolver.ResolveString(-1194287073)].Value, 0, true);
-                optionalValueBox.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194287089)].Value);
+                reportExtraUpDown.Value = (decimal)tpv.ValueHelpers.IsInteger2(SelectedRow.Cells[StringResolver.ResolveString(-1194287073)].Value, 0, true);
+                optionalValueBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194287089)].Value);
             }
             else if (akcio == StringResolver.ResolveString(-1194251771))
             {
                 secondaryTypeCombo.SelectedValue = int.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194270991)].Value.ToString());
-                App.ValueHelpers.SetValueToNumericUpDown(widthUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(widthUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 heightValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
                 minToleranceBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230073)].Value.ToString();
                 maxToleranceBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230025)].Value.ToString();
@@ -305,59 +305,59 @@ public sealed partial class ItemEditForm : OperationForm
                 reportGroupCheck.Checked = bool.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194242057)].FormattedValue.ToString());
                 reportSortCheck.Checked = bool.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194242164)].FormattedValue.ToString());
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListC, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
-                reportExtraUpDown2.Value = (decimal)App.ValueHelpers.IsInteger2(SelectedRow.Cells[StringResolver.ResolveString(-1194287073)].Value, 0, true);
-                reportExtraBox2.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194287089)].Value);
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListC, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                reportExtraUpDown2.Value = (decimal)tpv.ValueHelpers.IsInteger2(SelectedRow.Cells[StringResolver.ResolveString(-1194287073)].Value, 0, true);
+                reportExtraBox2.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194287089)].Value);
             }
             else if (akcio == StringResolver.ResolveString(-1194251634))
             {
                 thicknessTypeCombo.SelectedValue = int.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194270991)].Value.ToString());
-                App.ValueHelpers.SetValueToNumericUpDown(heightUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(heightUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 thicknessValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
                 clearanceBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230073)].Value.ToString();
                 gradientRangeBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListD, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListD, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
             else if (akcio == StringResolver.ResolveString(-1194251944))
             {
                 depthTypeCombo.SelectedValue = int.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194270991)].Value.ToString());
-                App.ValueHelpers.SetValueToNumericUpDown(depthUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(depthUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 depthValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
                 fourthMaxBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230073)].Value.ToString();
                 fourthValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230025)].Value.ToString();
                 extraNoteBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230125)].Value.ToString();
                 gradientStepBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListE, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListE, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
             else if (akcio == StringResolver.ResolveString(-1194243875))
             {
                 fifthTypeCombo.SelectedValue = int.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194270991)].Value.ToString());
-                App.ValueHelpers.SetValueToNumericUpDown(countUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(countUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 fifthNameBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
                 fifthValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230073)].Value.ToString();
                 gradientOffsetBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
                 // This kind reads the same column as a decimal-places count with a fallback of 1,
                 // not 0 as the other kinds use. The value is turned to a string first so a null
                 // cell reaches the fallback.
-                reportDecimalUpDown.Value = (decimal)App.ValueHelpers.IsInteger2((object)App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194230125)].Value), 1, true);
+                reportDecimalUpDown.Value = (decimal)tpv.ValueHelpers.IsInteger2((object)tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194230125)].Value), 1, true);
                 reportHeaderCheck.Checked = bool.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194242057)].FormattedValue.ToString());
                 reportTotalCheck.Checked = bool.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194242164)].FormattedValue.ToString());
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListF, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
-                primaryExtraBox.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194287073)].Value);
-                reportMinTolerance.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194287089)].Value);
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListF, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                primaryExtraBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194287073)].Value);
+                reportMinTolerance.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194287089)].Value);
             }
             else if (akcio == StringResolver.ResolveString(-1194319859))
             {
-                App.ValueHelpers.SetValueToNumericUpDown(countUpDown2, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(countUpDown2, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 summaryNoteBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
                 summaryMaxBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230073)].Value.ToString();
                 summaryValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230025)].Value.ToString();
                 gradientBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListA, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListA, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
             else if (akcio == StringResolver.ResolveString(-1194271568))
             {
@@ -368,29 +368,29 @@ public sealed partial class ItemEditForm : OperationForm
                 detailsNameBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
                 reportValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(detailsChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(detailsChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
             else if (akcio == StringResolver.ResolveString(-1194272521))
             {
-                App.ValueHelpers.SetValueToNumericUpDown(multiplierUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(multiplierUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 lengthValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
                 finalNoteBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194230073)].Value.ToString();
                 reportMaxBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox(reportChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(reportChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
             else if (akcio == StringResolver.ResolveString(-1194251880))
             {
-                App.ValueHelpers.SetValueToNumericUpDown(extraCountUpDown, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+                tpv.ValueHelpers.SetValueToNumericUpDown(extraCountUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 // The stored cell holds a total for the whole line, so the box shows the value per
                 // piece: the total divided by the count just placed in extraCountUpDown. For
                 // example, a stored 12 with a count of 4 shows 3. The count must be set on the
                 // line above before this division runs, or it divides by the control's old value.
-                double unitValue = App.ValueHelpers.IsDouble2(SelectedRow.Cells[StringResolver.ResolveString(-1194250870)].Value, 0d, false) / (double)extraCountUpDown.Value;
+                double unitValue = tpv.ValueHelpers.IsDouble2(SelectedRow.Cells[StringResolver.ResolveString(-1194250870)].Value, 0d, false) / (double)extraCountUpDown.Value;
                 extraSecondBox.Text = unitValue.ToString();
-                commentBox.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194250828)].Value);
-                extraThirdBox.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194256830)].Value);
-                extraFirstBox.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].Value);
+                commentBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194250828)].Value);
+                extraThirdBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194256830)].Value);
+                extraFirstBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].Value);
             }
         }
         catch (Exception ex)
@@ -398,7 +398,7 @@ public sealed partial class ItemEditForm : OperationForm
             // Any failure while filling is logged here and not rethrown. The dialog still opens,
             // with the controls that were set before the failing line already filled and the rest
             // left at their defaults.
-            new App.ErrToLog(ex, this.Text, true, StringResolver.ResolveString(-1194234587));
+            new tpv.ErrToLog(ex, this.Text, true, StringResolver.ResolveString(-1194234587));
         }
     }
 
@@ -412,7 +412,7 @@ public sealed partial class ItemEditForm : OperationForm
 
         // The line is only saved when a menu item is selected. If the save reports failure, the
         // dialog stays open so the input is not lost.
-        if (Calculator.rMenuItemId > 0 && !Calculator.rUpdateRow())
+        if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab())
         {
             return;
         }

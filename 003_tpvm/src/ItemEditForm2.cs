@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
-using App;
+using tpv;
 
 /// <summary>
 /// Dialog that edits one cost item of a coefficient set. Each tab page carries a Tag ("mat",
@@ -155,7 +155,7 @@ public sealed class ItemEditForm2 : OperationForm {
     /// Constructor for a new item. The coefficient set must be supplied before Load runs, because
     /// Load reads its id and typ to build the lists on the external-supply tab.
     /// </summary>
-    public ItemEditForm2(int index, int typeId, App.promAkoef coefficients) {
+    public ItemEditForm2(int index, int typeId, tpv.promAkoef coefficients) {
         this.InitializeComponent();
         this.CoefficientSet = coefficients;
         this.CurrentTypeId = typeId;
@@ -169,13 +169,13 @@ public sealed class ItemEditForm2 : OperationForm {
     /// Constructor for editing an existing grid row. The header text is set here and set again in
     /// Load, because Load runs later and rewrites Text from the header.
     /// </summary>
-    public ItemEditForm2(DataGridViewRow row, int index, int typeId, App.promAkoef coefficients) {
+    public ItemEditForm2(DataGridViewRow row, int index, int typeId, tpv.promAkoef coefficients) {
         this.InitializeComponent();
         this.SelectedRow = row;
         this.CoefficientSet = coefficients;
         this.CurrentTypeId = typeId;
         this.sourceIndex = index;
-        this.HeaderBar.Text = App.Translate.LngM("Editace slevového koeficientu", "frmPromAkoef1");
+        this.HeaderBar.Text = tpv.Translate.LngM("Editace slevového koeficientu", "frmPromAkoef1");
         this.Text = this.HeaderBar.Text;
         this.Icon = System.Drawing.Icon.FromHandle(((System.Drawing.Bitmap)this.ImageListMain.Images[3]).GetHicon());
     }
@@ -185,7 +185,7 @@ public sealed class ItemEditForm2 : OperationForm {
     /// "typ" cell, then copies that type's cells into the tab's controls. If no tab matches, the
     /// selection is left unchanged, and a row type with no branch below changes no values.
     /// </summary>
-    protected override void __n44afecd95bce8c7a7e3f01f8(bool refresh = true) {
+    protected override void load_From_Link(bool refresh = true) {
         string rowType = this.SelectedRow.Cells["typ"].Value.ToString();
         for (int i = 0; i < this.TabMain.TabPages.Count; i++) {
             if (this.TabMain.TabPages[i].Tag.ToString() == rowType) {
@@ -208,7 +208,7 @@ public sealed class ItemEditForm2 : OperationForm {
             // The serial-number checklist is only touched when the cell has text. An empty cell
             // leaves whatever is already checked.
             if (this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString() != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.ChkComboA, this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString());
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.ChkComboA, this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString());
             }
         } else if (rowType == "prace") {
             // int.Parse throws on an empty or non-numeric "idkod", so rows of this type must
@@ -218,7 +218,7 @@ public sealed class ItemEditForm2 : OperationForm {
             this.TxtAmount.Text = this.SelectedRow.Cells["cena"].FormattedValue.ToString();
             this.TxtSpecification.Text = this.SelectedRow.Cells["popis"].FormattedValue.ToString();
             if (this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString() != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.ChkComboB, this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString());
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.ChkComboB, this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString());
             }
             // A missing or non-integer "pomjj" value falls back to index 0, the first entry of
             // CmbTypeKind.
@@ -237,7 +237,7 @@ public sealed class ItemEditForm2 : OperationForm {
             this.NudHeight.Value = decimal.Parse(this.SelectedRow.Cells["pomm1"].FormattedValue.ToString());
             this.NudDepth.Value = decimal.Parse(this.SelectedRow.Cells["pomm2"].FormattedValue.ToString());
             if (this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString() != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.ChkComboC, this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString());
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.ChkComboC, this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString());
             }
             this.CmbSource2.SelectedValue = ValueHelpers.IsInteger2(this.SelectedRow.Cells["idcis"].Value, -1, true);
         } else if (rowType == "ostatni") {
@@ -247,7 +247,7 @@ public sealed class ItemEditForm2 : OperationForm {
             this.TxtTare.Text = this.SelectedRow.Cells["pomjj"].FormattedValue.ToString();
             this.TxtWeightNote.Text = this.SelectedRow.Cells["popis"].FormattedValue.ToString();
             if (this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString() != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.ChkComboD, this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString());
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.ChkComboD, this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString());
             }
             this.CmbFormat.SelectedValue = ValueHelpers.IsInteger2(this.SelectedRow.Cells["idcis"].Value, -1, true);
         } else if (rowType == "externi") {
@@ -279,7 +279,7 @@ public sealed class ItemEditForm2 : OperationForm {
                 this.CmbPrimary.SelectedValue = this.SelectedRow.Cells["idjedn"].FormattedValue.ToString();
             }
             if (this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString() != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.ChkComboE, this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString());
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.ChkComboE, this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString());
             }
         } else if (rowType == "konstrukter") {
             // Events are suppressed while the layout and the text are loaded, so that partial
@@ -305,7 +305,7 @@ public sealed class ItemEditForm2 : OperationForm {
             this.TxtComment.Text = this.SelectedRow.Cells["mnozstvi"].FormattedValue.ToString();
             this.TxtExtra.Text = this.SelectedRow.Cells["popis"].FormattedValue.ToString();
             if (this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString() != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.ChkComboF, this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString());
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.ChkComboF, this.SelectedRow.Cells["VzorkyCislaOper"].FormattedValue.ToString());
             }
         } else if (rowType == "th") {
             ValueHelpers.SetValueToNumericUpDown(this.NudQuantity, ValueHelpers.NullSafeToString(this.SelectedRow.Cells["pocet"].Value));
@@ -328,7 +328,7 @@ public sealed class ItemEditForm2 : OperationForm {
         if (!this.ValidateInput()) {
             return;
         }
-        if (this.Calculator.fvy > 0 && !this.Calculator.fwb()) {
+        if (this.Calculator.ItemCount > 0 && !this.Calculator.ValidateCurrentTab()) {
             return;
         }
         this.DialogResult = DialogResult.OK;
@@ -347,32 +347,32 @@ public sealed class ItemEditForm2 : OperationForm {
         this.ErrorProviderMain.Clear();
         if (tabTag == "mat") {
             if (this.CmbItem.SelectedIndex == -1) {
-                this.ErrorProviderMain.SetError(this.CmbItem, App.Translate.LngM("Vyberte materiál!", "Err305"));
+                this.ErrorProviderMain.SetError(this.CmbItem, tpv.Translate.LngM("Vyberte materiál!", "Err305"));
                 errors++;
             }
             decimal amount = this.NudAmount.Value;
             if (!ValueHelpers.IsDouble(amount.ToString())) {
-                this.ErrorProviderMain.SetError(this.NudAmount, App.Translate.LngM("Neplatná hodnota v počtu!", "Err307"));
+                this.ErrorProviderMain.SetError(this.NudAmount, tpv.Translate.LngM("Neplatná hodnota v počtu!", "Err307"));
                 errors++;
             }
             if (!ValueHelpers.IsDouble(this.TxtName.Text)) {
-                this.ErrorProviderMain.SetError(this.TxtName, App.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
+                this.ErrorProviderMain.SetError(this.TxtName, tpv.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
                 errors++;
             }
         } else if (tabTag == "prace") {
             if (this.CmbUnit.SelectedIndex == -1) {
-                this.ErrorProviderMain.SetError(this.CmbUnit, App.Translate.LngM("Vyberte materiál!", "Err305"));
+                this.ErrorProviderMain.SetError(this.CmbUnit, tpv.Translate.LngM("Vyberte materiál!", "Err305"));
                 errors++;
             }
             if (!ValueHelpers.IsDouble(this.TxtAmount.Text)) {
-                this.ErrorProviderMain.SetError(this.TxtAmount, App.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
+                this.ErrorProviderMain.SetError(this.TxtAmount, tpv.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
                 errors++;
             }
 
             // The price ceiling is read only when the basic fields parsed. It is the highest
             // "hodnota" in price list 8 for the selected work code.
             if (errors == 0) {
-                var db = new App.AdoSQLite();
+                var db = new tpv.AdoSQLite();
                 db.SetQuery = "select max(hodnota) from SkladCeniky where skladid=8 and mater=(select idmat from PpmMaterial where mat=@mat)";
                 db.AddParameter("@mat", this.CmbUnit.SelectedValue);
                 // double.Parse throws if the lookup returns no usable value, for example when no
@@ -387,75 +387,75 @@ public sealed class ItemEditForm2 : OperationForm {
                 }
                 // Exceeding the ceiling fails at once and shows the ceiling in the message.
                 if (price > maxPrice) {
-                    this.ErrorProviderMain.SetError(this.TxtAmount, string.Format(App.Translate.LngM("Stroj je levnější na trhu! (cena {0}?)", "Err1079"), maxPrice.ToString()));
+                    this.ErrorProviderMain.SetError(this.TxtAmount, string.Format(tpv.Translate.LngM("Stroj je levnější na trhu! (cena {0}?)", "Err1079"), maxPrice.ToString()));
                     return false;
                 }
                 return true;
             }
         } else if (tabTag == "stroje") {
             if (!ValueHelpers.IsDouble(this.TxtWidthText.Text)) {
-                this.ErrorProviderMain.SetError(this.TxtWidthText, App.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
+                this.ErrorProviderMain.SetError(this.TxtWidthText, tpv.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
                 errors++;
             }
 
             if (errors == 0) {
-                var db = new App.AdoSQLite();
+                var db = new tpv.AdoSQLite();
                 db.SetQuery = "select max(hodnota) from SkladCeniky where skladid=9 and mater=(select idmat from PpmMaterial where mat=@mat)";
                 double maxPrice = double.Parse(db.ReturnOneValue());
                 // The machine check compares a per-unit price, which is the entered value divided
                 // by the count.
                 if (double.Parse(this.TxtWidthText.Text) / double.Parse(this.NudWidth.Value.ToString()) > maxPrice) {
-                    this.ErrorProviderMain.SetError(this.TxtWidthText, string.Format(App.Translate.LngM("Stroj je levnější na trhu! (cena {0}?)", "Err1079"), maxPrice.ToString()));
+                    this.ErrorProviderMain.SetError(this.TxtWidthText, string.Format(tpv.Translate.LngM("Stroj je levnější na trhu! (cena {0}?)", "Err1079"), maxPrice.ToString()));
                     return false;
                 }
                 return true;
             }
         } else if (tabTag == "ostatni") {
             if (!ValueHelpers.IsDouble(this.TxtGross.Text)) {
-                this.ErrorProviderMain.SetError(this.TxtGross, App.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
+                this.ErrorProviderMain.SetError(this.TxtGross, tpv.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
                 errors++;
             }
             if (!ValueHelpers.IsDouble(this.TxtNet.Text)) {
-                this.ErrorProviderMain.SetError(this.TxtNet, App.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
+                this.ErrorProviderMain.SetError(this.TxtNet, tpv.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
                 errors++;
             }
             if (!ValueHelpers.IsDouble(this.TxtTare.Text)) {
-                this.ErrorProviderMain.SetError(this.TxtTare, App.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
+                this.ErrorProviderMain.SetError(this.TxtTare, tpv.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
                 errors++;
             }
 
             if (errors == 0) {
-                var db = new App.AdoSQLite();
+                var db = new tpv.AdoSQLite();
                 db.SetQuery = "select max(hodnota) from SkladCeniky where skladid=9 and mater=(select idmat from PpmMaterial where mat=@mat)";
                 double maxPrice = double.Parse(db.ReturnOneValue());
                 // The other-costs check compares the entered value directly, with no division.
                 if (double.Parse(this.TxtGross.Text) > maxPrice) {
-                    this.ErrorProviderMain.SetError(this.TxtGross, string.Format(App.Translate.LngM("Stroj je levnější na trhu! (cena {0}?)", "Err1079"), maxPrice.ToString()));
+                    this.ErrorProviderMain.SetError(this.TxtGross, string.Format(tpv.Translate.LngM("Stroj je levnější na trhu! (cena {0}?)", "Err1079"), maxPrice.ToString()));
                     return false;
                 }
                 return true;
             }
         } else if (tabTag == "externi") {
             if (this.CmbMaterial.SelectedIndex == -1) {
-                this.ErrorProviderMain.SetError(this.CmbMaterial, App.Translate.LngM("Vyberte přídavný prvek!", "Err290"));
+                this.ErrorProviderMain.SetError(this.CmbMaterial, tpv.Translate.LngM("Vyberte přídavný prvek!", "Err290"));
                 errors++;
             }
             // The unit combos are only required while enabled. Load disables a combo when its
             // lookup table is empty.
             if (this.CmbPrimary.Enabled) {
                 if (this.CmbPrimary.SelectedIndex == -1) {
-                    this.ErrorProviderMain.SetError(this.CmbPrimary, App.Translate.LngM("Vyberte jednotku náhradní, nebo nepoužít náhradní během výpočtu", "Err1075"));
+                    this.ErrorProviderMain.SetError(this.CmbPrimary, tpv.Translate.LngM("Vyberte jednotku náhradní, nebo nepoužít náhradní během výpočtu", "Err1075"));
                     errors++;
                 }
             }
             if (this.CmbSecondary.Enabled) {
                 if (this.CmbSecondary.SelectedIndex == -1) {
-                    this.ErrorProviderMain.SetError(this.CmbSecondary, App.Translate.LngM("Vyberte jednotku náhradní, nebo nepoužít náhradní během výpočtu", "Err1075"));
+                    this.ErrorProviderMain.SetError(this.CmbSecondary, tpv.Translate.LngM("Vyberte jednotku náhradní, nebo nepoužít náhradní během výpočtu", "Err1075"));
                     errors++;
                 }
             }
             if (!ValueHelpers.IsDouble(this.TxtUnitPrice.Text)) {
-                this.ErrorProviderMain.SetError(this.TxtUnitPrice, App.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
+                this.ErrorProviderMain.SetError(this.TxtUnitPrice, tpv.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
                 errors++;
             }
         } else if (tabTag == "konstrukter") {
@@ -466,34 +466,34 @@ public sealed class ItemEditForm2 : OperationForm {
             }
         } else if (tabTag == "rezijni") {
             if (this.CmbCategory.SelectedIndex == -1) {
-                this.ErrorProviderMain.SetError(this.CmbCategory, App.Translate.LngM("Vyberte režijní položku!", "Err291"));
+                this.ErrorProviderMain.SetError(this.CmbCategory, tpv.Translate.LngM("Vyberte režijní položku!", "Err291"));
                 errors++;
             }
             if (this.CmbDetail.SelectedIndex == -1) {
-                this.ErrorProviderMain.SetError(this.CmbDetail, App.Translate.LngM("Vyberte jednotku!", "Err286"));
+                this.ErrorProviderMain.SetError(this.CmbDetail, tpv.Translate.LngM("Vyberte jednotku!", "Err286"));
                 errors++;
             }
             if (!ValueHelpers.IsDouble(this.TxtComment.Text)) {
-                this.ErrorProviderMain.SetError(this.TxtComment, App.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
+                this.ErrorProviderMain.SetError(this.TxtComment, tpv.Translate.LngM("Chybný formát desetinného čísla!", "Err300"));
                 errors++;
             }
         } else if (tabTag == "th") {
             if (!ValueHelpers.IsDouble(this.NudQuantity.Value.ToString())) {
-                this.ErrorProviderMain.SetError(this.NudQuantity, App.Translate.LngM("Neplatná hodnota v počtu!", "Err307"));
+                this.ErrorProviderMain.SetError(this.NudQuantity, tpv.Translate.LngM("Neplatná hodnota v počtu!", "Err307"));
                 errors++;
             }
             // Ratio and limit may each be blank, but when they are filled they must be numbers.
             if (this.TxtRatio.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(this.TxtRatio.Text)) {
-                this.ErrorProviderMain.SetError(this.TxtRatio, App.Translate.LngM("Zadaný textový řetězec nelze převést na číslo", "Err706"));
+                this.ErrorProviderMain.SetError(this.TxtRatio, tpv.Translate.LngM("Zadaný textový řetězec nelze převést na číslo", "Err706"));
                 errors++;
             }
             if (this.TxtLimit.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(this.TxtLimit.Text)) {
-                this.ErrorProviderMain.SetError(this.TxtLimit, App.Translate.LngM("Zadaný textový řetězec nelze převést na číslo", "Err706"));
+                this.ErrorProviderMain.SetError(this.TxtLimit, tpv.Translate.LngM("Zadaný textový řetězec nelze převést na číslo", "Err706"));
                 errors++;
             }
             // Both fields being blank is rejected, so at least one of them is required.
             if (errors == 0 && this.TxtRatio.Text.Trim().Length == 0 && this.TxtLimit.Text.Trim().Length == 0) {
-                this.ErrorProviderMain.SetError(this.TxtRatio, App.Translate.LngM("Zadaný textový řetězec nelze převést na číslo", "Err706"));
+                this.ErrorProviderMain.SetError(this.TxtRatio, tpv.Translate.LngM("Zadaný textový řetězec nelze převést na číslo", "Err706"));
                 errors++;
             }
         }
@@ -508,8 +508,8 @@ public sealed class ItemEditForm2 : OperationForm {
     /// decimals. For example, 2.5 becomes "2.500". Cancel leaves the field unchanged.
     /// </summary>
     private void BtnWorkCalc_Click(object sender, EventArgs e) {
-        var calc = new App.frmVypocetHm();
-        new App.Localization(calc, this.ToolTipMain);
+        var calc = new tpv.frmVypocetHm();
+        new tpv.Localization(calc, this.ToolTipMain);
         DialogResult result = calc.ShowDialog();
         if (result == DialogResult.OK) {
             this.TxtAmount.Text = calc.Vysledek.ToString("F3");
@@ -592,7 +592,7 @@ public sealed class ItemEditForm2 : OperationForm {
             var dialog = new ValueInputForm2(true, false, true);
             DialogResult result = dialog.ShowDialog();
             if (result == DialogResult.OK) {
-                target.Text = dialog.gzt().ToString();
+                target.Text = dialog.GetValue().ToString();
             }
         }
     }
@@ -608,7 +608,7 @@ public sealed class ItemEditForm2 : OperationForm {
             int rowIndex = ValueHelpers.SelectedRow(picker.DataGrid);
             this.SelectedRow = picker.DataGrid.Rows[rowIndex];
             // Refilling moves the tab selection to the picked row's type.
-            this.__n44afecd95bce8c7a7e3f01f8();
+            this.load_From_Link();
         }
     }
 
@@ -850,8 +850,8 @@ public sealed class ItemEditForm2 : OperationForm {
         this.BtnMaterialCalc.TabIndex = 142;
         this.BtnMaterialCalc.TabStop = false;
         this.BtnMaterialCalc.Click += delegate(object sender, EventArgs e) {
-            var calc = new App.frmVypocetHm();
-            new App.Localization(calc, this.ToolTipMain);
+            var calc = new tpv.frmVypocetHm();
+            new tpv.Localization(calc, this.ToolTipMain);
             DialogResult result = calc.ShowDialog();
             if (result == DialogResult.OK) {
                 this.TxtName.Text = calc.Vysledek.ToString("F3");
@@ -1486,8 +1486,8 @@ public sealed class ItemEditForm2 : OperationForm {
         this.BtnOtherCalc.TabIndex = 135;
         this.BtnOtherCalc.TabStop = false;
         this.BtnOtherCalc.Click += delegate(object sender, EventArgs e) {
-            var calc = new App.frmVypocetHm();
-            new App.Localization(calc, this.ToolTipMain);
+            var calc = new tpv.frmVypocetHm();
+            new tpv.Localization(calc, this.ToolTipMain);
             DialogResult result = calc.ShowDialog();
             if (result == DialogResult.OK) {
                 this.TxtGross.Text = calc.Vysledek.ToString("F3");
@@ -2312,11 +2312,11 @@ public sealed class ItemEditForm2 : OperationForm {
         this.Text = "frmPromAkoef1";
         this.Load += delegate(object sender, EventArgs e) {
             this.CurrentTypeId = 18;
-            if (App.AppSettings.App_ZarovnaniZal == 1) {
+            if (tpv.AppSettings.App_ZarovnaniZal == 1) {
                 this.TabMain.ZarovnaniTextu = TpvControls.TextAlign.SvisleTabulatoryVPravo;
             }
             if (this.SelectedRow != null) {
-                this.HeaderBar.Text = App.Translate.LngM("Editace slevového koeficientu", "frmPromAkoef1");
+                this.HeaderBar.Text = tpv.Translate.LngM("Editace slevového koeficientu", "frmPromAkoef1");
             }
             this.Text = this.HeaderBar.Text;
             this.TabMain.SelectedIndex = 5;
@@ -2327,25 +2327,25 @@ public sealed class ItemEditForm2 : OperationForm {
             this.NudLength.Value = new decimal(0);
             this.NudHeight.Value = new decimal(0);
             this.NudDepth.Value = new decimal(0);
-            this.CmbTypeKind.Items.Add(App.Translate.LngF("Výrobní číslo mat ci ost"));
-            this.CmbTypeKind.Items.Add(App.Translate.LngF("Výrobní číslo mat"));
+            this.CmbTypeKind.Items.Add(tpv.Translate.LngF("Výrobní číslo mat ci ost"));
+            this.CmbTypeKind.Items.Add(tpv.Translate.LngF("Výrobní číslo mat"));
             this.CmbTypeKind.SelectedIndex = 0;
-            App.AdoSQLite db = new App.AdoSQLite();
-            db = new App.AdoSQLite();
+            tpv.AdoSQLite db = new tpv.AdoSQLite();
+            db = new tpv.AdoSQLite();
             db.SetQuery = "select PMtypecen.* from PMtypecen where idtypcen<4 and VisibilityUlozDB=@VisibilityUlozDB";
             db.AddParameter("@VisibilityUlozDB", 6);
             System.Data.DataTable priceTypes = db.ReturnDataTable();
             this.CmbItem.ValueMember = "idtypcen";
             this.CmbItem.DisplayMember = "zaklad";
             this.CmbItem.DataSource = priceTypes;
-            db = new App.AdoSQLite();
+            db = new tpv.AdoSQLite();
             db.SetQuery = "select c.* from PMConfigPrace c where visibilityulozdb=1 order by kod";
             System.Data.DataTable workCenters = db.ReturnDataTable();
             this.CmbUnit.DataSource = workCenters;
             this.CmbUnit.DisplayMember = workCenters.Columns["kod"].ToString();
             this.CmbUnit.ValueMember = workCenters.Columns["idkod"].ToString();
             ValueHelpers.SetComboZpusobSteh(this.CmbUnit);
-            db = new App.AdoSQLite();
+            db = new tpv.AdoSQLite();
             db.SetQuery = "select PMMaterstroj.* from PMMaterstroj where visibilityulozdb=1";
             System.Data.DataTable rates = db.ReturnDataTable();
             this.CmbSource.DataSource = rates.Copy();
@@ -2357,7 +2357,7 @@ public sealed class ItemEditForm2 : OperationForm {
             this.CmbFormat.DataSource = rates.Copy();
             this.CmbFormat.DisplayMember = "mat";
             this.CmbFormat.ValueMember = "idtypcen";
-            db = new App.AdoSQLite();
+            db = new tpv.AdoSQLite();
             db.SetQuery = "select e.idkod,e.kod,zkod,p.PMPromAkoefIDtypcen,p.PMPromAkoefIDTyp from PMConfigVnejsi e"
                         + " left join PMPromAkoef p on(e.IDkod=p.PMPromAkoefIDtypcen and p.PMPromAkoefIDTyp=@PMPromAkoefIDTyp) where "
                         + " visibilityulozdb=@visibilityulozdb order by zkod";
@@ -2393,7 +2393,7 @@ public sealed class ItemEditForm2 : OperationForm {
                     }
                 }
             }
-            db = new App.AdoSQLite();
+            db = new tpv.AdoSQLite();
             db.SetQuery = "select * from PMConfigRezijni;"
                         + " select * from PMConfigJed order by jedn";
             dataSet = db.ReturnDataSet();
@@ -2403,8 +2403,8 @@ public sealed class ItemEditForm2 : OperationForm {
             this.CmbDetail.DataSource = dataSet.Tables[1];
             this.CmbDetail.DisplayMember = dataSet.Tables[1].Columns[0].ToString();
             this.CmbDetail.ValueMember = dataSet.Tables[1].Columns[0].ToString();
-            db = new App.AdoSQLite();
-            this.Calculator.fvz(-1, 18, this.TabMain);
+            db = new tpv.AdoSQLite();
+            this.Calculator.BuildTabs(-1, 18, this.TabMain);
             this.AddCorrectionButtons(this.TabMain);
             this.ApplyNumericDecimals(this.TabMain);
             this.ConfigureOperationTemplates(this.TabMain);
@@ -2416,10 +2416,10 @@ public sealed class ItemEditForm2 : OperationForm {
 
             if ((this.SelectedRow != null)) {
                 TabControlStyler.StyleTabControl(this.TabMain);
-                this.__n44afecd95bce8c7a7e3f01f8();
+                this.load_From_Link();
 
-                if (this.Calculator.fvy > 0) {
-                    this.Calculator.fwc(this.SelectedRow, "");
+                if (this.Calculator.ItemCount > 0) {
+                    this.Calculator.FillTabFromRow(this.SelectedRow, "");
                 }
             } else if (this.OperationText != string.Empty) {
                 for (int i = 0; i < this.TabMain.TabPages.Count; i++) {
@@ -2439,10 +2439,10 @@ public sealed class ItemEditForm2 : OperationForm {
             }
 
             this.HookNumericBoxes();
-            App.Pismo.ZmenaPisma(this.TabMain);
+            tpv.Pismo.ZmenaPisma(this.TabMain);
             this.LayoutHeaderTab(this.TabMain, this.LblHeader);
             this.sketchPanel.Font = new System.Drawing.Font("Verdana", 8.25f, System.Drawing.FontStyle.Regular);
-            App.Pismo.ZmenaPisma(this.sketchPanel);
+            tpv.Pismo.ZmenaPisma(this.sketchPanel);
             this.BtnOk.Font = new System.Drawing.Font(this.BtnOk.Font.FontFamily, this.BtnOk.Font.SizeInPoints, System.Drawing.FontStyle.Bold);
             this.BtnSaveElsewhere.Font = new System.Drawing.Font(this.BtnSaveElsewhere.Font.FontFamily, this.BtnSaveElsewhere.Font.SizeInPoints, System.Drawing.FontStyle.Bold);
             this.BtnCancel.Font = new System.Drawing.Font(this.BtnCancel.Font.FontFamily, this.BtnCancel.Font.SizeInPoints, System.Drawing.FontStyle.Bold);

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using App;
+using tpv;
 
 
 /// <summary>
@@ -147,7 +147,7 @@ public sealed class ItemEditForm4 : Form
 				c.AddParameter("@created", DateTime.Now);
 				c.AddParameter("@createdpc", Environment.MachineName);
 				c.AddParameter("@createdby", Environment.UserName);
-				c.AddParameter("@date_change", App.App.LogonName);
+				c.AddParameter("@date_change", tpv.App.LogonName);
 				c.ExecuteCommand();
 				// The log entry gets recordId, which on this path is still -1.
 				ActivityLog logEntry = new ActivityLog(this.Text, 22, 6, this.recordId);
@@ -182,7 +182,7 @@ public sealed class ItemEditForm4 : Form
 				c.AddParameter("@created", DateTime.Now);
 				c.AddParameter("@createdpc", Environment.MachineName);
 				c.AddParameter("@createdby", Environment.UserName);
-				c.AddParameter("@date_change", App.App.LogonName);
+				c.AddParameter("@date_change", tpv.App.LogonName);
 				c.ExcecuteCommandTransaction();
 				c.ConfirmTransaction();
 				ActivityLog logEntry = new ActivityLog(this.Text, 22, 5, this.recordId);

@@ -140,7 +140,7 @@ public sealed class ItemEditForm5 : OperationForm {
     public ItemEditForm5(System.Windows.Forms.DataGridViewRow row) {
         InitializeComponent();
         this.SelectedRow = row;
-        this.HeaderBar.Text = App.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
+        this.HeaderBar.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
         this.Text = this.HeaderBar.Text;
         this.Icon = System.Drawing.Icon.FromHandle(((System.Drawing.Bitmap)this.ImageLst.Images[3]).GetHicon());
     }
@@ -1185,8 +1185,8 @@ public sealed class ItemEditForm5 : OperationForm {
         this.butAreaCalc.TabIndex = 131;
         this.butAreaCalc.TabStop = false;
         this.butAreaCalc.Click += new System.EventHandler((object sender, System.EventArgs e) => {
-            App.frmVypocetPlochy calc = new App.frmVypocetPlochy();
-            new App.Localization(calc, this.toolTip1);
+            tpv.frmVypocetPlochy calc = new tpv.frmVypocetPlochy();
+            new tpv.Localization(calc, this.toolTip1);
             if (calc.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                 this.surfaceAreaTolText.Text = calc.Vysledek.ToString();
             }
@@ -1325,11 +1325,11 @@ public sealed class ItemEditForm5 : OperationForm {
                 return;
             }
             if (this.typeCombo.Text.ToUpper().Contains(StringResolver.ResolveString(-1194214606))) {
-                this.lblSurfaceAreaTol.Text = App.Translate.LngF(StringResolver.ResolveString(-1194229153));
+                this.lblSurfaceAreaTol.Text = tpv.Translate.LngF(StringResolver.ResolveString(-1194229153));
                 this.showDetailCheck.Visible = false;
                 return;
             }
-            this.lblSurfaceAreaTol.Text = App.Translate.LngM(StringResolver.ResolveString(-1194292293), StringResolver.ResolveString(-1194256787));
+            this.lblSurfaceAreaTol.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194292293), StringResolver.ResolveString(-1194256787));
             this.showDetailCheck.Visible = true;
         });
         //
@@ -1876,8 +1876,8 @@ public sealed class ItemEditForm5 : OperationForm {
         this.butFormulaCalc.TabIndex = 132;
         this.butFormulaCalc.TabStop = false;
         this.butFormulaCalc.Click += new System.EventHandler((object sender, System.EventArgs e) => {
-            App.frmVypocetPlochy calc = new App.frmVypocetPlochy();
-            new App.Localization(calc, this.toolTip1);
+            tpv.frmVypocetPlochy calc = new tpv.frmVypocetPlochy();
+            new tpv.Localization(calc, this.toolTip1);
             if (calc.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
                 this.formulaAreaText.Text = calc.Vysledek.ToString();
             }
@@ -2255,31 +2255,31 @@ public sealed class ItemEditForm5 : OperationForm {
         this.Text = StringResolver.ResolveString(-1194294239);
         this.Load += new System.EventHandler((object sender, System.EventArgs e) => {
             this.CurrentTypeId = 52;
-            if (App.AppSettings.App_ZarovnaniZal == 1) {
+            if (tpv.AppSettings.App_ZarovnaniZal == 1) {
                 this.TabDialogu.ZarovnaniTextu = TpvControls.TextAlign.Right;
             }
             if (this.SelectedRow != null) {
-                this.HeaderBar.Text = App.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
+                this.HeaderBar.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
             }
             this.Text = this.HeaderBar.Text;
             this.lblNadpis.Text = this.TabDialogu.TabPages[this.TabDialogu.SelectedIndex].Text;
-            this.formulaCombo.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194215242), StringResolver.ResolveString(-1194215261)));
-            this.formulaCombo.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194213565), StringResolver.ResolveString(-1194213512)));
-            this.formulaCombo.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194213603), StringResolver.ResolveString(-1194213622)));
+            this.formulaCombo.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194215242), StringResolver.ResolveString(-1194215261)));
+            this.formulaCombo.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194213565), StringResolver.ResolveString(-1194213512)));
+            this.formulaCombo.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194213603), StringResolver.ResolveString(-1194213622)));
             this.formulaCombo.SelectedIndex = 0;
-            this.categoryCombo.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194215242), StringResolver.ResolveString(-1194215261)));
-            this.categoryCombo.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194213565), StringResolver.ResolveString(-1194213512)));
-            this.categoryCombo.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194213603), StringResolver.ResolveString(-1194213622)));
+            this.categoryCombo.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194215242), StringResolver.ResolveString(-1194215261)));
+            this.categoryCombo.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194213565), StringResolver.ResolveString(-1194213512)));
+            this.categoryCombo.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194213603), StringResolver.ResolveString(-1194213622)));
             this.categoryCombo.SelectedIndex = 0;
-            this.layerCombo.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194215242), StringResolver.ResolveString(-1194215261)));
-            this.layerCombo.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194213565), StringResolver.ResolveString(-1194213512)));
-            this.layerCombo.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194213603), StringResolver.ResolveString(-1194213622)));
+            this.layerCombo.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194215242), StringResolver.ResolveString(-1194215261)));
+            this.layerCombo.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194213565), StringResolver.ResolveString(-1194213512)));
+            this.layerCombo.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194213603), StringResolver.ResolveString(-1194213622)));
             this.layerCombo.SelectedIndex = 0;
-            this.detailComboB.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194215242), StringResolver.ResolveString(-1194215261)));
-            this.detailComboB.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194213565), StringResolver.ResolveString(-1194213512)));
-            this.detailComboB.Items.Add(App.Translate.LngM(StringResolver.ResolveString(-1194213603), StringResolver.ResolveString(-1194213622)));
+            this.detailComboB.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194215242), StringResolver.ResolveString(-1194215261)));
+            this.detailComboB.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194213565), StringResolver.ResolveString(-1194213512)));
+            this.detailComboB.Items.Add(tpv.Translate.LngM(StringResolver.ResolveString(-1194213603), StringResolver.ResolveString(-1194213622)));
             this.detailComboB.SelectedIndex = 0;
-            App.AdoSQLite query = new App.AdoSQLite();
+            tpv.AdoSQLite query = new tpv.AdoSQLite();
             query.SetQuery = StringResolver.ResolveString(-1194213377);
             query.AddParameter(StringResolver.ResolveString(-1194213814), 1);
             query.AddParameter(StringResolver.ResolveString(-1194213818), 2);
@@ -2290,7 +2290,7 @@ public sealed class ItemEditForm5 : OperationForm {
             this.extrasCombo.DataSource = lookups.Tables[1];
             this.extrasCombo.DisplayMember = StringResolver.ResolveString(-1194237821);
             this.extrasCombo.ValueMember = StringResolver.ResolveString(-1194237917);
-            query = new App.AdoSQLite();
+            query = new tpv.AdoSQLite();
             query.SetQuery = StringResolver.ResolveString(-1194213774);
             this.materialCombo.DataSource = query.ReturnDataTable();
             this.materialCombo.DisplayMember = StringResolver.ResolveString(-1194213650);
@@ -2303,26 +2303,26 @@ public sealed class ItemEditForm5 : OperationForm {
             this.detailComboA.DataSource = query.ReturnDataTable();
             this.detailComboA.DisplayMember = StringResolver.ResolveString(-1194237821);
             this.detailComboA.ValueMember = StringResolver.ResolveString(-1194237917);
-            this.typeCombo.Items.Add(App.Translate.LngF(StringResolver.ResolveString(-1194292333)));
-            this.typeCombo.Items.Add(App.Translate.LngF(StringResolver.ResolveString(-1194292337)));
+            this.typeCombo.Items.Add(tpv.Translate.LngF(StringResolver.ResolveString(-1194292333)));
+            this.typeCombo.Items.Add(tpv.Translate.LngF(StringResolver.ResolveString(-1194292337)));
             this.typeCombo.SelectedIndex = 0;
             this.TabDialogu.TabPages.Remove(this.tabPage1);
-            query = new App.AdoSQLite();
+            query = new tpv.AdoSQLite();
             query.SetQuery = StringResolver.ResolveString(-1194212601);
             query.AddParameter(StringResolver.ResolveString(-1194237257), 6);
             System.Data.DataTable generalTable = query.ReturnDataTable();
             this.generalCombo.ValueMember = StringResolver.ResolveString(-1194237917);
             this.generalCombo.DisplayMember = StringResolver.ResolveString(-1194251087);
             this.generalCombo.DataSource = generalTable;
-            this.Calculator.Setup(-1, 52, this.TabDialogu);
+            this.Calculator.BuildTabs(-1, 52, this.TabDialogu);
             this.AddCorrectionButtons(this.TabDialogu);
             this.ApplyNumericDecimals(this.TabDialogu);
             this.ConfigureOperationTemplates(this.TabDialogu);
             if (this.SelectedRow != null) {
                 TabControlStyler.StyleTabControl(this.TabDialogu);
-                this.LoadFromRow(true);
+                this.load_From_Link(true);
                 if (this.Calculator.ItemCount > 0) {
-                    this.Calculator.LoadRow(this.SelectedRow, string.Empty);
+                    this.Calculator.FillTabFromRow(this.SelectedRow, string.Empty);
                 }
             } else {
                 this.TabDialogu.SelectedIndex = this.TemplateStore.SelectedIndex(3);
@@ -2330,7 +2330,7 @@ public sealed class ItemEditForm5 : OperationForm {
             this.ReadyFlag = false;
             this.finishCombo_SelectedIndexChanged(null, null);
             this.HookNumericBoxes();
-            App.Pismo.ZmenaPisma(this);
+            tpv.Pismo.ZmenaPisma(this);
             this.LayoutHeaderTab(this.TabDialogu, this.lblNadpis);
             this.bSablonyUlozit.Font = new System.Drawing.Font(this.bSablonyUlozit.Font.FontFamily, this.bSablonyUlozit.Font.SizeInPoints, System.Drawing.FontStyle.Bold);
             this.butSave.Font = new System.Drawing.Font(this.butSave.Font.FontFamily, this.butSave.Font.SizeInPoints, System.Drawing.FontStyle.Bold);
@@ -2386,7 +2386,7 @@ public sealed class ItemEditForm5 : OperationForm {
         this.PerformLayout();
     }
     #endregion
-    protected override void LoadFromRow(bool selectTab = true) {
+    protected override void load_From_Link(bool selectTab = true) {
         string tabKey = this.SelectedRow.Cells[StringResolver.ResolveString(-1194235112)].Value.ToString();
         for (int i = 0; i < this.TabDialogu.TabPages.Count; i++) {
             if (this.TabDialogu.TabPages[i].Tag.ToString() == tabKey) {
@@ -2396,39 +2396,39 @@ public sealed class ItemEditForm5 : OperationForm {
         }
         string checkItems = this.SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString();
         if (tabKey == StringResolver.ResolveString(-1194251288)) {
-            App.ValueHelpers.NactiZXML(this.SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].FormattedValue.ToString(), this.TabDialogu);
+            tpv.ValueHelpers.NactiZXML(this.SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].FormattedValue.ToString(), this.TabDialogu);
             this.generalNumeric.Value = decimal.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value.ToString());
-            App.ValueHelpers.SetValueToNumericUpDown(this.generalNumeric, App.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
-            this.generalNotesText.Text = App.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].Value);
+            tpv.ValueHelpers.SetValueToNumericUpDown(this.generalNumeric, tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            this.generalNotesText.Text = tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].Value);
             if (checkItems != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.generalCheckCombo, checkItems);
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.generalCheckCombo, checkItems);
             }
         } else if (tabKey == StringResolver.ResolveString(-1194231559)) {
-            App.ValueHelpers.SetValueToNumericUpDown(this.dimensionNumeric, App.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            tpv.ValueHelpers.SetValueToNumericUpDown(this.dimensionNumeric, tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             this.materialCombo.SelectedValue = this.SelectedRow.Cells[StringResolver.ResolveString(-1194235076)].FormattedValue.ToString();
             this.heightText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194235089)].FormattedValue.ToString();
             this.areaTolText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234929)].FormattedValue.ToString();
             this.plateDescText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
         } else if (tabKey == StringResolver.ResolveString(-1194217451)) {
-            App.ValueHelpers.SetValueToNumericUpDown(this.detailNumeric, App.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            tpv.ValueHelpers.SetValueToNumericUpDown(this.detailNumeric, tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             this.detailComboB.SelectedIndex = int.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235076)].FormattedValue.ToString());
             this.detailComboA.SelectedValue = this.SelectedRow.Cells[StringResolver.ResolveString(-1194235089)].FormattedValue.ToString();
             this.detailTolText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234929)].FormattedValue.ToString();
             this.detailNotesText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
             if (checkItems != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.detailCheckCombo, checkItems);
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.detailCheckCombo, checkItems);
             }
         } else if (tabKey == StringResolver.ResolveString(-1194217075)) {
-            App.ValueHelpers.SetValueToNumericUpDown(this.layerNumeric, App.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            tpv.ValueHelpers.SetValueToNumericUpDown(this.layerNumeric, tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             this.layerCombo.SelectedIndex = int.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235076)].FormattedValue.ToString());
             this.layerTypeCombo.SelectedValue = this.SelectedRow.Cells[StringResolver.ResolveString(-1194235089)].FormattedValue.ToString();
             this.thicknessTolText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234929)].FormattedValue.ToString();
             this.surfaceText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
             if (checkItems != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.checkBoxComboA, checkItems);
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.checkBoxComboA, checkItems);
             }
         } else if (tabKey == StringResolver.ResolveString(-1194217465)) {
-            App.ValueHelpers.SetValueToNumericUpDown(this.countNumeric, App.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            tpv.ValueHelpers.SetValueToNumericUpDown(this.countNumeric, tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             this.categoryCombo.SelectedIndex = int.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235076)].FormattedValue.ToString());
             this.typeCombo.SelectedIndex = int.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235089)].FormattedValue.ToString());
             this.secondaryTolText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234929)].FormattedValue.ToString();
@@ -2436,41 +2436,41 @@ public sealed class ItemEditForm5 : OperationForm {
             this.depthTolText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194215344)].FormattedValue.ToString();
             this.quantityNumeric.Value = decimal.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194215302)].FormattedValue.ToString());
             this.extraNotesText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
-            this.showDetailCheck.Checked = App.ValueHelpers.ReturnBoolean(this.SelectedRow.Cells[StringResolver.ResolveString(-1194261090)].FormattedValue.ToString(), false);
+            this.showDetailCheck.Checked = tpv.ValueHelpers.ReturnBoolean(this.SelectedRow.Cells[StringResolver.ResolveString(-1194261090)].FormattedValue.ToString(), false);
             if (checkItems != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.checkBoxComboB, checkItems);
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.checkBoxComboB, checkItems);
             }
         } else if (tabKey == StringResolver.ResolveString(-1194215607)) {
-            App.ValueHelpers.SetValueToNumericUpDown(this.finishNumeric, App.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            tpv.ValueHelpers.SetValueToNumericUpDown(this.finishNumeric, tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             this.finishCombo.SelectedValue = int.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235076)].FormattedValue.ToString());
             this.finishNotesText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
             this.altTolText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194214994)].FormattedValue.ToString();
             if (checkItems != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.checkBoxComboC, checkItems);
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.checkBoxComboC, checkItems);
             }
         } else if (tabKey == StringResolver.ResolveString(-1194215576)) {
-            App.ValueHelpers.SetValueToNumericUpDown(this.extrasNumeric, App.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            tpv.ValueHelpers.SetValueToNumericUpDown(this.extrasNumeric, tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             this.extrasCombo.SelectedValue = int.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235076)].FormattedValue.ToString());
             this.extrasText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
             if (checkItems != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.checkBoxComboD, checkItems);
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.checkBoxComboD, checkItems);
             }
         } else if (tabKey == StringResolver.ResolveString(-1194215672)) {
-            App.ValueHelpers.SetValueToNumericUpDown(this.surchargeNumeric, App.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            tpv.ValueHelpers.SetValueToNumericUpDown(this.surchargeNumeric, tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             this.surchargeText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
             if (checkItems != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.checkBoxComboE, checkItems);
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.checkBoxComboE, checkItems);
             }
         } else if (tabKey == StringResolver.ResolveString(-1194215623)) {
-            App.ValueHelpers.SetValueToNumericUpDown(this.formulaNumeric, App.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            tpv.ValueHelpers.SetValueToNumericUpDown(this.formulaNumeric, tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             this.formulaCombo.SelectedIndex = int.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235076)].FormattedValue.ToString());
             this.formulaAreaText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194235089)].FormattedValue.ToString();
             this.formulaNotesText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].FormattedValue.ToString();
             if (checkItems != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.checkBoxComboF, checkItems);
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(this.checkBoxComboF, checkItems);
             }
         } else if (tabKey == StringResolver.ResolveString(-1194251880)) {
-            App.ValueHelpers.SetValueToNumericUpDown(this.valueNumeric, App.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            tpv.ValueHelpers.SetValueToNumericUpDown(this.valueNumeric, tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             double ratio = double.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194250870)].Value.ToString()) / (double)this.valueNumeric.Value;
             this.ratioText.Text = ratio.ToString();
             this.offsetText.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194250828)].Value.ToString();
@@ -2482,7 +2482,7 @@ public sealed class ItemEditForm5 : OperationForm {
         if (!ValidateInput()) {
             return;
         }
-        if (this.Calculator.ItemCount > 0 && !this.Calculator.ValidateAll()) {
+        if (this.Calculator.ItemCount > 0 && !this.Calculator.ValidateCurrentTab()) {
             return;
         }
         this.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -2494,109 +2494,109 @@ public sealed class ItemEditForm5 : OperationForm {
         this.EpErr.Clear();
         if (tabKey == StringResolver.ResolveString(-1194251288)) {
             if (this.generalCombo.SelectedIndex == -1) {
-                this.EpErr.SetError(this.generalCombo, App.Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257)));
+                this.EpErr.SetError(this.generalCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257)));
                 errors++;
             }
             decimal generalValue = this.generalNumeric.Value;
-            if (!App.ValueHelpers.IsDouble(generalValue.ToString())) {
-                this.EpErr.SetError(this.generalNumeric, App.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+            if (!tpv.ValueHelpers.IsDouble(generalValue.ToString())) {
+                this.EpErr.SetError(this.generalNumeric, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
                 errors++;
             }
-            if (!App.ValueHelpers.IsDouble(this.generalValueText.Text)) {
-                this.EpErr.SetError(this.generalValueText, App.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+            if (!tpv.ValueHelpers.IsDouble(this.generalValueText.Text)) {
+                this.EpErr.SetError(this.generalValueText, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
                 errors++;
             }
         } else if (tabKey == StringResolver.ResolveString(-1194231559)) {
-            if (!App.ValueHelpers.IsDouble(this.heightText.Text)) {
-                this.EpErr.SetError(this.heightText, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (!tpv.ValueHelpers.IsDouble(this.heightText.Text)) {
+                this.EpErr.SetError(this.heightText, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             }
-            if (!App.ValueHelpers.IsDouble(this.areaTolText.Text)) {
-                this.EpErr.SetError(this.areaTolText, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (!tpv.ValueHelpers.IsDouble(this.areaTolText.Text)) {
+                this.EpErr.SetError(this.areaTolText, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             }
         } else if (tabKey == StringResolver.ResolveString(-1194217451)) {
-            if (!App.ValueHelpers.IsDouble(this.detailTolText.Text)) {
-                this.EpErr.SetError(this.detailTolText, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (!tpv.ValueHelpers.IsDouble(this.detailTolText.Text)) {
+                this.EpErr.SetError(this.detailTolText, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             }
             if (this.detailComboB.SelectedIndex == -1) {
-                this.EpErr.SetError(this.detailComboB, App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                this.EpErr.SetError(this.detailComboB, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
                 errors++;
             }
             if (this.detailComboA.SelectedIndex == -1) {
-                this.EpErr.SetError(this.detailComboA, App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                this.EpErr.SetError(this.detailComboA, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
                 errors++;
             }
         } else if (tabKey == StringResolver.ResolveString(-1194217075)) {
-            if (!App.ValueHelpers.IsDouble(this.thicknessTolText.Text)) {
-                this.EpErr.SetError(this.thicknessTolText, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (!tpv.ValueHelpers.IsDouble(this.thicknessTolText.Text)) {
+                this.EpErr.SetError(this.thicknessTolText, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             }
             if (this.layerCombo.SelectedIndex == -1) {
-                this.EpErr.SetError(this.layerCombo, App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                this.EpErr.SetError(this.layerCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
                 errors++;
             }
             if (this.layerTypeCombo.SelectedIndex == -1) {
-                this.EpErr.SetError(this.layerTypeCombo, App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                this.EpErr.SetError(this.layerTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
                 errors++;
             }
         } else if (tabKey == StringResolver.ResolveString(-1194217465)) {
-            if (!App.ValueHelpers.IsDouble(this.secondaryTolText.Text)) {
-                this.EpErr.SetError(this.secondaryTolText, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (!tpv.ValueHelpers.IsDouble(this.secondaryTolText.Text)) {
+                this.EpErr.SetError(this.secondaryTolText, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             }
-            if (!App.ValueHelpers.IsDouble(this.surfaceAreaTolText.Text)) {
-                this.EpErr.SetError(this.surfaceAreaTolText, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (!tpv.ValueHelpers.IsDouble(this.surfaceAreaTolText.Text)) {
+                this.EpErr.SetError(this.surfaceAreaTolText, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             }
-            if (!App.ValueHelpers.IsDouble(this.depthTolText.Text)) {
-                this.EpErr.SetError(this.depthTolText, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (!tpv.ValueHelpers.IsDouble(this.depthTolText.Text)) {
+                this.EpErr.SetError(this.depthTolText, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             }
             if (this.categoryCombo.SelectedIndex == -1) {
-                this.EpErr.SetError(this.categoryCombo, App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                this.EpErr.SetError(this.categoryCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
                 errors++;
             }
         } else if (tabKey == StringResolver.ResolveString(-1194215607)) {
-            if (this.altTolText.Visible && !App.ValueHelpers.IsDouble(this.altTolText.Text)) {
-                this.EpErr.SetError(this.altTolText, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (this.altTolText.Visible && !tpv.ValueHelpers.IsDouble(this.altTolText.Text)) {
+                this.EpErr.SetError(this.altTolText, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             }
             if (this.finishCombo.SelectedIndex == -1) {
-                this.EpErr.SetError(this.finishCombo, App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                this.EpErr.SetError(this.finishCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
                 errors++;
             }
         } else if (tabKey == StringResolver.ResolveString(-1194215576)) {
             if (this.extrasCombo.SelectedIndex == -1) {
-                this.EpErr.SetError(this.extrasCombo, App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                this.EpErr.SetError(this.extrasCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
                 errors++;
             }
         } else if (tabKey != StringResolver.ResolveString(-1194215672)) {
             if (tabKey == StringResolver.ResolveString(-1194215623)) {
-                if (!App.ValueHelpers.IsDouble(this.formulaAreaText.Text)) {
-                    this.EpErr.SetError(this.formulaAreaText, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+                if (!tpv.ValueHelpers.IsDouble(this.formulaAreaText.Text)) {
+                    this.EpErr.SetError(this.formulaAreaText, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                     errors++;
                 }
                 if (this.formulaCombo.SelectedIndex == -1) {
-                    this.EpErr.SetError(this.formulaCombo, App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                    this.EpErr.SetError(this.formulaCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
                     errors++;
                 }
             } else if (tabKey == StringResolver.ResolveString(-1194251880)) {
-                if (!App.ValueHelpers.IsDouble(this.valueNumeric.Value.ToString())) {
-                    this.EpErr.SetError(this.valueNumeric, App.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+                if (!tpv.ValueHelpers.IsDouble(this.valueNumeric.Value.ToString())) {
+                    this.EpErr.SetError(this.valueNumeric, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
                     errors++;
                 }
-                if (this.ratioText.Text.Trim().Length > 0 && !App.ValueHelpers.IsDouble(this.ratioText.Text)) {
-                    this.EpErr.SetError(this.ratioText, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+                if (this.ratioText.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(this.ratioText.Text)) {
+                    this.EpErr.SetError(this.ratioText, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                     errors++;
                 }
-                if (this.offsetText.Text.Trim().Length > 0 && !App.ValueHelpers.IsDouble(this.offsetText.Text)) {
-                    this.EpErr.SetError(this.offsetText, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+                if (this.offsetText.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(this.offsetText.Text)) {
+                    this.EpErr.SetError(this.offsetText, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                     errors++;
                 }
                 if (errors == 0 && this.ratioText.Text.Trim().Length == 0 && this.offsetText.Text.Trim().Length == 0) {
-                    this.EpErr.SetError(this.ratioText, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+                    this.EpErr.SetError(this.ratioText, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                     errors++;
                 }
             }
@@ -2611,15 +2611,15 @@ public sealed class ItemEditForm5 : OperationForm {
         this.lblNadpis.Text = this.TabDialogu.TabPages[this.TabDialogu.SelectedIndex].Text;
     }
     private void butSurfaceCalc_Click(object sender, System.EventArgs e) {
-        App.frmVypocetPlochy calc = new App.frmVypocetPlochy();
-        new App.Localization(calc, this.toolTip1);
+        tpv.frmVypocetPlochy calc = new tpv.frmVypocetPlochy();
+        new tpv.Localization(calc, this.toolTip1);
         if (calc.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
             this.thicknessTolText.Text = calc.Vysledek.ToString();
         }
     }
     private void butAltTolCalc_Click(object sender, System.EventArgs e) {
-        App.frmVypocetPlochy calc = new App.frmVypocetPlochy();
-        new App.Localization(calc, this.toolTip1);
+        tpv.frmVypocetPlochy calc = new tpv.frmVypocetPlochy();
+        new tpv.Localization(calc, this.toolTip1);
         if (calc.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
             this.altTolText.Text = calc.Vysledek.ToString();
         }
@@ -2628,7 +2628,7 @@ public sealed class ItemEditForm5 : OperationForm {
         if (this.ReadyFlag) {
             return;
         }
-        App.AdoSQLite query = new App.AdoSQLite();
+        tpv.AdoSQLite query = new tpv.AdoSQLite();
         query.SetQuery = StringResolver.ResolveString(-1194214387);
         query.AddParameter(StringResolver.ResolveString(-1194235842), this.finishCombo.SelectedValue);
         string finishKind = query.ReturnOneValue().ToUpper();
@@ -2643,15 +2643,15 @@ public sealed class ItemEditForm5 : OperationForm {
         this.lblAltTol.Visible = false;
     }
     private void butGeneralCalc_Click(object sender, System.EventArgs e) {
-        App.frmVypocetHm calc = new App.frmVypocetHm();
-        new App.Localization(calc, this.toolTip1);
+        tpv.frmVypocetHm calc = new tpv.frmVypocetHm();
+        new tpv.Localization(calc, this.toolTip1);
         if (calc.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
             this.generalValueText.Text = calc.Vysledek.ToString(StringResolver.ResolveString(-1194243899));
         }
     }
     private void butDetailCalc_Click(object sender, System.EventArgs e) {
-        App.frmVypocetPlochy calc = new App.frmVypocetPlochy();
-        new App.Localization(calc, this.toolTip1);
+        tpv.frmVypocetPlochy calc = new tpv.frmVypocetPlochy();
+        new tpv.Localization(calc, this.toolTip1);
         if (calc.ShowDialog() == System.Windows.Forms.DialogResult.OK) {
             this.detailTolText.Text = calc.Vysledek.ToString();
         }

@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 
 public partial class ItemEditForm6
@@ -109,7 +109,7 @@ public partial class ItemEditForm6
 		ConfigureOperationTemplates(mainTabs);
 		if (SelectedRow != null) {
 			TabControlStyler.StyleTabControl(mainTabs);
-			__n44afecd95bce8c7a7e3f01f8(true);
+			load_From_Link(true);
 		} else {
 			prorezCheck.Checked = isNew;
 			prorezCheck2.Checked = isNew;
@@ -189,7 +189,7 @@ public partial class ItemEditForm6
 		imageHelper.LoadImage(profilePicture, StringResolver.ResolveString(-1194187332), StringResolver.ResolveString(-1194236886), ValueHelpers.IsInteger2(profileCombo.SelectedValue, -1, true), string.Empty);
 	}
 
-	protected override void __n44afecd95bce8c7a7e3f01f8(Boolean aktualizovatSeznam = true)
+	protected override void load_From_Link(Boolean aktualizovatSeznam = true)
 	{
 		try {
 			string ktera = SelectedRow.Cells[StringResolver.ResolveString(-1194198569)].Value.ToString();
@@ -636,7 +636,7 @@ public partial class ItemEditForm6
 		if (bdg == DialogResult.OK) {
 			int index = ValueHelpers.SelectedRow(hl.DataGrid);
 			SelectedRow = hl.DataGrid.Rows[index];
-			__n44afecd95bce8c7a7e3f01f8(true);
+			load_From_Link(true);
 		}
 	}
 

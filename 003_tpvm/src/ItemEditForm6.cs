@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 
 public sealed partial class ItemEditForm6 : OperationForm
@@ -230,7 +230,7 @@ public sealed partial class ItemEditForm6 : OperationForm
 		cancelButton.Size = new System.Drawing.Size(101, 23);
 		cancelButton.TabIndex = 2;
 		cancelButton.Text = StringResolver.ResolveString(-1194231742);
-		cancelButton.Click += this.__nfbe69776dd44f4b7d2a6c58a;
+		cancelButton.Click += this.OnCloseClick;
 		// buttonImages
 		buttonImages.ImageStream = (ImageListStreamer)(resources.GetObject(StringResolver.ResolveString(-1194232438)));
 		buttonImages.TransparentColor = System.Drawing.Color.Transparent;

@@ -23,7 +23,7 @@ public sealed partial class ItemEditForm7 : OperationForm
         InitializeComponent();
         this._idSklad = idSklad;
         base.SelectedRow = dr;
-        HeaderBar.Text = App.Translate.LngM("tpv_m60_tpv_k56_4", "Edit");
+        HeaderBar.Text = tpv.Translate.LngM("tpv_m60_tpv_k56_4", "Edit");
         this.Text = HeaderBar.Text;
         base.Icon = Icon.FromHandle(((Bitmap)imageList.Images[3]).GetHicon());
     }
@@ -201,7 +201,7 @@ public sealed partial class ItemEditForm7 : OperationForm
         this.coatingCountUpDown.BeginInit();
         this.quantityPage.SuspendLayout();
         this.quantityUpDown.BeginInit();
-        this.errorProvider.BeginInit();
+        ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
         this.SuspendLayout();
         //
         // HeaderBar
@@ -292,8 +292,8 @@ public sealed partial class ItemEditForm7 : OperationForm
         this.mainCalcButton.TabStop = false;
         this.mainCalcButton.Click += new System.EventHandler((object a, System.EventArgs k) =>
         {
-            App.frmVypocetHm f = new App.frmVypocetHm();
-            new App.Localization(f, toolTip);
+            tpv.frmVypocetHm f = new tpv.frmVypocetHm();
+            new tpv.Localization(f, toolTip);
             System.Windows.Forms.DialogResult dialog_result = f.ShowDialog();
             if (dialog_result == DialogResult.OK) { mainAreaBox.Text = f.Vysledek.ToString("0.00"); }
         });
@@ -672,8 +672,8 @@ public sealed partial class ItemEditForm7 : OperationForm
         this.areaCalcButton.TabStop = false;
         this.areaCalcButton.Click += new System.EventHandler((object a, System.EventArgs k) =>
         {
-            App.frmVypocetPlochy f = new App.frmVypocetPlochy();
-            new App.Localization(f, toolTip);
+            tpv.frmVypocetPlochy f = new tpv.frmVypocetPlochy();
+            new tpv.Localization(f, toolTip);
             System.Windows.Forms.DialogResult dialog_result = f.ShowDialog();
             if (dialog_result == DialogResult.OK) { areaValueBox.Text = f.Vysledek.ToString(); }
 
@@ -877,8 +877,8 @@ public sealed partial class ItemEditForm7 : OperationForm
         this.surfaceCalcButton.TabStop = false;
         this.surfaceCalcButton.Click += new System.EventHandler((object a, System.EventArgs k) =>
         {
-            App.frmVypocetPlochy f = new App.frmVypocetPlochy();
-            new App.Localization(f, toolTip);
+            tpv.frmVypocetPlochy f = new tpv.frmVypocetPlochy();
+            new tpv.Localization(f, toolTip);
             System.Windows.Forms.DialogResult dialog_result = f.ShowDialog();
             if (dialog_result == DialogResult.OK) { surfaceValueBox.Text = f.Vysledek.ToString(); }
 
@@ -1086,8 +1086,8 @@ public sealed partial class ItemEditForm7 : OperationForm
         this.profileCalcButton.TabStop = false;
         this.profileCalcButton.Click += new System.EventHandler((object a, System.EventArgs k) =>
         {
-            App.frmVypocetPlochy f = new App.frmVypocetPlochy();
-            new App.Localization(f, toolTip);
+            tpv.frmVypocetPlochy f = new tpv.frmVypocetPlochy();
+            new tpv.Localization(f, toolTip);
             System.Windows.Forms.DialogResult dialog_result = f.ShowDialog();
             if (dialog_result == DialogResult.OK) { profileWidthBox.Text = f.Vysledek.ToString(); }
 
@@ -2158,7 +2158,7 @@ public sealed partial class ItemEditForm7 : OperationForm
         this.quantityPage.ResumeLayout(false);
         this.quantityPage.PerformLayout();
         this.quantityUpDown.EndInit();
-        this.errorProvider.EndInit();
+        ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();            
     }

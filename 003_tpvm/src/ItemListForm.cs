@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using App;
+using tpv;
 
 /// <summary>
 /// Lists the rows for one RowID; double-clicking any row closes the dialog with DialogResult.OK.
@@ -28,7 +28,7 @@ public sealed class ItemListForm : System.Windows.Forms.Form
 
 		private void LoadItems()
 		{
-			App.AdoSQLite sqlite = new App.AdoSQLite();
+			tpv.AdoSQLite sqlite = new tpv.AdoSQLite();
 			sqlite.SetQuery = "SELECT * FROM tbSroubyAJistynyNastaveni WHERE tbSroubyAJistynyNastaveni.RowID = @ID  ORDER BY Nazev;";
 			sqlite.AddParameter("@ID", rowId);
 			ItemsGrid.DataSource = sqlite.ReturnDataTable();
@@ -46,7 +46,7 @@ public sealed class ItemListForm : System.Windows.Forms.Form
 		{
 
 			// The editor opens only when this check returns true.
-			if (!ValueHelpers.HlaskaONeregModulu(App.ModulyProg.ModulyProgramu.Vyrobky.ToString()))
+			if (!ValueHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Vyrobky.ToString()))
 				return;
 
 			TpvEdit.frmZavitniky editForm = new TpvEdit.frmZavitniky(rowId);
@@ -189,13 +189,13 @@ public sealed class ItemListForm : System.Windows.Forms.Form
 			this.Text = "Závitníky";
 			Load += new System.EventHandler((object a, System.EventArgs k) =>
 			{
-				ItemsGrid.UseBorderSelectedRow = App.AppSettings.App_UseBorderSelectedRow;
-				ItemsGrid.UseAlternateRowsCellsStyle = App.AppSettings.App_AlternateRowsStyle;
+				ItemsGrid.UseBorderSelectedRow = tpv.AppSettings.App_UseBorderSelectedRow;
+				ItemsGrid.UseAlternateRowsCellsStyle = tpv.AppSettings.App_AlternateRowsStyle;
 				ItemsGrid.AutoGenerateColumns = false;
 				LoadItems();
 				ValueHelpers.setColumnsWidth(ItemsGrid, false, 55, true, false);
 
-				App.Pismo.ZmenaPisma(this);
+				tpv.Pismo.ZmenaPisma(this);
 			});
 
 			((System.ComponentModel.ISupportInitialize)(ItemsGrid)).EndInit();

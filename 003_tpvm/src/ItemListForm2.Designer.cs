@@ -179,7 +179,7 @@ public sealed class ItemListForm2 : System.Windows.Forms.Form
 		this.toolStripMenuItem1.Text = "Nový záznam";
 		this.toolStripMenuItem1.Click += new System.EventHandler(delegate(object sender, System.EventArgs e)
 		{
-			if (!App.ValueHelpers.HlaskaONeregModulu(App.ModulyProg.ModulyProgramu.Vrtaky.ToString()))
+			if (!tpv.ValueHelpers.HlaskaONeregModulu(tpv.ModulyProg.ModulyProgramu.Vrtaky.ToString()))
 			{
 				return;
 			}
@@ -224,17 +224,17 @@ public sealed class ItemListForm2 : System.Windows.Forms.Form
 
 	private void Form_Load(object obj, System.EventArgs e)
 	{
-		this.Grid.UseBorderSelectedRow = App.AppSettings.App_UseBorderSelectedRow;
-		this.Grid.UseAlternateRowsCellsStyle = App.AppSettings.App_AlternateRowsStyle;
+		this.Grid.UseBorderSelectedRow = tpv.AppSettings.App_UseBorderSelectedRow;
+		this.Grid.UseAlternateRowsCellsStyle = tpv.AppSettings.App_AlternateRowsStyle;
 		this.Grid.AutoGenerateColumns = false;
 		this.LoadData();
-		App.ValueHelpers.setColumnsWidth(this.Grid, false, 55, true, false);
-		App.Pismo.ZmenaPisma(this);
+		tpv.ValueHelpers.setColumnsWidth(this.Grid, false, 55, true, false);
+		tpv.Pismo.ZmenaPisma(this);
 	}
 
 	private void LoadData()
 	{
-		App.AdoSQLite adoSQLite = new App.AdoSQLite();
+		tpv.AdoSQLite adoSQLite = new tpv.AdoSQLite();
 		adoSQLite.SetQuery = "SELECT * FROM tvrtky where doc_cis = @doc_cis order by nazov";
 		adoSQLite.AddParameter("@doc_cis", this.iDocCis);
 		this.Grid.DataSource = adoSQLite.ReturnDataTable();

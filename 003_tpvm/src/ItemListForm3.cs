@@ -9,7 +9,7 @@ using System.Windows.Forms;
 /// Read-only dialog showing the given entries one per grid row, with the lowest second value in
 /// bold green and positive fourth values in bold red.
 /// </summary>
-public sealed class ItemListForm3 : App.frmBaseFiltered
+public sealed class ItemListForm3 : tpv.frmBaseFiltered
 {
     private System.ComponentModel.IContainer components;
 
@@ -143,7 +143,7 @@ public sealed class ItemListForm3 : App.frmBaseFiltered
         arrRect = new Rectangle[dataGridView1.Columns.Count];
         toolStripMenuItemOdstranit.Visible = false;
         toolStripMenuItemOtevrit.Visible = false;
-        nazevModuluToolStripMenuItem.Text = App.Translate.LngM(StringResolver.ResolveString(-1194296198), StringResolver.ResolveString(-1194232187)) + StringResolver.ResolveString(-1194211997);
+        nazevModuluToolStripMenuItem.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194296198), StringResolver.ResolveString(-1194232187)) + StringResolver.ResolveString(-1194211997);
         DataGridViewCellStyle minimumStyle = new DataGridViewCellStyle();
         DataGridViewCellStyle positiveStyle = new DataGridViewCellStyle();
         minimumStyle.ForeColor = Color.Green;

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using TpvControls;
 using TpvEdit;
-using App;
+using tpv;
 
 /// <summary>
 /// Lists prices per material for one operation; a double-click on a row returns OK with that row

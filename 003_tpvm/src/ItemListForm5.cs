@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using App;
+using tpv;
 
-public sealed class ItemListForm5 : App.frmBaseFiltered
+public sealed class ItemListForm5 : tpv.frmBaseFiltered
 {
     private int moduleNumber = 30; //Omezeni modulu
 
@@ -49,7 +49,7 @@ public sealed class ItemListForm5 : App.frmBaseFiltered
         if (!ValueHelpers.HlaskaONeregModulu(this.moduleNumber))  { return; }            
         base.RemoveRow(row);
         // Demo mode is an Ultimate build with no logon name; then only a warning is shown.
-        if (AppSettings.App_IsUltimate && App.App.LogonName == string.Empty)
+        if (AppSettings.App_IsUltimate && tpv.App.LogonName == string.Empty)
         {
             MessageBox.Show(Translate.LngM("Jste v demo režimu.", "MainForm"), "Odebrat záznam", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }

@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.ComponentModel;
 
-using App;
+using tpv;
 
 using TpvControls;
 using System.Linq;
@@ -46,13 +46,13 @@ public sealed class ItemLookupForm : Form
   /// </summary>
   private void OnDetailsSelectionChanged(object sender, EventArgs e)
   {
-    var chb = App.ValueHelpers.SelectedRow(DetailsGrid);
+    var chb = tpv.ValueHelpers.SelectedRow(DetailsGrid);
     if (chb == -1)
       return;
 
     // The saved time is read from the other grid, so the preview always belongs to the time
     // selected there.
-    var course = App.ValueHelpers.SelectedRow(SavedTimesGrid);
+    var course = tpv.ValueHelpers.SelectedRow(SavedTimesGrid);
 
     AdoSQLite Ado = new AdoSQLite();
     Ado.SetQuery = "select SUBORFILES from SETTINGS where pracovnepole = :pracovnepole and TIMEDATA = :TIMEDATA and control = :control and SETTINGFILES = :SETTINGFILES";
@@ -169,7 +169,7 @@ public sealed class ItemLookupForm : Form
     this.SavedTimesGrid.TabIndex = 2;
     this.SavedTimesGrid.SelectionChanged += delegate(Object a, EventArgs k)
     {
-      var subItary = App.ValueHelpers.SelectedRow(SavedTimesGrid);
+      var subItary = tpv.ValueHelpers.SelectedRow(SavedTimesGrid);
       if (subItary == -1)
         return;
 

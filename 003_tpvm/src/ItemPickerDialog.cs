@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 using TpvEdit;
 
@@ -168,7 +168,7 @@ public sealed class ItemPickerDialog : Form
 		this.Text = "Vyberte materiál";
 		this.Load += new System.EventHandler(delegate(Object o,EventArgs ops)
 		                                     {
-		                                     	Label2.Text = string.Format(App.Translate.LngF("Vyberte požadovaný materiál pro strojní zařízení \"{0}\"."),strPK_D)+" V případě, že vaši položku nelze nalézt v nabídce, lze vybrat také volbu \"Vyhledat\".";
+		                                     	Label2.Text = string.Format(tpv.Translate.LngF("Vyberte požadovaný materiál pro strojní zařízení \"{0}\"."),strPK_D)+" V případě, že vaši položku nelze nalézt v nabídce, lze vybrat také volbu \"Vyhledat\".";
 																				AdoSQLite ado = new AdoSQLite();
 																				string query = "SELECT [ID_MAT], [NAZ_MAT] FROM [Li_MAT] WHERE ([DE_MAT] = 0)";
 																				if (strPK_SER != string.Empty)

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using TpvControls;
-using App;
+using tpv;
 
 public sealed partial class ItemSelectionDialog : Form
 {

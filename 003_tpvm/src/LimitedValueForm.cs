@@ -30,24 +30,24 @@ public sealed class LimitedValueForm : Form {
             this.maxValue = maxValue;
             // The watermark shows the limit in advance, using the same text as the over-limit
             // error.
-            this.valueBox.WaterMarkText = string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194218245), StringResolver.ResolveString(-1194218256)), maxValue);
+            this.valueBox.WaterMarkText = string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194218245), StringResolver.ResolveString(-1194218256)), maxValue);
       }
       private bool ValidateValue() {
             this.errorProvider.Clear();
-            if (!App.ValueHelpers.IsDouble(this.valueBox.Text)) {
-                  this.errorProvider.SetError(this.valueBox, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (!tpv.ValueHelpers.IsDouble(this.valueBox.Text)) {
+                  this.errorProvider.SetError(this.valueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                   return false;
             }
-            double value = App.ValueHelpers.IsDouble2(this.valueBox.Text, 0.0);
+            double value = tpv.ValueHelpers.IsDouble2(this.valueBox.Text, 0.0);
             // Zero is rejected; text that parses as negative passes this check and the limit
             // check.
             if (value == 0.0) {
-                  this.errorProvider.SetError(this.valueBox, App.Translate.LngM(StringResolver.ResolveString(-1194218352), StringResolver.ResolveString(-1194218355)));
+                  this.errorProvider.SetError(this.valueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194218352), StringResolver.ResolveString(-1194218355)));
                   return false;
             }
             // The limit is inclusive: with maxValue 5, entering 5 passes and 5.01 fails.
             if (value > this.maxValue) {
-                  this.errorProvider.SetError(this.valueBox, string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194218245), StringResolver.ResolveString(-1194218256)), this.maxValue));
+                  this.errorProvider.SetError(this.valueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194218245), StringResolver.ResolveString(-1194218256)), this.maxValue));
                   return false;
             }
             return true;
@@ -204,7 +204,7 @@ public sealed class LimitedValueForm : Form {
             base.StartPosition = FormStartPosition.CenterParent;
             this.Text = StringResolver.ResolveString(-1194216666);
             base.Load += new EventHandler(delegate(object sender, EventArgs e) {
-                  App.Pismo.ZmenaPisma(this);
+                  tpv.Pismo.ZmenaPisma(this);
                   if (this.position == 0) {
                         this.yesButton.Enabled = false;
                         this.retryButton.Focus();

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using App;
+using tpv;
 using System.Drawing;
 using PresentationControls;
 using TpvControls;
@@ -70,7 +70,7 @@ public sealed class MeasurementEditDialog : OperationForm
 
     private void MeasurementEditDialog_Load(object sender, EventArgs e)
     {
-        // The type id 44 here matches the one passed to Calculator.Initialize below.
+        // The type id 44 here matches the one passed to Calculator.BuildTabs below.
         CurrentTypeId = 44;
         if (AppSettings.App_ZarovnaniZal == 1) { DetailTabs.ZarovnaniTextu = TpvControls.TextAlign.doStředu; }
         // The header text is set again on Load because the edit constructor has already set it.
@@ -115,7 +115,7 @@ public sealed class MeasurementEditDialog : OperationForm
 
         // Calculator, buttons, decimals and templates are all set up on DetailTabs. This happens
         // before the edit branch below, which reads values into the calculator.
-        Calculator.Initialize(-1, 44, this.DetailTabs);
+        Calculator.BuildTabs(-1, 44, this.DetailTabs);
         AddCorrectionButtons(DetailTabs);
         ApplyNumericDecimals(DetailTabs);
         ConfigureOperationTemplates(DetailTabs);
@@ -125,12 +125,12 @@ public sealed class MeasurementEditDialog : OperationForm
             TabControlStyler.StyleTabControl(DetailTabs);
             // Stored values are loaded before the calculator reads its own values from the same
             // row.
-            __n44afecd95bce8c7a7e3f01f8(true);
+            load_From_Link(true);
             // The calculator loads values only when it has formulas. With none, the row's column
             // is not read.
-            if (Calculator.FormulaCount > 0)
+            if (Calculator.ItemCount > 0)
             {
-                Calculator.LoadValues(SelectedRow, StringResolver.ResolveString(-1194198569));
+                Calculator.FillTabFromRow(SelectedRow, StringResolver.ResolveString(-1194198569));
             }
         }
         else
@@ -169,7 +169,7 @@ public sealed class MeasurementEditDialog : OperationForm
     /// <summary>
     /// Nastaví hodnoty podla toho co je ulozene v editovanom radku
     /// </summary>
-    protected override void __n44afecd95bce8c7a7e3f01f8(bool refresh = true)
+    protected override void load_From_Link(bool refresh = true)
     {
         // The tab is chosen by matching each page's Tag against the value stored in the row. If no
         // page matches, the current tab stays selected.
@@ -225,7 +225,7 @@ public sealed class MeasurementEditDialog : OperationForm
         if (!Validuj())
             return;
         // Calculator validation runs only when formulas exist. Validuj must pass first.
-        if (Calculator.FormulaCount > 0 && !Calculator.ValidateAll())
+        if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab())
             return;
 
         DialogResult = DialogResult.OK;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 
-using App;
+using tpv;
 using TpvControls;
 
 public sealed class ModeSelectionForm : Form

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using App;
+using tpv;
 using DgvFilterPopup;
 /// <summary>
 /// Sales summary list for one category, Typ. Typ is used both to pick the visible columns and as
@@ -129,9 +129,9 @@ public sealed class ModuleListForm : frmBaseFiltered
 
         // Only when App_IsUltimate is set must a signed-in user be present. If LogonName is empty,
         // the delete stops after the warning.
-        if (App.AppSettings.App_IsUltimate)
+        if (tpv.AppSettings.App_IsUltimate)
         {
-            if (App.App.LogonName == string.Empty)
+            if (tpv.App.LogonName == string.Empty)
             {
                 MessageBox.Show(Translate.LngM(StringResolver.ResolveString(-1194245494), StringResolver.ResolveString(-1194245497)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -540,9 +540,9 @@ public sealed class DateFilteredListForm : frmBaseFiltered
 
         base.RemoveRow(pRadek);
 
-        if (App.AppSettings.App_IsUltimate)
+        if (tpv.AppSettings.App_IsUltimate)
         {
-            if (App.App.LogonName == string.Empty)
+            if (tpv.App.LogonName == string.Empty)
             {
                 MessageBox.Show(Translate.LngM(StringResolver.ResolveString(-1194245494), StringResolver.ResolveString(-1194245497)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;

@@ -1,7 +1,8 @@
 using System;
+using tpv;
 using System.Collections.Generic;
 
-sealed public class ModuleListForm2 : App.frmBaseFiltered {
+sealed public class ModuleListForm2 : tpv.frmBaseFiltered {
     
     int moduleNumber = 31;
     
@@ -42,11 +43,11 @@ sealed public class ModuleListForm2 : App.frmBaseFiltered {
         arrRect = new System.Drawing.Rectangle[dataGridView1.Columns.Count];
         this.AktualizujToolsStrip();
         toolStripMenuItemOtevrit.Visible = false;
-        this.nazevModuluToolStripMenuItem.Text = App.Translate.LngM("Audit tisku pokladních podkladů", "nazevModuluStornoListkuMenuItemText");
+        this.nazevModuluToolStripMenuItem.Text = tpv.Translate.LngM("Audit tisku pokladních podkladů", "nazevModuluStornoListkuMenuItemText");
     }
 
     private void LoadData() {
-        App.AdoSQLiteSaveDb admusdx = new App.AdoSQLiteSaveDb(false, false);
+        tpv.AdoSQLiteSaveDb admusdx = new tpv.AdoSQLiteSaveDb(false, false);
         // Only rows with TisknoutDokladTyp=1 that are not soft-deleted are listed. The left join
         // keeps records whose user is missing. With series "A" and number 12 the label is "Doklad
         // A 12". A null series or a null number each drop out as an empty string.
@@ -77,8 +78,8 @@ sealed public class ModuleListForm2 : App.frmBaseFiltered {
 
         // A logged-in user is required only when App_IsUltimate is set. Otherwise an empty logon
         // name is allowed.
-        if ((App.AppSettings.App_IsUltimate && App.App.LogonName == string.Empty)) {
-            System.Windows.Forms.MessageBox.Show(App.Translate.LngM("Ke stornu je potřeba se přihlásit. Stornování tiketů a účtenek \r\nbez přihlášení povoleno není!", "dialogHlaskaKePrihlaseniPriStonovaniDokladuMsg"), "Upozornění", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+        if ((tpv.AppSettings.App_IsUltimate && tpv.App.LogonName == string.Empty)) {
+            System.Windows.Forms.MessageBox.Show(tpv.Translate.LngM("Ke stornu je potřeba se přihlásit. Stornování tiketů a účtenek \r\nbez přihlášení povoleno není!", "dialogHlaskaKePrihlaseniPriStonovaniDokladuMsg"), "Upozornění", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
             return;
         }
 
@@ -93,7 +94,7 @@ sealed public class ModuleListForm2 : App.frmBaseFiltered {
         string id = dataGridView1[idColumn.Name, selectedRow].FormattedValue.ToString();
 
         System.Windows.Forms.DialogResult result = System.Windows.Forms.MessageBox.Show(
-            App.Translate.LngM("Opravdu si přejete stornovat vybranou položku? ", "dialogHlaskaKeStornuZaznamuMsg"), "Upozornění"
+            tpv.Translate.LngM("Opravdu si přejete stornovat vybranou položku? ", "dialogHlaskaKeStornuZaznamuMsg"), "Upozornění"
             , System.Windows.Forms.MessageBoxButtons.YesNo
             , System.Windows.Forms.MessageBoxIcon.Question);
 
@@ -112,7 +113,7 @@ sealed public class ModuleListForm2 : App.frmBaseFiltered {
         ValueHelpers.StornoDbSaveItem("TisknoutDoklad", int.Parse(id), true);
 
 
-        App.AdoSQLiteSaveDb admusdx = new App.AdoSQLiteSaveDb(false, false);
+        tpv.AdoSQLiteSaveDb admusdx = new tpv.AdoSQLiteSaveDb(false, false);
         LoadData();
         LoadTempFilters();
         fm.RebuildFilter();

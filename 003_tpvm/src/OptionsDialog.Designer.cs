@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using App;
+using tpv;
 using PresentationControls;
 
 #region OptionsDialog
@@ -32,10 +32,10 @@ public sealed class OptionsDialog : System.Windows.Forms.Form
 
     void OptionsDialog_Load(object sender, EventArgs e)
     {
-        modeComboBox.Items.Add(App.Translate.LngM("Podhodit do textového pole", "Convert to Literal"));
-        modeComboBox.Items.Add(App.Translate.LngM("Do pevné šablony", "DPS Places"));
+        modeComboBox.Items.Add(tpv.Translate.LngM("Podhodit do textového pole", "Convert to Literal"));
+        modeComboBox.Items.Add(tpv.Translate.LngM("Do pevné šablony", "DPS Places"));
         modeComboBox.SelectedIndex = 0;
-        App.CheckBoxCbo.NactiVlastniKoefCbo(itemsComboBox, 55, "QAP_POST1");
+        tpv.CheckBoxCbo.NactiVlastniKoefCbo(itemsComboBox, 55, "QAP_POST1");
     }
     #endregion
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Resources;
 using System.Drawing;
-using App;
+using tpv;
 using TpvControls;
 
 public sealed class OptionsDialog2 : Form

@@ -285,7 +285,7 @@ public sealed class PageSelectionForm : Form
 
                 if (this.PageCombo.SelectedValue == null)
                 {
-                    this.Errors.SetError(this.PageCombo, App.Translate.LngF(StringResolver.ResolveString(-1194073433)));
+                    this.Errors.SetError(this.PageCombo, tpv.Translate.LngF(StringResolver.ResolveString(-1194073433)));
                     return;
                 }
 
@@ -302,21 +302,21 @@ public sealed class PageSelectionForm : Form
 
                 if (this.FileGrid.Rows.Count > 0 && !anyChecked)
                 {
-                    MessageBox.Show(App.Translate.LngM(StringResolver.ResolveString(-1193978900), StringResolver.ResolveString(-1193978983)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    MessageBox.Show(tpv.Translate.LngM(StringResolver.ResolveString(-1193978900), StringResolver.ResolveString(-1193978983)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
 
-                App.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979853) + this.SettingsKey, this.PageCombo.SelectedValue.ToString());
-                App.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979853) + this.SettingsKey + StringResolver.ResolveString(-1193980914), this.AlternateRadio.Checked.ToString());
-                App.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979865), this.FourthOptionCheck.Checked.ToString());
-                App.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979700), this.FifthOptionCheck.Checked.ToString());
-                App.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979665), this.ThirdOptionCheck.Checked.ToString());
-                App.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979766), this.SecondOptionCheck.Checked.ToString());
-                App.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979728), this.SeventhOptionCheck.Checked.ToString());
-                App.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193977985), this.Advanced365Check.Checked.ToString());
-                App.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193978019), this.Enable365Check.Checked.ToString());
-                App.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193978084), this.Option365Check.Checked.ToString());
-                App.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193978051), this.Extra365Check.Checked.ToString());
+                tpv.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979853) + this.SettingsKey, this.PageCombo.SelectedValue.ToString());
+                tpv.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979853) + this.SettingsKey + StringResolver.ResolveString(-1193980914), this.AlternateRadio.Checked.ToString());
+                tpv.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979865), this.FourthOptionCheck.Checked.ToString());
+                tpv.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979700), this.FifthOptionCheck.Checked.ToString());
+                tpv.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979665), this.ThirdOptionCheck.Checked.ToString());
+                tpv.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979766), this.SecondOptionCheck.Checked.ToString());
+                tpv.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193979728), this.SeventhOptionCheck.Checked.ToString());
+                tpv.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193977985), this.Advanced365Check.Checked.ToString());
+                tpv.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193978019), this.Enable365Check.Checked.ToString());
+                tpv.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193978084), this.Option365Check.Checked.ToString());
+                tpv.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1193978051), this.Extra365Check.Checked.ToString());
 
                 this.DialogResult = DialogResult.Yes;
                 this.Close();
@@ -491,7 +491,7 @@ public sealed class PageSelectionForm : Form
         this.OpenFolderLink.Text = StringResolver.ResolveString(-1194124214);
         this.OpenFolderLink.LinkClicked += (object sender, LinkLabelLinkClickedEventArgs e) =>
             {
-                if (!App.ValueHelpers.EnableEditForUltimateVersion(true))
+                if (!tpv.ValueHelpers.EnableEditForUltimateVersion(true))
                 {
                     return;
                 }
@@ -650,27 +650,27 @@ public sealed class PageSelectionForm : Form
 
     private void PageSelectionForm_Load(object sender, EventArgs e)
     {
-        this.Advanced365Check.Visible = App.App.Is365;
-        this.Enable365Check.Visible = App.App.Is365;
-        this.Option365Check.Visible = App.App.Is365;
+        this.Advanced365Check.Visible = tpv.App.Is365;
+        this.Enable365Check.Visible = tpv.App.Is365;
+        this.Option365Check.Visible = tpv.App.Is365;
 
-        this.FileGrid.UseBorderSelectedRow = App.AppSettings.App_UseBorderSelectedRow;
-        this.FileGrid.UseAlternateRowsCellsStyle = App.AppSettings.App_AlternateRowsStyle;
+        this.FileGrid.UseBorderSelectedRow = tpv.AppSettings.App_UseBorderSelectedRow;
+        this.FileGrid.UseAlternateRowsCellsStyle = tpv.AppSettings.App_AlternateRowsStyle;
 
-        this.AlternateRadio.Checked = App.ValueHelpers.ReturnBoolean(App.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979853) + this.SettingsKey + StringResolver.ResolveString(-1193980914)), false);
-        this.FourthOptionCheck.Checked = App.ValueHelpers.ReturnBoolean(App.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979865)), false);
-        this.FifthOptionCheck.Checked = App.ValueHelpers.ReturnBoolean(App.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979700)), false);
-        this.ThirdOptionCheck.Checked = App.ValueHelpers.ReturnBoolean(App.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979665)), false);
-        this.SecondOptionCheck.Checked = App.ValueHelpers.ReturnBoolean(App.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979766)), false);
-        this.SeventhOptionCheck.Checked = App.ValueHelpers.ReturnBoolean(App.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979728)), false);
-        this.Enable365Check.Checked = App.ValueHelpers.ReturnBoolean(App.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193978019)), true);
-        this.Advanced365Check.Checked = App.ValueHelpers.ReturnBoolean(App.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193977985)), false);
-        this.Option365Check.Checked = App.ValueHelpers.ReturnBoolean(App.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193978084)), false);
-        this.Extra365Check.Checked = App.ValueHelpers.ReturnBoolean(App.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193978051)), false);
+        this.AlternateRadio.Checked = tpv.ValueHelpers.ReturnBoolean(tpv.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979853) + this.SettingsKey + StringResolver.ResolveString(-1193980914)), false);
+        this.FourthOptionCheck.Checked = tpv.ValueHelpers.ReturnBoolean(tpv.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979865)), false);
+        this.FifthOptionCheck.Checked = tpv.ValueHelpers.ReturnBoolean(tpv.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979700)), false);
+        this.ThirdOptionCheck.Checked = tpv.ValueHelpers.ReturnBoolean(tpv.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979665)), false);
+        this.SecondOptionCheck.Checked = tpv.ValueHelpers.ReturnBoolean(tpv.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979766)), false);
+        this.SeventhOptionCheck.Checked = tpv.ValueHelpers.ReturnBoolean(tpv.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979728)), false);
+        this.Enable365Check.Checked = tpv.ValueHelpers.ReturnBoolean(tpv.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193978019)), true);
+        this.Advanced365Check.Checked = tpv.ValueHelpers.ReturnBoolean(tpv.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193977985)), false);
+        this.Option365Check.Checked = tpv.ValueHelpers.ReturnBoolean(tpv.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193978084)), false);
+        this.Extra365Check.Checked = tpv.ValueHelpers.ReturnBoolean(tpv.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193978051)), false);
 
         if (this.UseLocalizedTitle)
         {
-            this.Text = App.Translate.LngF(StringResolver.ResolveString(-1193977901));
+            this.Text = tpv.Translate.LngF(StringResolver.ResolveString(-1193977901));
             this.TitleLabel.Text = this.Text;
         }
         if (this.UseFixedTitle)
@@ -738,14 +738,14 @@ public sealed class PageSelectionForm : Form
 
         for (int tabIndex = firstTab; tabIndex < this.Tabs.TabPages.Count; tabIndex++)
         {
-            string colorValue = App.ValueHelpers.NullSafeToString(this.Tabs.TabPages[tabIndex].AccessibleName);
+            string colorValue = tpv.ValueHelpers.NullSafeToString(this.Tabs.TabPages[tabIndex].AccessibleName);
             if (!string.IsNullOrEmpty(colorValue))
             {
                 Color tabColor = Color.FromArgb(int.Parse(colorValue));
                 this.FileGrid[this.NameColumn.Name, tabIndex - firstTab].Style.BackColor = tabColor;
             }
         }
-        App.Pismo.ZmenaPisma(this);
+        tpv.Pismo.ZmenaPisma(this);
     }
 
     private void LoadTemplates(bool offerDownload)
@@ -756,7 +756,7 @@ public sealed class PageSelectionForm : Form
         string defaultPath = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, defaultFile);
         if (System.IO.File.Exists(System.IO.Path.Combine(defaultPath)))
         {
-            templates.Add(defaultPath, defaultFile + StringResolver.ResolveString(-1194234905) + App.Translate.LngF(StringResolver.ResolveString(-1194073320)));
+            templates.Add(defaultPath, defaultFile + StringResolver.ResolveString(-1194234905) + tpv.Translate.LngF(StringResolver.ResolveString(-1194073320)));
         }
 
         // priprava adresare
@@ -782,31 +782,31 @@ public sealed class PageSelectionForm : Form
                 continue;
             }
 
-            templates.Add(info.FullName, info.Name + StringResolver.ResolveString(-1194234905) + App.Translate.LngF(StringResolver.ResolveString(-1194073133)));
+            templates.Add(info.FullName, info.Name + StringResolver.ResolveString(-1194234905) + tpv.Translate.LngF(StringResolver.ResolveString(-1194073133)));
         }
 
         this.DownloadLink.Visible = files.Length == 0;
 
         if (offerDownload && templates.Count == 0)
         {
-            if (MessageBox.Show(App.Translate.LngM(StringResolver.ResolveString(-1193977923), StringResolver.ResolveString(-1193977942)),
+            if (MessageBox.Show(tpv.Translate.LngM(StringResolver.ResolveString(-1193977923), StringResolver.ResolveString(-1193977942)),
                       StringResolver.ResolveString(-1194234587),
                       MessageBoxButtons.YesNo,
                       MessageBoxIcon.Question) ==
                 DialogResult.Yes)
             {
-                App.frmDownloadFile download = new App.frmDownloadFile(StringResolver.ResolveString(-1193979130), AppDomain.CurrentDomain.BaseDirectory + StringResolver.ResolveString(-1194073498) + defaultFile);
+                tpv.frmDownloadFile download = new tpv.frmDownloadFile(StringResolver.ResolveString(-1193979130), AppDomain.CurrentDomain.BaseDirectory + StringResolver.ResolveString(-1194073498) + defaultFile);
                 ToolTip toolTip = new ToolTip();
-                new App.Localization(download, toolTip);
+                new tpv.Localization(download, toolTip);
                 DialogResult result = download.ShowDialog();
                 if (result != DialogResult.OK)
                 {
-                    MessageBox.Show(App.Translate.LngM(StringResolver.ResolveString(-1194073570), StringResolver.ResolveString(-1194073589)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(tpv.Translate.LngM(StringResolver.ResolveString(-1194073570), StringResolver.ResolveString(-1194073589)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else
             {
-                MessageBox.Show(App.Translate.LngM(StringResolver.ResolveString(-1194073400), StringResolver.ResolveString(-1194073403)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(tpv.Translate.LngM(StringResolver.ResolveString(-1194073400), StringResolver.ResolveString(-1194073403)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -831,7 +831,7 @@ public sealed class PageSelectionForm : Form
         this.PageCombo.DisplayMember = StringResolver.ResolveString(-1194073429);
         this.PageCombo.ValueMember = StringResolver.ResolveString(-1194073411);
 
-        string savedValue = App.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979853) + this.SettingsKey);
+        string savedValue = tpv.AppSettings.GetValueFromUserXML(StringResolver.ResolveString(-1193979853) + this.SettingsKey);
         if (!string.IsNullOrEmpty(savedValue))
         {
             this.PageCombo.SelectedValue = savedValue;
@@ -865,9 +865,9 @@ public sealed class PageSelectionForm : Form
 
     private void DownloadLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
     {
-        if (!App.ValueHelpers.IsConnected(StringResolver.ResolveString(-1194073833)))
+        if (!tpv.ValueHelpers.IsConnected(StringResolver.ResolveString(-1194073833)))
         {
-            MessageBox.Show(App.Translate.LngF(StringResolver.ResolveString(-1194073798)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show(tpv.Translate.LngF(StringResolver.ResolveString(-1194073798)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
         }
 
@@ -890,9 +890,9 @@ public sealed class PageSelectionForm : Form
             string target = System.IO.Path.Combine(directory, fileNames[i]);
             if (!System.IO.File.Exists(target))
             {
-                App.frmDownloadFile download = new App.frmDownloadFile(StringResolver.ResolveString(-1194073619) + directoryName + StringResolver.ResolveString(-1194240358) + fileNames[i], target);
+                tpv.frmDownloadFile download = new tpv.frmDownloadFile(StringResolver.ResolveString(-1194073619) + directoryName + StringResolver.ResolveString(-1194240358) + fileNames[i], target);
                 ToolTip toolTip = new ToolTip();
-                new App.Localization(download, toolTip);
+                new tpv.Localization(download, toolTip);
                 DialogResult result = download.ShowDialog();
                 if (result == DialogResult.OK)
                 {
@@ -901,7 +901,7 @@ public sealed class PageSelectionForm : Form
                 }
                 else
                 {
-                    MessageBox.Show(App.Translate.LngM(StringResolver.ResolveString(-1194073570), StringResolver.ResolveString(-1194073589)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(tpv.Translate.LngM(StringResolver.ResolveString(-1194073570), StringResolver.ResolveString(-1194073589)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
@@ -909,7 +909,7 @@ public sealed class PageSelectionForm : Form
         if (downloadedCount > 0)
         {
             this.Errors.Clear();
-            MessageBox.Show(string.Format(App.Translate.LngF(StringResolver.ResolveString(-1194073724)), downloadedCount, downloadedNames), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(string.Format(tpv.Translate.LngF(StringResolver.ResolveString(-1194073724)), downloadedCount, downloadedNames), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Information);
             this.LoadTemplates(false);
         }
     }

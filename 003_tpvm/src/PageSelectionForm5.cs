@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
-using App;
+using tpv;
 using TpvControls;
 
 /// <summary>
@@ -657,7 +657,7 @@ public sealed class PageSelectionForm5 : Form
             }
             // A non-empty AccessibleName must parse as a whole number in ARGB form, or int.Parse
             // throws. For example, -65536 gives opaque red.
-            string AccName = App.ValueHelpers.NullSafeToString(parentTabControl.TabPages[icv].AccessibleName);
+            string AccName = tpv.ValueHelpers.NullSafeToString(parentTabControl.TabPages[icv].AccessibleName);
             if (!string.IsNullOrEmpty(AccName))
             {
                 System.Drawing.Color ccecol = System.Drawing.Color.FromArgb(int.Parse(AccName));

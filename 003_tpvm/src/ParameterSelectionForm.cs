@@ -6,7 +6,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using PresentationControls;
 using TpvControls;
-using App;
+using tpv;
 
 public sealed class ParameterSelectionForm : Form
 {

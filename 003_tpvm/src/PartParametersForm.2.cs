@@ -14,150 +14,150 @@ public sealed partial class PartParametersForm : OperationForm {
         // Clears the error icons left by an earlier run, so only this run's problems stay marked.
         validationErrors.Clear();
         if (MainTabControl.SelectedIndex == 0)
-        {  var x9 = Tab0Quantity.Value; if (!App.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab0Quantity, App.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!App.ValueHelpers.IsDouble(Tab0Text1.Text)) { validationErrors.SetError(Tab0Text1, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++;}
-            if (!App.ValueHelpers.IsDouble(Tab0Text2.Text)) { validationErrors.SetError(Tab0Text2, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++;}
-            if (!App.ValueHelpers.IsDouble(Tab0Text3.Text)) { validationErrors.SetError(Tab0Text3, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+        {  var x9 = Tab0Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab0Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab0Text1.Text)) { validationErrors.SetError(Tab0Text1, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++;}
+            if (!tpv.ValueHelpers.IsDouble(Tab0Text2.Text)) { validationErrors.SetError(Tab0Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++;}
+            if (!tpv.ValueHelpers.IsDouble(Tab0Text3.Text)) { validationErrors.SetError(Tab0Text3, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
         }
         else if (MainTabControl.SelectedIndex == 1)
         {
-            var x9 = Tab1Quantity.Value; if (!App.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab1Quantity, App.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!App.ValueHelpers.IsDouble(Tab1Length.Text)) { validationErrors.SetError(Tab1Length, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var x9 = Tab1Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab1Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab1Length.Text)) { validationErrors.SetError(Tab1Length, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
             else
             {
                 // double.Parse runs only after IsDouble accepted the text. The bounds are
                 // inclusive, so a value equal to minLimit or maxLimit passes.
-                var x = double.Parse(Tab1Length.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab1Length, String.Format(App.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var x = double.Parse(Tab1Length.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab1Length, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
 
             }
-            if (LowerTolerance.Cislo == -1) { validationErrors.SetError(LowerTolerance, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (UpperTolerance.Cislo == -1) { validationErrors.SetError(UpperTolerance, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (Tab1Combo.SelectedIndex == -1) { validationErrors.SetError(Tab1Combo, App.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (LowerTolerance.Cislo == -1) { validationErrors.SetError(LowerTolerance, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (UpperTolerance.Cislo == -1) { validationErrors.SetError(UpperTolerance, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (Tab1Combo.SelectedIndex == -1) { validationErrors.SetError(Tab1Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
             // An empty or whitespace-only entry is accepted. Only a non-blank value must be
             // numeric.
-            if (OptionalText.Text.Trim().Length > 0 && !App.ValueHelpers.IsDouble(OptionalText.Text)) { validationErrors.SetError(OptionalText, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (OptionalText.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(OptionalText.Text)) { validationErrors.SetError(OptionalText, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
             // Thickness is optional. When filled in it must be numeric and between 10 and 100
             // inclusive.
             if (ThicknessText.Text.Trim().Length > 0)
             {
-                if (!App.ValueHelpers.IsDouble(ThicknessText.Text)) { validationErrors.SetError(ThicknessText, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+                if (!tpv.ValueHelpers.IsDouble(ThicknessText.Text)) { validationErrors.SetError(ThicknessText, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
                 else
                 {
                     // A thickness outside 10..100 adds to i, not j, so it blocks saving with no
                     // option to continue.
-                    var x = App.ValueHelpers.IsDouble2(ThicknessText.Text, 0); if (x < 10 || x > 100) { validationErrors.SetError(ThicknessText, String.Format(App.Translate.LngF("Parametr musí být v rozmezí %n až %n."), (10).ToString(), (100).ToString())); i++; i++; }
+                    var x = tpv.ValueHelpers.IsDouble2(ThicknessText.Text, 0); if (x < 10 || x > 100) { validationErrors.SetError(ThicknessText, String.Format(tpv.Translate.LngF("Parametr musí být v rozmezí %n až %n."), (10).ToString(), (100).ToString())); i++; i++; }
 
                 }
             }
         }
         else if (MainTabControl.SelectedIndex == 2)
         {
-            var x9 = Tab2Quantity.Value; if (!App.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab2Quantity, App.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!App.ValueHelpers.IsDouble(Tab2Value.Text)) { validationErrors.SetError(Tab2Value, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var x9 = Tab2Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab2Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab2Value.Text)) { validationErrors.SetError(Tab2Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
             else
             {
-                var x = double.Parse(Tab2Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab2Value, String.Format(App.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var x = double.Parse(Tab2Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab2Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
 
             }
-            if (Tab2StartValue.Cislo == -1) { validationErrors.SetError(Tab2StartValue, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (Tab2StartValue.Cislo == -1) { validationErrors.SetError(Tab2StartValue, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
             // The end value may be left empty. If text is present it must resolve to a number.
-            if (Tab2EndValue.Text.Length > 0 && Tab2EndValue.Cislo == -1) { validationErrors.SetError(Tab2EndValue, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (Tab2EndValue.Text.Length > 0 && Tab2EndValue.Cislo == -1) { validationErrors.SetError(Tab2EndValue, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
             // The end value must be strictly lower than the start value. For example, start 50
             // with end 50 is rejected, and start 50 with end 40 passes.
-            if (Tab2StartValue.Cislo != -1 && Tab2EndValue.Cislo != -1 && Tab2EndValue.Cislo >= Tab2StartValue.Cislo) { validationErrors.SetError(Tab2EndValue, App.Translate.LngM("Hodnota musí být menší jak horní.", "The value must be less than the upper one.")); i++; }
-            if (Tab2Combo.SelectedIndex == -1) { validationErrors.SetError(Tab2Combo, App.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (Tab2StartValue.Cislo != -1 && Tab2EndValue.Cislo != -1 && Tab2EndValue.Cislo >= Tab2StartValue.Cislo) { validationErrors.SetError(Tab2EndValue, tpv.Translate.LngM("Hodnota musí být menší jak horní.", "The value must be less than the upper one.")); i++; }
+            if (Tab2Combo.SelectedIndex == -1) { validationErrors.SetError(Tab2Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
         }
         else if (MainTabControl.SelectedIndex == 3)
         {
-            var x9 = Tab3Quantity.Value; if (!App.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab3Quantity, App.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!App.ValueHelpers.IsDouble(Tab3Value.Text)) { validationErrors.SetError(Tab3Value, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var x9 = Tab3Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab3Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab3Value.Text)) { validationErrors.SetError(Tab3Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
             else
             {
-                var x = double.Parse(Tab3Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab3Value, String.Format(App.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var x = double.Parse(Tab3Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab3Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
 
             }
-            if (Tab3Tolerance.Cislo == -1) { validationErrors.SetError(Tab3Tolerance, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (Tab3Combo.SelectedIndex == -1) { validationErrors.SetError(Tab3Combo, App.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (Tab3Tolerance.Cislo == -1) { validationErrors.SetError(Tab3Tolerance, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (Tab3Combo.SelectedIndex == -1) { validationErrors.SetError(Tab3Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
         }
         else if (MainTabControl.SelectedIndex == 4)
         {
-            var x9 = Tab4Quantity.Value; if (!App.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab4Quantity, App.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!App.ValueHelpers.IsDouble(Tab4Value.Text)) { validationErrors.SetError(Tab4Value, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var x9 = Tab4Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab4Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab4Value.Text)) { validationErrors.SetError(Tab4Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
             else
             {
-                var x = double.Parse(Tab4Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab4Value, String.Format(App.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var x = double.Parse(Tab4Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab4Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
 
             }
-            if (!App.ValueHelpers.IsDouble(Tab4Text1.Text)) { validationErrors.SetError(Tab4Text1, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (!App.ValueHelpers.IsDouble(Tab4Text2.Text)) { validationErrors.SetError(Tab4Text2, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (Tab4OptionalText.Text.Length > 0 && !App.ValueHelpers.IsDouble(Tab4OptionalText.Text)) { validationErrors.SetError(Tab4OptionalText, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (Tab4Combo.SelectedIndex == -1) { validationErrors.SetError(Tab4Combo, App.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab4Text1.Text)) { validationErrors.SetError(Tab4Text1, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab4Text2.Text)) { validationErrors.SetError(Tab4Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (Tab4OptionalText.Text.Length > 0 && !tpv.ValueHelpers.IsDouble(Tab4OptionalText.Text)) { validationErrors.SetError(Tab4OptionalText, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (Tab4Combo.SelectedIndex == -1) { validationErrors.SetError(Tab4Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
         }
         else if (MainTabControl.SelectedIndex == 5)
         {
-            var x9 = Tab5Quantity.Value; if (!App.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab5Quantity, App.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!App.ValueHelpers.IsDouble(Tab5Value.Text)) { validationErrors.SetError(Tab5Value, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var x9 = Tab5Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab5Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab5Value.Text)) { validationErrors.SetError(Tab5Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
             else
             {
-                var x = double.Parse(Tab5Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab5Value, String.Format(App.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var x = double.Parse(Tab5Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab5Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
 
             }
-            if (!App.ValueHelpers.IsDouble(Tab5Text.Text)) { validationErrors.SetError(Tab5Text, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (Tab5Combo.SelectedIndex == -1) { validationErrors.SetError(Tab5Combo, App.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab5Text.Text)) { validationErrors.SetError(Tab5Text, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (Tab5Combo.SelectedIndex == -1) { validationErrors.SetError(Tab5Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
         }
         else if (MainTabControl.SelectedIndex == 6)
         {
-            var x9 = Tab6Quantity.Value; if (!App.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab6Quantity, App.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!App.ValueHelpers.IsDouble(Tab6Value.Text)) { validationErrors.SetError(Tab6Value, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var x9 = Tab6Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab6Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab6Value.Text)) { validationErrors.SetError(Tab6Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
             else
             {
                 // On this tab an out-of-range value adds to i, so it blocks saving instead of
                 // prompting.
-                var x = double.Parse(Tab6Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab6Value, String.Format(App.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); i++; }
+                var x = double.Parse(Tab6Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab6Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); i++; }
 
             }
         }
         else if (MainTabControl.SelectedIndex == 7)
         {
-            var x9 = Tab7Quantity.Value; if (!App.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab7Quantity, App.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!App.ValueHelpers.IsDouble(Tab7Value.Text)) { validationErrors.SetError(Tab7Value, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var x9 = Tab7Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab7Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab7Value.Text)) { validationErrors.SetError(Tab7Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
             else
             {
                 // On this tab an out-of-range value also adds to i and blocks saving.
-                var x = double.Parse(Tab7Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab7Value, String.Format(App.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); i++; }
+                var x = double.Parse(Tab7Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab7Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); i++; }
 
             }
-            if (!App.ValueHelpers.IsDouble(Tab7Text2.Text)) { validationErrors.SetError(Tab7Text2, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab7Text2.Text)) { validationErrors.SetError(Tab7Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
         }
         else if (MainTabControl.SelectedIndex == 8)
         {
-            var x9 = Tab8Quantity.Value; if (!App.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab8Quantity, App.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!App.ValueHelpers.IsDouble(Tab8Value.Text)) { validationErrors.SetError(Tab8Value, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var x9 = Tab8Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab8Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab8Value.Text)) { validationErrors.SetError(Tab8Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
             else
             {
-                var x = double.Parse(Tab8Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab8Value, String.Format(App.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var x = double.Parse(Tab8Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab8Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
 
             }
-            if (!App.ValueHelpers.IsDouble(Tab8Text2.Text)) { validationErrors.SetError(Tab8Text2, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (Tab8Combo.SelectedIndex == -1) { validationErrors.SetError(Tab8Combo, App.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab8Text2.Text)) { validationErrors.SetError(Tab8Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (Tab8Combo.SelectedIndex == -1) { validationErrors.SetError(Tab8Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
         }
         else if (MainTabControl.SelectedIndex == 9)
         {
-            var x9 = Tab9Quantity.Value; if (!App.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab9Quantity, App.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!App.ValueHelpers.IsDouble(Tab9Value.Text)) { validationErrors.SetError(Tab9Value, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var x9 = Tab9Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab9Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab9Value.Text)) { validationErrors.SetError(Tab9Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
             else
             {
-                var x = double.Parse(Tab9Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab9Value, String.Format(App.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var x = double.Parse(Tab9Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab9Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
 
             }
-            if (!App.ValueHelpers.IsDouble(Tab9Text2.Text)) { validationErrors.SetError(Tab9Text2, App.Translate.LngM("Chybí parametr", "Missing parameter")); i++;            }
-            if (Tab9Combo.SelectedIndex == -1) { validationErrors.SetError(Tab9Combo, App.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab9Text2.Text)) { validationErrors.SetError(Tab9Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++;            }
+            if (Tab9Combo.SelectedIndex == -1) { validationErrors.SetError(Tab9Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
         }
         else if (MainTabControl.SelectedIndex == 10)
         {
-            var x9 = Tab10Quantity.Value; if (!App.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab10Quantity, App.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
+            var x9 = Tab10Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab10Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
             // This tab checks only the quantity and the bevel length.
-            if (!App.ValueHelpers.IsDouble(Tab10Text.Text)) { validationErrors.SetError(Tab10Text, App.Translate.LngM("Chybí délka zkosení", "Missing bevel length")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab10Text.Text)) { validationErrors.SetError(Tab10Text, tpv.Translate.LngM("Chybí délka zkosení", "Missing bevel length")); i++; }
         }
         // Hard errors are checked first, so the continue prompt never appears while any field is
         // still invalid.
@@ -166,7 +166,7 @@ public sealed partial class PartParametersForm : OperationForm {
             if (j == 0) return true;
             // The prompt shows the general limits, not which field broke them. The fields
             // themselves carry the error icons.
-            var vol = MessageBox.Show(string.Format(App.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())+ App.Translate.LngM("\r\nPokračovat?", "\r\nContinue?"), "Varování", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+            var vol = MessageBox.Show(string.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())+ tpv.Translate.LngM("\r\nPokračovat?", "\r\nContinue?"), "Varování", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
             if (vol == DialogResult.Yes) return true;
             return false;
         }
@@ -177,10 +177,10 @@ public sealed partial class PartParametersForm : OperationForm {
         // Setting Value below raises this handler again. ReadyFlag stops that nested call from
         // running the check a second time.
         if (ReadyFlag) return;
-        var moduly= App.ModulyProg.ModulyProgramu.ModulTvarovaka.ToString();    
+        var moduly= tpv.ModulyProg.ModulyProgramu.ModulTvarovaka.ToString();    
         // Works on whichever NumericUpDown raised the event, so one handler can serve every tab's
         // quantity.
-        if (!App.ValueHelpers.IsRegistry(moduly)) { ReadyFlag = true; var x = (NumericUpDown)sender; x.Value= 1; ReadyFlag=false; }//pokud nemá registr nesmí měnit, takže tím se vrátí na defaultní 1
+        if (!tpv.ValueHelpers.IsRegistry(moduly)) { ReadyFlag = true; var x = (NumericUpDown)sender; x.Value= 1; ReadyFlag=false; }//pokud nemá registr nesmí měnit, takže tím se vrátí na defaultní 1
     }
     private void AutoFillClicked(object sender, EventArgs e)
     {
@@ -200,9 +200,9 @@ public sealed partial class PartParametersForm : OperationForm {
     private void PickValueClicked(object sender, EventArgs e)
     {
         var obj = (TpvControls.MyButton)sender;
-        var tag = App.ValueHelpers.NullSafeToString(obj.Tag);//je tam jméno textboxu
+        var tag = tpv.ValueHelpers.NullSafeToString(obj.Tag);//je tam jméno textboxu
         // The button's Tag names the target control. If no control has that name, nothing happens.
-        var txtBox = App.ValueHelpers.FindControlByName(obj, tag);
+        var txtBox = tpv.ValueHelpers.FindControlByName(obj, tag);
         if (txtBox != null)
         {
             var frm = new ValueInputForm2(true, false, false);
@@ -211,7 +211,7 @@ public sealed partial class PartParametersForm : OperationForm {
             {
                 // The target text changes only when the dialog returns OK. Cancel leaves the old
                 // value.
-                txtBox.Text = frm.gzt().ToString();
+                txtBox.Text = frm.GetValue().ToString();
             }
         }
 
@@ -224,15 +224,15 @@ public sealed partial class PartParametersForm : OperationForm {
     {
         // The selected tab's Tag is passed to the grid as its filter key. A tab without a Tag
         // passes an empty string.
-        var frm = new FilteredGridForm(Columns, 7, App.ValueHelpers.NullSafeToString( MainTabControl.SelectedTab.Tag),-1);
+        var frm = new FilteredGridForm(Columns, 7, tpv.ValueHelpers.NullSafeToString( MainTabControl.SelectedTab.Tag),-1);
         var dr= frm.ShowDialog();
         if (dr == System.Windows.Forms.DialogResult.OK)
         {
-            // The chosen row is stored before SablonaZCetnosti runs, so that the row is present
+            // The chosen row is stored before load_From_Link runs, so that the row is present
             // when the template is filled from it.
-            var cisloRadku = App.ValueHelpers.SelectedRow(frm.DataGrid);
+            var cisloRadku = tpv.ValueHelpers.SelectedRow(frm.DataGrid);
             SelectedRow = frm.DataGrid.Rows[cisloRadku];
-            SablonaZCetnosti(true);
+            load_From_Link(true);
         }
     }
     private void SwapTolerancesClicked(object sender, EventArgs e)//prohozeni h a b
@@ -249,7 +249,7 @@ public sealed partial class PartParametersForm : OperationForm {
     {
         // The perimeter of a rectangle is 2 × (a + b). For example, 30 and 20 give (30 + 20) × 2 =
         // 100.
-        var obvod = (App.ValueHelpers.IsDouble2(LowerTolerance.Cislo,0)+App.ValueHelpers.IsDouble2(UpperTolerance.Cislo,0) )*2;
+        var obvod = (tpv.ValueHelpers.IsDouble2(LowerTolerance.Cislo,0)+tpv.ValueHelpers.IsDouble2(UpperTolerance.Cislo,0) )*2;
         // The format has no decimal places, so the result is shown rounded to a whole number.
         ResultText.Text =obvod.ToString("## ##0");
     }
@@ -260,16 +260,16 @@ public sealed partial class PartParametersForm : OperationForm {
         frm.ShowInTaskbar = false; frm.MinimizeBox = false; frm.MaximizeBox = false;
         // The values are passed as a single semicolon-separated string, so their order matters to
         // the receiving dialog.
-        frm.qbt= extraInfo+";"+Tab2Value.Text+";"+Tab2StartValue.Cislo+";"+Tab2StartValue.Cislo;
+        frm.InputParameters= extraInfo+";"+Tab2Value.Text+";"+Tab2StartValue.Cislo+";"+Tab2StartValue.Cislo;
         frm.StartPosition=FormStartPosition.CenterParent;
         var dr = frm.ShowDialog();
         if (dr == System.Windows.Forms.DialogResult.OK)
         {
             // A result of -1 leaves ResultText2 unchanged.
-            if (frm.qbw() != -1)
+            if (frm.GetYield() != -1)
             {
                 // Up to three decimal places are shown.
-                ResultText2.Text= frm.qbw().ToString("## ##0.###");
+                ResultText2.Text= frm.GetYield().ToString("## ##0.###");
             }
         }
     }

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using App;
+using tpv;
 using PresentationControls;
 
      public sealed partial class PartParametersForm : OperationForm
@@ -403,7 +403,7 @@ using PresentationControls;
                 // Styling runs before SetToNull, so the tab selection made there is applied to an
                 // already styled control.
                 TabControlStyler.StyleTabControl(MainTabControl);
-                SetToNull(true);
+                load_From_Link(true);
             }
             else
             {
@@ -462,7 +462,7 @@ using PresentationControls;
        /// Copies the selected grid row into the controls of the tab that matches its type. It runs
        /// only when a row is present.
        /// </summary>
-       protected override void SetToNull(bool refresh = true)
+       protected override void load_From_Link(bool refresh = true)
         {
             // Any missing cell, null value or unparsable text leaves the controls that were filled
             // so far as they are. The exception is then logged instead of being rethrown, so the

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 
 /// <summary>
@@ -55,32 +55,32 @@ public sealed class PercentagesDialog : Form
 		// Clears markers left by a previous failed attempt, so a corrected box stops showing an
 		// error.
 		this.errorProvider.Clear();
-		if (!App.ValueHelpers.IsDouble(this.FirstValueBox.Text))
+		if (!tpv.ValueHelpers.IsDouble(this.FirstValueBox.Text))
 		{
 			this.errorProvider.SetError(this.FirstValueBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
 			hasError = true;
 		}
-		if (!App.ValueHelpers.IsDouble(this.SecondValueBox.Text))
+		if (!tpv.ValueHelpers.IsDouble(this.SecondValueBox.Text))
 		{
 			this.errorProvider.SetError(this.SecondValueBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
 			hasError = true;
 		}
-		if (!App.ValueHelpers.IsDouble(this.ThirdValueBox.Text))
+		if (!tpv.ValueHelpers.IsDouble(this.ThirdValueBox.Text))
 		{
 			this.errorProvider.SetError(this.ThirdValueBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
 			hasError = true;
 		}
-		if (!App.ValueHelpers.IsDouble(this.FourthValueBox.Text))
+		if (!tpv.ValueHelpers.IsDouble(this.FourthValueBox.Text))
 		{
 			this.errorProvider.SetError(this.FourthValueBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
 			hasError = true;
 		}
-		if (!App.ValueHelpers.IsDouble(this.FifthValueBox.Text))
+		if (!tpv.ValueHelpers.IsDouble(this.FifthValueBox.Text))
 		{
 			this.errorProvider.SetError(this.FifthValueBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
 			hasError = true;
 		}
-		if (!App.ValueHelpers.IsDouble(this.SixthValueBox.Text))
+		if (!tpv.ValueHelpers.IsDouble(this.SixthValueBox.Text))
 		{
 			this.errorProvider.SetError(this.SixthValueBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
 			hasError = true;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 
 public sealed class RangeInputControl : UserControl

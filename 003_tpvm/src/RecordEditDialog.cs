@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using App;
+using tpv;
 using PresentationControls;
 using TpvControls;
 
@@ -131,7 +131,7 @@ public sealed class RecordEditDialog : OperationForm
 
     private void OnFormLoad(object sender, EventArgs e)
     {
-        // Type 16 is also passed to Calculator.Prepare and to the row picker, so these must stay
+        // Type 16 is also passed to Calculator.BuildTabs and to the row picker, so these must stay
         // in step.
         CurrentTypeId = 16;
         if (AppSettings.App_ZarovnaniZal == 1)
@@ -147,19 +147,19 @@ public sealed class RecordEditDialog : OperationForm
         // This lowers the amount minimum to 0 for every mode, so rows with a zero amount can be
         // loaded.
         AmountUpDown.Minimum = 0;
-        Calculator.Prepare(-1, 16, EditTabs);
+        Calculator.BuildTabs(-1, 16, EditTabs);
         AddCorrectionButtons(EditTabs);
         ApplyNumericDecimals(EditTabs);
         ConfigureOperationTemplates(EditTabs);
         if (SelectedRow != null)
         {
             TabControlStyler.StyleTabControl(EditTabs);
-            // The fields are filled before Calculator.LoadRow, so the calculator works on values
+            // The fields are filled before Calculator.FillTabFromRow, so the calculator works on values
             // already copied from the row.
-            FillFromSelectedRow(true);
-            if (Calculator.FormulaCount > 0)
+            load_From_Link(true);
+            if (Calculator.ItemCount > 0)
             {
-                Calculator.LoadRow(SelectedRow, string.Empty);
+                Calculator.FillTabFromRow(SelectedRow, string.Empty);
             }
         }
         else if (OperationText != string.Empty)
@@ -197,7 +197,7 @@ public sealed class RecordEditDialog : OperationForm
     /// The row's tag selects the tab and decides which set of fields is filled. A tag matching
     /// neither page leaves every field unchanged.
     /// </summary>
-    protected override void FillFromSelectedRow(bool refresh = true)
+    protected override void load_From_Link(bool refresh = true)
     {
         string tag = SelectedRow.Cells[StringResolver.ResolveString(-1194235112)].Value.ToString();
         for (int i = 0; i < EditTabs.TabPages.Count; i++)
@@ -249,7 +249,7 @@ public sealed class RecordEditDialog : OperationForm
         }
         // The calculator check runs only when formulas were prepared. With no formulas, validation
         // alone decides whether the dialog closes with OK.
-        if (Calculator.FormulaCount > 0 && !Calculator.Check())
+        if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab())
         {
             return;
         }
@@ -326,7 +326,7 @@ public sealed class RecordEditDialog : OperationForm
             // are not changed here.
             int index = ValueHelpers.SelectedRow(picker.DataGrid);
             SelectedRow = picker.DataGrid.Rows[index];
-            FillFromSelectedRow(true);
+            load_From_Link(true);
         }
     }
 

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 using System.Drawing.Drawing2D;
 using PresentationControls;
@@ -202,7 +202,7 @@ public sealed class RecordEditForm : OperationForm
         this.butStorno.Size = new System.Drawing.Size(101, 23);
         this.butStorno.TabIndex = 8;
         this.butStorno.Text = "S&torno";
-        this.butStorno.Click += new System.EventHandler(this.butStornoClick);
+        this.butStorno.Click += new System.EventHandler(this.OnCloseClick);
         // 
         // imageList
         // 
@@ -1095,7 +1095,7 @@ public sealed class RecordEditForm : OperationForm
         // the start.
         TypeComboBox.DataSource = dBase;
 
-        Calculator.fvz(-1, 55, MainTabControl);
+        Calculator.BuildTabs(-1, 55, MainTabControl);
         AddCorrectionButtons(MainTabControl);
         ApplyNumericDecimals(MainTabControl);
         ConfigureOperationTemplates(MainTabControl);
@@ -1104,8 +1104,8 @@ public sealed class RecordEditForm : OperationForm
         if (SelectedRow != null)
         {
             TabControlStyler.StyleTabControl(MainTabControl);
-            NactiZaznamy(true);
-            if (Calculator.fvy > 0) Calculator.fwc(SelectedRow, StringResolver.ResolveString(-1194198569));
+            load_From_Link(true);
+            if (Calculator.ItemCount > 0) Calculator.FillTabFromRow(SelectedRow, StringResolver.ResolveString(-1194198569));
         }
         else
         {
@@ -1134,7 +1134,7 @@ public sealed class RecordEditForm : OperationForm
     #endregion
 
     #region // Nacteni
-    protected override void NactiZaznamy(bool NakopirovatCopy = true)
+    protected override void load_From_Link(bool NakopirovatCopy = true)
     {
         string sType = SelectedRow.Cells[StringResolver.ResolveString(-1194198569)].Value.ToString();
         for (int i = 0; i < MainTabControl.TabPages.Count; i++)
@@ -1197,9 +1197,9 @@ public sealed class RecordEditForm : OperationForm
     {
         if (hm_Cont())
         {
-            // When Calculator.fvy is positive, Calculator.fwb can still stop the dialog from
+            // When Calculator.ItemCount is positive, Calculator.ValidateCurrentTab can still stop the dialog from
             // closing after the form's own checks have passed.
-            if (Calculator.fvy > 0 && !Calculator.fwb()) return;
+            if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab()) return;
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -1359,7 +1359,7 @@ public sealed class RecordEditForm : OperationForm
             // The chosen row replaces SelectedRow, and the form is then filled from it as if it
             // were being edited.
             SelectedRow = formatMater.DataGrid.Rows[row];
-            NactiZaznamy(true);
+            load_From_Link(true);
         }
     }
 

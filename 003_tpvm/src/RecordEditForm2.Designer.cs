@@ -65,7 +65,7 @@ public sealed class RecordEditForm2 : OperationForm {
     public RecordEditForm2(System.Windows.Forms.DataGridViewRow row, string value) {
         InitializeComponent();
         SelectedRow = row;
-        HeaderBar.Text = App.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
+        HeaderBar.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
         this.Text = HeaderBar.Text;
         Icon = System.Drawing.Icon.FromHandle(((System.Drawing.Bitmap)imageList.Images[3]).GetHicon());
         initialValue = value;
@@ -227,7 +227,7 @@ public sealed class RecordEditForm2 : OperationForm {
         btnCancel.Size = new System.Drawing.Size(101, 23);
         btnCancel.TabIndex = 8;
         btnCancel.Text = StringResolver.ResolveString(-1194231742);
-        btnCancel.Click += new System.EventHandler(OnCancelClick);
+        btnCancel.Click += new System.EventHandler(OnCloseClick);
         // 
         // imageList
         // 
@@ -974,22 +974,22 @@ public sealed class RecordEditForm2 : OperationForm {
     }
     private void RecordEditForm2_Load(object sender, System.EventArgs e) {
         CurrentTypeId = 14;
-        if (App.AppSettings.App_ZarovnaniZal == 1) {
+        if (tpv.AppSettings.App_ZarovnaniZal == 1) {
             tabMain.ZarovnaniTextu = TpvControls.TextAlign.Right;
         }
         if (SelectedRow != null) {
-            HeaderBar.Text = App.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
+            HeaderBar.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
         }
         this.Text = HeaderBar.Text;
         lblTabTitle.Text = tabMain.TabPages[tabMain.SelectedIndex].Text;
-        App.AdoSQLite query = new App.AdoSQLite();
+        tpv.AdoSQLite query = new tpv.AdoSQLite();
         query.SetQuery = StringResolver.ResolveString(-1194189933);
         System.Data.DataSet data = query.ReturnDataSet();
         limitsTable = data.Tables[0];
         txtPrimaryValue.Text = initialValue;
-        txtPrimaryValue.WaterMarkText = string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194316141), StringResolver.ResolveString(-1194316152)), limitsTable.Rows[0][2].ToString());
-        txtTertiaryValue.WaterMarkText = string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194316442), StringResolver.ResolveString(-1194316525)), limitsTable.Rows[0][1].ToString());
-        txtSecondaryValue.WaterMarkText = string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194316114), StringResolver.ResolveString(-1194316453)), limitsTable.Rows[0][0].ToString());
+        txtPrimaryValue.WaterMarkText = string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194316141), StringResolver.ResolveString(-1194316152)), limitsTable.Rows[0][2].ToString());
+        txtTertiaryValue.WaterMarkText = string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194316442), StringResolver.ResolveString(-1194316525)), limitsTable.Rows[0][1].ToString());
+        txtSecondaryValue.WaterMarkText = string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194316114), StringResolver.ResolveString(-1194316453)), limitsTable.Rows[0][0].ToString());
         cboCategory.DataSource = data.Tables[1];
         cboCategory.DisplayMember = StringResolver.ResolveString(-1194237821);
         cboCategory.ValueMember = StringResolver.ResolveString(-1194237917);
@@ -997,29 +997,29 @@ public sealed class RecordEditForm2 : OperationForm {
         nudHeight.Minimum = new decimal(0);
         nudLength.Value = new decimal(0);
         nudHeight.Value = new decimal(0);
-        query = new App.AdoSQLite();
+        query = new tpv.AdoSQLite();
         query.SetQuery = StringResolver.ResolveString(-1194212601);
         query.AddParameter(StringResolver.ResolveString(-1194237257), 6);
         System.Data.DataTable types = query.ReturnDataTable();
         cboAdvancedType.ValueMember = StringResolver.ResolveString(-1194237917);
         cboAdvancedType.DisplayMember = StringResolver.ResolveString(-1194251087);
         cboAdvancedType.DataSource = types;
-        Calculator.Initialize(-1, 14, tabMain);
+        Calculator.BuildTabs(-1, 14, tabMain);
         AddCorrectionButtons(tabMain);
         ApplyNumericDecimals(tabMain);
         ConfigureOperationTemplates(tabMain);
         if (SelectedRow != null) {
             TabControlStyler.StyleTabControl(tabMain);
-            LoadRecord();
-            if (Calculator.RuleCount > 0) {
-                Calculator.LoadFromRow(SelectedRow, StringResolver.ResolveString(-1194198569));
+            load_From_Link();
+            if (Calculator.ItemCount > 0) {
+                Calculator.FillTabFromRow(SelectedRow, StringResolver.ResolveString(-1194198569));
             }
         } else {
             tabMain.SelectedIndex = TemplateStore.SelectedIndex(1);
         }
         HookNumericBoxes();
         // ZMENA PISMA
-        App.Pismo.ZmenaPisma(this);
+        tpv.Pismo.ZmenaPisma(this);
         LayoutHeaderTab(tabMain, lblTabTitle);
         btnOk.Font = new System.Drawing.Font(btnOk.Font.FontFamily, btnOk.Font.SizeInPoints, System.Drawing.FontStyle.Bold);
         btnSubmit.Font = new System.Drawing.Font(btnSubmit.Font.FontFamily, btnSubmit.Font.SizeInPoints, System.Drawing.FontStyle.Bold);
@@ -1029,7 +1029,7 @@ public sealed class RecordEditForm2 : OperationForm {
             this.tabMain.Width += this.tabMain.ItemSize.Height;
         }
     }
-    protected override void LoadRecord(bool reload = true) {
+    protected override void load_From_Link(bool reload = true) {
         string tabTag = SelectedRow.Cells[StringResolver.ResolveString(-1194198569)].Value.ToString();
         for (int i = 0; i < tabMain.TabPages.Count; i++) {
             if (tabMain.TabPages[i].Tag.ToString() == tabTag) {
@@ -1038,14 +1038,14 @@ public sealed class RecordEditForm2 : OperationForm {
             }
         }
         if (tabTag == StringResolver.ResolveString(-1194251288)) {
-            App.ValueHelpers.NactiZXML(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].FormattedValue.ToString(), tabMain);
-            App.ValueHelpers.SetValueToNumericUpDown(nudAdvancedValue, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
-            txtAdvancedNote.Text = App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].Value);
+            tpv.ValueHelpers.NactiZXML(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].FormattedValue.ToString(), tabMain);
+            tpv.ValueHelpers.SetValueToNumericUpDown(nudAdvancedValue, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            txtAdvancedNote.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].Value);
             if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(cbcAdvancedGroups, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(cbcAdvancedGroups, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
         } else if (tabTag == StringResolver.ResolveString(-1194218720) || string.IsNullOrEmpty(tabTag)) {
-            App.ValueHelpers.SetValueToNumericUpDown(nudCount, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            tpv.ValueHelpers.SetValueToNumericUpDown(nudCount, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             txtTertiaryValue.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194198556)].FormattedValue.ToString();
             txtSecondaryValue.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194213142)].FormattedValue.ToString();
             txtPrimaryValue.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194318586)].FormattedValue.ToString();
@@ -1057,11 +1057,11 @@ public sealed class RecordEditForm2 : OperationForm {
                 cboCategory.SelectedValue = SelectedRow.Cells[StringResolver.ResolveString(-1194318367)].FormattedValue.ToString();
             }
             if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty) {
-                App.CheckBoxCbo.CheckItemsCheckBoxComboBox(cbcGroups, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
+                tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(cbcGroups, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
         } else if (tabTag == StringResolver.ResolveString(-1194251880)) {
-            App.ValueHelpers.SetValueToNumericUpDown(NudFactor, App.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
-            double amount = App.ValueHelpers.IsDouble2(SelectedRow.Cells[StringResolver.ResolveString(-1194250870)].Value.ToString(), 0) / ((double)NudFactor.Value);
+            tpv.ValueHelpers.SetValueToNumericUpDown(NudFactor, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
+            double amount = tpv.ValueHelpers.IsDouble2(SelectedRow.Cells[StringResolver.ResolveString(-1194250870)].Value.ToString(), 0) / ((double)NudFactor.Value);
             txtAmount.Text = amount.ToString();
             txtAmountAlt.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250828)].Value.ToString();
             txtComment.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194318471)].Value.ToString();
@@ -1072,67 +1072,67 @@ public sealed class RecordEditForm2 : OperationForm {
         if (!ValidateInputs()) {
             return;
         }
-        if (Calculator.RuleCount > 0 && !Calculator.Validate()) {
+        if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab()) {
             return;
         }
         DialogResult = System.Windows.Forms.DialogResult.OK;
         Close();
     }
     private bool ValidateInputs() {
-        string tabTag = App.ValueHelpers.NullSafeToString(tabMain.SelectedTab.Tag);
+        string tabTag = tpv.ValueHelpers.NullSafeToString(tabMain.SelectedTab.Tag);
         errorProvider.Clear();
         int errors = 0;
         if (tabTag == StringResolver.ResolveString(-1194251288)) {
             if (cboAdvancedType.SelectedIndex == -1) {
-                errorProvider.SetError(cboAdvancedType, App.Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257)));
+                errorProvider.SetError(cboAdvancedType, tpv.Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257)));
                 errors++;
             }
             decimal value = nudAdvancedValue.Value;
-            if (!App.ValueHelpers.IsDouble(value.ToString())) {
-                errorProvider.SetError(nudAdvancedValue, App.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+            if (!tpv.ValueHelpers.IsDouble(value.ToString())) {
+                errorProvider.SetError(nudAdvancedValue, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
                 errors++;
             }
-            if (!App.ValueHelpers.IsDouble(txtFormula.Text)) {
-                errorProvider.SetError(txtFormula, App.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+            if (!tpv.ValueHelpers.IsDouble(txtFormula.Text)) {
+                errorProvider.SetError(txtFormula, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
                 errors++;
             }
         } else if (tabTag == StringResolver.ResolveString(-1194218720)) {
-            if (!App.ValueHelpers.IsDouble(txtTertiaryValue.Text)) {
-                errorProvider.SetError(txtTertiaryValue, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (!tpv.ValueHelpers.IsDouble(txtTertiaryValue.Text)) {
+                errorProvider.SetError(txtTertiaryValue, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             } else if (double.Parse(txtTertiaryValue.Text) > double.Parse(limitsTable.Rows[0][1].ToString())) {
-                errorProvider.SetError(txtTertiaryValue, string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194316442), StringResolver.ResolveString(-1194316525)), limitsTable.Rows[0][1].ToString()));
+                errorProvider.SetError(txtTertiaryValue, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194316442), StringResolver.ResolveString(-1194316525)), limitsTable.Rows[0][1].ToString()));
                 errors++;
             }
-            if (!App.ValueHelpers.IsDouble(txtSecondaryValue.Text)) {
-                errorProvider.SetError(txtSecondaryValue, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (!tpv.ValueHelpers.IsDouble(txtSecondaryValue.Text)) {
+                errorProvider.SetError(txtSecondaryValue, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             } else if (double.Parse(txtSecondaryValue.Text) > double.Parse(limitsTable.Rows[0][0].ToString())) {
-                errorProvider.SetError(txtSecondaryValue, string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194316114), StringResolver.ResolveString(-1194316453)), limitsTable.Rows[0][0].ToString()));
+                errorProvider.SetError(txtSecondaryValue, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194316114), StringResolver.ResolveString(-1194316453)), limitsTable.Rows[0][0].ToString()));
                 errors++;
             }
-            if (!App.ValueHelpers.IsDouble(txtPrimaryValue.Text)) {
-                errorProvider.SetError(txtPrimaryValue, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (!tpv.ValueHelpers.IsDouble(txtPrimaryValue.Text)) {
+                errorProvider.SetError(txtPrimaryValue, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             } else if (double.Parse(txtPrimaryValue.Text) > double.Parse(limitsTable.Rows[0][2].ToString())) {
-                errorProvider.SetError(txtPrimaryValue, string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194115481), StringResolver.ResolveString(-1194316496)), limitsTable.Rows[0][2].ToString()));
+                errorProvider.SetError(txtPrimaryValue, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194115481), StringResolver.ResolveString(-1194316496)), limitsTable.Rows[0][2].ToString()));
                 errors++;
             }
         } else if (tabTag == StringResolver.ResolveString(-1194251880)) {
-            if (!App.ValueHelpers.IsDouble(NudFactor.Value.ToString())) {
-                errorProvider.SetError(NudFactor, App.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+            if (!tpv.ValueHelpers.IsDouble(NudFactor.Value.ToString())) {
+                errorProvider.SetError(NudFactor, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
                 errors++;
             }
-            if (txtAmount.Text.Trim().Length > 0 && !App.ValueHelpers.IsDouble(txtAmount.Text)) {
-                errorProvider.SetError(txtAmount, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (txtAmount.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(txtAmount.Text)) {
+                errorProvider.SetError(txtAmount, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             }
-            if (txtAmountAlt.Text.Trim().Length > 0 && !App.ValueHelpers.IsDouble(txtAmountAlt.Text)) {
-                errorProvider.SetError(txtAmountAlt, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+            if (txtAmountAlt.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(txtAmountAlt.Text)) {
+                errorProvider.SetError(txtAmountAlt, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             }
             if (errors == 0 && txtAmount.Text.Trim().Length == 0 && txtAmountAlt.Text.Trim().Length == 0) {
-                errorProvider.SetError(txtAmount, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+                errorProvider.SetError(txtAmount, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 errors++;
             }
         }
@@ -1152,20 +1152,20 @@ public sealed class RecordEditForm2 : OperationForm {
         TemplateStore.NactiSablonyClick();
     }
     private void OnCalculateClick(object sender, System.EventArgs e) {
-        App.frmVypocetHm calculator = new App.frmVypocetHm();
-        new App.Localization(calculator, toolTip);
+        tpv.frmVypocetHm calculator = new tpv.frmVypocetHm();
+        new tpv.Localization(calculator, toolTip);
         System.Windows.Forms.DialogResult result = calculator.ShowDialog();
         if (result == System.Windows.Forms.DialogResult.OK) {
             txtFormula.Text = calculator.Vysledek.ToString(StringResolver.ResolveString(-1194243899));
         }
     }
     private void OnPickRowClick(object sender, System.EventArgs e) {
-        FilteredGridForm picker = new FilteredGridForm(Columns, 14, App.ValueHelpers.NullSafeToString(tabMain.SelectedTab.Tag), -1);
+        FilteredGridForm picker = new FilteredGridForm(Columns, 14, tpv.ValueHelpers.NullSafeToString(tabMain.SelectedTab.Tag), -1);
         System.Windows.Forms.DialogResult result = picker.ShowDialog();
         if (result == System.Windows.Forms.DialogResult.OK) {
-            int rowIndex = App.ValueHelpers.SelectedRow(picker.DataGrid);
+            int rowIndex = tpv.ValueHelpers.SelectedRow(picker.DataGrid);
             SelectedRow = picker.DataGrid.Rows[rowIndex];
-            LoadRecord();
+            load_From_Link();
         }
     }
     private void OnSwapClick(object sender, System.EventArgs e) {

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Linq;
-using App;
+using tpv;
 using TpvControls;
 using System.Drawing.Drawing2D;
 
@@ -175,7 +175,7 @@ public sealed class RecordEditForm3 : Form
                 mydb.AddParameter(StringResolver.ResolveString(-1194233832), DateTime.Now);
                 mydb.AddParameter(StringResolver.ResolveString(-1194233845), Environment.MachineName);
                 mydb.AddParameter(StringResolver.ResolveString(-1194233800), Environment.UserName);
-                mydb.AddParameter(StringResolver.ResolveString(-1194233816), App.App.LogonName);
+                mydb.AddParameter(StringResolver.ResolveString(-1194233816), tpv.App.LogonName);
                 mydb.ExecuteCommand();
 
                 // On insert the log receives the id field, which is still -1 here, not the id of
@@ -219,7 +219,7 @@ public sealed class RecordEditForm3 : Form
                 mydb.AddParameter(StringResolver.ResolveString(-1194233832), DateTime.Now);
                 mydb.AddParameter(StringResolver.ResolveString(-1194233845), Environment.MachineName);
                 mydb.AddParameter(StringResolver.ResolveString(-1194233800), Environment.UserName);
-                mydb.AddParameter(StringResolver.ResolveString(-1194233816), App.App.LogonName);
+                mydb.AddParameter(StringResolver.ResolveString(-1194233816), tpv.App.LogonName);
                 mydb.ExcecuteCommandTransaction();
                 mydb.ConfirmTransaction();
 

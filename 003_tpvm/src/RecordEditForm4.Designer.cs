@@ -6,7 +6,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 
 public sealed class RecordEditForm4 : OperationForm
@@ -122,13 +122,13 @@ public sealed class RecordEditForm4 : OperationForm
     internal MyComboBox lineCombo;
     private Label lineComboLabel;
 
-    public RecordEditForm4 ( App.promAkoef p_promAkoef )
+    public RecordEditForm4 ( tpv.promAkoef p_promAkoef )
     {
         InitializeComponent ();
         this.Icon = Icon.FromHandle ( ( ( Bitmap )imageList1.Images [2] ).GetHicon () );
         CoefficientSet = p_promAkoef;
     }
-    public RecordEditForm4 ( DataGridViewRow po_radek, App.promAkoef p_promAkoef )
+    public RecordEditForm4 ( DataGridViewRow po_radek, tpv.promAkoef p_promAkoef )
     {
         InitializeComponent ();
         SelectedRow = po_radek;
@@ -468,8 +468,8 @@ public sealed class RecordEditForm4 : OperationForm
         this.btnCalculate.TabStop = false;
         this.btnCalculate.Click += new System.EventHandler ( ( object sender, EventArgs e ) =>
         {
-            App.frmVypocetHm calcForm = new App.frmVypocetHm ();
-            new App.Localization ( calcForm, this.toolTip1 );
+            tpv.frmVypocetHm calcForm = new tpv.frmVypocetHm ();
+            new tpv.Localization ( calcForm, this.toolTip1 );
             System.Windows.Forms.DialogResult result = calcForm.ShowDialog ();
             if ( result == System.Windows.Forms.DialogResult.OK )
             {
@@ -494,13 +494,13 @@ public sealed class RecordEditForm4 : OperationForm
         this.btnNactiSablon.Visible = false;
         this.btnNactiSablon.Click += new System.EventHandler ( ( object sender, EventArgs e ) =>
         {
-            FilteredGridForm gridForm = new FilteredGridForm ( Columns, 11, App.ValueHelpers.NullSafeToString ( this.recordTabs.SelectedTab.Tag ), -1 );
+            FilteredGridForm gridForm = new FilteredGridForm ( Columns, 11, tpv.ValueHelpers.NullSafeToString ( this.recordTabs.SelectedTab.Tag ), -1 );
             System.Windows.Forms.DialogResult result = gridForm.ShowDialog ();
             if ( result == System.Windows.Forms.DialogResult.OK )
             {
-                int rowIndex = App.ValueHelpers.SelectedRow ( gridForm.DataGrid );
+                int rowIndex = tpv.ValueHelpers.SelectedRow ( gridForm.DataGrid );
                 SelectedRow = gridForm.DataGrid.Rows [rowIndex];
-                __n44afecd95bce8c7a7e3f01f8 ( true );
+                load_From_Link ( true );
             }
         } );
         // 
@@ -975,7 +975,7 @@ public sealed class RecordEditForm4 : OperationForm
             {
                 return;
             }
-            int code = App.ValueHelpers.IsInteger2 ( this.codeCombo.SelectedValue.ToString (), 0, true );
+            int code = tpv.ValueHelpers.IsInteger2 ( this.codeCombo.SelectedValue.ToString (), 0, true );
             if ( code < 0 )
             {
                 this.profileValuesLabel.Visible = true;
@@ -1848,7 +1848,7 @@ public sealed class RecordEditForm4 : OperationForm
         {
             if ( this.modeRadioDefault.Checked )
             {
-                this.valueLabel.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194303314 ), StringResolver.ResolveString ( - 1194257381 ) );
+                this.valueLabel.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194303314 ), StringResolver.ResolveString ( - 1194257381 ) );
             } else
             {
                 this.valueLabel.Text = StringResolver.ResolveString ( - 1194280697 );
@@ -1958,23 +1958,23 @@ public sealed class RecordEditForm4 : OperationForm
         {
             CurrentTypeId = 11;
             CurrentTypeId = CoefficientSet.id_Typ;
-            if ( App.AppSettings.App_ZarovnaniZal == 1 )
+            if ( tpv.AppSettings.App_ZarovnaniZal == 1 )
             {
                 recordTabs.ZarovnaniTextu = TextAlign.Right;
             }
             if ( SelectedRow != null )
             {
-                HeaderBar.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194251162 ), StringResolver.ResolveString ( - 1194251245 ) );
+                HeaderBar.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194251162 ), StringResolver.ResolveString ( - 1194251245 ) );
             }
             Text = HeaderBar.Text;
             lblGradient.Text = recordTabs.TabPages [this.recordTabs.SelectedIndex].Text;
-            modeCombo.Items.Add ( App.Translate.LngM ( StringResolver.ResolveString ( - 1194191987 ), StringResolver.ResolveString ( - 1194191942 ) ) );
-            modeCombo.Items.Add ( App.Translate.LngM ( StringResolver.ResolveString ( - 1194191963 ), StringResolver.ResolveString ( - 1194192302 ) ) );
+            modeCombo.Items.Add ( tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194191987 ), StringResolver.ResolveString ( - 1194191942 ) ) );
+            modeCombo.Items.Add ( tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194191963 ), StringResolver.ResolveString ( - 1194192302 ) ) );
             modeCombo.SelectedIndex = 0;
-            altModeCombo.Items.Add ( App.Translate.LngM ( StringResolver.ResolveString ( - 1194191987 ), StringResolver.ResolveString ( - 1194191942 ) ) );
-            altModeCombo.Items.Add ( App.Translate.LngM ( StringResolver.ResolveString ( - 1194191963 ), StringResolver.ResolveString ( - 1194192302 ) ) );
+            altModeCombo.Items.Add ( tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194191987 ), StringResolver.ResolveString ( - 1194191942 ) ) );
+            altModeCombo.Items.Add ( tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194191963 ), StringResolver.ResolveString ( - 1194192302 ) ) );
             altModeCombo.SelectedIndex = 0;
-            profileThicknessCombo.Items.Add ( App.Translate.LngM ( StringResolver.ResolveString ( - 1194217653 ), StringResolver.ResolveString ( - 1194217664 ) ) );
+            profileThicknessCombo.Items.Add ( tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194217653 ), StringResolver.ResolveString ( - 1194217664 ) ) );
             profileThicknessCombo.Items.Add ( StringResolver.ResolveString ( - 1194217623 ) );
             profileThicknessCombo.Items.Add ( StringResolver.ResolveString ( - 1194217632 ) );
             profileThicknessCombo.Items.Add ( StringResolver.ResolveString ( - 1194217697 ) );
@@ -1984,7 +1984,7 @@ public sealed class RecordEditForm4 : OperationForm
             profileThicknessCombo.Items.Add ( StringResolver.ResolveString ( - 1194217673 ) );
             profileThicknessCombo.Items.Add ( StringResolver.ResolveString ( - 1194217684 ) );
             profileThicknessCombo.SelectedIndex = 0;
-            thicknessCombo.Items.Add ( App.Translate.LngM ( StringResolver.ResolveString ( - 1194217653 ), StringResolver.ResolveString ( - 1194217664 ) ) );
+            thicknessCombo.Items.Add ( tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194217653 ), StringResolver.ResolveString ( - 1194217664 ) ) );
             thicknessCombo.Items.Add ( StringResolver.ResolveString ( - 1194217623 ) );
             thicknessCombo.Items.Add ( StringResolver.ResolveString ( - 1194217632 ) );
             thicknessCombo.Items.Add ( StringResolver.ResolveString ( - 1194217697 ) );
@@ -1994,8 +1994,8 @@ public sealed class RecordEditForm4 : OperationForm
             thicknessCombo.Items.Add ( StringResolver.ResolveString ( - 1194217673 ) );
             thicknessCombo.Items.Add ( StringResolver.ResolveString ( - 1194217684 ) );
             thicknessCombo.SelectedIndex = 0;
-            App.AdoSQLite cmd = new App.AdoSQLite ();
-            cmd = new App.AdoSQLite ();
+            tpv.AdoSQLite cmd = new tpv.AdoSQLite ();
+            cmd = new tpv.AdoSQLite ();
             if ( CoefficientSet.id_Typ == 63 )
             {
                 cmd.SetQuery = StringResolver.ResolveString ( - 1194192258 );
@@ -2007,8 +2007,8 @@ public sealed class RecordEditForm4 : OperationForm
             profileCombo.DataSource = dt;
             profileCombo.DisplayMember = dt.Columns [1].ToString ();
             profileCombo.ValueMember = dt.Columns [0].ToString ();
-            App.ValueHelpers.SetComboProfil ( profileCombo );
-            cmd = new App.AdoSQLite ();
+            tpv.ValueHelpers.SetComboProfil ( profileCombo );
+            cmd = new tpv.AdoSQLite ();
             if ( CoefficientSet.id_Typ == 63 )
             {
                 cmd.SetQuery = StringResolver.ResolveString ( - 1194114555 );
@@ -2020,15 +2020,15 @@ public sealed class RecordEditForm4 : OperationForm
             kindCombo.DataSource = dt1;
             kindCombo.DisplayMember = dt1.Columns [1].ToString ();
             kindCombo.ValueMember = dt1.Columns [0].ToString ();
-            App.ValueHelpers.SetComboProfilOst ( kindCombo );
-            cmd = new App.AdoSQLite ();
+            tpv.ValueHelpers.SetComboProfilOst ( kindCombo );
+            cmd = new tpv.AdoSQLite ();
             cmd.SetQuery = StringResolver.ResolveString ( - 1194212601 );
             cmd.AddParameter ( StringResolver.ResolveString ( - 1194237257 ), 6 );
             DataTable dt2 = cmd.ReturnDataTable ();
             sheetKindCombo.ValueMember = StringResolver.ResolveString ( - 1194237917 );
             sheetKindCombo.DisplayMember = StringResolver.ResolveString ( - 1194251087 );
             sheetKindCombo.DataSource = dt2;
-            Calculator.fvz ( -1, CoefficientSet.id_Typ, this.recordTabs );
+            Calculator.BuildTabs ( -1, CoefficientSet.id_Typ, this.recordTabs );
             AddCorrectionButtons ( this.recordTabs );
             ApplyNumericDecimals ( this.recordTabs );
             ReadyFlag = false;
@@ -2038,10 +2038,10 @@ public sealed class RecordEditForm4 : OperationForm
             if ( SelectedRow != null )
             {
                 TabControlStyler.StyleTabControl ( this.recordTabs );
-                __n44afecd95bce8c7a7e3f01f8 ( App.AppSettings.App_UkonEditHideTab );
-                if ( Calculator.fvy > 0 )
+                load_From_Link ( tpv.AppSettings.App_UkonEditHideTab );
+                if ( Calculator.ItemCount > 0 )
                 {
-                    Calculator.fwc ( SelectedRow, StringResolver.ResolveString ( - 1194198569 ) );
+                    Calculator.FillTabFromRow ( SelectedRow, StringResolver.ResolveString ( - 1194198569 ) );
                 }
             }
             else if ( OperationText != string.Empty )
@@ -2065,7 +2065,7 @@ public sealed class RecordEditForm4 : OperationForm
             }
             cboKZakr_SelectedIndexChanged ();
             HookNumericBoxes ();
-            App.Pismo.ZmenaPisma ( this );
+            tpv.Pismo.ZmenaPisma ( this );
             LayoutHeaderTab ( this.recordTabs, this.lblGradient );
 
             this.btnOK.Font = new Font ( this.btnOK.Font.FontFamily, this.btnOK.Font.SizeInPoints, FontStyle.Bold );
@@ -2122,7 +2122,7 @@ public sealed class RecordEditForm4 : OperationForm
         {
             return;
         }
-        App.AdoSQLite cmd1 = new App.AdoSQLite ();
+        tpv.AdoSQLite cmd1 = new tpv.AdoSQLite ();
         cmd1.SetQuery = StringResolver.ResolveString ( - 1194192221 );
         cmd1.AddParameters [StringResolver.ResolveString ( - 1194216067 )] = profileCombo.SelectedValue.ToString ();
         DataTable dt1 = cmd1.ReturnDataTable ();
@@ -2131,23 +2131,23 @@ public sealed class RecordEditForm4 : OperationForm
         codeCombo.ValueMember = dt1.Columns [0].ToString ();
         if ( dt1.Rows.Count > 1 )
         {
-            if ( App.ValueHelpers.IsInteger2 ( dt1.Rows [0] [0].ToString (), 0, true ) < 0 )
+            if ( tpv.ValueHelpers.IsInteger2 ( dt1.Rows [0] [0].ToString (), 0, true ) < 0 )
             {
                 codeCombo.SelectedIndex = 1;
             }
         }
-        App.AutoCompleteHelper.VlozNaseptavac ( codeCombo, dt1 );
+        tpv.AutoCompleteHelper.VlozNaseptavac ( codeCombo, dt1 );
 
 
         cboKZakr_SelectedIndexChanged ();
     }
     void cboKZakr_SelectedIndexChanged ()
     {
-        App.ImageHelper help1 = new App.ImageHelper ();
+        tpv.ImageHelper help1 = new tpv.ImageHelper ();
         profilePicture.Image = null;
         help1.LoadImage ( profilePicture, StringResolver.ResolveString ( - 1194187332 ), StringResolver.ResolveString ( - 1194236886 ), int.Parse ( profileCombo.SelectedValue.ToString () ), "" );
     }
-    protected override void __n44afecd95bce8c7a7e3f01f8 ( bool _cteniZFormSADDALT = true )
+    protected override void load_From_Link ( bool _cteniZFormSADDALT = true )
     {
         try
         {
@@ -2162,23 +2162,23 @@ public sealed class RecordEditForm4 : OperationForm
             }
             if ( skup == StringResolver.ResolveString ( - 1194251288 ) )
             {
-                App.ValueHelpers.NactiZXML ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194251194 )].FormattedValue.ToString (), this.recordTabs );
-                App.ValueHelpers.SetValueToNumericUpDown ( sheetQuantity, App.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194235124 )].Value ) );
-                sheetTextBox.Text = App.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194234918 )].Value );
+                tpv.ValueHelpers.NactiZXML ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194251194 )].FormattedValue.ToString (), this.recordTabs );
+                tpv.ValueHelpers.SetValueToNumericUpDown ( sheetQuantity, tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194235124 )].Value ) );
+                sheetTextBox.Text = tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194234918 )].Value );
                 if ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194251171 )].FormattedValue.ToString () != string.Empty )
                 {
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox ( sheetItemsBox, SelectedRow.Cells [StringResolver.ResolveString ( - 1194251171 )].FormattedValue.ToString () );
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox ( sheetItemsBox, SelectedRow.Cells [StringResolver.ResolveString ( - 1194251171 )].FormattedValue.ToString () );
                 }
             } else if ( skup == StringResolver.ResolveString ( - 1194257105 ) )
             {
                 altModeCombo.SelectedIndex = int.Parse ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194106492 )].FormattedValue.ToString () );
-                App.ValueHelpers.SetValueToNumericUpDown ( profileQuantity, App.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194235124 )].Value ) );
-                profileCombo.SelectedValue = App.ValueHelpers.IsInteger2 ( App.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194263098 )].Value ), 0, true );
+                tpv.ValueHelpers.SetValueToNumericUpDown ( profileQuantity, tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194235124 )].Value ) );
+                profileCombo.SelectedValue = tpv.ValueHelpers.IsInteger2 ( tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194263098 )].Value ), 0, true );
                 cboSleva_SelectedIndexChanged ( null, null );
-                string[] p1 = App.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194230073 )].Value ).Split ( ';' );
+                string[] p1 = tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194230073 )].Value ).Split ( ';' );
                 if ( p1.Length == 2 )
                 {
-                    int k1 = App.ValueHelpers.IsInteger2 ( p1 [0], 0, true );
+                    int k1 = tpv.ValueHelpers.IsInteger2 ( p1 [0], 0, true );
                     codeCombo.SelectedValue = k1;
                     if ( k1 == -7 || k1 == -9 )
                     {
@@ -2195,18 +2195,18 @@ public sealed class RecordEditForm4 : OperationForm
                     codeCombo.SelectedValue = int.Parse ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194230073 )].FormattedValue.ToString () );
                 }
                 mainValueBox.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194230125 )].FormattedValue.ToString ();
-                profileCheck.Checked = App.ValueHelpers.ReturnBoolean ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194101948 )].FormattedValue.ToString (), false );
+                profileCheck.Checked = tpv.ValueHelpers.ReturnBoolean ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194101948 )].FormattedValue.ToString (), false );
                 profileNoteBox.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194234918 )].FormattedValue.ToString ();
                 if ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194251171 )].FormattedValue.ToString () != string.Empty )
                 {
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox ( profileItemsBox, SelectedRow.Cells [StringResolver.ResolveString ( - 1194251171 )].FormattedValue.ToString () );
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox ( profileItemsBox, SelectedRow.Cells [StringResolver.ResolveString ( - 1194251171 )].FormattedValue.ToString () );
                 }
                 string slk2 = SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString ();
                 if ( slk2.Length > 2 && slk2.Substring ( 0, 2 ).ToUpper () == StringResolver.ResolveString ( - 1194106591 ) )
                 {
                     slk2 = slk2.Substring ( 2 );
                 }
-                if ( App.ValueHelpers.IsDouble ( slk2 ) )
+                if ( tpv.ValueHelpers.IsDouble ( slk2 ) )
                 {
                     profileThicknessCombo.SelectedIndex = profileThicknessCombo.FindStringExact ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString () );
                     profileThicknessCombo.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString ();
@@ -2218,24 +2218,24 @@ public sealed class RecordEditForm4 : OperationForm
             {
                 modeCombo.SelectedIndex = int.Parse ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194106492 )].FormattedValue.ToString () );
                 kindCombo.SelectedValue = int.Parse ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194263098 )].FormattedValue.ToString () );
-                App.ValueHelpers.SetValueToNumericUpDown ( lineQuantity, App.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194235124 )].Value ) );
+                tpv.ValueHelpers.SetValueToNumericUpDown ( lineQuantity, tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194235124 )].Value ) );
                 modeCombo.SelectedIndex = int.Parse ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194106492 )].FormattedValue.ToString () );
                 primaryValueBox.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194230073 )].FormattedValue.ToString ();
                 rangeTextBox.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194103631 )].FormattedValue.ToString ();
                 upperToleranceBox.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194230025 )].FormattedValue.ToString ();
                 lowerToleranceBox.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194230125 )].FormattedValue.ToString ();
                 lineNoteBox.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194234918 )].FormattedValue.ToString ();
-                lineCheck.Checked = App.ValueHelpers.ReturnBoolean ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194101948 )].FormattedValue.ToString (), false );
+                lineCheck.Checked = tpv.ValueHelpers.ReturnBoolean ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194101948 )].FormattedValue.ToString (), false );
                 if ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194251171 )].FormattedValue.ToString () != string.Empty )
                 {
-                    App.CheckBoxCbo.CheckItemsCheckBoxComboBox ( lineItemsBox, SelectedRow.Cells [StringResolver.ResolveString ( - 1194251171 )].FormattedValue.ToString () );
+                    tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox ( lineItemsBox, SelectedRow.Cells [StringResolver.ResolveString ( - 1194251171 )].FormattedValue.ToString () );
                 }
                 string slk2 = SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString ();
                 if ( slk2.Length > 2 && slk2.Substring ( 0, 2 ).ToUpper () == StringResolver.ResolveString ( - 1194106591 ) )
                 {
                     slk2 = slk2.Substring ( 2 );
                 }
-                if ( App.ValueHelpers.IsDouble ( slk2 ) )
+                if ( tpv.ValueHelpers.IsDouble ( slk2 ) )
                 {
                     thicknessCombo.SelectedIndex = thicknessCombo.FindStringExact ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString () );
                     thicknessCombo.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString ();
@@ -2246,16 +2246,16 @@ public sealed class RecordEditForm4 : OperationForm
 
             } else if ( skup == StringResolver.ResolveString ( - 1194251880 ) )
             {
-                App.ValueHelpers.SetValueToNumericUpDown ( dimensionQuantity, App.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194235124 )].Value ) );
-                double d1 = App.ValueHelpers.IsDouble2 ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194250870 )].Value, 0d, false ) / ( double ) dimensionQuantity.Value;
+                tpv.ValueHelpers.SetValueToNumericUpDown ( dimensionQuantity, tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194235124 )].Value ) );
+                double d1 = tpv.ValueHelpers.IsDouble2 ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194250870 )].Value, 0d, false ) / ( double ) dimensionQuantity.Value;
                 deltaTextBox.Text = d1.ToString ();
-                offsetTextBox.Text = App.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194250828 )].Value );
+                offsetTextBox.Text = tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194250828 )].Value );
                 dimensionNoteBox.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194256830 )].FormattedValue.ToString ();
                 detailBox.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194234918 )].FormattedValue.ToString ();
             }
         } catch ( Exception ee1 )
         {
-            new App.ErrToLog ( ee1, this.Text, true, StringResolver.ResolveString ( - 1194234587 ) );
+            new tpv.ErrToLog ( ee1, this.Text, true, StringResolver.ResolveString ( - 1194234587 ) );
         }
     }
 
@@ -2265,9 +2265,9 @@ public sealed class RecordEditForm4 : OperationForm
         {
             return;
         }
-        if ( Calculator.fvy > 0 )
+        if ( Calculator.ItemCount > 0 )
         {
-            if ( Calculator.fwb () == false )
+            if ( Calculator.ValidateCurrentTab () == false )
             {
                 return;
             }
@@ -2281,56 +2281,56 @@ public sealed class RecordEditForm4 : OperationForm
     /// <returns></returns>
     bool fillError ()
     {
-        string skup = App.ValueHelpers.NullSafeToString ( recordTabs.SelectedTab.Tag );
+        string skup = tpv.ValueHelpers.NullSafeToString ( recordTabs.SelectedTab.Tag );
         int chyby = 0; errorProvider.Clear ();
         if ( skup == StringResolver.ResolveString ( - 1194251288 ) )
         {
             if ( sheetKindCombo.SelectedIndex == -1 )
             {
-                errorProvider.SetError ( sheetKindCombo, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249254 ), StringResolver.ResolveString ( - 1194249257 ) ) );
+                errorProvider.SetError ( sheetKindCombo, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249254 ), StringResolver.ResolveString ( - 1194249257 ) ) );
                 chyby = chyby + 1;
             }
             decimal vysl = sheetQuantity.Value;
-            if ( !App.ValueHelpers.IsDouble ( vysl.ToString () ) )
+            if ( !tpv.ValueHelpers.IsDouble ( vysl.ToString () ) )
             {
-                errorProvider.SetError ( sheetQuantity, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249314 ), StringResolver.ResolveString ( - 1194249333 ) ) );
+                errorProvider.SetError ( sheetQuantity, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249314 ), StringResolver.ResolveString ( - 1194249333 ) ) );
                 chyby = chyby + 1;
             }
-            if ( !App.ValueHelpers.IsDouble ( calculatedValueBox.Text ) )
+            if ( !tpv.ValueHelpers.IsDouble ( calculatedValueBox.Text ) )
             {
-                errorProvider.SetError ( calculatedValueBox, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
+                errorProvider.SetError ( calculatedValueBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                 chyby = chyby + 1;
             }
         } else if ( skup == StringResolver.ResolveString ( - 1194257105 ) )
         {
             if ( !fillKontrolaIntagerValue ( profileQuantity.Value.ToString () ) )
             {
-                errorProvider.SetError ( profileQuantity, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249314 ), StringResolver.ResolveString ( - 1194249333 ) ) );
+                errorProvider.SetError ( profileQuantity, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249314 ), StringResolver.ResolveString ( - 1194249333 ) ) );
                 chyby = chyby + 1;
             }
             if ( ( mainValueBox.Cislo ) == -1 )
             {
-                errorProvider.SetError ( mainValueBox, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
+                errorProvider.SetError ( mainValueBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                 chyby = chyby + 1;
             }
-            int io1 = App.ValueHelpers.IsInteger2 ( codeCombo.SelectedValue, 0, true );
+            int io1 = tpv.ValueHelpers.IsInteger2 ( codeCombo.SelectedValue, 0, true );
             if ( io1 < 0 )
             {
                 if ( !fillKontrolaIntagerValue ( profileValueBoxA.Text ) )
                 {
-                    errorProvider.SetError ( profileValueBoxA, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
+                    errorProvider.SetError ( profileValueBoxA, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                     chyby = chyby + 1;
                 }
                 if ( !fillKontrolaIntagerValue ( profileValueBoxB.Text ) && profileValueBoxB.Visible )
                 {
-                    errorProvider.SetError ( profileValueBoxB, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
+                    errorProvider.SetError ( profileValueBoxB, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                     chyby = chyby + 1;
                 }
                 if ( io1 == -7 || io1 == -9 )
                 {
                     if ( !fillKontrolaIntagerValue ( profileValueBoxC.Text ) )
                     {
-                        errorProvider.SetError ( profileValueBoxC, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
+                        errorProvider.SetError ( profileValueBoxC, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                         chyby = chyby + 1;
                     }
                 }
@@ -2342,43 +2342,43 @@ public sealed class RecordEditForm4 : OperationForm
                 {
                     ssl1 = ssl1.Substring ( 2 );
                 }
-                if ( !App.ValueHelpers.IsDouble ( ssl1 ) )
+                if ( !tpv.ValueHelpers.IsDouble ( ssl1 ) )
                 {
-                    errorProvider.SetError ( profileThicknessCombo, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
+                    errorProvider.SetError ( profileThicknessCombo, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                     chyby = chyby + 1;
                 } else
                 {
                     double dl1 = double.Parse ( ssl1 );
                     if ( dl1 < 0 || dl1 > 60 )
                     {
-                        errorProvider.SetError ( profileThicknessCombo, App.Translate.LngM ( StringResolver.ResolveString ( - 1194192841 ), string.Format ( StringResolver.ResolveString ( - 1194192861 ), 0, 60 ) ) );
+                        errorProvider.SetError ( profileThicknessCombo, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194192841 ), string.Format ( StringResolver.ResolveString ( - 1194192861 ), 0, 60 ) ) );
                         chyby = chyby + 1;
                     }
                 }
             }
             if ( profileCombo.SelectedIndex == -1 )
             {
-                errorProvider.SetError ( profileCombo, App.Translate.LngM ( StringResolver.ResolveString ( - 1194236767 ), StringResolver.ResolveString ( - 1194235043 ) ) );
+                errorProvider.SetError ( profileCombo, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194236767 ), StringResolver.ResolveString ( - 1194235043 ) ) );
                 chyby = chyby + 1;
             }
             if ( codeCombo.SelectedIndex == -1 )
             {
-                errorProvider.SetError ( codeCombo, App.Translate.LngM ( StringResolver.ResolveString ( - 1194236767 ), StringResolver.ResolveString ( - 1194235043 ) ) );
+                errorProvider.SetError ( codeCombo, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194236767 ), StringResolver.ResolveString ( - 1194235043 ) ) );
                 chyby = chyby + 1;
             }
             if ( CoefficientSet.MaxPrS > 0 && codeCombo.SelectedIndex != -1 )
             {
-                App.AdoSQLite cmd = new App.AdoSQLite ();
+                tpv.AdoSQLite cmd = new tpv.AdoSQLite ();
                 cmd.SetQuery = StringResolver.ResolveString ( - 1194192758 );
                 cmd.AddParameter ( StringResolver.ResolveString ( - 1194235213 ), codeCombo.SelectedValue );
                 DataTable dt = cmd.ReturnDataTable ();
                 if ( dt.Rows.Count > 0 )
                 {
-                    double s1 = App.ValueHelpers.IsDouble2 ( dt.Rows [0] [StringResolver.ResolveString ( - 1194267616 )].ToString (), 0d );
-                    double s2 = App.ValueHelpers.IsDouble2 ( dt.Rows [0] [StringResolver.ResolveString ( - 1194267428 )].ToString (), 0d );
+                    double s1 = tpv.ValueHelpers.IsDouble2 ( dt.Rows [0] [StringResolver.ResolveString ( - 1194267616 )].ToString (), 0d );
+                    double s2 = tpv.ValueHelpers.IsDouble2 ( dt.Rows [0] [StringResolver.ResolveString ( - 1194267428 )].ToString (), 0d );
                     if ( Math.Max ( s1, s2 ) > CoefficientSet.MaxPrS )
                     {
-                        errorProvider.SetError ( codeCombo, string.Format ( App.Translate.LngM ( StringResolver.ResolveString ( - 1194191024 ), StringResolver.ResolveString ( - 1194191028 ) ), CoefficientSet.MaxPrS ) );
+                        errorProvider.SetError ( codeCombo, string.Format ( tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194191024 ), StringResolver.ResolveString ( - 1194191028 ) ), CoefficientSet.MaxPrS ) );
                         chyby = chyby + 1;
                     }
                 }
@@ -2386,73 +2386,73 @@ public sealed class RecordEditForm4 : OperationForm
 
         } else if ( skup == StringResolver.ResolveString ( - 1194219331 ) )
         {
-            App.AdoSQLite cmd = new App.AdoSQLite ();
+            tpv.AdoSQLite cmd = new tpv.AdoSQLite ();
             cmd.SetQuery = StringResolver.ResolveString ( - 1194191067 );
             cmd.AddParameter ( StringResolver.ResolveString ( - 1194235213 ), kindCombo.SelectedValue );
             int poc = cmd.ReturnIntOneValue ();
             if ( poc == 0 )
             {
-                errorProvider.SetError ( kindCombo, App.Translate.LngF ( StringResolver.ResolveString ( - 1194190948 ) ) );
+                errorProvider.SetError ( kindCombo, tpv.Translate.LngF ( StringResolver.ResolveString ( - 1194190948 ) ) );
             }
             if ( !fillKontrolaIntagerValue ( lineQuantity.Value.ToString () ) )
             {
-                errorProvider.SetError ( lineQuantity, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249314 ), StringResolver.ResolveString ( - 1194249333 ) ) );
+                errorProvider.SetError ( lineQuantity, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249314 ), StringResolver.ResolveString ( - 1194249333 ) ) );
                 chyby = chyby + 1;
             }
             if ( !fillKontrolaIntagerValue ( primaryValueBox.Text ) )
             {
-                errorProvider.SetError ( primaryValueBox, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
+                errorProvider.SetError ( primaryValueBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                 chyby = chyby + 1;
             } else if ( double.Parse ( primaryValueBox.Text ) > CoefficientSet.MaxPrS && CoefficientSet.MaxPrS > 0 )
             {
-                errorProvider.SetError ( primaryValueBox, string.Format ( App.Translate.LngM ( StringResolver.ResolveString ( - 1194191024 ), StringResolver.ResolveString ( - 1194191028 ) ), CoefficientSet.MaxPrS ) );
+                errorProvider.SetError ( primaryValueBox, string.Format ( tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194191024 ), StringResolver.ResolveString ( - 1194191028 ) ), CoefficientSet.MaxPrS ) );
                 chyby = chyby + 1;
             }
             if ( kindCombo.SelectedIndex < 2 || kindCombo.SelectedIndex > 4 )
             {
                 if ( !fillKontrolaIntagerValue ( upperToleranceBox.Text ) )
                 {
-                    errorProvider.SetError ( upperToleranceBox, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
+                    errorProvider.SetError ( upperToleranceBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                     chyby = chyby + 1;
                 } else if ( double.Parse ( upperToleranceBox.Text ) > CoefficientSet.MaxPrS && CoefficientSet.MaxPrS > 0 && kindCombo.SelectedIndex == 0 )
                 {
-                    errorProvider.SetError ( upperToleranceBox, string.Format ( App.Translate.LngM ( StringResolver.ResolveString ( - 1194191024 ), StringResolver.ResolveString ( - 1194191028 ) ), CoefficientSet.MaxPrS ) );
+                    errorProvider.SetError ( upperToleranceBox, string.Format ( tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194191024 ), StringResolver.ResolveString ( - 1194191028 ) ), CoefficientSet.MaxPrS ) );
                     chyby = chyby + 1;
                 }
                 if ( lowerToleranceBox.Cislo == -1 )
                 {
-                    errorProvider.SetError ( lowerToleranceBox, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
+                    errorProvider.SetError ( lowerToleranceBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                     chyby = chyby + 1;
                 }
                 if ( ( kindCombo.SelectedIndex == 6 || kindCombo.SelectedIndex == 8 ) && !fillKontrolaIntagerValue ( rangeTextBox.Text ) )
                 {
-                    errorProvider.SetError ( rangeTextBox, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
+                    errorProvider.SetError ( rangeTextBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                     chyby = chyby + 1;
                 }
             } else if ( upperToleranceBox.Cislo == -1 )
             {
-                errorProvider.SetError ( upperToleranceBox, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
+                errorProvider.SetError ( upperToleranceBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                 chyby = chyby + 1;
             }
             if ( chyby == 0 )
             {
                 if ( kindCombo.SelectedIndex >= 6 || kindCombo.SelectedIndex == 1 )
                 {
-                    double a1 = App.ValueHelpers.IsDouble2 ( primaryValueBox.Text, 0d );
+                    double a1 = tpv.ValueHelpers.IsDouble2 ( primaryValueBox.Text, 0d );
                     double b1 = 0;
                     if ( kindCombo.SelectedIndex >= 6 )
                     {
-                        b1 = App.ValueHelpers.IsDouble2 ( rangeTextBox.Text, 0d );
+                        b1 = tpv.ValueHelpers.IsDouble2 ( rangeTextBox.Text, 0d );
                     }
                     if ( b1 == 0 )
                     {
                         b1 = a1;
                     }
-                    double c1 = App.ValueHelpers.IsDouble2 ( upperToleranceBox.Text, 0d );
+                    double c1 = tpv.ValueHelpers.IsDouble2 ( upperToleranceBox.Text, 0d );
                     a1 = Math.Min ( a1, b1 );
                     if ( c1 >= a1 )
                     {
-                        errorProvider.SetError ( upperToleranceBox, App.Translate.LngM ( StringResolver.ResolveString ( - 1194104159 ), StringResolver.ResolveString ( - 1194104482 ) ) );
+                        errorProvider.SetError ( upperToleranceBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194104159 ), StringResolver.ResolveString ( - 1194104482 ) ) );
                         chyby = chyby + 1;
                     }
                 }
@@ -2464,42 +2464,42 @@ public sealed class RecordEditForm4 : OperationForm
                 {
                     ssl1 = ssl1.Substring ( 2 );
                 }
-                if ( !App.ValueHelpers.IsDouble ( ssl1 ) )
+                if ( !tpv.ValueHelpers.IsDouble ( ssl1 ) )
                 {
-                    errorProvider.SetError ( thicknessCombo, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
+                    errorProvider.SetError ( thicknessCombo, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                     chyby = chyby + 1;
                 } else
                 {
                     double dl1 = double.Parse ( ssl1 );
                     if ( dl1 < 0 || dl1 > 60 )
                     {
-                        errorProvider.SetError ( thicknessCombo, App.Translate.LngM ( StringResolver.ResolveString ( - 1194192841 ), string.Format ( StringResolver.ResolveString ( - 1194192861 ), 0, 60 ) ) );
+                        errorProvider.SetError ( thicknessCombo, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194192841 ), string.Format ( StringResolver.ResolveString ( - 1194192861 ), 0, 60 ) ) );
                         chyby = chyby + 1;
                     }
                 }
             }
         } else if ( skup == StringResolver.ResolveString ( - 1194251880 ) )
         {
-            if ( !App.ValueHelpers.IsDouble ( dimensionQuantity.Value.ToString () ) )
+            if ( !tpv.ValueHelpers.IsDouble ( dimensionQuantity.Value.ToString () ) )
             {
-                errorProvider.SetError ( dimensionQuantity, App.Translate.LngM ( StringResolver.ResolveString ( - 1194249314 ), StringResolver.ResolveString ( - 1194249333 ) ) );
+                errorProvider.SetError ( dimensionQuantity, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249314 ), StringResolver.ResolveString ( - 1194249333 ) ) );
                 chyby = chyby + 1;
             }
-            if ( deltaTextBox.Text.Trim ().Length > 0 && !App.ValueHelpers.IsDouble ( deltaTextBox.Text ) )
+            if ( deltaTextBox.Text.Trim ().Length > 0 && !tpv.ValueHelpers.IsDouble ( deltaTextBox.Text ) )
             {
-                errorProvider.SetError ( deltaTextBox, App.Translate.LngM ( StringResolver.ResolveString ( - 1194236769 ), StringResolver.ResolveString ( - 1194236780 ) ) );
+                errorProvider.SetError ( deltaTextBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194236769 ), StringResolver.ResolveString ( - 1194236780 ) ) );
                 chyby = chyby + 1;
             }
-            if ( offsetTextBox.Text.Trim ().Length > 0 && !App.ValueHelpers.IsDouble ( offsetTextBox.Text ) )
+            if ( offsetTextBox.Text.Trim ().Length > 0 && !tpv.ValueHelpers.IsDouble ( offsetTextBox.Text ) )
             {
-                errorProvider.SetError ( offsetTextBox, App.Translate.LngM ( StringResolver.ResolveString ( - 1194236769 ), StringResolver.ResolveString ( - 1194236780 ) ) );
+                errorProvider.SetError ( offsetTextBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194236769 ), StringResolver.ResolveString ( - 1194236780 ) ) );
                 chyby = chyby + 1;
             }
             if ( chyby == 0 )
             {
                 if ( deltaTextBox.Text.Trim ().Length == 0 && offsetTextBox.Text.Trim ().Length == 0 )
                 {
-                    errorProvider.SetError ( deltaTextBox, App.Translate.LngM ( StringResolver.ResolveString ( - 1194236769 ), StringResolver.ResolveString ( - 1194236780 ) ) );
+                    errorProvider.SetError ( deltaTextBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194236769 ), StringResolver.ResolveString ( - 1194236780 ) ) );
                     chyby = chyby + 1;
                 }
             }
@@ -2512,7 +2512,7 @@ public sealed class RecordEditForm4 : OperationForm
     }
     bool fillKontrolaIntagerValue ( string p_txt )
     {
-        return App.ValueHelpers.IsDouble ( p_txt );
+        return tpv.ValueHelpers.IsDouble ( p_txt );
     }
     void radZahrnutDopSleva_CheckedChanged ( object sender, EventArgs e )
     {
@@ -2522,7 +2522,7 @@ public sealed class RecordEditForm4 : OperationForm
     {
         if ( altModeCombo.SelectedIndex == 0 )
         {
-            valueLabel.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194303314 ), StringResolver.ResolveString ( - 1194257381 ) );
+            valueLabel.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194303314 ), StringResolver.ResolveString ( - 1194257381 ) );
         } else
         {
             valueLabel.Text = StringResolver.ResolveString ( - 1194280697 );
@@ -2542,13 +2542,13 @@ public sealed class RecordEditForm4 : OperationForm
                 case 1:
                     if ( kindCombo.SelectedIndex == 0 )
                     {
-                        label43.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194114608 ), StringResolver.ResolveString ( - 1194247164 ) );
+                        label43.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194114608 ), StringResolver.ResolveString ( - 1194247164 ) );
                     } else
                     {
-                        label43.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194303428 ), StringResolver.ResolveString ( - 1194303447 ) );
+                        label43.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194303428 ), StringResolver.ResolveString ( - 1194303447 ) );
                     }
-                    upperToleranceLabel.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194114611 ), StringResolver.ResolveString ( - 1194247513 ) );
-                    lowerToleranceLabel.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194303314 ), StringResolver.ResolveString ( - 1194257381 ) );
+                    upperToleranceLabel.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194114611 ), StringResolver.ResolveString ( - 1194247513 ) );
+                    lowerToleranceLabel.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194303314 ), StringResolver.ResolveString ( - 1194257381 ) );
                     lowerToleranceLabel.Visible = true;
                     lowerToleranceBox.Visible = true;
                     upperToleranceBox.InputTypeTolerance = TpvControls.MyTextBoxTol.TypTolerance.Procenta;
@@ -2558,15 +2558,15 @@ public sealed class RecordEditForm4 : OperationForm
                 case 4:
                     if ( kindCombo.SelectedIndex == 2 )
                     {
-                        label43.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194303428 ), StringResolver.ResolveString ( - 1194303447 ) );
+                        label43.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194303428 ), StringResolver.ResolveString ( - 1194303447 ) );
                     } else if ( kindCombo.SelectedIndex == 3 )
                     {
-                        label43.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194114566 ), StringResolver.ResolveString ( - 1194114569 ) );
+                        label43.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194114566 ), StringResolver.ResolveString ( - 1194114569 ) );
                     } else
                     {
-                        label43.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194067868 ), StringResolver.ResolveString ( - 1194208238 ) );
+                        label43.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194067868 ), StringResolver.ResolveString ( - 1194208238 ) );
                     }
-                    upperToleranceLabel.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194303314 ), StringResolver.ResolveString ( - 1194257381 ) );
+                    upperToleranceLabel.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194303314 ), StringResolver.ResolveString ( - 1194257381 ) );
                     lowerToleranceLabel.Visible = false;
                     lowerToleranceBox.Visible = false;
                     upperToleranceBox.InputTypeTolerance = TpvControls.MyTextBoxTol.TypTolerance.None;
@@ -2575,9 +2575,9 @@ public sealed class RecordEditForm4 : OperationForm
                 case 6:
                 case 7:
                 case 8:
-                    label43.Text = App.Translate.LngF ( StringResolver.ResolveString ( - 1194244294 ) );
-                    upperToleranceLabel.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194114611 ), StringResolver.ResolveString ( - 1194247513 ) );
-                    lowerToleranceLabel.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194303314 ), StringResolver.ResolveString ( - 1194257381 ) );
+                    label43.Text = tpv.Translate.LngF ( StringResolver.ResolveString ( - 1194244294 ) );
+                    upperToleranceLabel.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194114611 ), StringResolver.ResolveString ( - 1194247513 ) );
+                    lowerToleranceLabel.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194303314 ), StringResolver.ResolveString ( - 1194257381 ) );
                     lowerToleranceLabel.Visible = true;
                     lowerToleranceBox.Visible = true;
                     upperToleranceBox.InputTypeTolerance = TpvControls.MyTextBoxTol.TypTolerance.Procenta;
@@ -2595,12 +2595,12 @@ public sealed class RecordEditForm4 : OperationForm
                 case 1:
                     if ( kindCombo.SelectedIndex == 0 )
                     {
-                        label43.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194114608 ), StringResolver.ResolveString ( - 1194247164 ) );
+                        label43.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194114608 ), StringResolver.ResolveString ( - 1194247164 ) );
                     } else
                     {
-                        label43.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194303428 ), StringResolver.ResolveString ( - 1194303447 ) );
+                        label43.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194303428 ), StringResolver.ResolveString ( - 1194303447 ) );
                     }
-                    upperToleranceLabel.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194114611 ), StringResolver.ResolveString ( - 1194247513 ) );
+                    upperToleranceLabel.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194114611 ), StringResolver.ResolveString ( - 1194247513 ) );
                     lowerToleranceLabel.Text = StringResolver.ResolveString ( - 1194280697 );
                     lowerToleranceLabel.Visible = true;
                     lowerToleranceBox.Visible = true;
@@ -2610,7 +2610,7 @@ public sealed class RecordEditForm4 : OperationForm
                 case 4:
                     if ( kindCombo.SelectedIndex == 2 )
                     {
-                        label43.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194303428 ), StringResolver.ResolveString ( - 1194303447 ) );
+                        label43.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194303428 ), StringResolver.ResolveString ( - 1194303447 ) );
                     }
                     upperToleranceLabel.Text = StringResolver.ResolveString ( - 1194280697 );
                     lowerToleranceLabel.Visible = false;
@@ -2620,8 +2620,8 @@ public sealed class RecordEditForm4 : OperationForm
                 case 6:
                 case 7:
                 case 8:
-                    label43.Text = App.Translate.LngF ( StringResolver.ResolveString ( - 1194244294 ) );
-                    upperToleranceLabel.Text = App.Translate.LngM ( StringResolver.ResolveString ( - 1194114611 ), StringResolver.ResolveString ( - 1194247513 ) );
+                    label43.Text = tpv.Translate.LngF ( StringResolver.ResolveString ( - 1194244294 ) );
+                    upperToleranceLabel.Text = tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194114611 ), StringResolver.ResolveString ( - 1194247513 ) );
                     lowerToleranceLabel.Text = StringResolver.ResolveString ( - 1194280697 );
                     lowerToleranceLabel.Visible = true;
                     lowerToleranceBox.Visible = true;

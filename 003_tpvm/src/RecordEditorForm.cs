@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using PresentationControls;
 using System.Drawing;
 using System.Data;
-using App;
+using tpv;
 using TpvControls;
 
 /// <summary>
@@ -2095,7 +2095,7 @@ public sealed class RecordEditorForm : OperationForm
                 DialogResult dr = frmInput.ShowDialog();
                 if (dr == DialogResult.OK)
                 {
-                    target.Text = frmInput.gzt().ToString();
+                    target.Text = frmInput.GetValue().ToString();
                 }
             }
         });
@@ -2467,7 +2467,7 @@ public sealed class RecordEditorForm : OperationForm
         cancelButton.Size = new Size(101, 23);
         cancelButton.TabIndex = 12;
         cancelButton.Text = StringResolver.ResolveString(-1194231742);
-        cancelButton.Click += new System.EventHandler(__nfbe69776dd44f4b7d2a6c58a);
+        cancelButton.Click += new System.EventHandler(OnCloseClick);
         // 
         // okButton
         // 
@@ -2604,7 +2604,7 @@ public sealed class RecordEditorForm : OperationForm
             primaryCombo.DisplayMember = StringResolver.ResolveString(-1194251087);
             primaryCombo.DataSource = dtPrint;
             //
-            Calculator.fvz(-1, 42, mainTabs);
+            Calculator.BuildTabs(-1, 42, mainTabs);
             AddCorrectionButtons(mainTabs);
             ApplyNumericDecimals(mainTabs);
             ConfigureOperationTemplates(mainTabs);
@@ -2617,9 +2617,9 @@ public sealed class RecordEditorForm : OperationForm
                 //
                 TabControlStyler.StyleTabControl(mainTabs);
                 //
-                __n44afecd95bce8c7a7e3f01f8(true);
+                load_From_Link(true);
                 //
-                Calculator.fwc(SelectedRow, StringResolver.ResolveString(-1194198569));
+                Calculator.FillTabFromRow(SelectedRow, StringResolver.ResolveString(-1194198569));
                 //
             }
             else
@@ -2725,7 +2725,7 @@ public sealed class RecordEditorForm : OperationForm
     /// <summary>
     /// Naplni okno pri editaci zaznamu
     /// </summary>
-    protected override void __n44afecd95bce8c7a7e3f01f8(bool fill = true)
+    protected override void load_From_Link(bool fill = true)
     {
         //
         try
@@ -2939,9 +2939,9 @@ public sealed class RecordEditorForm : OperationForm
         if (!PlatnostFormu())
             return;
 
-        // The second check runs only when Calculator.fvy is positive. Either failure leaves the
+        // The second check runs only when Calculator.ItemCount is positive. Either failure leaves the
         // dialog open without setting DialogResult.
-        if (Calculator.fvy > 0 && !Calculator.fwb())
+        if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab())
             return;
 
         // DialogResult must be set before Close so the caller sees OK. The legacy button reaches
@@ -3306,7 +3306,7 @@ public sealed class RecordEditorForm : OperationForm
     private void primaryCalc_Click(object sender, EventArgs e)
     {
         //
-        App.frmVypocetHm frmAProcent = new App.frmVypocetHm();
+        tpv.frmVypocetHm frmAProcent = new tpv.frmVypocetHm();
         // The calculator dialog is localized before it is shown.
         new Localization(frmAProcent, toolTip);
 

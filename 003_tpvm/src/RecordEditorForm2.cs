@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 
-using App;
+using tpv;
 using System.ComponentModel;
 using TpvControls;
 using PresentationControls;
@@ -80,7 +80,7 @@ public sealed class RecordEditorForm2 : OperationForm
         InitializeComponent();
         SelectedRow = row;
 
-        this.HeaderBar.Text = App.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
+        this.HeaderBar.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
         this.Text = this.HeaderBar.Text;
 
         this.Icon = Icon.FromHandle(((Bitmap)images.Images[3]).GetHicon());
@@ -104,7 +104,7 @@ public sealed class RecordEditorForm2 : OperationForm
 
         if (SelectedRow != null)
         {
-            this.HeaderBar.Text = App.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
+            this.HeaderBar.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
         }
 
         this.Text = this.HeaderBar.Text;
@@ -128,12 +128,12 @@ public sealed class RecordEditorForm2 : OperationForm
         if (dataSet.Tables[1].Rows.Count > 0)
         {
             maxPrimaryAmount = double.Parse(dataSet.Tables[1].Rows[0][0].ToString());
-            primaryAmountTextBox.WaterMarkText = string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194197832), StringResolver.ResolveString(-1194197835)), maxPrimaryAmount);
+            primaryAmountTextBox.WaterMarkText = string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194197832), StringResolver.ResolveString(-1194197835)), maxPrimaryAmount);
         }
         if (dataSet.Tables[2].Rows.Count > 0)
         {
             maxSecondaryAmount = double.Parse(dataSet.Tables[2].Rows[0][0].ToString());
-            secondaryAmountTextBox.WaterMarkText = string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194212504), StringResolver.ResolveString(-1194212507)), maxSecondaryAmount);
+            secondaryAmountTextBox.WaterMarkText = string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194212504), StringResolver.ResolveString(-1194212507)), maxSecondaryAmount);
         }
 
         query = new AdoSQLite();
@@ -150,7 +150,7 @@ public sealed class RecordEditorForm2 : OperationForm
 
         // The lookup combos, correction buttons, decimals and templates must be ready before a
         // row's values are pushed into them below.
-        Calculator.LoadLookupCombos(-1, 45, mainTabControl);
+        Calculator.BuildTabs(-1, 45, mainTabControl);
         AddCorrectionButtons(mainTabControl);
         ApplyNumericDecimals(mainTabControl);
         ConfigureOperationTemplates(mainTabControl);
@@ -158,12 +158,12 @@ public sealed class RecordEditorForm2 : OperationForm
         if (SelectedRow != null)
         {
             TabControlStyler.StyleTabControl(mainTabControl);
-            SetValueFromRowToCombo(true);
+            load_From_Link(true);
             // A transfer is prepared only when an existing row is being edited. btOk_Click later
             // asks for confirmation of it.
-            if (Calculator.TransferCount > 0)
+            if (Calculator.ItemCount > 0)
             {
-                Calculator.PrepareTransfer(SelectedRow, StringResolver.ResolveString(-1194198569));
+                Calculator.FillTabFromRow(SelectedRow, StringResolver.ResolveString(-1194198569));
             }
         }
         else
@@ -180,11 +180,11 @@ public sealed class RecordEditorForm2 : OperationForm
 
         HookNumericBoxes();
 
-        App.Pismo.ZmenaPisma(this);
+        tpv.Pismo.ZmenaPisma(this);
 
         LayoutHeaderTab(mainTabControl, lblTitulek);
 
-        // The bold fonts are rebuilt after App.Pismo.ZmenaPisma, so they are the last font set on
+        // The bold fonts are rebuilt after tpv.Pismo.ZmenaPisma, so they are the last font set on
         // these buttons.
         this.okButton.Font = new Font(this.okButton.Font.FontFamily, this.okButton.Font.SizeInPoints, FontStyle.Bold);
         this.forceSaveButton.Font = new Font(this.forceSaveButton.Font.FontFamily, this.forceSaveButton.Font.SizeInPoints, FontStyle.Bold);
@@ -222,7 +222,7 @@ public sealed class RecordEditorForm2 : OperationForm
     /// Selects the tab whose Tag equals the row's tab cell, then fills only that tab's controls. A
     /// row that matches no tab leaves the selection and the controls unchanged.
     /// </summary>
-    protected override void SetValueFromRowToCombo(bool bShadow = true)
+    protected override void load_From_Link(bool bShadow = true)
     {
         string tabTag = SelectedRow.Cells[StringResolver.ResolveString(-1194198569)].Value.ToString();
 
@@ -278,7 +278,7 @@ public sealed class RecordEditorForm2 : OperationForm
         }
         // With pending transfers, declining the confirmation keeps the dialog open without setting
         // a result.
-        if (Calculator.TransferCount > 0 && !Calculator.ConfirmTransfer())
+        if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab())
         {
             return;
         }
@@ -301,20 +301,20 @@ public sealed class RecordEditorForm2 : OperationForm
         {
             if (this.hoursTypeComboBox.SelectedIndex == -1)
             {
-                errorProvider1.SetError(this.hoursTypeComboBox, App.Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257)));
+                errorProvider1.SetError(this.hoursTypeComboBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257)));
                 ef++;
             }
 
             decimal hoursQuantity = this.hoursQuantityUpDown.Value;
             if (!ValueHelpers.IsDouble(hoursQuantity.ToString()))
             {
-                errorProvider1.SetError(this.hoursQuantityUpDown, App.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+                errorProvider1.SetError(this.hoursQuantityUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
                 ef++;
             }
 
             if (!ValueHelpers.IsDouble(this.hoursTextBox.Text))
             {
-                errorProvider1.SetError(this.hoursTextBox, App.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+                errorProvider1.SetError(this.hoursTextBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
                 ef++;
             }
         }
@@ -322,12 +322,12 @@ public sealed class RecordEditorForm2 : OperationForm
         {
             if (!ValueHelpers.IsDouble(this.primaryAmountTextBox.Text))
             {
-                errorProvider1.SetError(this.primaryAmountTextBox, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+                errorProvider1.SetError(this.primaryAmountTextBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 ef++;
             }
             else if (double.Parse(this.primaryAmountTextBox.Text) > this.maxPrimaryAmount)
             {
-                errorProvider1.SetError(this.primaryAmountTextBox, string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194197832), StringResolver.ResolveString(-1194197835)), this.maxPrimaryAmount));
+                errorProvider1.SetError(this.primaryAmountTextBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194197832), StringResolver.ResolveString(-1194197835)), this.maxPrimaryAmount));
                 ef++;
             }
 
@@ -337,19 +337,19 @@ public sealed class RecordEditorForm2 : OperationForm
             {
                 if (!ValueHelpers.IsDouble(this.secondaryAmountTextBox.Text))
                 {
-                    errorProvider1.SetError(this.secondaryAmountTextBox, App.Translate.LngM(StringResolver.ResolveString(-1194212753), StringResolver.ResolveString(-1194212764)));
+                    errorProvider1.SetError(this.secondaryAmountTextBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194212753), StringResolver.ResolveString(-1194212764)));
                     ef++;
                 }
                 else if (double.Parse(this.secondaryAmountTextBox.Text) > this.maxSecondaryAmount)
                 {
-                    errorProvider1.SetError(this.secondaryAmountTextBox, string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194212504), StringResolver.ResolveString(-1194212507)), this.maxSecondaryAmount));
+                    errorProvider1.SetError(this.secondaryAmountTextBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194212504), StringResolver.ResolveString(-1194212507)), this.maxSecondaryAmount));
                     ef++;
                 }
             }
 
             if (this.itemComboBox.SelectedIndex == -1)
             {
-                errorProvider1.SetError(this.itemComboBox, App.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+                errorProvider1.SetError(this.itemComboBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
                 ef++;
             }
         }
@@ -357,19 +357,19 @@ public sealed class RecordEditorForm2 : OperationForm
         {
             if (!ValueHelpers.IsDouble(this.ratioQuantityUpDown.Value.ToString()))
             {
-                errorProvider1.SetError(this.ratioQuantityUpDown, App.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+                errorProvider1.SetError(this.ratioQuantityUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
                 ef++;
             }
 
             if (this.ratioResultTextBox.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(this.ratioResultTextBox.Text))
             {
-                errorProvider1.SetError(this.ratioResultTextBox, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+                errorProvider1.SetError(this.ratioResultTextBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 ef++;
             }
 
             if (this.ratioOffsetTextBox.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(this.ratioOffsetTextBox.Text))
             {
-                errorProvider1.SetError(this.ratioOffsetTextBox, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+                errorProvider1.SetError(this.ratioOffsetTextBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 ef++;
             }
 
@@ -377,7 +377,7 @@ public sealed class RecordEditorForm2 : OperationForm
             // failed, so one error marker is shown at a time.
             if (ef == 0 && this.ratioResultTextBox.Text.Trim().Length == 0 && this.ratioOffsetTextBox.Text.Trim().Length == 0)
             {
-                errorProvider1.SetError(this.ratioResultTextBox, App.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+                errorProvider1.SetError(this.ratioResultTextBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
                 ef++;
             }
         }
@@ -424,14 +424,14 @@ public sealed class RecordEditorForm2 : OperationForm
             // The picked grid row replaces SelectedRow and refills the controls, switching tabs if
             // the row belongs to another tab.
             SelectedRow = gridForm.DataGrid.Rows[rowIndex];
-            SetValueFromRowToCombo(true);
+            load_From_Link(true);
         }
     }
 
     private void Button8_Click(object sender, System.EventArgs e)
     {
-        App.frmVypocetHm calculatorForm = new App.frmVypocetHm();
-        new App.Localization(calculatorForm, toolTip_Local);
+        tpv.frmVypocetHm calculatorForm = new tpv.frmVypocetHm();
+        new tpv.Localization(calculatorForm, toolTip_Local);
         DialogResult result = calculatorForm.ShowDialog();
 
         if (result == DialogResult.OK)

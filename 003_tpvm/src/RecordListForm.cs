@@ -32,20 +32,20 @@ public sealed partial class RecordListForm : System.Windows.Forms.Form
 	private void Form_Load(object sender, EventArgs e)
 	{
 		// Grid styling follows the application settings, overriding the designer values.
-		RecordGrid.UseBorderSelectedRow = App.AppSettings.App_UseBorderSelectedRow;
-		RecordGrid.UseAlternateRowsCellsStyle =  App.AppSettings.App_AlternateRowsStyle;
+		RecordGrid.UseBorderSelectedRow = tpv.AppSettings.App_UseBorderSelectedRow;
+		RecordGrid.UseAlternateRowsCellsStyle =  tpv.AppSettings.App_AlternateRowsStyle;
 		
-		App.AdoSQLite q = new App.AdoSQLite();
+		tpv.AdoSQLite q = new tpv.AdoSQLite();
 		q.SetQuery = "SELECT cislo, mnozstvo, jednotka_ako, mnozstvo_na_sklade, cena_nakup_bez_dph, cena_nakup_s_dph, cena_bez_dph, cena_s_dph, hodnota_nak_bez_dph, hodnota_nak_s_dph " +
 			" FROM sklad WHERE cislo=@cislo";
 		// Passed as a parameter rather than concatenated; an unknown number yields an empty grid.
 		q.AddParameter("@cislo", this.cislo_sklad_1);
 		this.RecordGrid.DataSource = q.ReturnDataTable();
 		// Column widths are set after binding so they fit the loaded data.
-		App.ValueHelpers.setColumnsWidth(this.RecordGrid, false, 55, true, false);
+		tpv.ValueHelpers.setColumnsWidth(this.RecordGrid, false, 55, true, false);
 		
 		// Font change runs last so it covers every control already filled.
-		App.Pismo.ZmenaPisma(this);
+		tpv.Pismo.ZmenaPisma(this);
 	}
 	
 	// pri uvolneni ram. zdroja

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 /// Lists records of one type from the local database in a filtered grid and cancels the selected
 /// record after confirmation.
 /// </summary>
-public sealed class RecordListForm2 : App.frmBaseFiltered
+public sealed class RecordListForm2 : tpv.frmBaseFiltered
 {
     private IContainer components;
     private DataGridViewTextBoxColumn columnId;
@@ -151,7 +151,7 @@ public sealed class RecordListForm2 : App.frmBaseFiltered
 
     private void LoadData()
     {
-        App.AdoSQLiteSaveDb db = new App.AdoSQLiteSaveDb(false, false);
+        tpv.AdoSQLiteSaveDb db = new tpv.AdoSQLiteSaveDb(false, false);
         db.SetQuery = StringResolver.ResolveString(-1194230517);
         db.AddParameter(StringResolver.ResolveString(-1194233757), recordType);
         dt = db.ReturnDataTable();
@@ -165,7 +165,7 @@ public sealed class RecordListForm2 : App.frmBaseFiltered
         // Columns are defined in the designer; auto-generation would add a column for every field
         // returned by the query.
         dataGridView1.AutoGenerateColumns = false;
-        App.ValueHelpers.DisableDataGridViewSorting(dataGridView1);
+        tpv.ValueHelpers.DisableDataGridViewSorting(dataGridView1);
         LoadData();
         VytvorSloupce(false, true);
         // LoadData must run first, since it creates the filter manager this handler attaches to.
@@ -173,54 +173,54 @@ public sealed class RecordListForm2 : App.frmBaseFiltered
         arrRect = new Rectangle[dataGridView1.Columns.Count];
         AktualizujToolsStrip();
         toolStripMenuItemOtevrit.Visible = false;
-        nazevModuluToolStripMenuItem.Text = App.Translate.LngM(StringResolver.ResolveString(-1194230529), StringResolver.ResolveString(-1194231314));
+        nazevModuluToolStripMenuItem.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194230529), StringResolver.ResolveString(-1194231314));
         // Type 0 and type 1 show two value columns; any other type shows all three with its own
         // headers.
         if (recordType == 0)
         {
-            columnValue1.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194230540), StringResolver.ResolveString(-1194230559));
-            columnValue2.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194230596), StringResolver.ResolveString(-1194230615));
+            columnValue1.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194230540), StringResolver.ResolveString(-1194230559));
+            columnValue2.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194230596), StringResolver.ResolveString(-1194230615));
             columnValue3.Visible = false;
-            this.Text = App.Translate.LngM(StringResolver.ResolveString(-1194245308), StringResolver.ResolveString(-1194245263));
+            this.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194245308), StringResolver.ResolveString(-1194245263));
             return;
         }
         if (recordType == 1)
         {
-            columnValue1.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194245340), StringResolver.ResolveString(-1194245167));
-            columnValue2.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194230596), StringResolver.ResolveString(-1194230615));
+            columnValue1.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194245340), StringResolver.ResolveString(-1194245167));
+            columnValue2.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194230596), StringResolver.ResolveString(-1194230615));
             columnValue3.Visible = false;
-            this.Text = App.Translate.LngM(StringResolver.ResolveString(-1194245142), StringResolver.ResolveString(-1194245145));
+            this.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194245142), StringResolver.ResolveString(-1194245145));
             return;
         }
-        columnValue1.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194245552), StringResolver.ResolveString(-1194245555));
-        columnValue2.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194245536), StringResolver.ResolveString(-1194245603));
-        columnValue3.HeaderText = App.Translate.LngM(StringResolver.ResolveString(-1194230596), StringResolver.ResolveString(-1194230615));
-        this.Text = App.Translate.LngM(StringResolver.ResolveString(-1194245592), StringResolver.ResolveString(-1194245595));
+        columnValue1.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194245552), StringResolver.ResolveString(-1194245555));
+        columnValue2.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194245536), StringResolver.ResolveString(-1194245603));
+        columnValue3.HeaderText = tpv.Translate.LngM(StringResolver.ResolveString(-1194230596), StringResolver.ResolveString(-1194230615));
+        this.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194245592), StringResolver.ResolveString(-1194245595));
     }
 
     protected override void RemoveRow(int rowIndex)
     {
         // Nothing happens unless the module check passes.
-        if (!App.ValueHelpers.HlaskaONeregModulu(moduleId))
+        if (!tpv.ValueHelpers.HlaskaONeregModulu(moduleId))
         {
             return;
         }
         base.RemoveRow(rowIndex);
         // In this edition a user with an empty logon name gets a warning and cannot cancel
         // records.
-        if (App.AppSettings.App_IsUltimate && App.App.LogonName == string.Empty)
+        if (tpv.AppSettings.App_IsUltimate && tpv.App.LogonName == string.Empty)
         {
-            MessageBox.Show(App.Translate.LngM(StringResolver.ResolveString(-1194245494), StringResolver.ResolveString(-1194245497)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show(tpv.Translate.LngM(StringResolver.ResolveString(-1194245494), StringResolver.ResolveString(-1194245497)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             return;
         }
-        int selectedRow = App.ValueHelpers.SelectedRow(dataGridView1);
+        int selectedRow = tpv.ValueHelpers.SelectedRow(dataGridView1);
         if (selectedRow == -1)
         {
             return;
         }
         // Column 0 is the hidden id column; its formatted text must parse as an integer.
         string id = dataGridView1[0, selectedRow].FormattedValue.ToString();
-        DialogResult answer = MessageBox.Show(App.Translate.LngM(StringResolver.ResolveString(-1194245868), StringResolver.ResolveString(-1194245886)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+        DialogResult answer = MessageBox.Show(tpv.Translate.LngM(StringResolver.ResolveString(-1194245868), StringResolver.ResolveString(-1194245886)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         if (answer == DialogResult.No)
         {
             return;
@@ -229,8 +229,8 @@ public sealed class RecordListForm2 : App.frmBaseFiltered
         // user's filtering survives the data table being replaced.
         SaveTempFilters();
         fm.ActivateAllFilters(false);
-        App.ValueHelpers.StornoDbSaveItem(StringResolver.ResolveString(-1194245847), int.Parse(id), true);
-        new App.AdoSQLiteSaveDb(false, false);
+        tpv.ValueHelpers.StornoDbSaveItem(StringResolver.ResolveString(-1194245847), int.Parse(id), true);
+        new tpv.AdoSQLiteSaveDb(false, false);
         LoadData();
         LoadTempFilters();
         fm.RebuildFilter();
@@ -239,7 +239,7 @@ public sealed class RecordListForm2 : App.frmBaseFiltered
     protected override void Odstranit()
     {
         // With no selected row there is nothing to cancel.
-        int selectedRow = App.ValueHelpers.SelectedRow(dataGridView1);
+        int selectedRow = tpv.ValueHelpers.SelectedRow(dataGridView1);
         if (selectedRow == -1)
         {
             return;

@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using TpvControls;
-using App;
+using tpv;
 
 internal sealed class RecordTabsBuilder
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using TpvControls;
 using System.Drawing;
+using tpv;
 
 public sealed class ReportForm : Form
 {
@@ -32,7 +33,7 @@ public sealed class ReportForm : Form
 
     private string parobj = string.Empty;
     private string parniz = string.Empty;
-    private string modullang = App.ModulyProg.ModulyProgramu.Eq.ToString();
+    private string modullang = tpv.ModulyProg.ModulyProgramu.Eq.ToString();
     private int modul = 26;
 
     public ReportForm()
@@ -65,7 +66,7 @@ public sealed class ReportForm : Form
     {
         eqmenu.Renderer = new MyToolStripRenderer(true);
         
-        App.AdoSQLite x = new App.AdoSQLite();
+        tpv.AdoSQLite x = new tpv.AdoSQLite();
         x.SetQuery = App.DBstring.SqlSelectAllTableOrderByAzTxt("equipObj", "name"); ;
 
         System.Data.DataTable dt1 = x.ReturnDataTable();
@@ -102,7 +103,7 @@ public sealed class ReportForm : Form
 
         }
 
-        x = new App.AdoSQLite();
+        x = new tpv.AdoSQLite();
         x.SetQuery = App.DBstring.SqlSelectAllTableOrderByAzTxt("equiputy", "name"); ;
 
         System.Data.DataTable dt2 = x.ReturnDataTable();
@@ -136,7 +137,7 @@ public sealed class ReportForm : Form
         }
 
 
-        App.Pismo.ZmenaPisma(this);
+        tpv.Pismo.ZmenaPisma(this);
     }
 
     /// <summary>
@@ -155,7 +156,7 @@ public sealed class ReportForm : Form
             return;
         }
 
-        App.AdoSQLite x = new App.AdoSQLite();
+        tpv.AdoSQLite x = new tpv.AdoSQLite();
         x.SetQuery = App.DBstring.SqlSelect("equipUty.*, equipObj.equipObj_FK");
         x.SetQuery = App.DBstring.SqlLeftJoinWhere("equipObj", "equipUty", "equipUty_FK", "equipObj_PK","equipObj_FK = @new");
         x.SetQuery = App.DBstring.SqlSelect("equipHodnoty.equipObj_FK, equipHodnoty.equipUty_FK, equipHodnoty.equipHodnoty_PK, equipHodnoty.lastvalueint, equipHodnoty.lastvaluefloat","ASC");
@@ -171,8 +172,8 @@ public sealed class ReportForm : Form
             return;
 
         //vložení sloupečků
-        dataGridView1.Columns.Add("num", App.Translate.LngM("68", "Index"));
-        dataGridView1.Columns.Add("neco", App.Translate.LngM("81", "Datum"));
+        dataGridView1.Columns.Add("num", tpv.Translate.LngM("68", "Index"));
+        dataGridView1.Columns.Add("neco", tpv.Translate.LngM("81", "Datum"));
         dataGridView1.Columns["num"].DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
         dataGridView1.Columns["neco"].DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 
@@ -216,7 +217,7 @@ public sealed class ReportForm : Form
 
         tabControl1.SelectedIndex = 1;
 
-        App.ValueHelpers.setColumnsWidth(dataGridView1, false, 55, true, false);
+        tpv.ValueHelpers.setColumnsWidth(dataGridView1, false, 55, true, false);
 
         if (puvIndex != tabControl1.SelectedIndex)
             tabControl1.SelectedIndex = puvIndex;
@@ -266,7 +267,7 @@ public sealed class ReportForm : Form
             return;
         }
 
-        App.AdoSQLite x = new App.AdoSQLite();
+        tpv.AdoSQLite x = new tpv.AdoSQLite();
         x.SetQuery = App.DBstring.SqlSelect("equipCommand.*, equipCommObj.equipComm_FK");
         x.SetQuery = App.DBstring.SqlLeftJoinWhere("equipCommand", "equipCommObj", "equipCommand_FK", "equipComm_PK", "equipComm_FK = @new");
         x.SetQuery = App.DBstring.SqlSelect("equipCommObj.*", "ASC");
@@ -279,8 +280,8 @@ public sealed class ReportForm : Form
             return;
 
         //vložení sloupečků
-        dataGridView2.Columns.Add("num", App.Translate.LngM("68", "Index"));
-        dataGridView2.Columns.Add("neco", App.Translate.LngM("81", "Datum"));
+        dataGridView2.Columns.Add("num", tpv.Translate.LngM("68", "Index"));
+        dataGridView2.Columns.Add("neco", tpv.Translate.LngM("81", "Datum"));
         dataGridView2.Columns["num"].DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
         dataGridView2.Columns["neco"].DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
 
@@ -312,7 +313,7 @@ public sealed class ReportForm : Form
         }
 
         // No tab switch is made here, unlike the objects grid.
-        App.ValueHelpers.setColumnsWidth(dataGridView2, false, 55, true, false);
+        tpv.ValueHelpers.setColumnsWidth(dataGridView2, false, 55, true, false);
     }
 
     private void tiskDGV(object sender, EventArgs e)
@@ -332,7 +333,7 @@ public sealed class ReportForm : Form
     private void TiskDGV(bool toPre)
     {
         //kontrola zda modul je aktivováno
-        if (!App.ValueHelpers.HlaskaONeregModulu(modul))
+        if (!tpv.ValueHelpers.HlaskaONeregModulu(modul))
             return;
             
         System.Windows.Forms.DataGridView dgv = new System.Windows.Forms.DataGridView();
@@ -340,25 +341,25 @@ public sealed class ReportForm : Form
         if (tabControl1.SelectedIndex == 0)
         {
             // The printer gets the grid returned by CopyDataGridView, not the one shown on screen.
-            dgv = App.ValueHelpers.CopyDataGridView(dataGridView2);
+            dgv = tpv.ValueHelpers.CopyDataGridView(dataGridView2);
         }
         else
         {
-            dgv = App.ValueHelpers.CopyDataGridView(dataGridView1);
+            dgv = tpv.ValueHelpers.CopyDataGridView(dataGridView1);
         }
 
-        App.DGVPrinter printer = new App.DGVPrinter();
+        tpv.DGVPrinter printer = new tpv.DGVPrinter();
         printer.Title = this.Text;
 
         string subTit = ""; ;
 
         if (tabControl1.SelectedIndex == 0)
         {
-            subTit = App.Translate.LngM("104", "Nut") + ": " + cbPrikazy.Text;
+            subTit = tpv.Translate.LngM("104", "Nut") + ": " + cbPrikazy.Text;
         }
         else
         {
-            subTit = App.Translate.LngM("104", "Nut") + ": " + cbxeqtabnut.Text;
+            subTit = tpv.Translate.LngM("104", "Nut") + ": " + cbxeqtabnut.Text;
         }
 
         printer.SubTitle = subTit;
@@ -374,7 +375,7 @@ public sealed class ReportForm : Form
         printer.PorportionalColumns = false;
         printer.HeaderCellAlignment = StringAlignment.Near;
 
-        printer.Footer = App.Translate.LngM("82", "Uživatel");
+        printer.Footer = tpv.Translate.LngM("82", "Uživatel");
         printer.FooterSpacing = 15;
         printer.FooterFont = new System.Drawing.Font("Arial", 8, FontStyle.Bold, GraphicsUnit.Point);
 
@@ -399,12 +400,12 @@ public sealed class ReportForm : Form
     private void xlsx(object sender, EventArgs e)
     {
         //kontrola zda modul je aktivováno
-        if (!App.ValueHelpers.HlaskaONeregModulu(modul))
+        if (!tpv.ValueHelpers.HlaskaONeregModulu(modul))
             return;
         
         try
         {
-            App.ExporToOXML t1 = new App.ExporToOXML();
+            tpv.ExporToOXML t1 = new tpv.ExporToOXML();
             t1.Nazev = this.Text;
             t1.EnableWrapText = true;
 
@@ -412,18 +413,18 @@ public sealed class ReportForm : Form
             
             if (tabControl1.SelectedIndex == 0)
             {
-                dic.Add(App.Translate.LngM("104", "Nut") + ": ", cbPrikazy.Text);
+                dic.Add(tpv.Translate.LngM("104", "Nut") + ": ", cbPrikazy.Text);
                 t1.ExportDoXlsx(dic, dataGridView2, true, false);
             }
             else
             {
-                dic.Add(App.Translate.LngM("104", "Nut") + ": ", cbxeqtabnut.Text);
+                dic.Add(tpv.Translate.LngM("104", "Nut") + ": ", cbxeqtabnut.Text);
                 t1.ExportDoXlsx(dic, dataGridView1, true, false);
             }
         }
         catch (Exception ex)
         {
-            App.ErrToLog z = new App.ErrToLog(ex, this.Text, true, App.LngMesDialog.IsNotLngEng());
+            tpv.ErrToLog z = new tpv.ErrToLog(ex, this.Text, true, App.LngMesDialog.IsNotLngEng());
         }
     }
 
@@ -433,12 +434,12 @@ public sealed class ReportForm : Form
     private void CsvExp(object sender, EventArgs e)
     {
         //kontrola zda modul je aktivováno
-        if (!App.ValueHelpers.HlaskaONeregModulu(modul))
+        if (!tpv.ValueHelpers.HlaskaONeregModulu(modul))
             return;
         
         try
         {
-            App.ExportToCsv etc = new App.ExportToCsv();
+            tpv.ExportToCsv etc = new tpv.ExportToCsv();
             etc.Nazev = this.Text;
 
             if (tabControl1.SelectedIndex == 0)
@@ -452,13 +453,13 @@ public sealed class ReportForm : Form
         }
         catch (Exception ex)
         {
-            App.ErrToLog z = new App.ErrToLog(ex, this.Text, true, App.LngMesDialog.IsNotLngEng());
+            tpv.ErrToLog z = new tpv.ErrToLog(ex, this.Text, true, App.LngMesDialog.IsNotLngEng());
         }
     }
 
     private void napoveda(object sender, EventArgs e)
     {
-        new App.Napoveda("128");
+        new tpv.Napoveda("128");
     }
 
     protected override void Dispose(bool disposing)

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvEdit;
 
 public sealed class ResultListForm : System.Windows.Forms.Form
@@ -144,17 +144,17 @@ public sealed class ResultListForm : System.Windows.Forms.Form
 	
 	private void OnFormLoad(object sender, EventArgs e)
 	{
-		App.Pismo.ZmenaPisma(this);
+		tpv.Pismo.ZmenaPisma(this);
 		LoadData();
 	}
 	
 	private void LoadData()
 	{
-		App.AdoSQLite db = new App.AdoSQLite();
+		tpv.AdoSQLite db = new tpv.AdoSQLite();
 		db.SetQuery = "select iif(length(IFNULL(Nazev,\'\'))>0,Nazev, Popis) as Nazev, Rezervace as 'Rezervace', Pocet as Pocet, Id from Materialy where Podkategorie = :podkategorie order by 3, Nazev, Typ";
 		db.AddParameter(":podkategorie", subcategoryId);
 		ResultsGrid.DataSource = db.ReturnDataTable();
-		App.ValueHelpers.setColumnsWidth(ResultsGrid, false, 55, true, false);
+		tpv.ValueHelpers.setColumnsWidth(ResultsGrid, false, 55, true, false);
 	}
 	
 	private void OnGridCellDoubleClick(object sender, DataGridViewCellEventArgs e)

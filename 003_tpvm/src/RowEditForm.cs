@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using TpvControls;
-using App;
+using tpv;
 
 
 public sealed class RowEditForm : OperationForm
@@ -58,7 +58,7 @@ public sealed class RowEditForm : OperationForm
         base.Icon = System.Drawing.Icon.FromHandle(((Bitmap)this.Images.Images[3]).GetHicon());
     }
 
-    protected override void ShowRowValues(bool a = true)
+    protected override void load_From_Link(bool a = true)
     {
         // The row's category value is matched against each tab's Tag, so tab Tags and stored
         // category values must use the same strings. If none match, the current tab stays
@@ -146,7 +146,7 @@ public sealed class RowEditForm : OperationForm
     {
         // Saving needs the form's own checks to pass, plus the calculator's rules when any are
         // registered. With no rules, only ValidateInputs decides.
-        if ((this.ValidateInputs() && ((Calculator.RuleCount <= 0) || Calculator.Validate())))
+        if ((this.ValidateInputs() && ((Calculator.ItemCount <= 0) || Calculator.ValidateCurrentTab())))
         {
             base.DialogResult = DialogResult.OK;
             base.Close();
@@ -188,7 +188,7 @@ public sealed class RowEditForm : OperationForm
             // The chosen row replaces SelectedRow, and all fields are refilled from it.
             int @as = ValueHelpers.SelectedRow(x.DataGrid);
             this.SelectedRow = x.DataGrid.Rows[@as];
-            this.ShowRowValues(true);
+            this.load_From_Link(true);
         }
     }
 
@@ -615,17 +615,17 @@ public sealed class RowEditForm : OperationForm
             }
             Text = this.HeaderBar.Text;
             this.TitleLabel.Text = this.CategoryTabs.TabPages[this.CategoryTabs.SelectedIndex].Text;
-            Calculator.Register(-1, 0x31, this.CategoryTabs);
+            Calculator.BuildTabs(-1, 0x31, this.CategoryTabs);
             this.AddCorrectionButtons(this.CategoryTabs);
             this.ApplyNumericDecimals(this.CategoryTabs);
             this.ConfigureOperationTemplates(this.CategoryTabs);
             if (this.SelectedRow != null)
             {
                 TabControlStyler.StyleTabControl(this.CategoryTabs);
-                this.ShowRowValues(true);
-                if (Calculator.RuleCount > 0)
+                this.load_From_Link(true);
+                if (Calculator.ItemCount > 0)
                 {
-                    Calculator.LoadRow(this.SelectedRow, string.Empty);
+                    Calculator.FillTabFromRow(this.SelectedRow, string.Empty);
                 }
             }
             else

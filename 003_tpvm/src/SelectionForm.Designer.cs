@@ -78,7 +78,7 @@ partial class SelectionForm
         this.PagesGrid.UseClearSelection = false;
         this.PagesGrid.UseCustomSelection = false;
         this.PagesGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler((a, k) => {
-            int riadok = App.ValueHelpers.SelectedRow(this.PagesGrid);
+            int riadok = tpv.ValueHelpers.SelectedRow(this.PagesGrid);
             if (riadok == -1)
                 return;
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -205,11 +205,11 @@ partial class SelectionForm
     {
         this.PagesGrid.AutoGenerateColumns = false;
         
-        App.AdoSQLite q = new App.AdoSQLite();
+        tpv.AdoSQLite q = new tpv.AdoSQLite();
         q.SetConnStringToSaveDb(false, false);
         q.SetQuery = "SELECT * FROM sklad ORDER BY nazov";
         this.PagesGrid.DataSource = q.ReturnDataTable();
         
-        App.Pismo.ZmenaPisma(this);
+        tpv.Pismo.ZmenaPisma(this);
     }
 }

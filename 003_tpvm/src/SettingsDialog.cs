@@ -184,7 +184,7 @@ public sealed class SettingsDialog : Form
                 this.RadioSecondB.Enabled = false;
                 this.RadioSecondA.Checked = true;
             }
-            App.Pismo.ZmenaPisma(this);
+            tpv.Pismo.ZmenaPisma(this);
         };
         this.groupFirst.ResumeLayout(false);
         this.groupFirst.PerformLayout();

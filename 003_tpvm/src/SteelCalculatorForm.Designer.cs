@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 
 /// <summary> Trieda odvodená od Windows Form. Obsahuje automatické spracovanie Dispose</summary>

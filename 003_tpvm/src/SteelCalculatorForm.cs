@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using NCalc;
-using App;
+using tpv;
 using TpvControls;
 
 public sealed partial class SteelCalculatorForm : Form

@@ -1,5 +1,5 @@
 using AdvancedDataGridView;
-using App;
+using tpv;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

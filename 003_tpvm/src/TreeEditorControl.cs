@@ -180,7 +180,7 @@ public sealed class TreeEditorControl : UserControl {
 if (!syncCheckBox.Checked) return;
 if (this.tabControl == null) return;
 for (int i = 2; i < this.tabControl.TabPages.Count; i++)
-if (App.ValueHelpers.NullSafeToString(this.tabControl.TabPages[i].Tag) == App.ValueHelpers.NullSafeToString(e.Node.Tag)) {
+if (tpv.ValueHelpers.NullSafeToString(this.tabControl.TabPages[i].Tag) == tpv.ValueHelpers.NullSafeToString(e.Node.Tag)) {
 this.tabControl.SelectedIndex = i;
 return;
 }});
@@ -292,7 +292,7 @@ return;
         this.printToolStripMenuItem.Text = "Print";
         this.printToolStripMenuItem.Click += new System.EventHandler((a, e) => {
 TreePrinter printer = new TreePrinter();
-printer.PrintTree(nodeTree, App.Translate.LngM("Navigation tree", "Navigation tree"));
+printer.PrintTree(nodeTree, tpv.Translate.LngM("Navigation tree", "Navigation tree"));
 });
         // 
         // printPreviewToolStripMenuItem
@@ -303,7 +303,7 @@ printer.PrintTree(nodeTree, App.Translate.LngM("Navigation tree", "Navigation tr
         this.printPreviewToolStripMenuItem.Text = "Print preview";
         this.printPreviewToolStripMenuItem.Click += new System.EventHandler((a, e) => {
 TreePrinter printer = new TreePrinter();
-printer.ShowPrintPreview(nodeTree, App.Translate.LngM("Navigation tree", "Navigation tree"));
+printer.ShowPrintPreview(nodeTree, tpv.Translate.LngM("Navigation tree", "Navigation tree"));
 });
         // 
         // toolStripSeparator4
@@ -582,7 +582,7 @@ node.Remove();
         if (tabControl == null) return;
         for (int i = 2; i < tabControl.TabPages.Count; i++) {
             nodeTree.Nodes.Add(new TreeNode(TabHeader(tabControl.TabPages[i]), 0, 0));
-            if (string.IsNullOrEmpty(App.ValueHelpers.NullSafeToString(tabControl.TabPages[i].Tag)))
+            if (string.IsNullOrEmpty(tpv.ValueHelpers.NullSafeToString(tabControl.TabPages[i].Tag)))
                 tabControl.TabPages[i].Tag = Guid.NewGuid().ToString();
             nodeTree.Nodes[nodeTree.Nodes.Count - 1].Tag = tabControl.TabPages[i].Tag;
 
@@ -601,7 +601,7 @@ node.Remove();
             TreeNode tn = traverseList[j];
             bool ok = false;
             for (int i = 2; i < tabControl.TabPages.Count; i++) {
-                if (App.ValueHelpers.NullSafeToString(tabControl.TabPages[i].Tag) == App.ValueHelpers.NullSafeToString(tn.Tag)) {
+                if (tpv.ValueHelpers.NullSafeToString(tabControl.TabPages[i].Tag) == tpv.ValueHelpers.NullSafeToString(tn.Tag)) {
                     ok = true;
                     break;
                 }
@@ -613,7 +613,7 @@ node.Remove();
         int allAdded = 0;
         if (ask) {
             for (int i = 2; i < tabControl.TabPages.Count; i++) {
-                string bc_tag = App.ValueHelpers.NullSafeToString(tabControl.TabPages[i].Tag);
+                string bc_tag = tpv.ValueHelpers.NullSafeToString(tabControl.TabPages[i].Tag);
                 TreeNode fnd = FindNode(bc_tag);
                 if (fnd != null) {
                     fnd.Text = TabHeader(tabControl.TabPages[i]);
@@ -624,7 +624,7 @@ node.Remove();
                         if (result == DialogResult.No) return;
                     }
                     nodeTree.Nodes.Add(new TreeNode(TabHeader(tabControl.TabPages[i]), 0, 0));
-                    if (string.IsNullOrEmpty(App.ValueHelpers.NullSafeToString(tabControl.TabPages[i].Tag)))
+                    if (string.IsNullOrEmpty(tpv.ValueHelpers.NullSafeToString(tabControl.TabPages[i].Tag)))
                         tabControl.TabPages[i].Tag = Guid.NewGuid().ToString();
                     nodeTree.Nodes[nodeTree.Nodes.Count - 1].Tag = tabControl.TabPages[i].Tag;
                     allAdded++;
@@ -782,7 +782,7 @@ node.Remove();
     /// Discards the current layout after confirmation and rebuilds a flat list from the tab pages.
     /// </summary>
     private void resetButton_Click(object sender, EventArgs e) {
-        DialogResult result = MessageBox.Show(App.Translate.LngM("Reloading - are you sure you want to this?", "Are you sure you want to delete this settings"), "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+        DialogResult result = MessageBox.Show(tpv.Translate.LngM("Reloading - are you sure you want to this?", "Are you sure you want to delete this settings"), "Question", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         if (result == DialogResult.No) return;
         nodeTree.Nodes.Clear();
         OpenBoards();
@@ -1028,7 +1028,7 @@ new Point(right - 4, node.Bounds.Y + (node.Bounds.Height / 2)),
     public void BuildCheckedText() {
         checkedText = string.Empty;
         foreach (TreeNode node in nodeTree.Nodes) {
-            CollectCheckedText(node, App.ValueHelpers.NullSafeToString(node.Tag));
+            CollectCheckedText(node, tpv.ValueHelpers.NullSafeToString(node.Tag));
         }
     }
     /// <summary>
@@ -1039,10 +1039,10 @@ new Point(right - 4, node.Bounds.Y + (node.Bounds.Height / 2)),
         TreeNodeCollection nodes = node.Nodes;
         traverseList.Add(node);
         foreach (TreeNode subNode in nodes) {
-            if (App.ValueHelpers.NullSafeToString(subNode.Tag) == nodeTag)
+            if (tpv.ValueHelpers.NullSafeToString(subNode.Tag) == nodeTag)
                 checkedText = checkedText + subNode.Text + "; ";
             CollectCheckedText(subNode, nodeTag);
-            CollectCheckedText(subNode, App.ValueHelpers.NullSafeToString(subNode.Tag));
+            CollectCheckedText(subNode, tpv.ValueHelpers.NullSafeToString(subNode.Tag));
         }
     }
 
@@ -1058,7 +1058,7 @@ new Point(right - 4, node.Bounds.Y + (node.Bounds.Height / 2)),
         TreeNode tn = nodeTree.SelectedNode;
         if (tn != null) {
             for (int i = 2; i < tabControl.TabPages.Count; i++) {
-                if (App.ValueHelpers.NullSafeToString(tabControl.TabPages[i].Tag) == App.ValueHelpers.NullSafeToString(tn.Tag)) {
+                if (tpv.ValueHelpers.NullSafeToString(tabControl.TabPages[i].Tag) == tpv.ValueHelpers.NullSafeToString(tn.Tag)) {
                     TreeNode tnn = new TreeNode(TabHeader(tabControl.TabPages[i]), 0, 0);
                     tnn.Tag = tn.Tag;
                     nodeTree.Nodes.Add(tnn);

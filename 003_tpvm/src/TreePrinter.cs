@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 public sealed partial class TreePrinter
 {
+	private enum PrintPosition { Across, Down }
 	private readonly PrintDocument printDocument1;
 
 	private Image image;

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using TpvControls;
 using PresentationControls;
-using App;
+using tpv;
 
 public sealed class ValueEditForm : OperationForm
 {
@@ -962,15 +962,15 @@ public sealed class ValueEditForm : OperationForm
         generalComboBox.DisplayMember = "Kod";
         generalComboBox.DataSource = dt;
 
-        Calculator.ODecX(-1, 59, mainTabControl);
+        Calculator.BuildTabs(-1, 59, mainTabControl);
         AddCorrectionButtons(mainTabControl);
         ApplyNumericDecimals(mainTabControl);
         ConfigureOperationTemplates(mainTabControl);
         if (SelectedRow != null)
         {
             TabControlStyler.StyleTabControl(mainTabControl);
-            UkazZaznam(true);
-            if (Calculator.maxZaznam > 0) { Calculator.CmNactiNajdi(SelectedRow, string.Empty); }
+            load_From_Link(true);
+            if (Calculator.ItemCount > 0) { Calculator.FillTabFromRow(SelectedRow, string.Empty); }
         }
         else
         {
@@ -985,7 +985,7 @@ public sealed class ValueEditForm : OperationForm
         btn_Ulozit.Font = new Font(btn_Ulozit.Font.FontFamily, btn_Ulozit.Font.SizeInPoints, FontStyle.Bold);
         if (mainTabControl.RowCount == 2) { Width += mainTabControl.ItemSize.Height; mainTabControl.Width += mainTabControl.ItemSize.Height; }
     }
-    protected override void UkazZaznam(bool combo = true)
+    protected override void load_From_Link(bool combo = true)
     {
         string cas = SelectedRow.Cells["Tabulka_ID"].Value.ToString();
         for (int i = 0; i < mainTabControl.TabPages.Count; i++)
@@ -1034,7 +1034,7 @@ public sealed class ValueEditForm : OperationForm
     private void btn_Nacist_Click(object sender, EventArgs ev)
     {
         if (!errValidateFormChild()) { return; }
-        if (Calculator.maxZaznam > 0 && !Calculator.ZapisPoZmene()) { return; }
+        if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab()) { return; }
         DialogResult = DialogResult.OK; Close();
     }
     private bool errValidateFormChild()
@@ -1117,7 +1117,7 @@ public sealed class ValueEditForm : OperationForm
         {
             int sR = ValueHelpers.SelectedRow(pc.DataGrid);
             SelectedRow = pc.DataGrid.Rows[sR];
-            UkazZaznam(true);
+            load_From_Link(true);
         }
     }
 }

@@ -300,18 +300,18 @@ this.ResumeLayout(false);
 
 	private void ButtonOK_Click(object sender, System.EventArgs e)
 	{
-		if (limitTextBox.Text.Trim().Length > 0 && !App.ValueHelpers.IsDouble(limitTextBox.Text)) {
-			ErrorProvider1.SetError(limitTextBox, App.Translate.LngM("CHYBA", "Neplatná číselná hodnota."));
+		if (limitTextBox.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(limitTextBox.Text)) {
+			ErrorProvider1.SetError(limitTextBox, tpv.Translate.LngM("CHYBA", "Neplatná číselná hodnota."));
 			return;
 		}
 
-		if (!App.ValueHelpers.IsDouble(valueTextBox.Text)) {
-			ErrorProvider1.SetError(valueTextBox, App.Translate.LngM("CHYBA", "Neplatná číselná hodnota."));
+		if (!tpv.ValueHelpers.IsDouble(valueTextBox.Text)) {
+			ErrorProvider1.SetError(valueTextBox, tpv.Translate.LngM("CHYBA", "Neplatná číselná hodnota."));
 			return;
 		}
 
 		if (double.Parse(valueTextBox.Text) > VOLNOMIST){
-			ErrorProvider1.SetError(valueTextBox, string.Format(App.Translate.LngM("CHYBA", "Počet musí být kladné číslo menší než {0} a zároveň (při zaškrtnutí možnosti 'Kancelářské služby' nebo 'Doplňkové služby' či dříve) nižší než počet osob na HLAVNÍM USTOVĚNÍ."), 0, VOLNOMIST.ToString()));
+			ErrorProvider1.SetError(valueTextBox, string.Format(tpv.Translate.LngM("CHYBA", "Počet musí být kladné číslo menší než {0} a zároveň (při zaškrtnutí možnosti 'Kancelářské služby' nebo 'Doplňkové služby' či dříve) nižší než počet osob na HLAVNÍM USTOVĚNÍ."), 0, VOLNOMIST.ToString()));
 			return;
 		}
 
@@ -320,7 +320,7 @@ this.ResumeLayout(false);
 
 	private void FORM_KAS_EDITOVAT_Load(object sender, System.EventArgs e)
 	{
-		App.AdoSQLite ado = new App.AdoSQLite();
+		tpv.AdoSQLite ado = new tpv.AdoSQLite();
 		
 		if (P_ID == 7 || P_ID == 12)
 		{
@@ -341,7 +341,7 @@ this.ResumeLayout(false);
 
 		VOLNOMIST = double.Parse(pomocTab.Rows[0][0].ToString());
 
-		string nove_tula = string.Format(App.Translate.LngM("CELKOVE_MNO", "Celkové množství x {0}"), VOLNOMIST.ToString());
+		string nove_tula = string.Format(tpv.Translate.LngM("CELKOVE_MNO", "Celkové množství x {0}"), VOLNOMIST.ToString());
 
 		this.ToolTip1.SetToolTip(this.valueTextBox, nove_tula);
 		this.valueTextBox.WaterMarkText = nove_tula;

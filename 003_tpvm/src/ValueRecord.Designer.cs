@@ -328,25 +328,25 @@ public sealed class ValueRecord
         if (array.Length == 10)
         {
             int num = 0;
-            this.firstValue = global::App.ValueHelpers.IsInteger2(array[num], -1, true);
+            this.firstValue = global::tpv.ValueHelpers.IsInteger2(array[num], -1, true);
             num += 1;
-            this.secondValue = global::App.ValueHelpers.IsInteger2(array[num], -1, true);
+            this.secondValue = global::tpv.ValueHelpers.IsInteger2(array[num], -1, true);
             num += 1;
-            this.thirdValue = global::App.ValueHelpers.IsInteger2(array[num], -1, true);
+            this.thirdValue = global::tpv.ValueHelpers.IsInteger2(array[num], -1, true);
             num += 1;
-            this.fourthValue = global::App.ValueHelpers.IsInteger2(array[num], -1, true);
+            this.fourthValue = global::tpv.ValueHelpers.IsInteger2(array[num], -1, true);
             num += 1;
-            this.fifthValue = global::App.ValueHelpers.IsInteger2(array[num], -1, true);
+            this.fifthValue = global::tpv.ValueHelpers.IsInteger2(array[num], -1, true);
             num += 1;
-            this.sixthValue = global::App.ValueHelpers.IsInteger2(array[num], -1, true);
+            this.sixthValue = global::tpv.ValueHelpers.IsInteger2(array[num], -1, true);
             num += 1;
-            this.seventhValue = global::App.ValueHelpers.IsInteger2(array[num], -1, true);
+            this.seventhValue = global::tpv.ValueHelpers.IsInteger2(array[num], -1, true);
             num += 1;
-            this.eighthValue = global::App.ValueHelpers.IsInteger2(array[num], -1, true);
+            this.eighthValue = global::tpv.ValueHelpers.IsInteger2(array[num], -1, true);
             num += 1;
-            this.ninthValue = global::App.ValueHelpers.IsInteger2(array[num], -1, true);
+            this.ninthValue = global::tpv.ValueHelpers.IsInteger2(array[num], -1, true);
             num += 1;
-            this.tenthValue = global::App.ValueHelpers.IsInteger2(array[num], -1, true);
+            this.tenthValue = global::tpv.ValueHelpers.IsInteger2(array[num], -1, true);
             num += 1;
             bool flag = this.fourthValue != -1;
             if (flag)

@@ -1,4 +1,4 @@
-using App;
+using tpv;
 using TpvControls;
 using System;
 using System.Drawing;

@@ -1,4 +1,5 @@
 using System.Linq;
+using tpv;
 
 public sealed class XmlImportForm : System.Windows.Forms.Form
 {
@@ -270,7 +271,7 @@ public sealed class XmlImportForm : System.Windows.Forms.Form
 			try
 			{
 				string[] lines = System.IO.File.ReadAllLines(StringResolver.ResolveString(-1194070578), System.Text.Encoding.Default);
-				App.cXML xml = new App.cXML();
+				tpv.cXML xml = new tpv.cXML();
 				xml.Path = StringResolver.ResolveString(-1194070953);
 				xml.FileName = StringResolver.ResolveString(-1194070977);
 				foreach (string line in lines)
@@ -435,7 +436,7 @@ public sealed class XmlImportForm : System.Windows.Forms.Form
 		buttonSqliteTest.UseVisualStyleBackColor = true;
 		buttonSqliteTest.Click += delegate
 		{
-			App.AdoSQLite adoSQLite = new App.AdoSQLite();
+			tpv.AdoSQLite adoSQLite = new tpv.AdoSQLite();
 			adoSQLite.AddParameterAsDouble(StringResolver.ResolveString(-1194069942), StringResolver.ResolveString(-1194241151));
 		};
 		AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
@@ -579,7 +580,7 @@ public sealed class XmlImportForm : System.Windows.Forms.Form
 		try
 		{
 			string[] lines = System.IO.File.ReadAllLines(StringResolver.ResolveString(-1194070839), System.Text.Encoding.Default);
-			App.cXML xml = new App.cXML();
+			tpv.cXML xml = new tpv.cXML();
 			xml.Path = StringResolver.ResolveString(-1194070953);
 			xml.FileName = StringResolver.ResolveString(-1194070977);
 			foreach (string line in lines)
@@ -614,7 +615,7 @@ public sealed class XmlImportForm : System.Windows.Forms.Form
 		try
 		{
 			string[] lines = System.IO.File.ReadAllLines(StringResolver.ResolveString(-1194070868), System.Text.Encoding.Default);
-			App.cXML xml = new App.cXML();
+			tpv.cXML xml = new tpv.cXML();
 			xml.Path = StringResolver.ResolveString(-1194070953);
 			xml.FileName = StringResolver.ResolveString(-1194070977);
 			int lineCount = 0;
@@ -665,7 +666,7 @@ public sealed class XmlImportForm : System.Windows.Forms.Form
 
 	private void ImportExcelButton_Click(object sender, System.EventArgs e)
 	{
-		App.cXML xml = new App.cXML();
+		tpv.cXML xml = new tpv.cXML();
 		xml.Path = StringResolver.ResolveString(-1194070953);
 		xml.FileName = comboLanguage.Text + StringResolver.ResolveString(-1194069030);
 		try

@@ -93,6 +93,22 @@ namespace tpv.Tests
         }
 
         [Fact]
+        public void RibbonSettings_HiddenTabIsHiddenAfterRebuild()
+        {
+            try
+            {
+                AppSettings.WriteValueToUserXML(MainForm.SkryteZalozkyKlic, "Tab08");
+                using (MainForm f = NoveOkno())
+                {
+                    TpvEditDb.Volej(f, "Kontrola4xxx");
+                    Assert.False(TpvEditDb.Pole<RibbonTab>(f, "Tab08").Visible);
+                    Assert.True(TpvEditDb.Pole<RibbonTab>(f, "Tab07").Visible);
+                }
+            }
+            finally { AppSettings.WriteValueToUserXML(MainForm.SkryteZalozkyKlic, string.Empty); }
+        }
+
+        [Fact]
         public void AboutAndProgramInformation_Open()
         {
             using (AboutForm2 about = new AboutForm2())

@@ -10,17 +10,25 @@ namespace tpv.Tests
     [Collection("TpvEdit databaze")]
     public class UsersTests
     {
+        // tpv_m has a global class of the same name, so Tooling's user list is taken from its own assembly.
+        private static readonly Type Seznam = typeof(MainForm).Assembly.GetType("RecordListForm");
+
+        private static Form NovyUzivatel()
+        {
+            return (Form)Activator.CreateInstance(Seznam.GetNestedType("RecordEditForm", System.Reflection.BindingFlags.NonPublic));
+        }
+
         [Fact]
         public void NewUser_LogsInWithItsPassword_AndIsListed()
         {
             string jmeno = "Test" + Guid.NewGuid().ToString("N").Substring(0, 8);
             try
             {
-                RecordListForm.RecordEditForm novy = new RecordListForm.RecordEditForm();
-                novy.txtPrijmeni.Text = jmeno;
-                novy.txtHeslo.Text = "tajne";
-                novy.chkOvl.Checked = true;
-                Assert.True(novy.Ulozit());
+                Form novy = NovyUzivatel();
+                TpvEditDb.Pole<TextBox>(novy, "txtPrijmeni").Text = jmeno;
+                TpvEditDb.Pole<TextBox>(novy, "txtHeslo").Text = "tajne";
+                TpvEditDb.Pole<CheckBox>(novy, "chkOvl").Checked = true;
+                Assert.True((bool)TpvEditDb.Volej(novy, "Ulozit"));
 
                 frmLogin login = new frmLogin();
                 login.txtJmeno.Text = jmeno;
@@ -34,7 +42,7 @@ namespace tpv.Tests
                 Assert.True(App.Opravneni.ModifyRecord);
 
                 App.Opravneni.IsAdmin = true;
-                using (RecordListForm seznam = new RecordListForm())
+                using (Form seznam = (Form)Activator.CreateInstance(Seznam))
                 {
                     seznam.Show();
                     bool nalezen = false;
@@ -54,10 +62,10 @@ namespace tpv.Tests
         [Fact]
         public void NewUser_WithoutPassword_IsRefused()
         {
-            RecordListForm.RecordEditForm novy = new RecordListForm.RecordEditForm();
-            novy.txtPrijmeni.Text = "BezHesla";
+            Form novy = NovyUzivatel();
+            TpvEditDb.Pole<TextBox>(novy, "txtPrijmeni").Text = "BezHesla";
             bool ulozeno = true;
-            TpvEditDb.Hlaseni(() => ulozeno = novy.Ulozit());
+            TpvEditDb.Hlaseni(() => ulozeno = (bool)TpvEditDb.Volej(novy, "Ulozit"));
             Assert.False(ulozeno);
             Assert.Equal(0, TpvEditDb.Tabulka("SELECT ID FROM Uzivatel WHERE Prijmeni = 'BezHesla'").Rows.Count);
         }

@@ -5,9 +5,8 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Xml;
 using tpv;
+using tpv_m;
 
-namespace tpv_m
-{
     public sealed partial class CalculationForm : OperationForm
     {
         //---------------- dílce  --------------
@@ -995,4 +994,4 @@ namespace tpv_m
             }
         }
     }
-}
+

@@ -7,9 +7,8 @@ using System.Diagnostics; //Debug:
 using TpvControls; //MyTextBox:
 using System.Xml; //XmlDocument:
 using tpv; //Localization:
+using tpv_m;
 
-namespace tpv_m
-{
    public sealed partial class CalculationForm : OperationForm
    {
      private void OnToleranceModeChanged (object sender, EventArgs e)
@@ -47,7 +46,7 @@ namespace tpv_m
 
        // The extra check runs only when fvy is above zero. When fwb returns false the dialog stays
        // open with no DialogResult set.
-       if ( this.Calculator.fvy > 0 && !( this.Calculator.fwb () ) )
+       if ( this.Calculator.ItemCount > 0 && !( this.Calculator.ValidateCurrentTab () ) )
        {
          return; 
        }
@@ -152,7 +151,7 @@ namespace tpv_m
 
      private void OnPickFirstGridClicked (object sender, EventArgs e)
      {
-       ItemListForm4 x = new tpv_m.ItemListForm4 ( CurrentTypeId, tpv.ValueHelpers.IsInteger2 ( tpv.ValueHelpers.NullSafeToString ( ItemTypeCombo.SelectedValue ), -1, true ), this.OptionRadio5.Checked ); //Materiál TG
+       ItemListForm4 x = new ItemListForm4 ( CurrentTypeId, tpv.ValueHelpers.IsInteger2 ( tpv.ValueHelpers.NullSafeToString ( ItemTypeCombo.SelectedValue ), -1, true ), this.OptionRadio5.Checked ); //Materiál TG
        x.ShowInTaskbar = false;
        var l = new Localization ( x, helpToolTip );
        var vrat = x.ShowDialog ();
@@ -181,7 +180,7 @@ namespace tpv_m
      private void OnPickSecondGridClicked (object sender, EventArgs e) //Výběr materiálů ENI a KPR
      {
        // The third argument is true only for SelectionBox16 indexes 1 and 3.
-       ItemListForm4 x = new tpv_m.ItemListForm4 ( CurrentTypeId, tpv.ValueHelpers.IsInteger2 ( tpv.ValueHelpers.NullSafeToString ( PrimaryLookupCombo.SelectedValue ), -1, true ), (SelectionBox16.SelectedIndex == 1 || SelectionBox16.SelectedIndex == 3) ); //Tretí argument je výběr pro kom nebo tyč
+       ItemListForm4 x = new ItemListForm4 ( CurrentTypeId, tpv.ValueHelpers.IsInteger2 ( tpv.ValueHelpers.NullSafeToString ( PrimaryLookupCombo.SelectedValue ), -1, true ), (SelectionBox16.SelectedIndex == 1 || SelectionBox16.SelectedIndex == 3) ); //Tretí argument je výběr pro kom nebo tyč
        x.ShowInTaskbar = false;
        var l = new Localization ( x, helpToolTip );
        var vrat = x.ShowDialog ();
@@ -612,4 +611,4 @@ namespace tpv_m
      #endregion
 
    }
- }
+ 

@@ -1,7 +1,6 @@
 using PresentationControls;
+using tpv_m;
 
-namespace tpv_m
-{
   public sealed partial class PartParametersForm : OperationForm
   {
     private void InitializeComponent()
@@ -3191,7 +3190,7 @@ namespace tpv_m
       this.cancelButton.Size = new System.Drawing.Size(101, 23);
       this.cancelButton.TabIndex = 12;
       this.cancelButton.Text = "Storno";
-      this.cancelButton.Click += new System.EventHandler(this.OnCancelClick);
+      this.cancelButton.Click += new System.EventHandler(this.OnCloseClick);
       // 
       // saveButton
       // 
@@ -3338,4 +3337,4 @@ namespace tpv_m
 
     }
   }
-}
+

@@ -366,7 +366,7 @@ namespace tpv_m
             mnuPrint.Text = StringResolver.ResolveString(-1194231230);
             mnuPrint.Click += new EventHandler((sender, e) =>
             {
-                PrintResults(false);
+                PrintReport(false);
             });
             // 
             // mnuCommand
@@ -419,7 +419,7 @@ namespace tpv_m
                     tpv.ExporToOXML export = new tpv.ExporToOXML();
                     export.Nazev = tabControl.TabPages[tabControl.SelectedIndex].Text;
                     Dictionary<string, string> header = new Dictionary<string, string>();
-                    FillExportGrid();
+                    FillPrintGrid();
                     string tag = tabControl.TabPages[tabControl.SelectedIndex].Tag.ToString();
                     if (tag != StringResolver.ResolveString(-1194200846))
                     {
@@ -1782,7 +1782,7 @@ namespace tpv_m
             btnT3LRow7.TabIndex = 108;
             btnT3LRow7.TabStop = false;
             btnT3LRow7.Tag = StringResolver.ResolveString(-1194300822);
-            btnT3LRow7.Click += new EventHandler(NumericRowButton_Click);
+            btnT3LRow7.Click += new EventHandler(SelectNumericValue_Click);
             // 
             // imageList
             // 
@@ -1802,7 +1802,7 @@ namespace tpv_m
             btnT3LRow5.TabIndex = 108;
             btnT3LRow5.TabStop = false;
             btnT3LRow5.Tag = StringResolver.ResolveString(-1194300901);
-            btnT3LRow5.Click += new EventHandler(TextRowButton_Click);
+            btnT3LRow5.Click += new EventHandler(SelectTextValue_Click);
             // 
             // numT3L7
             // 
@@ -2127,7 +2127,7 @@ namespace tpv_m
             btnT3RRow7.TabIndex = 109;
             btnT3RRow7.TabStop = false;
             btnT3RRow7.Tag = StringResolver.ResolveString(-1194300751);
-            btnT3RRow7.Click += new EventHandler(NumericRowButton_Click);
+            btnT3RRow7.Click += new EventHandler(SelectNumericValue_Click);
             // 
             // btnT3RRow5
             // 
@@ -2141,7 +2141,7 @@ namespace tpv_m
             btnT3RRow5.TabIndex = 109;
             btnT3RRow5.TabStop = false;
             btnT3RRow5.Tag = StringResolver.ResolveString(-1194301102);
-            btnT3RRow5.Click += new EventHandler(TextRowButton_Click);
+            btnT3RRow5.Click += new EventHandler(SelectTextValue_Click);
             // 
             // numT3R7
             // 

@@ -4,7 +4,7 @@ namespace tpv_m
     using System.Drawing;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using App;
+    using tpv;
     using TpvControls;
 
     public sealed partial class frmOhybRozvDelka : Form

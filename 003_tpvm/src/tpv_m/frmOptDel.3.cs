@@ -7,7 +7,6 @@ using Microsoft.Win32;
 using System.Globalization;
 using System.IO;
 using System.Drawing.Imaging;
-using ExpandableGridView;
 using DgvFilterPopup;
 using System.Security.Permissions;
 using tpv;

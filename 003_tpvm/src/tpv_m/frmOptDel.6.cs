@@ -5,7 +5,7 @@ using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 
-using App;
+using tpv;
 
 
 using TpvControls;

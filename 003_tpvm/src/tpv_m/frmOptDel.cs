@@ -198,7 +198,7 @@ namespace tpv_m
 
         private void OnRefreshClick(object a, EventArgs k)
         {
-            this.OnReloadClick(null, null);
+            this.ReloadData();
         }
 
         private void OnPreviousRecordClick(object a, EventArgs k)

@@ -1,3 +1,4 @@
+using tpv;
 namespace tpv_m
 {
     using global::System;
@@ -96,7 +97,7 @@ namespace tpv_m
                 this.owv.Text = panel.DetailsGrid[1, index].FormattedValue.ToString();
                 // The recalculation runs only when owz holds a number, so picking a part before
                 // entering a grade just fills the two fields.
-                if (this.owz.Text.Length > 0 && IsDouble(this.owz.Text))
+                if (this.owz.Text.Length > 0 && ValueHelpers.IsDouble(this.owz.Text))
                 {
                     Thread.Sleep(190);
                     Count(null, null);
@@ -428,8 +429,8 @@ namespace tpv_m
             dal.SetQuery = "select Line from Toleranc where instr(Dimension, &obce1, 1) > 0";
 
             dal.AddParameterAsDouble("@spodná", this.ozy.Text);
-            dal.AddParameterAsDouble("&obce1", (IsDouble2(this.ozx.Text, 0) * 1000));
-            dal.AddParameterAsDouble("@value", (IsDouble2(this.ozw.Text, 0) * 1000));
+            dal.AddParameterAsDouble("&obce1", (ValueHelpers.IsDouble2(this.ozx.Text, 0) * 1000));
+            dal.AddParameterAsDouble("@value", (ValueHelpers.IsDouble2(this.ozw.Text, 0) * 1000));
             System.Data.DataTable dt = dal.ReturnDataTable();
 
             if (dt.Rows.Count > 0)
@@ -496,7 +497,7 @@ namespace tpv_m
         private void ca2_Click(object sender, EventArgs e)
         {
             this.oxx.Clear();
-            if (!IsDouble(this.pcd.Text))
+            if (!ValueHelpers.IsDouble(this.pcd.Text))
             {
                 this.oxx.SetError(this.pcd,
                     LngM(LngKdoNevyplnilToSelhal + "value:", "Zadejte 'value:'"));
@@ -593,7 +594,7 @@ namespace tpv_m
         {
             this.oxx.Clear();
 
-            if (!IsDouble(this.pbq.Text))
+            if (!ValueHelpers.IsDouble(this.pbq.Text))
             {
                 this.oxx.SetError(this.pbq, LngM(LngKdoNevyplnilToSelhal + "value", "'value'"));
                 return;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.IO;
 using NCalc;
-using App;
+using tpv;
 
 
 namespace tpv_m

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using App;
+using tpv;
 using TpvControls;
 
 namespace tpv_m
@@ -240,8 +240,8 @@ namespace tpv_m
             this.SourceComboBox.Size = new System.Drawing.Size(142, 21);
             this.SourceComboBox.TabIndex = 107;
             this.SourceComboBox.Tag = StringLookup.ResolveString(-1194250449);
-            this.SourceComboBox.DropDown += new System.EventHandler(this.SourceComboBox_DropDown);
-            this.SourceComboBox.SelectedIndexChanged += new System.EventHandler(this.SourceComboBox_SelectedIndexChanged);
+            this.SourceComboBox.DropDown += new System.EventHandler(this.ComboDropDownOpened);
+            this.SourceComboBox.SelectedIndexChanged += new System.EventHandler(this.RecalculateTimes);
             // 
             // IconList
             // 
@@ -278,7 +278,7 @@ namespace tpv_m
             this.ClearButton.Size = new System.Drawing.Size(11, 23);
             this.ClearButton.TabIndex = 113;
             this.ClearButton.Text = StringLookup.ResolveString(-1194250260);
-            this.ClearButton.Click += new System.EventHandler(this.ClearButton_Click);
+            this.ClearButton.Click += new System.EventHandler(this.ShowCalculatorAndSelect);
             // 
             // ResultLabel
             // 
@@ -297,7 +297,7 @@ namespace tpv_m
             this.ResultLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.toolTip1.SetToolTip(this.ResultLabel, StringLookup.ResolveString(-1194167791));
             this.ResultLabel.Visible = false;
-            this.ResultLabel.TextChanged += new System.EventHandler(this.ResultLabel_TextChanged);
+            this.ResultLabel.TextChanged += new System.EventHandler(this.UpdateTotalVisibility);
             // 
             // SubScriptTextBox
             // 
@@ -446,7 +446,7 @@ namespace tpv_m
         {
             if (bDontRunHandler)
                 return;
-            RecalculateTimes();
+            RecalculateTimes(sender, e);
         }
 
         private void RecalcCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -468,7 +468,7 @@ namespace tpv_m
         {
             if (bDontRunHandler)
                 return;
-            RecalculateTimes();
+            RecalculateTimes(sender, e);
         }
 
         private void TimeBasisComboBox_SelectedIndexChanged(object sender, EventArgs e)

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
-using CheckBoxComboBox;
 using DgvFilterPopup;
 using tpv;
 using TpvControls;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
-using App;
+using tpv;
 using TpvControls;
 
 namespace tpv_m

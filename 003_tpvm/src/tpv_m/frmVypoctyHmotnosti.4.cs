@@ -10,10 +10,10 @@ namespace tpv_m
         {
             try
             {
-                App.AdoSQLite ado;
+                tpv.AdoSQLite ado;
                 string popis = string.Empty;
 
-                ado = new App.AdoSQLite();
+                ado = new tpv.AdoSQLite();
                 ado.SetQuery = @"SELECT * FROM tPromers WHERE ID = @ID";
                 ado.AddParameter(@"@ID", SteelGradeComboBox.SelectedValue);
                 DataTable tab = ado.ReturnDataTable();
@@ -21,21 +21,21 @@ namespace tpv_m
                 // order of that table silently changes promHust, promPoprTvar and KoefPily.
                 double promHust = double.Parse(tab.Rows[0][1].ToString());
                 double promPoprTvar = double.Parse(tab.Rows[0][2].ToString());
-                string popisProm = App.ValueHelpers.NullSafeToString(tab.Rows[0][@"A11"].ToString());
-                App.promAkoef ak = new App.promAkoef();
+                string popisProm = tpv.ValueHelpers.NullSafeToString(tab.Rows[0][@"A11"].ToString());
+                tpv.promAkoef ak = new tpv.promAkoef();
                 ak.KoefPily = double.Parse(tab.Rows[0][0].ToString());
-                ak.vzorec1tA11 = App.ValueHelpers.NullSafeToString(tab.Rows[0][@"A11"].ToString());
-                ak.vzorecPosuv = App.ValueHelpers.NullSafeToString(tab.Rows[0][@"VzorecPosuv"].ToString());
-                ak.tNa = App.ValueHelpers.IsDouble2(tab.Rows[0][@"tNa"].ToString(), 0);
-                ak.tPre = App.ValueHelpers.IsDouble2(tab.Rows[0][@"tPre"].ToString(), 0);
-                ak.MaxPrS = App.ValueHelpers.IsDouble2(tab.Rows[0][@"MaxPrS"].ToString(), 0);
-                ak.iDlePosuvu = App.ValueHelpers.IsInteger2(tab.Rows[0][@"NevyuzitZvysovatPosuv"].ToString(), 0);
-                ak.PosuvX = App.ValueHelpers.IsDouble2(tab.Rows[0][@"PosuvX"].ToString(), 0);
+                ak.vzorec1tA11 = tpv.ValueHelpers.NullSafeToString(tab.Rows[0][@"A11"].ToString());
+                ak.vzorecPosuv = tpv.ValueHelpers.NullSafeToString(tab.Rows[0][@"VzorecPosuv"].ToString());
+                ak.tNa = tpv.ValueHelpers.IsDouble2(tab.Rows[0][@"tNa"].ToString(), 0);
+                ak.tPre = tpv.ValueHelpers.IsDouble2(tab.Rows[0][@"tPre"].ToString(), 0);
+                ak.MaxPrS = tpv.ValueHelpers.IsDouble2(tab.Rows[0][@"MaxPrS"].ToString(), 0);
+                ak.iDlePosuvu = tpv.ValueHelpers.IsInteger2(tab.Rows[0][@"NevyuzitZvysovatPosuv"].ToString(), 0);
+                ak.PosuvX = tpv.ValueHelpers.IsDouble2(tab.Rows[0][@"PosuvX"].ToString(), 0);
                 // When iDlePosuvu is 1, the shape coefficient is forced to 1. That cancels
                 // ak.KoefPily in every later Qkk product, and the description then prints 1.
                 if (ak.iDlePosuvu == 1) ak.KoefPily = 1;
 
-                ado = new App.AdoSQLite();
+                ado = new tpv.AdoSQLite();
                 ado.SetQuery = @"SELECT kPily FROM tPily WHERE ID = @ID";
                 ado.AddParameter(@"@ID", SizeComboBox.SelectedValue);
                 double koefPily = double.Parse(ado.ReturnOneValue());
@@ -44,12 +44,12 @@ namespace tpv_m
                 // it multiplies every per-piece result. This parse uses the current culture.
                 double mmto = double.Parse(QuantityNumericUpDown.Value.ToString(@"F2"));
 
-                ado = new App.AdoSQLite();
+                ado = new tpv.AdoSQLite();
                 ado.SetQuery = @"SELECT promMn FROM tMaterialy WHERE ID = @ID";
                 ado.AddParameter(@"@ID", ReferenceComboBox.SelectedValue);
                 double mat_prom_Mn = double.Parse(ado.ReturnOneValue());
 
-                ado = new App.AdoSQLite();
+                ado = new tpv.AdoSQLite();
                 ado.SetQuery = @"SELECT prHmot FROM tDenZeleza WHERE ID = @ID";
                 ado.AddParameter(@"@ID", ProfileComboBox.SelectedValue);
                 double denZeleza = double.Parse(ado.ReturnOneValue());
@@ -63,7 +63,7 @@ namespace tpv_m
                 // no allowance is added.
                 if (HardnessCheckBox.Checked)
                 {
-                    ado = new App.AdoSQLite();
+                    ado = new tpv.AdoSQLite();
                     ado.SetQuery = @"SELECT ody FROM tPriloha4 WHERE hv = @hv";
                     ado.AddParameter(@"@hv", pomLv);
                     DataTable tOdpor = ado.ReturnDataTable();
@@ -78,7 +78,7 @@ namespace tpv_m
                     }
                 }
 
-                ado = new App.AdoSQLite();
+                ado = new tpv.AdoSQLite();
                 ado.SetQuery = @"SELECT formatMJ FROM tZnaceni WHERE ID = @ID";
                 ado.AddParameter(@"@ID", MaterialComboBox.SelectedValue);
                 // formatMJ is used as the .NET numeric format for every result field. Cases 1 to 3
@@ -101,13 +101,13 @@ namespace tpv_m
                 // gives 1 through IsDouble2.
                 if (ak.iDlePosuvu == 0)
                 {
-                    ado = new App.AdoSQLite();
+                    ado = new tpv.AdoSQLite();
                     ado.SetQuery = @"SELECT HodnotaKoeficientu FROM tKoefPosuvuOpracovani WHERE IDVerzeKoefPosuvu = @ID";
                     // The lookup key is the shape index plus one, so the rows in
                     // tKoefPosuvuOpracovani must be keyed 1-based in the same order as the section
                     // combo box.
                     ado.AddParameter(@"@ID", SectionComboBox.SelectedIndex + 1);
-                    KoefPosuvu = App.ValueHelpers.IsDouble2(ado.ReturnOneValue(), 1);
+                    KoefPosuvu = tpv.ValueHelpers.IsDouble2(ado.ReturnOneValue(), 1);
                 }
 
                 // The switch follows SectionComboBox.SelectedIndex, so the list order in that
@@ -124,7 +124,7 @@ namespace tpv_m
                         double pomDM = double.Parse(Dimension2TextBox.Text) / 100;
                         double pomPro = double.Parse(Dimension3TextBox.Text) / 100;
 
-                        ado = new App.AdoSQLite();
+                        ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"SELECT rychMin,rychMax FROM tTab8 WHERE Prumer = @Prumer";
                         // The speed table is matched on the exact average of length and diameter
                         // in mm. An average that is not in tTab8, such as 37.5, returns no row and
@@ -144,7 +144,7 @@ namespace tpv_m
                             Qp = (pomPro / (pomLv * pomDM * mat_prom_Mn)) * 10000;
                             Case2ValueTextBox.Text = ((Qp - pomLv2 * 100) * mmto).ToString(decString);
                             pomPro = Qp / 100;
-                            popis += string.Format(App.Translate.LngM(@"Vlastní vstupy<br>Množství materiálu={0} [kg]<br>Délka trubeky={1} [mm]<br>Vnější průměr={2} [mm]<br>Zadaná plocha děr={3} [%]", @"Vlastní vstupy<br>Množství materiálu={0} [kg]<br>Délka trubeky={1} [mm]<br>Vnější průměr={2} [mm]<br>Zadaná plocha děr={3} [%]"), QuantityNumericUpDown.Value.ToString(), pomLv * 100, pomDM * 100, Dimension3TextBox.Text);
+                            popis += string.Format(tpv.Translate.LngM(@"Vlastní vstupy<br>Množství materiálu={0} [kg]<br>Délka trubeky={1} [mm]<br>Vnější průměr={2} [mm]<br>Zadaná plocha děr={3} [%]", @"Vlastní vstupy<br>Množství materiálu={0} [kg]<br>Délka trubeky={1} [mm]<br>Vnější průměr={2} [mm]<br>Zadaná plocha děr={3} [%]"), QuantityNumericUpDown.Value.ToString(), pomLv * 100, pomDM * 100, Dimension3TextBox.Text);
                         }
                         else
                         {
@@ -153,7 +153,7 @@ namespace tpv_m
                             // that it shows the value the user entered.
                             pomPro = pomPro + pomLv2;
                             Case2ValueTextBox.Text = ((pomLv * pomDM * pomPro * mat_prom_Mn) * mmto).ToString(decString);
-                            popis += string.Format(App.Translate.LngM(@"Vlastní vstupy<br>Množství materiálu={0} [kg]<br>Délka trubeky={1} [mm]<br>Vnější průměr={2} [mm]<br>Zadaná velikost děr={3} [%]", @"Vlastní vstupy<br>Množství materiálu={0} [kg]<br>Délka trubeky={1} [mm]<br>Vnější průměr={2} [mm]<br>Zadaná velikost děr={3} [%]"), QuantityNumericUpDown.Value.ToString(@"F2"), pomLv * 100, pomDM * 100, (pomPro - pomLv2) * 100);
+                            popis += string.Format(tpv.Translate.LngM(@"Vlastní vstupy<br>Množství materiálu={0} [kg]<br>Délka trubeky={1} [mm]<br>Vnější průměr={2} [mm]<br>Zadaná velikost děr={3} [%]", @"Vlastní vstupy<br>Množství materiálu={0} [kg]<br>Délka trubeky={1} [mm]<br>Vnější průměr={2} [mm]<br>Zadaná velikost děr={3} [%]"), QuantityNumericUpDown.Value.ToString(@"F2"), pomLv * 100, pomDM * 100, (pomPro - pomLv2) * 100);
                         }
 
                         if (tab.Rows.Count == 0)
@@ -164,12 +164,12 @@ namespace tpv_m
                             }
                             else
                             {
-                                Qkk = App.ValueHelpers.CasRezani(0, pomLv * 100, pomDM * 100, pomPro * 100, pomLv * pomDM * 10 * 7.85, ak);
+                                Qkk = tpv.ValueHelpers.CasRezani(0, pomLv * 100, pomDM * 100, pomPro * 100, pomLv * pomDM * 10 * 7.85, ak);
                             }
                         }
                         else
                         {
-                            Qkk = App.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomLv * 100, pomDM * 100, pomPro * 100, pomLv * pomDM * 10 * 7.85, ak);
+                            Qkk = tpv.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomLv * 100, pomDM * 100, pomPro * 100, pomLv * pomDM * 10 * 7.85, ak);
                         }
 
                         // Every time result is scaled by the same product of factors. If any of
@@ -193,11 +193,11 @@ namespace tpv_m
                         // method stops before any result field or the saved record is touched.
                         if (pomSt >= pomDM2)
                         {
-                            MessageBox.Show(App.Translate.LngM(@"Pokud chcete pouze vypočítat délku a váhu vnitřní části, použijte raději šablonu 'Podélný otvor'.", @"Pokud chcete pouze vypočítat délku a váhu vnitřní části, použijte raději šablonu <br>'Podélný otvor'."), App.Translate.LngM(@"Chyba v zadání!", @"Chyba v zadání!"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            MessageBox.Show(tpv.Translate.LngM(@"Pokud chcete pouze vypočítat délku a váhu vnitřní části, použijte raději šablonu 'Podélný otvor'.", @"Pokud chcete pouze vypočítat délku a váhu vnitřní části, použijte raději šablonu <br>'Podélný otvor'."), tpv.Translate.LngM(@"Chyba v zadání!", @"Chyba v zadání!"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             return;
                         }
 
-                        ado = new App.AdoSQLite();
+                        ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"SELECT * FROM tTab9";
                         DataTable KoefPrumRychlosti2 = ado.ReturnDataTable();
                         double KoefPrumer;
@@ -217,7 +217,7 @@ namespace tpv_m
                         // 0.40 − 2·0.05 = 0.30, which is 30 mm.
                         double pomVD = (((pomDM2 - (pomSt * 2))));
 
-                        ado = new App.AdoSQLite();
+                        ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"SELECT rychMin,rychMax FROM tTab8 WHERE Prumer = @Prumer";
                         // Unlike the tube, the speed lookup for this shape uses only the outer
                         // diameter.
@@ -248,12 +248,12 @@ namespace tpv_m
                             }
                             else
                             {
-                                Qkk = App.ValueHelpers.CasRezani(0, pomDM2 * 100, pomDM2 * 100, pomPro * 100, (Math.PI / 4 * Math.Pow(pomDM2, 2)) * 10 * 7.85 - (Math.PI / 4 * Math.Pow(pomVD, 2)) * 10 * 7.85, ak);
+                                Qkk = tpv.ValueHelpers.CasRezani(0, pomDM2 * 100, pomDM2 * 100, pomPro * 100, (Math.PI / 4 * Math.Pow(pomDM2, 2)) * 10 * 7.85 - (Math.PI / 4 * Math.Pow(pomVD, 2)) * 10 * 7.85, ak);
                             }
                         }
                         else
                         {
-                            Qkk = App.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomDM2 * 100, pomDM2 * 100, pomPro * 100, (Math.PI / 4 * Math.Pow(pomDM2, 2)) * 10 * 7.85 - (Math.PI / 4 * Math.Pow(pomVD, 2)) * 10 * 7.85, ak);
+                            Qkk = tpv.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomDM2 * 100, pomDM2 * 100, pomPro * 100, (Math.PI / 4 * Math.Pow(pomDM2, 2)) * 10 * 7.85 - (Math.PI / 4 * Math.Pow(pomVD, 2)) * 10 * 7.85, ak);
                         }
 
                         // The diameter coefficient applies only when iDlePosuvu is 0, before the
@@ -274,7 +274,7 @@ namespace tpv_m
                         pomPro = double.Parse(Dimension2TextBox.Text) / 100;
                         pomDM = double.Parse(Dimension1TextBox.Text) / 100;
 
-                        ado = new App.AdoSQLite();
+                        ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"SELECT rychMin,rychMax FROM tTab8 WHERE Prumer = @Prumer";
                         ado.AddParameter(@"@Prumer", (pomDM * 100));
                         tab = ado.ReturnDataTable();
@@ -303,12 +303,12 @@ namespace tpv_m
                             }
                             else
                             {
-                                Qkk = App.ValueHelpers.CasRezani(0, pomDM * 100, pomDM * 100, pomPro * 100, (Math.PI / 4 * Math.Pow(pomDM, 2)) * 10 * 7.85, ak);
+                                Qkk = tpv.ValueHelpers.CasRezani(0, pomDM * 100, pomDM * 100, pomPro * 100, (Math.PI / 4 * Math.Pow(pomDM, 2)) * 10 * 7.85, ak);
                             }
                         }
                         else
                         {
-                            Qkk = App.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomDM * 100, pomDM * 100, pomPro * 100, (Math.PI / 4 * Math.Pow(pomDM, 2)) * 10 * 7.85, ak);
+                            Qkk = tpv.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomDM * 100, pomDM * 100, pomPro * 100, (Math.PI / 4 * Math.Pow(pomDM, 2)) * 10 * 7.85, ak);
                         }
 
                         Qkk *= ak.KoefPily * koefPily * promHust * promPoprTvar * KoefPosuvu;
@@ -329,7 +329,7 @@ namespace tpv_m
                         // removed part.
                         double pomSt2 = Math.Pow(pomDM / 2, 2);
 
-                        ado = new App.AdoSQLite();
+                        ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"SELECT rychMin,rychMax FROM tTab8 WHERE Prumer = @Prumer";
                         ado.AddParameter(@"@Prumer", (pomDM * 100));
                         tab = ado.ReturnDataTable();
@@ -358,12 +358,12 @@ namespace tpv_m
                             }
                             else
                             {
-                                Qkk = App.ValueHelpers.CasRezani(0, pomDM * 100, pomDM * 100, pomPro * 100, pomSt2 * pomSir * 10 * 7.85, ak);
+                                Qkk = tpv.ValueHelpers.CasRezani(0, pomDM * 100, pomDM * 100, pomPro * 100, pomSt2 * pomSir * 10 * 7.85, ak);
                             }
                         }
                         else
                         {
-                            Qkk = App.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomDM * 100, pomDM * 100, pomPro * 100, pomSt2 * pomSir * 10 * 7.85, ak);
+                            Qkk = tpv.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomDM * 100, pomDM * 100, pomPro * 100, pomSt2 * pomSir * 10 * 7.85, ak);
                         }
 
                         Qkk *= ak.KoefPily * koefPily * promHust * promPoprTvar * KoefPosuvu;
@@ -382,7 +382,7 @@ namespace tpv_m
                         pomDM = pomLv;
                         pomPro = (double.Parse(Dimension2TextBox.Text) / 100);
 
-                        ado = new App.AdoSQLite();
+                        ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"SELECT rychMin,rychMax FROM tTab8 WHERE Prumer = @Prumer";
                         ado.AddParameter(@"@Prumer", ((pomLv + pomDM) / 2) * 100);
                         tab = ado.ReturnDataTable();
@@ -412,12 +412,12 @@ namespace tpv_m
                             }
                             else
                             {
-                                Qkk = App.ValueHelpers.CasRezani(0, pomLv * 100, pomDM * 100, pomPro * 100, pomLv * pomLv * 10 * 7.85, ak);
+                                Qkk = tpv.ValueHelpers.CasRezani(0, pomLv * 100, pomDM * 100, pomPro * 100, pomLv * pomLv * 10 * 7.85, ak);
                             }
                         }
                         else
                         {
-                            Qkk = App.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomLv * 100, pomDM * 100, pomPro * 100, pomLv * pomLv * 10 * 7.85, ak);
+                            Qkk = tpv.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomLv * 100, pomDM * 100, pomPro * 100, pomLv * pomLv * 10 * 7.85, ak);
                         }
 
                         Qkk *= ak.KoefPily * koefPily * promHust * promPoprTvar * KoefPosuvu;
@@ -435,7 +435,7 @@ namespace tpv_m
                         double pomDM3 = double.Parse(Dimension1TextBox.Text) / 100;
                         // The second outer dimension is optional. Empty or non-numeric text gives
                         // 0, which is then replaced by the first dimension.
-                        double pomDM4 = (App.ValueHelpers.IsDouble2(Dimension4TextBox.Text, 0) / 100);
+                        double pomDM4 = (tpv.ValueHelpers.IsDouble2(Dimension4TextBox.Text, 0) / 100);
 
                         // Index 5 always ignores the second outer dimension, while index 6 uses it
                         // when it is given.
@@ -445,7 +445,7 @@ namespace tpv_m
 
                         if (pomDM4 == 0) pomDM4 = pomDM3;
 
-                        ado = new App.AdoSQLite();
+                        ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"SELECT rychMin,rychMax FROM tTab8 WHERE Prumer = @Prumer";
                         ado.AddParameter(@"@Prumer", ((pomDM3 + pomDM4) / 2) * 100);
 
@@ -503,11 +503,11 @@ namespace tpv_m
                             // ak.id_Typ. With no speed row, time is computed only when iDlePosuvu
                             // is 1, using a speed of zero.
                             if (ak.iDlePosuvu != 1) Qkk = 0;
-                            else Qkk = App.ValueHelpers.CasRezani(0, pomDM3 * 100, pomDM4 * 100, pomPro * 100, pomDM3 * pomLv * 10 * 7.85 + (pomDM4 - pomLv) * pomLv * 10 * 7.85, ak);
+                            else Qkk = tpv.ValueHelpers.CasRezani(0, pomDM3 * 100, pomDM4 * 100, pomPro * 100, pomDM3 * pomLv * 10 * 7.85 + (pomDM4 - pomLv) * pomLv * 10 * 7.85, ak);
                         }
                         else
                         {
-                            Qkk = App.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomDM3 * 100, pomDM4 * 100, pomPro * 100, pomDM3 * pomLv * 10 * 7.85 + (pomDM4 - pomLv) * pomLv * 10 * 7.85, ak);
+                            Qkk = tpv.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomDM3 * 100, pomDM4 * 100, pomPro * 100, pomDM3 * pomLv * 10 * 7.85 + (pomDM4 - pomLv) * pomLv * 10 * 7.85, ak);
                         }
 
                         Qkk *= ak.KoefPily * promHust * promPoprTvar * koefPily * KoefPosuvu;
@@ -524,7 +524,7 @@ namespace tpv_m
                         pomPro = double.Parse(Dimension3TextBox.Text) / 100;
 
                         pomDM3 = (double.Parse(Dimension1TextBox.Text) / 100);
-                        pomDM4 = (App.ValueHelpers.IsDouble2(Dimension4TextBox.Text, 0) / 100);
+                        pomDM4 = (tpv.ValueHelpers.IsDouble2(Dimension4TextBox.Text, 0) / 100);
 
                         if (SectionComboBox.SelectedIndex == 7) pomDM4 = pomDM3;
 
@@ -532,7 +532,7 @@ namespace tpv_m
 
                         if (pomDM4 == 0) pomDM4 = pomDM3;
 
-                        ado = new App.AdoSQLite();
+                        ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"SELECT * FROM tTab9";
                         KoefPrumRychlosti = ado.ReturnDataTable();
                         // The coefficient is picked from the wall compared with the average outer
@@ -546,7 +546,7 @@ namespace tpv_m
                             KoefPrumer = double.Parse(KoefPrumRychlosti.Rows[0][0].ToString());
                         }
 
-                        ado = new App.AdoSQLite();
+                        ado = new tpv.AdoSQLite();
                         ado.SetQuery = @"SELECT rychMin,rychMax FROM tTab8 WHERE Prumer = @Prumer";
                         ado.AddParameter(@"@Prumer", ((pomDM3 + pomDM4) / 2) * 100);
 
@@ -593,11 +593,11 @@ namespace tpv_m
                         if (tab.Rows.Count == 0)
                         {
                             if (ak.iDlePosuvu != 1) Qkk = 0;
-                            else Qkk = App.ValueHelpers.CasRezani(0, pomDM3 * 100, pomDM4 * 100, pomPro * 100, r1, ak);
+                            else Qkk = tpv.ValueHelpers.CasRezani(0, pomDM3 * 100, pomDM4 * 100, pomPro * 100, r1, ak);
                         }
                         else
                         {
-                            Qkk = App.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomDM3 * 100, pomDM4 * 100, pomPro * 100, r1, ak);
+                            Qkk = tpv.ValueHelpers.CasRezani(double.Parse(tab.Rows[0][0].ToString()), pomDM3 * 100, pomDM4 * 100, pomPro * 100, r1, ak);
                         }
 
                         if (ak.iDlePosuvu == 0)
@@ -618,12 +618,12 @@ namespace tpv_m
                 }
                 // The coefficients are concatenated with the current culture's default double
                 // formatting, not decString.
-                popis = popis + App.Translate.LngM(@"Tvarový koeficient", @"Tvarový koeficient") + @" = " + ak.KoefPily + @"<br>Koeficient pily = " + koefPily + @"<br>";
-                popis += string.Format(App.Translate.LngM(@"Hustota vlastní = {0} [kg/m<sup>3</sup>]<br>", @"Hustota vlastní = {0} [kg/m<sup>3</sup>]<br>"), mat_prom_Mn);
-                popis = popis + App.Translate.LngM(@"Použitý materiál", @"Použitý materiál") + @" = " + ProfileComboBox.Text + @"<br>";
+                popis = popis + tpv.Translate.LngM(@"Tvarový koeficient", @"Tvarový koeficient") + @" = " + ak.KoefPily + @"<br>Koeficient pily = " + koefPily + @"<br>";
+                popis += string.Format(tpv.Translate.LngM(@"Hustota vlastní = {0} [kg/m<sup>3</sup>]<br>", @"Hustota vlastní = {0} [kg/m<sup>3</sup>]<br>"), mat_prom_Mn);
+                popis = popis + tpv.Translate.LngM(@"Použitý materiál", @"Použitý materiál") + @" = " + ProfileComboBox.Text + @"<br>";
 
-                if (IgnoreSpeedIncreaseCheckBox.Checked) popis += App.Translate.LngM(@"Zvýšení rychlosti ze zadaných důvodů nebylo zohledněno.", @"Zvýšení rychlosti ze zadaných důvodů <b>nebylo</b> zohledněno.");
-                else popis += App.Translate.LngM(@"Zvýšení rychlosti ze zadaných důvodů <b>bylo</b> zohledněno.", @"Zvýšení rychlosti ze zadaných důvodů <b>bylo</b> zohledněno.");
+                if (IgnoreSpeedIncreaseCheckBox.Checked) popis += tpv.Translate.LngM(@"Zvýšení rychlosti ze zadaných důvodů nebylo zohledněno.", @"Zvýšení rychlosti ze zadaných důvodů <b>nebylo</b> zohledněno.");
+                else popis += tpv.Translate.LngM(@"Zvýšení rychlosti ze zadaných důvodů <b>bylo</b> zohledněno.", @"Zvýšení rychlosti ze zadaných důvodů <b>bylo</b> zohledněno.");
                 NameTextBox.Text = popis;
                 // The tab content is cleared only after the description is set and before saving,
                 // and this runs only when every step above succeeded.
@@ -634,7 +634,7 @@ namespace tpv_m
             {
                 // Any parse, lookup or empty-row error ends up here. Nothing is saved, and result
                 // fields written before the failure keep their new values.
-                MessageBox.Show(ex.Message, App.Translate.LngM(@"Zadaný text není složen ze správných znaků!", @"Zadaný text není složen ze správných znaků!"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, tpv.Translate.LngM(@"Zadaný text není složen ze správných znaků!", @"Zadaný text není složen ze správných znaků!"), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

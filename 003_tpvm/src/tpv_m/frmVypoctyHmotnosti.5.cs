@@ -41,7 +41,7 @@ namespace tpv_m
                 
                 // nacitame aj info
 
-                App.AdoSQLite S = new App.AdoSQLite();
+                tpv.AdoSQLite S = new tpv.AdoSQLite();
                 S.SetQuery = StringResolver.ResolveString(-1194187605);
                 S.AddParameter(StringResolver.ResolveString(-1194235842),w[0].ToString());
                 DataSet f = S.ReturnDataSet();
@@ -55,7 +55,7 @@ namespace tpv_m
                 Boolean varianta=Boolean.Parse(dtr.Rows[0][3].ToString());
                 DependentComboBox.Enabled = varianta;
                 DependentLabel.Enabled = varianta;
-                string ss=string.Format(App.Translate.LngM(StringResolver.ResolveString(-1194185774),StringResolver.ResolveString(-1194185777)), Ret.ToString());
+                string ss=string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194185774),StringResolver.ResolveString(-1194185777)), Ret.ToString());
                 InfoToolTip.SetToolTip(LengthTextBox,ss);    
 
                 

@@ -23,7 +23,7 @@ namespace tpv_m
                     CalculateWeights();
                     break;
                 case 1:
-                    CalculateProfileWeights();
+                    CalculateTubeWeight();
                     break;
                 case 2:
                     CalculateWeightResults();

@@ -130,10 +130,10 @@ namespace tpv_m
                     }
                 }
 
-                MyTextBox tbx = (MyTextBox)ae.agr<Control>(Controls.Find("txt_" + vzorec.ToString().ToUpper(), true));
+                MyTextBox tbx = (MyTextBox)System.Linq.Enumerable.FirstOrDefault<Control>(Controls.Find("txt_" + vzorec.ToString().ToUpper(), true));
                 tbx.Enabled = vrs;
                 tbx.ReadOnly = !vrs;
-                Label lbx = (Label)ae.agr<Control>(Controls.Find("lb_" + vzorec.ToString().ToUpper(), true));
+                Label lbx = (Label)System.Linq.Enumerable.FirstOrDefault<Control>(Controls.Find("lb_" + vzorec.ToString().ToUpper(), true));
                 lbx.Enabled = vrs;
             }
 
@@ -152,7 +152,7 @@ namespace tpv_m
             // txtVzorec1 raise TextChanged, so Prepocitej can run once per assignment.
             if (!string.IsNullOrWhiteSpace(vzorec1v))
             {
-                MyTextBox txt_vzorec1v2 = (MyTextBox)ae.agr<Control>(Controls.Find("txtR3", true));
+                MyTextBox txt_vzorec1v2 = (MyTextBox)System.Linq.Enumerable.FirstOrDefault<Control>(Controls.Find("txtR3", true));
                 txt_vzorec1v2.Text = vzorec1v;
             }
 
@@ -169,7 +169,7 @@ namespace tpv_m
             // Prepocitej with vypocet bound.
             if (!string.IsNullOrWhiteSpace(vzorec5p))
             {
-                MyTextBox TB = (MyTextBox)ae.agr<Control>(Controls.Find("txtVzorec2", true));
+                MyTextBox TB = (MyTextBox)System.Linq.Enumerable.FirstOrDefault<Control>(Controls.Find("txtVzorec2", true));
                 if (fce.IsDouble(vzorec5p))
                     TB.Text = vzorec5p;
                 else
@@ -206,7 +206,7 @@ namespace tpv_m
 
                 foreach (string prom in promenne)
                 {
-                    var TB = (MyTextBox)ae.agr<Control>(Controls.Find("txt_" + prom.ToString().ToUpper(), true));
+                    var TB = (MyTextBox)System.Linq.Enumerable.FirstOrDefault<Control>(Controls.Find("txt_" + prom.ToString().ToUpper(), true));
                     // Each listed variable is bound from its txt_ box, with 0 passed as the
                     // fallback for non-numeric text.
                     Vzorec.Parameters[prom.ToString()] = fce.IsDouble2(TB.Text, 0d);
@@ -254,7 +254,7 @@ namespace tpv_m
 
                 foreach (string prom in promenne)
                 {
-                    var TB = (MyTextBox)ae.agr<Control>(Controls.Find("txt_" + prom.ToString().ToUpper(), true));
+                    var TB = (MyTextBox)System.Linq.Enumerable.FirstOrDefault<Control>(Controls.Find("txt_" + prom.ToString().ToUpper(), true));
                     // RTL is bound only when its box holds a number; otherwise it stays unbound
                     // and evaluation fails into the catch.
                     if (prom.ToString().ToUpper() != "RTL" || fce.IsDouble(TB.Text))
@@ -304,7 +304,7 @@ namespace tpv_m
             int chyby = 0;
             foreach (string str2 in new[] { "vzorec1p", "vzorec2p", "vzorec3p", "vzorec4p", "vzorec5p", "vzorec6p" })
             {
-                MyTextBox dt = (MyTextBox)ae.agr<Control>(Controls.Find("txt_" + str2.ToString().ToUpper(), true));
+                MyTextBox dt = (MyTextBox)System.Linq.Enumerable.FirstOrDefault<Control>(Controls.Find("txt_" + str2.ToString().ToUpper(), true));
                 if (dt.Enabled)
                 {
                     if (!fce.IsDouble(dt.Text))
@@ -438,7 +438,7 @@ namespace tpv_m
                 var Vzorec = new NCalc.Expression(vzorec5p);
                 Vzorec.Parameters["vypocet"] = vypocet;
                 double hodnota = double.Parse(Vzorec.Evaluate().ToString());
-                MyTextBox TB = (MyTextBox)ae.agr<Control>(Controls.Find("txtVzorec2", true));
+                MyTextBox TB = (MyTextBox)System.Linq.Enumerable.FirstOrDefault<Control>(Controls.Find("txtVzorec2", true));
                 // Example: vypocet 3 with the formula "vypocet*1.5" gives "4.50".
                 TB.Text = hodnota.ToString("0.00");
             }
@@ -462,7 +462,7 @@ namespace tpv_m
             foreach (DataColumn column in dt.Columns)
             {
                 string coltxt = column.ColumnName;
-                var tckn = ae.agr<Control>(this.Controls.Find(coltxt, true));
+                var tckn = System.Linq.Enumerable.FirstOrDefault<Control>(this.Controls.Find(coltxt, true));
                 if (tckn != null)
                 {
                     if (tckn is MyTextBox)
@@ -497,7 +497,7 @@ namespace tpv_m
             foreach (DataColumn column in dt.Columns)
             {
                 string coltxt = column.ColumnName;
-                var tckn = ae.agr<Control>(this.Controls.Find(coltxt, true));
+                var tckn = System.Linq.Enumerable.FirstOrDefault<Control>(this.Controls.Find(coltxt, true));
                 if (tckn != null && tckn is MyTextBox)
                     tckn.Text = dt.Rows[0][coltxt].ToString();
             }

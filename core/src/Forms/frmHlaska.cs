@@ -44,5 +44,11 @@ namespace tpv
             Controls.Add(lblNadpis);
             AcceptButton = btnOK;
         }
+
+        /// <param name="text">hlášení, které volající sám předá (místo obecného textu)</param>
+        public frmHlaska(string text) : this(0)
+        {
+            lblText.Text = text;
+        }
     }
 }

@@ -110,6 +110,16 @@ namespace tpv
             }
         }
 
+        /// <summary>Vybraná šablona se načetla do záložek (volající přepočítá odvozené hodnoty).</summary>
+        public event EventHandler IndexChanged;
+
+        /// <summary>Uloží zadání záložek tab jako naposledy použité pro tento typ operace.</summary>
+        public void SaveLastUsed(TabControl tab)
+        {
+            tabOperace = tab;
+            SaveLastUsed();
+        }
+
         /// <summary>Uloží zadání jako naposledy použité pro tento typ operace.</summary>
         public void SaveLastUsed()
         {
@@ -173,6 +183,7 @@ namespace tpv
                 int z = ValueHelpers.IsInteger2(dt.Rows[0]["Zalozka"], -1);
                 if (tabOperace != null && z >= 0 && z < tabOperace.TabCount) tabOperace.SelectedIndex = z;
                 sOp = ValueHelpers.NullSafeToString(dt.Rows[0]["Nazev"]);
+                if (IndexChanged != null) IndexChanged(this, EventArgs.Empty);
             }
             catch (Exception ex)
             {

@@ -141,7 +141,7 @@ namespace tpv
         /// Data gridu jako DataTable; sloupce se jmenují podle DataPropertyName (jinak podle jména
         /// sloupce). jmenoTabulky: jméno tabulky. jenViditelne: jen viditelné sloupce.
         /// </summary>
-        public static DataTable DataGridViewToDataTableToDataPropertyName(DataGridView dgv, string jmenoTabulky, bool jenViditelne)
+        public static DataTable DataGridViewToDataTableToDataPropertyName(this DataGridView dgv, string jmenoTabulky, bool jenViditelne)
         {
             DataTable dt = new DataTable(jmenoTabulky ?? string.Empty);
             List<DataGridViewColumn> cols = new List<DataGridViewColumn>();

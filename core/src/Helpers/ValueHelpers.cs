@@ -106,7 +106,7 @@ namespace tpv
         }
 
         /// <summary>Celé číslo z hodnoty; prázdná nebo chybná hodnota dá vychozi.</summary>
-        public static int IsInteger2(object value, int vychozi, bool add_err_count = false)
+        public static int IsInteger2(this object value, int vychozi, bool add_err_count = false)
         {
             int i;
             return int.TryParse(NullSafeToString(value).Trim(), NumberStyles.Integer, Inv, out i) ? i : vychozi;

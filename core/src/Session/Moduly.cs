@@ -7,6 +7,7 @@ namespace tpv
     /// a registrace (CheckPermission, HlaskaONeregModulu).
     /// Každé jméno má vlastní hodnotu: okno O programu plní slovník klíči Enum.GetValues a dvě jména se stejnou
     /// hodnotou by jeho načtení zastavila.
+    /// Jména, která hlavní okno předává jako ID_Typ uloženého výpočtu (OpenFormForType), mají jeho číslo.
     /// Vlastní kód této třídy není v prvním commitu; je napsán podle volajících.
     /// </summary>
     public static class Moduly
@@ -21,9 +22,9 @@ namespace tpv
             ObrobeniLaser = 6,
             NormyKalk_spoj = 7,
             DeformacePrVrtaku = 8,
-            TPV_PERO = 9,
-            OptimalizaceDelkyPlechu = 10,
-            KalkulaceZakaznik = 11,
+            TPV_PERO = 82,
+            OptimalizaceDelkyPlechu = 9,
+            KalkulaceZakaznik = 10,
             ZpobrazovaniIT = 12,
             Zavity = 13,
             ZakruzeniPlechu = 14,
@@ -74,7 +75,7 @@ namespace tpv
             strihani = 59,
             rezani_novinky = 60,
             prasek = 61,
-            panelova = 62,
+            panelova = 71,
             natery = 63,
             moreni = 64,
             modOTmzdyRelaceKoeficient = 65,
@@ -83,7 +84,7 @@ namespace tpv
             hverani = 68,
             hovvv = 69,
             dratorez = 70,
-            TechnologickyPostup = 71,
+            TechnologickyPostup = 62,
             TPV_OHYBROZVINUTADELKA = 72,
             TPV_OHYBPLECHU = 73,
             Soustruzeni = 74,

@@ -81,6 +81,12 @@ namespace TpvControls
         /// <summary>Format of the number shown once a numeric box is left (empty: left as typed).</summary>
         public string Format { get; set; }
 
+        /// <summary>The number in the box (0 when it holds none), as the callers put it into texts.</summary>
+        public double Hodnota
+        {
+            get { double d; return double.TryParse(Text.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0; }
+        }
+
         /// <summary>Format the callers give for the value; kept with the box.</summary>
         public string FormatForValue { get; set; }
 

@@ -257,6 +257,18 @@ namespace TpvControls
         {
             OwnerDraw = true;
             Draw += CustomizedToolTip_Draw;
+            Popup += CustomizedToolTip_Popup;
+        }
+
+        /// <summary>false: the tip takes Size (a preview of the image kept in the control's Tag).</summary>
+        public bool AutoSize { get; set; } = true;
+
+        public Size Size { get; set; }
+
+        private void CustomizedToolTip_Popup(object sender, PopupEventArgs e)
+        {
+            if (!AutoSize && Size.Width > 0 && Size.Height > 0)
+                e.ToolTipSize = Size;
         }
 
         public CustomizedToolTip(IContainer cont) : this()
@@ -269,6 +281,12 @@ namespace TpvControls
             Rectangle r = e.Bounds;
             using (LinearGradientBrush b = new LinearGradientBrush(r, Color.White, Color.LightYellow, LinearGradientMode.Vertical))
                 e.Graphics.FillRectangle(b, r);
+            Image preview = e.AssociatedControl == null ? null : e.AssociatedControl.Tag as Image;
+            if (!AutoSize && preview != null)
+            {
+                e.Graphics.DrawImage(preview, r);
+                return;
+            }
             using (Pen p = new Pen(Color.Gray))
                 e.Graphics.DrawRectangle(p, r.X, r.Y, r.Width - 1, r.Height - 1);
             TextRenderer.DrawText(e.Graphics, e.ToolTipText, e.Font, r, Color.Black,

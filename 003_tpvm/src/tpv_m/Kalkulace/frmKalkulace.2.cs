@@ -107,11 +107,11 @@ namespace tpv_m.Kalkulace
             // throws.
             cmbAutorSlevyMat.SelectedIndex = ValueHelpers.IsInteger2(dtValue.Rows[0][StringResolver.ResolveString(-1193987268)].ToString(), 0, true);
             cmbAutorSlevyProd.SelectedIndex = ValueHelpers.IsInteger2(dtValue.Rows[0][StringResolver.ResolveString(-1193987295)].ToString(), 0, true);
-            tabState.dcc(bool.Parse(dtValue.Rows[0][StringResolver.ResolveString(-1193987114)].ToString()));
-            tabState.dce(dtValue.Rows[0][StringResolver.ResolveString(-1194197618)].ToString());
-            tabState.dcg(dtValue.Rows[0][StringResolver.ResolveString(-1194323647)].ToString());
-            tabState.dci(dtValue.Rows[0][StringResolver.ResolveString(-1194111851)].ToString());
-            tabState.dck(dtValue.Rows[0][StringResolver.ResolveString(-1194111821)].ToString());
+            tabState.SetIsActive(bool.Parse(dtValue.Rows[0][StringResolver.ResolveString(-1193987114)].ToString()));
+            tabState.SetLine1(dtValue.Rows[0][StringResolver.ResolveString(-1194197618)].ToString());
+            tabState.SetLine2(dtValue.Rows[0][StringResolver.ResolveString(-1194323647)].ToString());
+            tabState.SetLine3(dtValue.Rows[0][StringResolver.ResolveString(-1194111851)].ToString());
+            tabState.SetLine4(dtValue.Rows[0][StringResolver.ResolveString(-1194111821)].ToString());
             savedComboIndex = ValueHelpers.IsInteger2(dtValue.Rows[0][StringResolver.ResolveString(-1193987131)].ToString(), 0, true);
 
             // nastav vlastni variablni pole
@@ -136,13 +136,13 @@ namespace tpv_m.Kalkulace
             // or several rows its values stay as they were.
             if (dzt.Rows.Count == 1)
             {
-                CalcContext.bit(ValueHelpers.ReturnBoolean(dzt.Rows[0][StringResolver.ResolveString(-1193987163)].ToString(), false));
-                CalcContext.biv(dzt.Rows[0][StringResolver.ResolveString(-1193987498)].ToString());
-                CalcContext.bix(dzt.Rows[0][StringResolver.ResolveString(-1193987517)].ToString());
-                CalcContext.biz(dzt.Rows[0][StringResolver.ResolveString(-1193987464)].ToString());
-                CalcContext.bjb(dzt.Rows[0][StringResolver.ResolveString(-1193987467)].ToString());
-                CalcContext.bjd(dzt.Rows[0][StringResolver.ResolveString(-1193987486)].ToString());
-                CalcContext.bjf(dzt.Rows[0][StringResolver.ResolveString(-1193987553)].ToString());
+                CalcContext.SetIsActive(ValueHelpers.ReturnBoolean(dzt.Rows[0][StringResolver.ResolveString(-1193987163)].ToString(), false));
+                CalcContext.SetLine1(dzt.Rows[0][StringResolver.ResolveString(-1193987498)].ToString());
+                CalcContext.SetLine2(dzt.Rows[0][StringResolver.ResolveString(-1193987517)].ToString());
+                CalcContext.SetLine3(dzt.Rows[0][StringResolver.ResolveString(-1193987464)].ToString());
+                CalcContext.SetLine4(dzt.Rows[0][StringResolver.ResolveString(-1193987467)].ToString());
+                CalcContext.SetLine5(dzt.Rows[0][StringResolver.ResolveString(-1193987486)].ToString());
+                CalcContext.SetLine6(dzt.Rows[0][StringResolver.ResolveString(-1193987553)].ToString());
             }
 
             // Each price row label gets a non-breaking space, then the text from NameComboBox

@@ -303,7 +303,7 @@ namespace tpv_m.Kalkulace
             // control.
             TabControl tabs = (TabControl)postup.Parent.Parent;
 
-            FilterDialog diag = new FilterDialog(postup.FilterDV, keepFilterSetting);
+            CheckFilterDialog diag = new CheckFilterDialog(postup.FilterDV, keepFilterSetting);
             Localization loc = new Localization(diag, hintTip);
             diag.StartPosition = FormStartPosition.Manual;
             Point cursorPos = Cursor.Position;
@@ -408,7 +408,7 @@ namespace tpv_m.Kalkulace
             }
         }
 
-        private void ApplyFilter(FilterDialog diag, ucPostup postup)
+        private void ApplyFilter(CheckFilterDialog diag, ucPostup postup)
         {
                 DataGridView grid = postup.Controls.Find("Dgv", true).FirstOrDefault() as DataGridView;
                 postup.FilterDV.Clear();
@@ -479,7 +479,7 @@ namespace tpv_m.Kalkulace
 
             if (!skipDialog)
             {
-                NewTabDialog form = new NewTabDialog(tabs);
+                TabPageDialog form = new TabPageDialog(tabs);
                 form.nameBox.Text = info[0];
 
                 Localization loc = new Localization(form, hintTip);
@@ -601,7 +601,7 @@ namespace tpv_m.Kalkulace
             // other than OK makes an editable copy.
             if (sourcePostup.GetCurrentId() != -1)
             {
-                ConfirmDialog confirm = new ConfirmDialog();
+                ModeSelectionForm confirm = new ModeSelectionForm();
                 DialogResult confirmResult = confirm.ShowDialog();
 
                 if (confirmResult == DialogResult.OK)

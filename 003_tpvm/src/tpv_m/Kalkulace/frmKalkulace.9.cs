@@ -92,7 +92,7 @@ namespace tpv_m.Kalkulace
                     // flatNodes is rebuilt on every run, so nodes from an earlier tree selection
                     // do not carry over.
                     flatNodes = new List<TreeNode>();
-                    foreach (TreeNode node in odberat.PageEditor.Tree.Nodes)
+                    foreach (TreeNode node in odberat.PageEditor.nodeTree.Nodes)
                     {
                         FlattenNodes(node);
                     }

@@ -2562,7 +2562,7 @@ namespace tpv_m.Kalkulace
                 TabHostForm tabHostForm = new TabHostForm(this.mainTabs, this.commentTextBox.Text);
                 new Localization(tabHostForm, this.hintTip);
                 tabHostForm.ShowDialog();
-                this.commentTextBox.Text = tabHostForm.ContentPanel.SelectedValue;
+                this.commentTextBox.Text = tabHostForm.ContentPanel.checkedText;
             };
             this.tabListMenuItem.Image = IconLibrary.LoadBitmap003();
             this.tabListMenuItem.Name = "qqn";

@@ -51,7 +51,7 @@ namespace tpv_m.Kalkulace
         internal void OnResetClick(object sender, EventArgs e)
         {
             this.EditOperation(-1, false);
-            frmKalkulace.DataChanged = true;
+            if (ParentForm is frmKalkulace) ((frmKalkulace)ParentForm).DataChanged = true;
         }
     }
 }

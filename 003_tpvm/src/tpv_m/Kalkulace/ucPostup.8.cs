@@ -1,6 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
-using App;
+using tpv;
 
 namespace tpv_m.Kalkulace
 {
@@ -16,7 +16,7 @@ namespace tpv_m.Kalkulace
                 sql = sql + " SELECT Operace.* FROM Operace WHERE Operace.Id=@Id ";
                 query.AddParameter("@Id", operationKey);
             } else {
-                sql = sql + StringLookup.ResolveString(-1194052315) + App.Translate.LngM(StringLookup.ResolveString(-1193959722), StringLookup.ResolveString(-1193959741)) + StringLookup.ResolveString(-1194052148);
+                sql = sql + StringLookup.ResolveString(-1194052315) + tpv.Translate.LngM(StringLookup.ResolveString(-1193959722), StringLookup.ResolveString(-1193959741)) + StringLookup.ResolveString(-1194052148);
                 //pokud se jedna o Cisla než typu 2.1.5 odstraním .5
                 query.AddParameter("@Cislo", operationKey.Replace(".5", ""));
             }
@@ -127,7 +127,7 @@ namespace tpv_m.Kalkulace
         {
             // The undo state is pushed before the grid is touched, so undo returns to the grid as
             // it was before the copy.
-            PushUndoState(App.Translate.LngM("Chybně vybraná operace", "Chybně vybraná operace"));
+            PushUndoState(tpv.Translate.LngM("Chybně vybraná operace", "Chybně vybraná operace"));
             if (rowIndex == -1) {
                 dgvOperace.Rows.Add();
                 HasChanges = true;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using App;
+using tpv;
 
 namespace tpv_m.Kalkulace
 {
@@ -187,7 +187,7 @@ namespace tpv_m.Kalkulace
 				{
 					continue;
 				}
-				if (insertIndex == -1 || App.App.bCopyToEnd)
+				if (insertIndex == -1 || tpv.App.bCopyToEnd)
 				{
 					dgvOperace.Rows.Add();
 					HasChanges = true;
@@ -237,7 +237,7 @@ namespace tpv_m.Kalkulace
 				if (operationKind == StringResolver.ResolveString(-1194041553))
 				{
 					string rowType = sourceRow.Cells[StringResolver.ResolveString(-1194198569)].FormattedValue.ToString();
-					if (App.AppSettings.App_ProfilyVKalk && rowType == StringResolver.ResolveString(-1194257105))
+					if (tpv.AppSettings.App_ProfilyVKalk && rowType == StringResolver.ResolveString(-1194257105))
 					{
 						double profileId = ValueHelpers.IsDouble2(ValueHelpers.NullSafeToString(sourceRow.Cells[StringResolver.ResolveString(-1194230073)].Value));
 						dgvOperace[col_Id.Name, insertIndex].Value = profileId + 0.1;

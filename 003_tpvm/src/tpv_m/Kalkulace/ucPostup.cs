@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using tpv;
-using tpv.ModulyProg;
+using static tpv.ModulyProg;
 using TpvControls;
 namespace tpv_m.Kalkulace
 {

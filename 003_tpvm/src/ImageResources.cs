@@ -1,0 +1,70 @@
+// The image resources of tpv_m are not in the first commit: each accessor returns a blank
+// placeholder bitmap.
+internal static class ImageResources
+{
+    private static System.Drawing.Bitmap Blank() { return new System.Drawing.Bitmap(16, 16); }
+    internal static System.Drawing.Bitmap LoadBitmap001() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap002() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap003() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap011() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap012() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap013() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap014() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap015() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap016() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap017() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap018() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap019() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap020() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap021() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap022() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap023() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap024() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap025() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap026() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap027() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap028() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap034() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap036() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap039() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap042() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap043() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap046() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap051() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap052() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap053() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap055() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap057() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap058() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap059() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap060() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap061() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap063() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap065() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap066() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap078() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap079() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap080() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap081() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap083() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap084() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap087() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap088() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap089() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap090() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap091() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap093() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap094() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap103() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap109() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap110() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap115() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap116() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap117() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap119() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap120() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap121() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap122() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap123() { return Blank(); }
+    internal static System.Drawing.Bitmap LoadBitmap127() { return Blank(); }
+}

@@ -1,0 +1,211 @@
+using System;
+using System.Data;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using PresentationControls;
+using TpvControls;
+using tpv;
+
+namespace tpv_m
+{
+    // Field declarations of frmVypoctyHmotnosti (not in the first commit): the controls its InitializeComponent
+    // creates, typed as it creates them, and the members its code uses.
+    public sealed partial class frmVypoctyHmotnosti
+    {
+        internal System.ComponentModel.Container components;
+        internal System.Windows.Forms.Label lblMaterial;
+        internal System.Windows.Forms.Label lblProfile;
+        internal System.Windows.Forms.Label lblReference;
+        internal TpvControls.MyComboBox MaterialComboBox;
+        internal TpvControls.MyComboBox ProfileComboBox;
+        internal TpvControls.MyComboBox ReferenceComboBox;
+        internal TpvControls.MyTabControl2 MainTabControl;
+        internal System.Windows.Forms.TabPage fieldOne;
+        internal System.Windows.Forms.Label lblProduct;
+        internal TpvControls.MyComboBox ProductComboBox;
+        internal System.Windows.Forms.PictureBox panelDetailed;
+        internal System.Windows.Forms.PictureBox panelSimple;
+        internal System.Windows.Forms.CheckBox InsulationCheckBox;
+        internal System.Windows.Forms.PictureBox picSeparatorFirst;
+        internal System.Windows.Forms.CheckBox HollowCheckBox;
+        internal System.Windows.Forms.CheckBox SurchargeCheckBox;
+        internal TpvControls.MyTextBox ReportTextBox;
+        internal System.Windows.Forms.Label lblResultsHeadingFirst;
+        internal System.Windows.Forms.Label lblInputHeadingFirst;
+        internal System.Windows.Forms.Label lblTotalCost;
+        internal System.Windows.Forms.Label lblTotalPrice;
+        internal System.Windows.Forms.Label lblTotalWeight;
+        internal System.Windows.Forms.Label lblSurface;
+        internal System.Windows.Forms.Label lblVolume;
+        internal System.Windows.Forms.Label lblInsulation;
+        internal System.Windows.Forms.Label lblInsulationCount;
+        internal System.Windows.Forms.Label DependentLabel;
+        internal System.Windows.Forms.Label labelSecondary;
+        internal System.Windows.Forms.Label labelPrimary;
+        internal System.Windows.Forms.Label lblLength;
+        internal TpvControls.MyTextBox TotalCostTextBox;
+        internal TpvControls.MyTextBox TotalPriceTextBox;
+        internal TpvControls.MyTextBox TotalWeightTextBox;
+        internal TpvControls.MyTextBox SurfaceTextBox;
+        internal TpvControls.MyTextBox VolumeTextBox;
+        internal TpvControls.MyNumericUpDown InsulationNumericUpDown;
+        internal TpvControls.MyComboBox DependentComboBox;
+        internal TpvControls.MyTextBox InsulationTextBox;
+        internal TpvControls.MyTextBox WidthTextBox;
+        internal TpvControls.MyTextBox HeightTextBox;
+        internal TpvControls.MyTextBox LengthTextBox;
+        internal System.Windows.Forms.TabPage fieldTwo;
+        internal TpvControls.MylblSubscript lblSubscriptUnit;
+        internal TpvControls.MyButton btnFinishSelect;
+        internal TpvControls.MyTextBox ItemNameTextBox;
+        internal System.Windows.Forms.Label lblResultsHeadingSecond;
+        internal System.Windows.Forms.Label lblInputHeadingSecond;
+        internal System.Windows.Forms.Label lblSecCaption1;
+        internal System.Windows.Forms.Label lblSecTotal;
+        internal System.Windows.Forms.Label lblSecOptional;
+        internal System.Windows.Forms.Label lblSecWeight;
+        internal System.Windows.Forms.Label lblSecCaption2;
+        internal System.Windows.Forms.Label lblFinish;
+        internal TpvControls.MyTextBox UnitPriceTextBox;
+        internal System.Windows.Forms.Label lblCoat;
+        internal System.Windows.Forms.Label lblSecInput;
+        internal System.Windows.Forms.Label lblProfileType;
+        internal System.Windows.Forms.Label lblThickness;
+        internal TpvControls.MyTextBox TotalTextBox;
+        internal TpvControls.MyTextBox OptionalTextBox;
+        internal TpvControls.MyTextBox WeightTextBox;
+        internal TpvControls.MyTextBox ValueTextBox;
+        internal System.Windows.Forms.CheckBox chkExtraSecond;
+        internal TpvControls.MyComboBox ProfileTypeComboBox;
+        internal TpvControls.MyComboBox ThicknessComboBox;
+        internal TpvControls.MyComboBox FinishComboBox;
+        internal TpvControls.MyComboBox CoatComboBox;
+        internal TpvControls.MyTextBox DiameterTextBox;
+        internal TpvControls.MyGroupBoxMOD grpOptionSecond;
+        internal System.Windows.Forms.RadioButton rbFirstAlternative;
+        internal System.Windows.Forms.RadioButton FirstOptionRadioButton;
+        internal System.Windows.Forms.PictureBox picPreview;
+        internal System.Windows.Forms.PictureBox picSeparatorSecond;
+        internal System.Windows.Forms.TabPage tabPageThird;
+        internal TpvControls.MyGroupBoxMOD grpOptionThird;
+        internal System.Windows.Forms.RadioButton rbSecondAlternative;
+        internal System.Windows.Forms.RadioButton SecondOptionRadioButton;
+        internal System.Windows.Forms.PictureBox picFour;
+        internal System.Windows.Forms.Label labelUnit;
+        internal TpvControls.MyTextBoxTol controlRight;
+        internal System.Windows.Forms.PictureBox picFive;
+        internal System.Windows.Forms.PictureBox picSix;
+        internal System.Windows.Forms.PictureBox picEight;
+        internal System.Windows.Forms.PictureBox picSeven;
+        internal System.Windows.Forms.PictureBox picTwo;
+        internal System.Windows.Forms.PictureBox picThree;
+        internal TpvControls.MyButton btnProcessingSelect;
+        internal TpvControls.MyTextBox NameTextBox;
+        internal System.Windows.Forms.Label lblResultsHeadingThird;
+        internal System.Windows.Forms.Label lblInputHeadingThird;
+        internal System.Windows.Forms.Label lblThirdCaption1;
+        internal System.Windows.Forms.Label lblThirdTotal;
+        internal System.Windows.Forms.Label lblThirdOptional;
+        internal System.Windows.Forms.Label lblThirdWeight;
+        internal System.Windows.Forms.Label labelThird;
+        internal System.Windows.Forms.Label lblSize;
+        internal TpvControls.MyTextBox AmountTextBox;
+        internal System.Windows.Forms.Label lblSteelGrade;
+        internal System.Windows.Forms.Label labelSecond;
+        internal System.Windows.Forms.Label labelFirst;
+        internal System.Windows.Forms.Label labelHeading;
+        internal System.Windows.Forms.Label lblSection;
+        internal TpvControls.MyTextBox Case2TotalTextBox;
+        internal TpvControls.MyTextBox txtItem4;
+        internal TpvControls.MyTextBox Case2WeightTextBox;
+        internal TpvControls.MyTextBox Case2ValueTextBox;
+        internal System.Windows.Forms.CheckBox chkExtraThird;
+        internal TpvControls.MyComboBox SectionComboBox;
+        internal TpvControls.MyComboBox SizeComboBox;
+        internal TpvControls.MyComboBox SteelGradeComboBox;
+        internal TpvControls.MyTextBox Dimension1TextBox;
+        internal TpvControls.MyTextBox Dimension3TextBox;
+        internal TpvControls.MyTextBox Dimension2TextBox;
+        internal System.Windows.Forms.PictureBox picZero;
+        internal System.Windows.Forms.PictureBox picOne;
+        internal System.Windows.Forms.PictureBox picSeparatorThird;
+        internal System.Windows.Forms.Label lblQuantity;
+        internal TpvControls.MyNumericUpDown QuantityNumericUpDown;
+        internal System.Windows.Forms.ErrorProvider ValidationErrorProvider;
+        internal System.Windows.Forms.ImageList imageListButtons;
+        internal System.Windows.Forms.DataGridView gridResults;
+        internal System.Windows.Forms.DataGridViewTextBoxColumn colHidden;
+        internal System.Windows.Forms.MenuStrip MainMenu;
+        internal System.Windows.Forms.ToolStripMenuItem mnuTitle;
+        internal System.Windows.Forms.ToolStripMenuItem mnuCalculate;
+        internal System.Windows.Forms.ToolStripMenuItem mnuPrint;
+        internal System.Windows.Forms.ToolStripMenuItem mnuPreview;
+        internal System.Windows.Forms.ToolStripMenuItem mnuExport;
+        internal System.Windows.Forms.ToolStripMenuItem mnuHelp;
+        internal System.Windows.Forms.ToolStripMenuItem WindowRestoreItem;
+        internal System.Windows.Forms.ToolStripMenuItem WindowMaximizeItem;
+        internal System.Windows.Forms.Label lblNote;
+        internal System.Windows.Forms.Label lblInfoFirst;
+        internal System.Windows.Forms.Label lblInfoSecond;
+        internal System.Windows.Forms.ContextMenuStrip contextMenu;
+        internal System.Windows.Forms.ToolStripMenuItem ctxCalculate;
+        internal System.Windows.Forms.ToolStripSeparator ctxSeparator1;
+        internal System.Windows.Forms.ToolStripMenuItem ctxHidden1;
+        internal System.Windows.Forms.ToolStripSeparator ctxSeparator2;
+        internal System.Windows.Forms.ToolStripMenuItem ctxHidden2;
+        internal System.Windows.Forms.ToolStripMenuItem ctxHidden3;
+        internal System.Windows.Forms.ToolStripMenuItem ctxHidden4;
+        internal System.Windows.Forms.ToolStripSeparator ctxSeparator3;
+        internal System.Windows.Forms.ToolStripMenuItem ctxPrint;
+        internal System.Windows.Forms.ToolStripMenuItem ctxPreview;
+        internal System.Windows.Forms.ToolStripMenuItem ctxExport;
+        internal System.Windows.Forms.ToolStripSeparator ctxSeparator4;
+        internal System.Windows.Forms.ToolStripMenuItem ctxHidden5;
+        internal System.Windows.Forms.ToolStripMenuItem ctxHelp;
+        internal System.Windows.Forms.ToolStripSeparator ctxSeparator5;
+        internal System.Windows.Forms.ToolStripMenuItem ctxMaximize;
+        internal System.Windows.Forms.ToolStripMenuItem ctxClose;
+        internal TpvControls.MyButton btnPreview;
+        internal TpvControls.MyButton btnPrint;
+        internal TpvControls.MylblGradient lblTitleBar;
+        internal TpvControls.MylblGradient lblTitleLeft;
+        internal TpvControls.MyButton btnClose;
+        internal TpvControls.MyButton btnExport;
+        internal TpvControls.MyButton btnPrintRegistered;
+        internal TpvControls.MyButton btnCalculate;
+        internal TpvControls.MyButton btnOpenChild;
+        internal System.Windows.Forms.Label lblHidden;
+        internal System.Windows.Forms.Button btnShowTitle;
+        internal System.Windows.Forms.ToolTip InfoToolTip;
+        internal System.Windows.Forms.Label lblDescription;
+        internal DataTable dt;
+        internal tpv.SaveSettingsToXML objReadSetting;
+
+        // Members its code uses that InitializeComponent does not create.
+        private readonly int moduleId = (int)Moduly.Id_Typ.Vypocet_hmotnosti;
+        private readonly string registrationId = Moduly.Id_Typ.Vypocet_hmotnosti.ToString();
+        private readonly string[] tabQueryPrefixes = { "frmVypoctyHmotnosti0", "frmVypoctyHmotnosti1_", "frmVypoctyHmotnosti2_" };
+        private bool suppressEvents;
+        private bool isReady;
+        private System.Drawing.Printing.PrintDocument printDocument = new System.Drawing.Printing.PrintDocument();
+        internal CheckBox HoleAreaOption = new CheckBox();
+        internal CheckBox pqx = new CheckBox();
+        internal CheckBox pqv = new CheckBox();
+        internal CheckBox IgnoreSpeedIncreaseCheckBox = new CheckBox();
+        internal CheckBox HardnessCheckBox = new CheckBox();
+        internal TextBox Case2TimeTextBox = new TextBox();
+        internal TextBox Dimension4TextBox = new TextBox();
+
+        public frmVypoctyHmotnosti()
+        {
+            InitializeComponent();
+        }
+
+        // The SQL head of the material list; its own text is not in the first commit.
+        private static class DB_Queries
+        {
+            internal const string MaterialProObrab = "SELECT Hustoty_Materialu.* FROM Hustoty_Materialu ";
+        }
+    }
+}

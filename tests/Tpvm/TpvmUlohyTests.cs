@@ -1,0 +1,145 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Xunit;
+
+namespace tpv.Tests
+{
+    /// <summary>
+    /// Úlohy modulů tpv_m přes jejich vlastní kód: formulář se vytvoří (za licenční branou, kterou by
+    /// otevřela hlavní okna), dostane vstup a test přečte, co spočítal.
+    /// </summary>
+    [Collection("TpvEdit databaze")]
+    public class TpvmUlohyTests
+    {
+        private static DataTable Ciselnik(object id)
+        {
+            DataTable t = new DataTable();
+            t.Columns.Add("id", typeof(string));
+            t.Columns.Add("nazev", typeof(string));
+            t.Rows.Add(Convert.ToString(id), "x");
+            return t;
+        }
+
+        private static void Vyber(ComboBox c, object id)
+        {
+            c.DataSource = Ciselnik(id);
+            c.DisplayMember = "nazev";
+            c.ValueMember = "id";
+            c.SelectedIndex = 0;
+        }
+
+        private static T P<T>(object o, string jmeno)
+        {
+            return TpvEditDb.Pole<T>(o, jmeno);
+        }
+
+        private static void Sql(string prikaz)
+        {
+            AdoSQLite ado = new AdoSQLite();
+            ado.SetQuery = prikaz;
+            ado.ExecuteCommand();
+        }
+
+        // Výpočet hmotnosti, hranolová součást: objem = délka × výška × šířka (v dm) × hustota
+        // výplně × počet kusů, s jednotkou z tb_tzb.
+        [Fact]
+        public void Hmotnosti_Hranol_SpocitaObjem()
+        {
+            Sql("INSERT INTO tb_vyplne (hodnota, guid) VALUES (7.85, 9101)");
+            Sql("INSERT INTO tb_vat (koeficient, guid) VALUES (0.21, 9102)");
+            Sql("INSERT INTO tb_material (hodnota, guid, hmotnost) VALUES (0, 9103, 1)");
+            Sql("INSERT INTO tb_tzb (zkratka, guid) VALUES ('kg', 9104)");
+            Sql("INSERT INTO tb_profil (vnejsi, hodnota, hmotnost, guid, vypocitavat, nasobek) VALUES (1, 1, 0, 9105, 'False', 0)");
+
+            tpv_m.frmVypoctyHmotnosti f = new tpv_m.frmVypoctyHmotnosti();
+            // Výběr v číselnících hlásí neregistrovaný modul (brána zůstává); hlášení se zavírají.
+            TpvEditDb.Hlaseni(() =>
+            {
+                Vyber(P<ComboBox>(f, "ReferenceComboBox"), 9101);
+                Vyber(P<ComboBox>(f, "ProfileComboBox"), 9102);
+                Vyber(P<ComboBox>(f, "DependentComboBox"), 9103);
+                Vyber(P<ComboBox>(f, "MaterialComboBox"), 9104);
+                Vyber(P<ComboBox>(f, "ProductComboBox"), "9105|x");
+                P<CheckBox>(f, "HollowCheckBox").Checked = false;
+                P<CheckBox>(f, "SurchargeCheckBox").Checked = false;
+                P<CheckBox>(f, "InsulationCheckBox").Checked = false;
+                P<TextBox>(f, "WidthTextBox").Text = "50";
+                P<TextBox>(f, "LengthTextBox").Text = "200";
+                P<TextBox>(f, "HeightTextBox").Text = "100";
+                P<NumericUpDown>(f, "QuantityNumericUpDown").Value = 1;
+                TpvEditDb.Volej(f, "CalculateWeights");
+            });
+
+            Assert.Equal(string.Format("{0:0.00### kg }", 2.0 * 1.0 * 0.5 * 7.85), P<TextBox>(f, "VolumeTextBox").Text);
+        }
+
+        // Tolerance: bez vstupních hodnot se výpočet tolerančního pole nespustí a každé prázdné pole
+        // dostane značku chyby. (Samotný výpočet Count není v prvním commitu.)
+        [Fact]
+        public void Tolerance_PrazdneVstupy_OznaciKazdePole()
+        {
+            tpv_m.frmTolerance f = new tpv_m.frmTolerance();
+            P<TextBox>(f, "paj").Text = string.Empty;
+            P<TextBox>(f, "pai").Text = string.Empty;
+            P<TextBox>(f, "pah").Text = "5";
+            P<TextBox>(f, "pag").Text = "puvodni";
+
+            TpvEditDb.Volej(f, "_cmdVypocetTolerancniPole_Click", null, EventArgs.Empty);
+
+            ErrorProvider chyby = TpvEditDb.Pole<ErrorProvider>(f, "pam");
+            Assert.NotEqual(string.Empty, chyby.GetError(P<TextBox>(f, "paj")));
+            Assert.NotEqual(string.Empty, chyby.GetError(P<TextBox>(f, "pai")));
+            Assert.Equal(string.Empty, chyby.GetError(P<TextBox>(f, "pah")));
+            Assert.Equal("puvodni", P<TextBox>(f, "pag").Text);
+        }
+
+        // Obrábění (typ 1): čas na kus TA sečte jen zaškrtnuté řádky úkonů.
+        [Fact]
+        public void TrObro4_SumaCasu_SectePouzeZaskrtnute()
+        {
+            tpv_m.frmTrObro4 f = new tpv_m.frmTrObro4 { id_Typ = 1 };
+            DataGridView g = TpvEditDb.Pole<DataGridView>(f, "dgvOperace");
+            g.Rows.Add(3);
+            string[] cisla = { "10", "20", "30" };
+            double[] casy = { 1.5, 2.25, 4 };
+            for (int i = 0; i < 3; i++)
+            {
+                g.Rows[i].Cells["OperationNumberColumn"].Value = cisla[i];
+                g.Rows[i].Cells["TacValueColumn"].Value = casy[i];
+                g.Rows[i].Cells["Chb"].Value = i != 2;
+            }
+
+            TpvEditDb.Volej(f, "SumaCasu");
+
+            Assert.Equal(3.75, f.TAC, 6);
+        }
+
+        // Optimalizace délky: počítají se jen řádky s délkou (číslo) a počtem kusů (celé číslo);
+        // neplatná hodnota v kterékoli buňce dá 0.
+        [Fact]
+        public void OptDel_PlatneDvojice()
+        {
+            tpv_m.frmOptDel f = new tpv_m.frmOptDel();
+            DataGridView g = TpvEditDb.Pole<DataGridView>(f, "gridSecond");
+            g.AllowUserToAddRows = false;
+            g.Rows.Add("1250", "4");
+            g.Rows.Add("800", "2");
+            g.Rows.Add("600", "");
+            Assert.Equal(2, (int)TpvEditDb.Volej(f, "CountValidPairs"));
+
+            g.Rows.Add("300", "x");
+            Assert.Equal(0, (int)TpvEditDb.Volej(f, "CountValidPairs"));
+        }
+
+        // Kalkulace: cena podle množství z pásem (hranice a hodnoty oddělené čárkou).
+        [Fact]
+        public void Kalkulace_CenaPodlePasma()
+        {
+            tpv_m.Kalkulace.frmKalkulace f = new tpv_m.Kalkulace.frmKalkulace();
+            Assert.Equal(4d, f.CalculateWeightedValue("0,10,50", "5,4,3", 20));
+            Assert.Equal(3d, f.CalculateWeightedValue("0,10,50", "5,4,3", 50));
+            Assert.Equal(-1d, f.CalculateWeightedValue("10,50", "4,3", 5));
+        }
+    }
+}
