@@ -31,7 +31,6 @@ namespace tpv_m
         public frmDrsnostPorov() { }
         public frmDrsnostPorov(bool vyber) { }
     }
-    public class frmRestoreBackupDb : ToolWindow { }
     public class frmDPrVrtaku : ToolWindow { public frmDPrVrtaku(int typ) { } }
     public class frmZavity : ToolWindow
     {
