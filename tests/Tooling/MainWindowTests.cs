@@ -122,5 +122,22 @@ namespace tpv.Tests
                 Assert.NotEqual(0, TpvEditDb.Pole<CheckedListBox>(info, "chbModul").Items.Count);
             }
         }
+
+        [Fact]
+        public void ModuleButtons_OpenTheirWindowsInTheMainWindow()
+        {
+            string[] moduly = { "frmVypoctyHmotnosti", "frmTolerance", "frmTrObro4", "frmOptDel", "frmKalkulace",
+                "frmPlechy4", "frmRezani4", "frmPaleniE4", "frmNatery", "frmStrihani" };
+            using (MainForm f = NoveOkno())
+            {
+                foreach (string modul in moduly)
+                {
+                    RibbonButton b = (RibbonButton)TpvEditDb.Volej(f, "FindRibbonButton", modul);
+                    Assert.NotNull(b);
+                    Assert.Empty(Zpravy(() => b.PerformClick()));
+                    Assert.Contains(f.MdiChildren, c => c.GetType().Name == modul);
+                }
+            }
+        }
     }
 }
