@@ -263,6 +263,8 @@ CREATE TABLE tTab9 (id INTEGER PRIMARY KEY);
 CREATE TABLE tvrtky (doc_cis, nazov TEXT, dat_do DOUBLE, dat_od DOUBLE, dph, kod TEXT, kon_str, mesto, okres);
 CREATE TABLE TvTzK (Id INTEGER PRIMARY KEY);
 CREATE TABLE Typ (ID_Typ INTEGER PRIMARY KEY, TypEdit);
+-- Typy uložených výpočtů: hlavní okno (OpenFormForType) čte TypEdit a hledá pod ním tlačítko modulu na pásu karet.
+INSERT INTO Typ (ID_Typ, TypEdit) VALUES (1, 'frmTrObro4'), (2, 'frmTrObro4'), (3, 'frmTrObro4'), (4, 'frmTrObro4'), (5, 'frmStehovani4'), (6, 'frmVypocetSvarovani4'), (7, 'frmPlechy4'), (8, 'frmProfily4'), (9, 'frmOptDel'), (10, 'frmKalkulace'), (11, 'frmRezani4'), (12, 'frmPaleniE4'), (13, 'frmTrObro4'), (14, 'frmOhranLisy'), (15, 'frmTrObro4'), (16, 'frmOhybTrubek'), (17, 'frmTrObro4'), (18, 'frmSvarovaniOK'), (36, 'frmVyteznostPlechu'), (39, 'frmTrObro4'), (40, 'frmTrObro4'), (42, 'frmVysekavac'), (43, 'frmOhybacky2'), (44, 'frmPaneloveOhybani'), (45, 'frmKlempDily'), (47, 'frmMerProtokol'), (48, 'frmTrObro4'), (49, 'frmTepZpracN'), (52, 'frmPraskoveLakovani'), (54, 'frmNatery'), (55, 'frmStrihani'), (57, 'frmVlastniM'), (58, 'frmMoreni'), (59, 'frmTryskani'), (60, 'frmManipulace'), (61, 'frmDratorez'), (62, 'frmTechPostup'), (63, 'frmRezani4');
 CREATE TABLE TypMat (id INTEGER PRIMARY KEY, nazev TEXT);
 CREATE TABLE TypNariaden (id INTEGER PRIMARY KEY);
 CREATE TABLE TypOnlineZdroj (TOZ_ID INTEGER, "TOZ_NazevCelý" TEXT);

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace tpv
 {
-    public class frmBaseTABD : frmBase
+    public partial class frmBaseTABD : frmBase
     {
         protected IContainer components;
         protected TabControl tabControl1;
@@ -330,6 +330,7 @@ namespace tpv
             this.Load += delegate
             {
                 if (this.XmlForLoad != string.Empty) ValueHelpers.NactiZXML(this.XmlForLoad, this);
+                if (this.ParentFilteredForm != null) NactiZeSeznamu(this.ParentFilteredForm);
             };
         }
 

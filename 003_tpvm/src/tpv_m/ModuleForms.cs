@@ -318,9 +318,9 @@ namespace tpv_m
 
     public class frmVlastniM : frmBaseTABD
     {
-        public frmVlastniM(int idKusu) { id_Typ = 57; }
-        public frmVlastniM(frmBaseFiltered frm, int idKusu) : base(frm) { id_Typ = 57; }
-        public frmVlastniM(string xml, int idKusu, int pieces) : base(xml, pieces, 0) { id_Typ = 57; }
+        public frmVlastniM(int idKusu) { id_Typ = 57; ID_Vlast = idKusu; }
+        public frmVlastniM(frmBaseFiltered frm, int idKusu) : base(frm) { id_Typ = 57; ID_Vlast = idKusu; }
+        public frmVlastniM(string xml, int idKusu, int pieces) : base(xml, pieces, 0) { id_Typ = 57; ID_Vlast = idKusu; }
     }
 }
 
