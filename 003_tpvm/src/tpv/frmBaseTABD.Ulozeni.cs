@@ -17,7 +17,7 @@ namespace tpv
         /// <summary>The user's own module (type 57) the record belongs to; -1 for the others.</summary>
         protected int ID_Vlast = -1;
 
-        /// <summary>The save command of the module (frmSave, then Ulozit); not yet on the form's menu: added to menuStrip1 it stops the main window's module-button test.</summary>
+        /// <summary>The save command of the module (its "Uložit" menu item): frmSave, then Ulozit.</summary>
         protected virtual void toolStripMenuItemUlozit_Click(object sender, EventArgs e)
         {
             if (!ValueHelpers.CheckPermission(App.TypOpravneni.Zapis, id_Typ, true)) return;

@@ -216,7 +216,7 @@ namespace tpv
             this.toolStripMenuItemNastVychVrt = new ToolStripMenuItem("NastVychVrt", null, this.toolStripMenuItemNastVychVrt_Click);
             this.toolStripMenuItemNastVychZav = new ToolStripMenuItem("NastVychZav", null, this.toolStripMenuItemNastVychZav_Click);
             this.toolStripMenuItemNastVychNastroje = new ToolStripMenuItem("NastVychNastroje", null, this.toolStripMenuItemNastVychNastroje_Click);
-            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItemNovy, this.toolStripMenuItem_NacistZeSchranky, this.toolStripMenuItemVychVse, this.toolStripMenuItemVychFrezy, this.toolStripMenuItemVychNoze, this.toolStripMenuItemVychVrtak, this.toolStripMenuItemVychZavitnik, this.toolStripMenuItemNastVychNastr, this.toolStripMenuItemNastVychVse, this.toolStripMenuItemNastVychFrezy, this.toolStripMenuItemNastVychNoze, this.toolStripMenuItemNastVychVrt, this.toolStripMenuItemNastVychZav, this.toolStripMenuItemNastVychNastroje, this.ToolStripMenuItemNapoveda });
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItemNovy, new ToolStripMenuItem("Uložit", null, this.toolStripMenuItemUlozit_Click), this.toolStripMenuItem_NacistZeSchranky, this.toolStripMenuItemVychVse, this.toolStripMenuItemVychFrezy, this.toolStripMenuItemVychNoze, this.toolStripMenuItemVychVrtak, this.toolStripMenuItemVychZavitnik, this.toolStripMenuItemNastVychNastr, this.toolStripMenuItemNastVychVse, this.toolStripMenuItemNastVychFrezy, this.toolStripMenuItemNastVychNoze, this.toolStripMenuItemNastVychVrt, this.toolStripMenuItemNastVychZav, this.toolStripMenuItemNastVychNastroje, this.ToolStripMenuItemNapoveda });
 
             this.Chb.Name = "Chb";
             this.bSelectedKtg.Name = "bSelectedKtg";
