@@ -930,7 +930,7 @@ public sealed partial class MainForm : RibbonForm
 
 			tpv_m.frmVyteznostPlechu newForm17 = new tpv_m.frmVyteznostPlechu(frm);
 
-			frm.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.vyteznost);
+			newForm17.Text = tpv.Moduly.ToStringEnums(tpv.Moduly.Id_Typ.vyteznost);
 
 			AddChildFormButton(newForm17, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 

@@ -29,6 +29,18 @@ public sealed partial class MainForm : RibbonForm
         mainRibbon.Invalidate();
     }
 
+    /// <summary>The button of a module that only the type switch creates: opens a new window of the type that
+    /// the table Typ names under the button's form (OpenFormForType with no list, as LoadNewFormClicked does).</summary>
+    private void OpenModuleOfType(object sender, EventArgs e)
+    {
+        AdoSQLite ado = new AdoSQLite();
+        ado.SetQuery = "select ID_Typ from Typ where TypEdit = @TypEdit order by ID_Typ";
+        ado.AddParameter("@TypEdit", ((RibbonButton)sender).Name);
+        int id = ado.ReturnIntOneValue();
+        if (id == -1 || !AppHelpers.CheckPermission(App.TypOpravneni.Uzivatel, id, true)) return;
+        OpenFormForType(id, null, -1);
+    }
+
     private void adp() { vRefreshData(); }
     private void Udalost_RefreshstaryMenu() { vRefreshData(); }
     private void Aktualizace_DrzakMat1() { vRefreshData(); }

@@ -127,7 +127,10 @@ namespace tpv.Tests
         public void ModuleButtons_OpenTheirWindowsInTheMainWindow()
         {
             string[] moduly = { "frmVypoctyHmotnosti", "frmTolerance", "frmTrObro4", "frmOptDel", "frmKalkulace",
-                "frmPlechy4", "frmRezani4", "frmPaleniE4", "frmNatery", "frmStrihani" };
+                "frmPlechy4", "frmRezani4", "frmPaleniE4", "frmNatery", "frmStrihani", "frmProfily4", "frmOhranLisy",
+                "frmOhybTrubek", "frmSvarovaniOK", "frmVyteznostPlechu", "frmVysekavac", "frmOhybacky2", "frmPaneloveOhybani",
+                "frmKlempDily", "frmMerProtokol", "frmTepZpracN", "frmPraskoveLakovani", "frmMoreni", "frmTryskani",
+                "frmManipulace", "frmDratorez", "frmTechPostup" };
             using (MainForm f = NoveOkno())
             {
                 foreach (string modul in moduly)
