@@ -173,13 +173,8 @@ namespace tpv
 
         private static object ToDouble(object value)
         {
-            if (value == null || value == DBNull.Value) return DBNull.Value;
-            if (value is double || value is float || value is decimal || value is int || value is long || value is short || value is byte)
-                return Convert.ToDouble(value);
-            string s = value.ToString().Trim().Replace(" ", string.Empty).Replace("\u00a0", string.Empty).Replace(',', '.');
             double d;
-            if (double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out d)) return d;
-            return DBNull.Value;
+            return ValueHelpers.ZkusDouble(value, out d) ? (object)d : DBNull.Value;
         }
 
         private static DateTime? ToDate(object value)
@@ -467,9 +462,5 @@ namespace tpv
     /// <summary>Tabulka uživatelů (Uzivatel) v hlavní databázi vypocty-baza.mdb.</summary>
     public class AdoSQLiteUsers : AdoSQLite
     {
-        public AdoSQLiteUsers()
-        {
-            SetConnStringToDb(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, DbFileName));
-        }
     }
 }

@@ -34,7 +34,7 @@ namespace tpv
             return s.Replace(',', '.');
         }
 
-        static bool ZkusDouble(object value, out double d)
+        internal static bool ZkusDouble(object value, out double d)
         {
             if (value is double) { d = (double)value; return true; }
             if (value is float || value is decimal || value is int || value is long || value is short || value is byte)

@@ -84,7 +84,7 @@ namespace TpvControls
         /// <summary>The number in the box (0 when it holds none), as the callers put it into texts.</summary>
         public double Hodnota
         {
-            get { double d; return double.TryParse(Text.Replace(',', '.'), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) ? d : 0; }
+            get { return tpv.ValueHelpers.IsDouble2(Text); }
         }
 
         /// <summary>Format the callers give for the value; kept with the box.</summary>
