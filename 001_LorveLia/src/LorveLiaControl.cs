@@ -612,6 +612,7 @@ namespace LorveLia
                     LorveLia.Blocks.Block bloc9 = m_DXFdoc.Blocks[BlockName];
                     if (bloc9.Entities != null)
                     {
+                        foreach (EntityObject e in bloc9.Entities) doc1.AddEntity(e.Clone());
                         bool ss = doc1.Save(DXFFileName, Binary);
                         return ss;
                     }

@@ -35,7 +35,8 @@ namespace LorveLia.Collections
             var key = order.First(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase));
             order.Remove(key); return items.Remove(name);
         }
-        public void Clear() { items.Clear(); order.Clear(); }
+        /// <summary>Removes the records but the reserved ones (layer 0, style Standard, …), which the table keeps.</summary>
+        public void Clear() { foreach (var n in order.Where(n => !items[n].IsReserved).ToList()) Remove(n); }
         public IEnumerator<T> GetEnumerator() => Items.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
