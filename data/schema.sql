@@ -125,7 +125,7 @@ CREATE TABLE ObjemoveHmotnosti (Kod TEXT, Poradi INTEGER);
 CREATE TABLE ObrazeckyNoze (idObrazeckyNoze INTEGER PRIMARY KEY, nazev TEXT, sirkaObrazecku DOUBLE, vyskaObrazecku DOUBLE);
 CREATE TABLE ObrazeckyNozeHistory (OpCode, TimeStamp DATETIME, SessionId INTEGER, IdUser INTEGER, idObrazeckyNoze INTEGER, nazev TEXT, sirkaObrazecku DOUBLE, vyskaObrazecku DOUBLE, HistoryId INTEGER);
 CREATE TABLE Ohybacka_CasDelka (ID INTEGER, Delka_rady DOUBLE, TA DOUBLE, TA1ks DOUBLE, Lemovani DOUBLE, TB DOUBLE, Datum_zapisu DATETIME, PC_Name TEXT, WindowsUsername TEXT, APPUser TEXT);
-CREATE TABLE Ohybacka_CasDelka_History (ID INTEGER PRIMARY KEY, Delka_rady DOUBLE, TA, TA1ks, Lemovani, TB, Datum_zapisu DATETIME, PC_Name TEXT, WindowsUsername TEXT, APPUser TEXT, HistComment, zusk);
+CREATE TABLE Ohybacka_CasDelka_History (ID INTEGER, Delka_rady DOUBLE, TA, TA1ks, Lemovani, TB, Datum_zapisu DATETIME, PC_Name TEXT, WindowsUsername TEXT, APPUser TEXT, HistComment, zusk);
 CREATE TABLE Ohybacky_Koef (id INTEGER PRIMARY KEY, Nazov TEXT, id_Typ INTEGER, id_TypNariadenia INTEGER, General INTEGER, Kp DOUBLE, Km DOUBLE, Percenta DOUBLE, PoolHod DOUBLE, PoolHodFix DOUBLE, PoolMesFix DOUBLE, id_OhybovySystem INTEGER, PC DATETIME, Comp TEXT, Userr TEXT, Usserappl TEXT);
 CREATE TABLE OhybovySystem (storno BOOLEAN, nazov TEXT);
 CREATE TABLE OP (id INTEGER PRIMARY KEY, nazev TEXT, idMena INTEGER, kod TEXT, printNazev TEXT, idGroup INTEGER, idTax INTEGER, idTaxDoprava INTEGER, idTaxBal INTEGER, dop_cast, dop_cenik, dop_castCenik, dop_minCena DOUBLE, dop_pesec, sikovat, viditelny, PDPH, forma, provedeni, castNahradAplikace DOUBLE, zarucni, hotelovy, spotrebni, IdMoznostCekana INTEGER, Zobr, kod2 TEXT, Cena DOUBLE, Parsing, generovatIdNabidka, generovatIdBrugareb, generovatIdSmart, idMasterId INTEGER, Vyroba_kampan, sikovatPovin, idOpMaster INTEGER, logInsertDate DATETIME, logInsertComputer TEXT, logInsertWinLogon TEXT, logInsertAppLogon TEXT);
@@ -158,8 +158,8 @@ CREATE TABLE PpmMaterial (idmat INTEGER, mat);
 CREATE TABLE pracovnepole (pracovnepole);
 CREATE TABLE Priprava_Cleneni (ID INTEGER PRIMARY KEY, Dil, CisloBenatVytvo, Nazev TEXT, Benat_Typ);
 CREATE TABLE Priprava_Zaloha (Dil, Nazev TEXT, Benat_Typ);
-CREATE TABLE proRezII (tlDo DOUBLE, hodnotaProrezu DOUBLE, DateAdd DATETIME, PcAdd TEXT, UserAdd TEXT, Login TEXT);
-CREATE TABLE proRezII_hist (tlDo DOUBLE, hodnotaProrezu DOUBLE, DateAdd DATETIME, PcAdd, UserAdd TEXT, Login TEXT);
+CREATE TABLE proRezII (ID INTEGER PRIMARY KEY, tlDo DOUBLE, hodnotaProrezu DOUBLE, DateAdd DATETIME, PcAdd TEXT, UserAdd TEXT, Login TEXT);
+CREATE TABLE proRezII_hist (ID INTEGER, tlDo DOUBLE, hodnotaProrezu DOUBLE, DateAdd DATETIME, PcAdd, UserAdd TEXT, Login TEXT);
 CREATE TABLE prs (preppref, prkhnazev TEXT, prosobu, petsoubeh, popispraci TEXT, prcena3val DOUBLE, prcena4val DOUBLE, prcena5val DOUBLE, prksec, pcategory, pcategory2, pcountry, deleted, prpoz, peridpartner);
 CREATE TABLE QM_TableKonstandy (IdParametru INTEGER, DatumOd DATETIME, Hodnota DOUBLE, Date_time DATETIME, enviorement TEXT, UserName TEXT, LogonUserName TEXT);
 CREATE TABLE QM_TableObsluhaSoustruhu (id_Typ INTEGER, Nazev_Typu TEXT, t_cas DOUBLE, unit);
@@ -200,7 +200,7 @@ CREATE TABLE SP_Manipulace (TlakDo DOUBLE, Cas DOUBLE, CreatetimeUTC DATETIME, C
 CREATE TABLE SP_Rysovani (ID_SP_Rysovani INTEGER PRIMARY KEY, Delka DOUBLE, Cas DOUBLE, DatumZadani DATETIME, PC TEXT, Uzivatel TEXT, LoginLng TEXT);
 CREATE TABLE SP_Ustaveni (SP_PlochaDo DOUBLE, SP_NaStul DOUBLE, SP_NaRysku DOUBLE, SP_NaDoraz DOUBLE, SP_DatumVytvorit DATETIME, SP_UzivatelVytvorilComputer TEXT, SP_UzivatelVytvorilWindows TEXT, SP_UzivatelVytvorilProgram TEXT, SP_PravidloUstaveniID INTEGER);
 CREATE TABLE spTlMat (id INTEGER PRIMARY KEY, tlDo DOUBLE, koef DOUBLE, datumZ DATETIME, strojZ TEXT, userZ TEXT, loginDbZ TEXT, datumP DATETIME, userP TEXT, strojP TEXT, loginDbP TEXT);
-CREATE TABLE Stehovani (IHistory);
+CREATE TABLE Stehovani (ILocalId INTEGER PRIMARY KEY, Name TEXT, IDEventHistory INTEGER, Height DOUBLE, Vysunuto BOOLEAN, S_LocalId INTEGER, LDatumOrigin DATETIME, IHistory);
 CREATE TABLE STO_RozdeleniMat (ItemID INTEGER, Nazev TEXT, IdSklad TEXT, Zmeneno DATETIME, Pocitac TEXT, Uzivatel TEXT, Prihlaseni TEXT);
 CREATE TABLE STO_Sklady (SkladID INTEGER, Nazev TEXT);
 CREATE TABLE Store (ID_itemStore INTEGER, StoreName TEXT, Deleted);
@@ -282,7 +282,7 @@ CREATE TABLE user (ID INTEGER PRIMARY KEY, login TEXT);
 CREATE TABLE users (idrole INTEGER, dd_rec);
 CREATE TABLE Uzivatel (ID INTEGER PRIMARY KEY, Zkratka TEXT, Prijmeni, Jmeno TEXT, Adm, Sup, AD, Ovl, Email, Akt, Telefon, Pozn TEXT, Heslo TEXT);
 CREATE TABLE uzivatele (id INTEGER PRIMARY KEY, label, status);
-CREATE TABLE UzivatelRole (Nazev TEXT);
+CREATE TABLE UzivatelRole (id INTEGER PRIMARY KEY, Nazev TEXT);
 CREATE TABLE UzivatelskeNormativy (UzivatelskeNormativyId INTEGER PRIMARY KEY, fk_OsoId_TypOsoby INTEGER, fk_OsoNazev INTEGER, NormativHodnota DOUBLE, Datum_Zaznamu DATETIME, Windows_PC TEXT, Windows_Uzivatel TEXT, Aplikace_Uzivatel TEXT, fk_VzOpeId_TypOperace INTEGER, fk_Id_VO INTEGER);
 CREATE TABLE view_ct_nuzy_sip (n_id INTEGER, n_nazev TEXT);
 CREATE TABLE vlastni_koef (id INTEGER PRIMARY KEY, smazan, platnost BOOLEAN, nazev TEXT, Hodnota DOUBLE, JePrimo BOOLEAN, Vytvoril, Zmenil);
@@ -374,4 +374,10 @@ BEGIN UPDATE Horaky SET IdH = (SELECT ifnull(max(IdH), 0) + 1 FROM Horaky WHERE 
 INSERT INTO NastaveniModul (AktualizovatJMEprezBcUzivatel, OtevritPriOtevreni, LoginJenUzPrednastavenych, ZobrazitJenVlastniKalkulace) VALUES (0, 0, 0, 0);
 -- frmNormativyStehovaniKoef čte a ukládá jediný řádek BezepecnostiPrace s id 1 (Rows[0]); hodnoty prázdné.
 INSERT INTO BezepecnostiPrace (id) VALUES (1);
+
+-- Editor frmOhybacky_CasDelka_Edit vkládá nový řádek s ID = -1 (@id = this.Id); řádek dostane další volné id.
+CREATE TRIGGER Ohybacka_CasDelka_nove_id AFTER INSERT ON Ohybacka_CasDelka WHEN NEW.ID = -1
+BEGIN UPDATE Ohybacka_CasDelka SET ID = (SELECT ifnull(max(ID), 0) + 1 FROM Ohybacka_CasDelka WHERE ID > 0) WHERE rowid = NEW.rowid; END;
+-- frmNatrery_Koef_Edit plní výběr role z UzivatelRole a vybírá první řádek (SelectedIndex = 0); první commit role nejmenuje: jeden řádek, název prázdný.
+INSERT INTO UzivatelRole (id, Nazev) VALUES (1, '');
 COMMIT;

@@ -143,7 +143,7 @@ namespace TpvEdit
             this.myButtonEdit.Size = new System.Drawing.Size(101, 23);
             this.myButtonEdit.TabIndex = 43;
             this.myButtonEdit.Text = "Upravit";
-            this.myButtonEdit.Click += new System.EventHandler(this.myButtonDelete_Click);
+            this.myButtonEdit.Click += new System.EventHandler(this.myButtonEdit_Click);
             // 
             // myButtonNew
             // 
@@ -173,7 +173,7 @@ namespace TpvEdit
             this.myButtonDelete.Size = new System.Drawing.Size(101, 23);
             this.myButtonDelete.TabIndex = 42;
             this.myButtonDelete.Text = "Odstranit";
-            this.myButtonDelete.Click += new System.EventHandler(this.myButtonEdit_Click);
+            this.myButtonDelete.Click += new System.EventHandler(this.myButtonDelete_Click);
             // 
             // myDataGridView1
             // 
@@ -450,7 +450,7 @@ namespace TpvEdit
             // The hidden Id column holds id_Moreni. int.Parse throws if the cell is empty or not
             // numeric.
             int id_row = int.Parse(myDataGridView1[Id.Name, row].Value.ToString());
-            frmMoreni_Edit f = new frmMoreni_Edit(id_row);
+            frmMoreni_Edit f = new frmMoreni_Edit(id_row, this.id_Typ);
             f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             Localization l = new Localization(f, toolTip1);
             DialogResult dr = f.ShowDialog();
@@ -463,7 +463,7 @@ namespace TpvEdit
         private void myButtonNew_Click(object sender, EventArgs e)
         {
             if (!fce.EnableEditForUltimateVersion(true)) return;
-            frmMoreni_Edit f = new frmMoreni_Edit(-1);
+            frmMoreni_Edit f = new frmMoreni_Edit(-1, this.id_Typ);
             f.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             Localization l = new Localization(f, toolTip1);
             DialogResult dr = f.ShowDialog();

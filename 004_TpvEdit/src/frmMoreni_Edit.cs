@@ -6,10 +6,11 @@ using tpv;
 
 namespace TpvEdit
 {
-    /// <summary>Editace řádku tabulky Moreni (vlastní kód dialogu není v prvním commitu; pole podle sloupců seznamu frmMoreni).</summary>
+    /// <summary>Editace řádku tabulky Moreni (vlastní kód dialogu není v prvním commitu; pole podle sloupců seznamu frmMoreni).
+    /// Řádek dostane id_Typy seznamu, který editor otevřel (seznam podle něj filtruje).</summary>
     public class frmMoreni_Edit : frmEditRadek
     {
-        public frmMoreni_Edit(int id)
+        public frmMoreni_Edit(int id, int id_Typ)
         {
             this.tabulka = "Moreni";
             this.sloupecId = "id_Moreni";
@@ -24,6 +25,7 @@ namespace TpvEdit
             PridejText("Nastaveni", "Nastavení:", true, false);
             PridejText("Nastaveni_Na_Roky", "Nastavení na roky:", true, false);
             PridejText("Navratnost", "Návratnost:", true, false);
+            this.pevne["id_Typy"] = id_Typ;
             NactiRadek();
         }
     }

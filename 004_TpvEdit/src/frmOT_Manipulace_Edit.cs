@@ -305,13 +305,13 @@ namespace TpvEdit {
                                               TSModify  = ?, 
                                               UserModify  = ?
                                               where idOT_Manipulace = ?";
-          ecab.AddParameter("@idOT_Manipulace", _id);
           ecab.AddParameterAsDouble("@Hmotnost", txtHmotnost.Text);
           ecab.AddParameterAsDouble("@Delka", txtDelka.Text);
           ecab.AddParameterAsDouble("@Cas", txtCas.Text);
           ecab.AddParameter("@MestModify", DateTime.Now);
           ecab.AddParameter("@TSModify", System.Environment.MachineName);
           ecab.AddParameter("@UserModify", System.Environment.UserName);
+          ecab.AddParameter("@idOT_Manipulace", _id);
           ecab.ExcecuteCommandTransaction();
           // This commits the history copy and the update together. The audit log below is written
           // only after the commit succeeds.

@@ -201,7 +201,6 @@ namespace TpvEdit
           q.AddParameter("par1", ID);
           q.ExcecuteCommandTransaction();
           q.SetQuery = @" update Vrtak set Nazev = ?, RychlostRezu = ?, Posuv = ?, IDTyp = ?, DatumZmeny = ?, PocitacZmeny = ?, UzivatelZmeny = ?, LogonName = ?, RozsahOd = ?, RozsahDo = ?, MaxDelka = ?, VzorecPosuv = ?, IDMac = ? where Id = ?";
-          q.AddParameter("par1", ID);
           q.AddParameter("par2", txtNazev.Text);
           q.AddParameterAsDouble("par3", this.txtRychlost.Text);
           q.AddParameterAsDouble("par4", this.txtPosuv.Text);
@@ -215,6 +214,7 @@ namespace TpvEdit
           q.AddParameterAsDouble("par12", this.txtMaxDelka.Text);
           q.AddParameter("par13", this.txtVzorecPosuv.Text);
           q.AddParameter("par14", this.cmbStroje.SelectedValue);
+          q.AddParameter("par1", ID);
           q.ExcecuteCommandTransaction();
           q.ConfirmTransaction();
           tpv.log _log = new tpv.log(this.Text, -1, (int)tpv.UlozitLog.update, ID);
@@ -245,6 +245,7 @@ namespace TpvEdit
       sql = "select IdMac from vrtak where id = ?";
       if(this.ID != -1) {
         q.SetQuery = sql;
+        q.AddParameter("P1", this.ID);
         int i = q.ReturnIntOneValue();
         // A machine is preselected only for a positive stored IdMac. Otherwise the combo keeps its
         // default selection.

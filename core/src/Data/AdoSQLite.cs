@@ -209,7 +209,7 @@ namespace tpv
 
         /// <summary>
         /// Vytvoří příkaz: každý zástupný symbol v textu dotazu (mimo řetězce, jména v uvozovkách a komentáře) dostane hodnotu.
-        /// Pojmenovaný (@x, :x, $x) se hledá podle jména bez předpony; číslovaný ?N podle čísla N, jinak N-tý přidaný;
+        /// Pojmenovaný (@x, :x, $x, ?x) se hledá podle jména bez předpony; číslovaný ?N podle čísla N, jinak N-tý přidaný;
         /// holý ? podle svého pořadového čísla, jinak podle pořadí přidání. Nenalezený parametr je NULL (jako v SQLite).
         /// Číslované a holé symboly a jména lišící se od dřívějších jen velikostí písmen se pro vazbu přejmenují na
         /// jednoznačná jména (@__p0…), protože poskytovatel páruje jména bez ohledu na velikost písmen, kdežto SQLite
@@ -253,7 +253,8 @@ namespace tpv
                     continue;
                 }
                 bool afterIdentifier = i > 0 && IsIdentChar(sql[i - 1]);
-                if (ch == '?' && !afterIdentifier)
+                bool named = i + 1 < sql.Length && (char.IsLetter(sql[i + 1]) || sql[i + 1] == '_');
+                if (ch == '?' && !afterIdentifier && !named)
                 {
                     int j = i + 1;
                     while (j < sql.Length && char.IsDigit(sql[j])) j++;
@@ -273,7 +274,7 @@ namespace tpv
                     i = j;
                     continue;
                 }
-                if ((ch == '@' || ch == ':' || ch == '$') && !afterIdentifier && i + 1 < sql.Length && (char.IsLetterOrDigit(sql[i + 1]) || sql[i + 1] == '_'))
+                if ((ch == '@' || ch == ':' || ch == '$' || ch == '?') && !afterIdentifier && i + 1 < sql.Length && (char.IsLetterOrDigit(sql[i + 1]) || sql[i + 1] == '_'))
                 {
                     int j = i + 1;
                     while (j < sql.Length && (char.IsLetterOrDigit(sql[j]) || sql[j] == '_')) j++;
