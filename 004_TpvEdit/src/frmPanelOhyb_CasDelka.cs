@@ -58,8 +58,9 @@ namespace TpvEdit
 		protected override void NactiGrid()
 		{
 			AdoSQLite SqLite = new AdoSQLite();
-			// The description column is picked by language at run time but aliased by nothing, so
-			// the popis_criteria grid column binds only if its name matches the selected column.
+			// The description column is picked by language at run time, so the popis_criteria grid
+			// column binds to the selected column's name.
+			popis_criteria.DataPropertyName = Translate.LngM("descriptionRU", "descriptionCZ");
 			SqLite.SetQuery = "SELECT id_panel_ohyb_cas_delka, poradi, " + Translate.LngM("descriptionRU", "descriptionCZ") + ", minutes_per_meter, coefficient " +
 				"FROM panel_ohyb_cas_delka " +
 				"ORDER BY poradi";
@@ -279,7 +280,7 @@ namespace TpvEdit
 			this.btnUpravit.Size = new System.Drawing.Size(101, 23);
 			this.btnUpravit.TabIndex = 14;
 			this.btnUpravit.Text = "&Upravit";
-			this.btnUpravit.Click += new System.EventHandler(this.NovyRadek);
+			this.btnUpravit.Click += new System.EventHandler(this.EditRadku);
 			// 
 			// btnOdstranit
 			// 
@@ -294,7 +295,7 @@ namespace TpvEdit
 			this.btnOdstranit.Size = new System.Drawing.Size(101, 23);
 			this.btnOdstranit.TabIndex = 12;
 			this.btnOdstranit.Text = "&Nový";
-			this.btnOdstranit.Click += new System.EventHandler(this.EditRadku);
+			this.btnOdstranit.Click += new System.EventHandler(this.NovyRadek);
 			// 
 			// lblTitle
 			// 
