@@ -140,7 +140,7 @@ CREATE TABLE OrkaKoeficientDodatku (KoeficientDodatky_ID INTEGER, KoeficientDoda
 CREATE TABLE OT_Manipulace (idOT_Manipulace INTEGER PRIMARY KEY, Hmotnost DOUBLE, Delka DOUBLE, Cas DOUBLE, MestCreate, TSCreate, UserCreate TEXT, UserLogon TEXT, MestModify, TSModify, UserModify TEXT);
 CREATE TABLE ot_preneseni (id INTEGER PRIMARY KEY, hmotnost DOUBLE, vzdalenost DOUBLE, cas DOUBLE, zmeneno DATETIME, pocitac TEXT, uzivatel TEXT, prihlaseny TEXT);
 CREATE TABLE panel_ohyb_cas_delka (id_panel_ohyb_cas_delka INTEGER PRIMARY KEY, poradi INTEGER, descriptionRU TEXT, minutes_per_meter, coefficient, descriptionCZ TEXT);
-CREATE TABLE PanelOhyb_CasVaha (CasVahaId INTEGER, Caption TEXT, Color TEXT, Caption_EN TEXT);
+CREATE TABLE PanelOhyb_CasVaha (CasVahaId INTEGER PRIMARY KEY, Caption TEXT, Color TEXT, Caption_EN TEXT);
 CREATE TABLE Pk_DenniKlempTlakoveMaterialy (Pk_DKTM_id INTEGER, Pk_DKTM_arch, Fk_Mena_id INTEGER, Fk_Users_id INTEGER, Pk_DKTM_datumVkladu DATETIME, Pk_DKTM_cas DOUBLE, Pk_DKTM_druh, Pk_Mena_nazev3 TEXT);
 CREATE TABLE Pk_Histories (Fk_Histories_id INTEGER, Pk_Histories_datum DATETIME, Pk_Histories_cas DOUBLE, Fk_Pk_DKTM_id INTEGER, Fk_Users_id INTEGER);
 CREATE TABLE Pk_Mena (Pk_Mena_id INTEGER PRIMARY KEY);

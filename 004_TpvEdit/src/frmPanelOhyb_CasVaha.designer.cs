@@ -106,7 +106,7 @@ namespace TpvEdit {
             }
 
             var vID = Int32.Parse(grid[colCasVahaId.Name, rowIndex].Value.ToString());
-            var vPohybovaJednotka = grid[colCaption.Name, rowIndex].FormattedValue.ToString();
+            var vPohybovaJednotka = grid[colColor.Name, rowIndex].FormattedValue.ToString();
 
             if (!fce.IsDouble(vPohybovaJednotka)) {
                 // je treba vybrat povolenou hodnotu
@@ -128,7 +128,7 @@ namespace TpvEdit {
                     return;
                 }
 
-                fce.StornoDbItem("CasVahaId", vID, true);
+                fce.StornoDbItem("PanelOhyb_CasVaha", vID, true);
                 NactiGrid();
 
                 // log

@@ -20,6 +20,8 @@ namespace TpvEdit
             PridejText("Caption", "Popis:", false).Text = caption;
             PridejText("Caption_EN", "Popis EN:", false, false).Text = captionEn;
             PridejText("Color", "Pohybová jednotka:", true).Text = double.IsNaN(pohybovaJednotka) ? string.Empty : pohybovaJednotka.ToString();
+            // seznam ukazuje jen popis v jazyce programu: druhý popis se načte z tabulky, aby ho úprava nesmazala
+            NactiRadek();
         }
     }
 }
