@@ -98,7 +98,7 @@ namespace TpvEdit
             this.myButton3.Size = new System.Drawing.Size(101, 23);
             this.myButton3.TabIndex = 20;
             this.myButton3.Text = "Upravit";
-            this.myButton3.Click += new System.EventHandler(this.myButton3_Click);
+            this.myButton3.Click += new System.EventHandler(this.myButton4_Click);
             // 
             // myButton4
             // 
@@ -115,7 +115,7 @@ namespace TpvEdit
             this.myButton4.Size = new System.Drawing.Size(101, 23);
             this.myButton4.TabIndex = 18;
             this.myButton4.Text = "Přidat";
-            this.myButton4.Click += new System.EventHandler(this.myButton4_Click);
+            this.myButton4.Click += new System.EventHandler(this.myButton3_Click);
             // 
             // mylblGradient1
             // 
@@ -256,7 +256,7 @@ namespace TpvEdit
 
         private void frmSPTlMat_Load(object sender, EventArgs e)
         {
-            query = "";
+            query = "SELECT id, tlDo AS kod, koef AS dto2 FROM spTlMat ORDER BY tlDo";
             queryForHistory = "";
             queryForInfo = "";
             this.myDataGridView1.ContextMenuStrip = contextMenuStrip1;
