@@ -116,7 +116,7 @@ namespace TpvEdit
             this.bOdstranit.Size = new System.Drawing.Size(101, 23);
             this.bOdstranit.TabIndex = 14;
             this.bOdstranit.Text = "Upravit";
-            this.bOdstranit.Click += new System.EventHandler(this.bUzavrit_Click);
+            this.bOdstranit.Click += new System.EventHandler(this.bUpr_Click);
             // 
             // bUzavrit
             // 
@@ -133,7 +133,7 @@ namespace TpvEdit
             this.bUzavrit.Size = new System.Drawing.Size(101, 23);
             this.bUzavrit.TabIndex = 12;
             this.bUzavrit.Text = "Přidat";
-            this.bUzavrit.Click += new System.EventHandler(this.bUpr_Click);
+            this.bUzavrit.Click += new System.EventHandler(this.bUzavrit_Click);
             // 
             // lblGradient1
             // 

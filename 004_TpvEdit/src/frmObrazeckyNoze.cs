@@ -18,7 +18,7 @@ namespace TpvEdit
 
         private void frmObrazeckyNoze_Load(object sender, EventArgs e)
         {
-            query = "QUERY_PLACEHOLDER";
+            query = "Select idObrazeckyNoze, nazev, sirkaObrazecku, vyskaObrazecku FROM ObrazeckyNoze ORDER BY nazev";
             // The newest session comes first, and within a session the latest change comes first.
             queryForHistory = "SELECT [OpCode], [TimeStamp], [SessionId], [IdUser], [idObrazeckyNoze], [nazev], "
                 + "[sirkaObrazecku], [vyskaObrazecku] "
