@@ -97,7 +97,7 @@ namespace TpvEdit
             this.myButtonEdit.Size = new System.Drawing.Size(101, 23);
             this.myButtonEdit.TabIndex = 44;
             this.myButtonEdit.Text = "Editovat";
-            this.myButtonEdit.Click += new System.EventHandler(this.myButtonDel_Click);
+            this.myButtonEdit.Click += new System.EventHandler(this.myButtonEdit_Click);
             // 
             // myButtonDel
             // 
@@ -127,7 +127,7 @@ namespace TpvEdit
             this.myButtonAdd.Size = new System.Drawing.Size(101, 23);
             this.myButtonAdd.TabIndex = 43;
             this.myButtonAdd.Text = "Stornovat";
-            this.myButtonAdd.Click += new System.EventHandler(this.myButtonEdit_Click);
+            this.myButtonAdd.Click += new System.EventHandler(this.myButtonDel_Click);
             // 
             // mylblGradient1
             // 

@@ -59,7 +59,6 @@ namespace TpvEdit
                 dgvSklady.Rows.Add();
                 dgvSklady[colIdSklad.Name, i].Value = dtSklady.Rows[i]["ID_itemStore"].ToString();
                 dgvSklady[colSkladName.Name, i].Value = dtSklady.Rows[i]["StoreName"].ToString();
-                dgvSklady[colIdRow.Name, i].Value = dtSklady.Rows[i]["ID_itemVlastniKoefM_List"].ToString();
             }
 
             dgvSklady.AutoGenerateColumns = false;
