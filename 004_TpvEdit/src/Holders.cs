@@ -7,8 +7,9 @@ namespace TpvEdit
     public static class Const
     {
         public const string CONST_MsgInfoText = "TPV";
-        public const string TABLE_msKoefCistky = "TABLE_msKoefCistky";
-        public const string TABLE_msEditace = "TABLE_msEditace";
+        // frmManipulace_Koef: tabulky, které první commit jmenuje v queryForInfo téhož seznamu (KoefCistky, msEditace).
+        public const string TABLE_msKoefCistky = "KoefCistky";
+        public const string TABLE_msEditace = "msEditace";
         public const string TABLE_cKoefMsPrirazeni = "TABLE_cKoefMsPrirazeni";
     }
 

@@ -322,7 +322,8 @@ namespace TpvEdit
 					lblControlBox.Text = Translate.LngF("Přidání manipulací");
 				}
 				AdoSQLite adoSQLite = new AdoSQLite();
-				adoSQLite.SetQuery = "SELECT 1 as C,'Není použito' as popis,0 as ID\r\n                                        UNION\r\n                                        Select 2 as c,Nazev as popis,ID from ManipulaceTyp ORDER BY C,popis";
+				adoSQLite.SetQuery = "SELECT 1 as C,'Není použito' as popis,0 as ID\r\n                                        UNION\r\n                                        Select 2 as c,Nazev as popis,ID from ManipulaceTyp ORDER BY C,popis" +
+					";\r\nSELECT Nazev, Koef_Odmena, Koef_Odmena2, Odmena FROM Manipulace WHERE ID = @ID";
 				adoSQLite.AddParameter("@ID", _id);
 				DataSet dataSet = adoSQLite.ReturnDataSet();
 				cbManipulace_Typ.DataSource = dataSet.Tables[0];
