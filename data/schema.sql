@@ -77,6 +77,8 @@ CREATE TABLE Info (ID INTEGER PRIMARY KEY, IdInfo INTEGER, iTable);
 CREATE TABLE kalk_koeficienty (id INTEGER PRIMARY KEY, id_typ INTEGER, poradi INTEGER, flag_utajit, name TEXT, show_name TEXT, id_hrana INTEGER, hranaRohu, vyplnKoef DOUBLE, vyplnKoefSS DOUBLE, vyplnPevnost, predpetiMin DOUBLE, predpetiMax DOUBLE, koef_gt_1_2 DOUBLE, koef_lt_1_2 DOUBLE, hraniceSS, hraniceMeziRamy);
 CREATE TABLE Kalk_Vypocty (id INTEGER PRIMARY KEY, nazev TEXT, ZobrzPlnitPomocniUzivatel BOOLEAN, ZobrzPlnitPomocniMistokalkulace BOOLEAN, ZmenilKdo TEXT, ZmenilKde TEXT, ZmenilRegUser TEXT, ZmenilAppUser TEXT, ZmenilCas DATETIME, ZobrazitUzivateli TEXT, ZobrzPlnitPomocniMistokalkulaceOLD, ZobrzPlnitPomocniUzivatelOLD TEXT, popis TEXT, popisOLD TEXT);
 CREATE TABLE KalkColors (UsePodbarveni BOOLEAN, BallsPri TEXT, BallsDole TEXT, BallsNahore TEXT, KlicePri TEXT, KliceDole TEXT, KliceNahore TEXT);
+-- frm_Kalk_VyberPodbarveni čte jediný řádek KalkColors a ukládá ho příkazem UPDATE bez WHERE: jeden řádek, podbarvení vypnuto, barvy prázdné.
+INSERT INTO KalkColors (UsePodbarveni) VALUES (0);
 CREATE TABLE KalkulaceVykony (Id INTEGER PRIMARY KEY, KvPomId TEXT, IsDeleted BOOLEAN, Vykon TEXT, Cena DOUBLE, CenaMenazaKus DOUBLE, Cim TEXT, CenovaNormatore DOUBLE, Reziew DOUBLE, Reziew2 DOUBLE, Prices DOUBLE, Datum DATETIME, Sazba BOOLEAN, TypJednotky TEXT, Typ TEXT, Zmeraa_Od_Materialu_Id_Mat TEXT, Kod_Mat TEXT, KL_OS_Id TEXT, CisloHlavyAgregatu TEXT, Text_Id_Mat TEXT, Zmeraa_Po_Materialu_Kusy_Mat, MistaKapacita TEXT, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT, LastChange DATETIME, LastMachine TEXT, LastPc TEXT, LastUser TEXT);
 -- karusel: frmObrazeckyNozeEdit píše do karusel, seznam frmObrazeckyNoze čte a maže ObrazeckyNoze; karusel je pohled na ObrazeckyNoze.
 CREATE VIEW karusel AS SELECT idObrazeckyNoze AS id, nazev AS RozStredni, sirkaObrazecku AS rr, vyskaObrazecku AS prr, insert_dt, insert_host, insert_user, insert_app_user, update_dt, update_host, update_user, update_app_user FROM ObrazeckyNoze;
@@ -86,7 +88,9 @@ CREATE TABLE klemp_daily_delka (id INTEGER PRIMARY KEY, charakteristika DOUBLE, 
 CREATE TABLE KlempDilyKoeficienty (Id INTEGER PRIMARY KEY, Nazev TEXT, TypKlempId INTEGER, UnitId INTEGER, Def INTEGER, MinDelka DOUBLE, MinDelkaOrder DOUBLE, Koeficient DOUBLE, CiselnaRada, Ins_Date DATETIME, Ins_Pc TEXT, Ins_User TEXT, Ins_App TEXT, Upd_Date DATETIME, Upd_Pc TEXT, Upd_User TEXT, Upd_App TEXT);
 CREATE TABLE KlempMatTlum (ID INTEGER PRIMARY KEY, TloustDo DOUBLE, Prorez DOUBLE, Zadal TEXT, Kdy DATETIME, Pocitac TEXT, Uzivatel TEXT);
 CREATE TABLE KOEF (ID INTEGER PRIMARY KEY, Nazev TEXT, Activ, BatchCodeSUJCHR, BatchCodeJCHR, Stav, DateCreate DATETIME, LoginNameCreate TEXT, DateModify DATETIME, LoginNameModify TEXT, ID_DA INTEGER, Storno BOOLEAN, ID_TYP_KOEF INTEGER);
-CREATE TABLE KoefCistky (id INTEGER PRIMARY KEY, idEditace INTEGER, Nazev TEXT, Typ INTEGER);
+-- KoefCistky: seznam frmManipulace_Koef čte a maže KoefCistky, jeho editor frmManipulace_Koef_Edit píše do Manipulace; KoefCistky je pohled na MANIPULACE.
+CREATE VIEW KoefCistky AS SELECT ID AS id, idEditace, Nazev, Typ, HistoryDatum AS Datum, HistoryPC AS Pocitac, HistoryJmeno AS Uzivatel FROM MANIPULACE;
+CREATE TRIGGER KoefCistky_delete INSTEAD OF DELETE ON KoefCistky BEGIN DELETE FROM MANIPULACE WHERE ID = OLD.id; END;
 CREATE TABLE KoefSvar2 (ID INTEGER PRIMARY KEY, D DOUBLE, S DOUBLE, B DOUBLE, T DOUBLE, E DOUBLE, Zadal TEXT, Kdy DATETIME, Pocitac TEXT, Uzivatel TEXT);
 CREATE TABLE KompletaceSady (KOM_ID INTEGER, KOM_TEXT TEXT);
 CREATE TABLE layers_maniplution (id INTEGER PRIMARY KEY, cas_Odeber DOUBLE, insertText TEXT, naklady_Odeber, weight_Odeber, weight_Ve_Skladu);
@@ -100,7 +104,7 @@ CREATE TABLE machineplnws (fileindex, rpxvar DOUBLE, changedate DATETIME, change
 CREATE TABLE machinerates (fileindex);
 CREATE TABLE machines (rezim, rpnazev DOUBLE, prodejni DOUBLE, maximalni DOUBLE, frekvence DOUBLE, delka DOUBLE, heatpower DOUBLE, ampmin DOUBLE, ampmax DOUBLE, compresstime DOUBLE, shutoff DOUBLE, valueunits DOUBLE, rppopis DOUBLE, cislo DOUBLE, matcode DOUBLE, matname DOUBLE, matdatum DOUBLE, matm DOUBLE, matmatm DOUBLE, ormobj DOUBLE, valunitmulti DOUBLE, kat1 DOUBLE, kat2 DOUBLE, kat3 DOUBLE, kat4 DOUBLE, kat5 DOUBLE, ampave DOUBLE, heatpowerh DOUBLE, starttime DOUBLE, starttem DOUBLE, stoptem DOUBLE, shuttemm DOUBLE, heatcap DOUBLE, techpre1 DOUBLE, techpre2 DOUBLE, techpre3 DOUBLE, techpre4 DOUBLE, techpre5 DOUBLE, techmisto DOUBLE, inactive BOOLEAN, neaktivni BOOLEAN, mzdadelnika DOUBLE, dep9 TEXT, wheres, drahystroj DOUBLE, strojl1 DOUBLE, rezijniost DOUBLE, csvrandom DOUBLE, department TEXT, operace, changedate DATETIME, changecomp TEXT, changeuser TEXT, changeldapuser TEXT, fileindex);
 CREATE TABLE machines_old (recordguid INTEGER);
-CREATE TABLE MANIPULACE (ID INTEGER PRIMARY KEY, HMOTNOST DOUBLE, DELKA DOUBLE, SIRKA DOUBLE, CASDODVOS DOUBLE, CASODVOS DOUBLE, DATEUPDATE DATETIME, PCNAME TEXT, WNAME TEXT, OPRED, Nazev TEXT, Typ INTEGER, Koef_Odmena DOUBLE, Koef_Odmena2 DOUBLE, Odmena, HistoryDatum DATETIME, HistoryPC TEXT, HistoryJmeno TEXT, HistoryProgram TEXT);
+CREATE TABLE MANIPULACE (ID INTEGER PRIMARY KEY, HMOTNOST DOUBLE, DELKA DOUBLE, SIRKA DOUBLE, CASDODVOS DOUBLE, CASODVOS DOUBLE, DATEUPDATE DATETIME, PCNAME TEXT, WNAME TEXT, OPRED, Nazev TEXT, Typ INTEGER, Koef_Odmena DOUBLE, Koef_Odmena2 DOUBLE, Odmena, HistoryDatum DATETIME, HistoryPC TEXT, HistoryJmeno TEXT, HistoryProgram TEXT, idEditace INTEGER);
 CREATE TABLE ManipulaceTyp (ID INTEGER PRIMARY KEY, Nazev TEXT);
 CREATE TABLE mater_zp (id INTEGER PRIMARY KEY, code TEXT, nazev TEXT, registr TEXT, kodzp TEXT, created DATETIME, createdpc TEXT, createdby TEXT, date_change TEXT, updated DATETIME, updatedpc TEXT, updatedby TEXT);
 CREATE TABLE Material (Id INTEGER PRIMARY KEY, IdMat INTEGER, Popis TEXT, Text TEXT, Kod TEXT, Mnozstvi1 DOUBLE, Skladem, Nakladani, Prilada, CenaEx DOUBLE, Typ TEXT, IsDeleted BOOLEAN, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT);
@@ -165,7 +169,11 @@ CREATE TABLE proRezII (tlDo DOUBLE, hodnotaProrezu DOUBLE, DateAdd DATETIME, PcA
 CREATE TABLE proRezII_hist (tlDo DOUBLE, hodnotaProrezu DOUBLE, DateAdd DATETIME, PcAdd, UserAdd TEXT, Login TEXT);
 CREATE TABLE prs (preppref, prkhnazev TEXT, prosobu, petsoubeh, popispraci TEXT, prcena3val DOUBLE, prcena4val DOUBLE, prcena5val DOUBLE, prksec, pcategory, pcategory2, pcountry, deleted, prpoz, peridpartner);
 CREATE TABLE QM_TableKonstandy (IdParametru INTEGER, DatumOd DATETIME, Hodnota DOUBLE, Date_time DATETIME, enviorement TEXT, UserName TEXT, LogonUserName TEXT);
+-- frm_Vrtani_ObsluhaSoustruhu zapisuje novou hodnotu typu (IdParametru = id_Typ) do QM_TableKonstandy a čte ji jako t_cas z QM_TableObsluhaSoustruhu.
+CREATE TRIGGER QM_TableKonstandy_ObsluhaSoustruhu AFTER INSERT ON QM_TableKonstandy BEGIN UPDATE QM_TableObsluhaSoustruhu SET t_cas = NEW.Hodnota WHERE id_Typ = NEW.IdParametru; END;
 CREATE TABLE QM_TableObsluhaSoustruhu (id_Typ INTEGER, Nazev_Typu TEXT, t_cas DOUBLE, unit);
+-- Hlavní okno otvírá frm_Vrtani_ObsluhaSoustruhu(15) a formulář čte název z prvního řádku typu: řádek typu 15, bez názvu a hodnoty.
+INSERT INTO QM_TableObsluhaSoustruhu (id_Typ) VALUES (15);
 CREATE TABLE qnuz_vw_NDoplnkoveSl2 (PocetOsob INTEGER, IdCache INTEGER);
 CREATE TABLE qnuz_vw_NUz3mdimo (PocetOsob INTEGER, IdCache INTEGER);
 CREATE TABLE qnuz_vw_NVytizeni2 (PocetOsob INTEGER, IdCache INTEGER);
@@ -204,8 +212,10 @@ CREATE TABLE SP_Rysovani (ID_SP_Rysovani INTEGER PRIMARY KEY, Delka DOUBLE, Cas 
 CREATE TABLE SP_Ustaveni (SP_PlochaDo DOUBLE, SP_NaStul DOUBLE, SP_NaRysku DOUBLE, SP_NaDoraz DOUBLE, SP_DatumVytvorit DATETIME, SP_UzivatelVytvorilComputer TEXT, SP_UzivatelVytvorilWindows TEXT, SP_UzivatelVytvorilProgram TEXT, SP_PravidloUstaveniID INTEGER);
 CREATE TABLE spTlMat (id INTEGER PRIMARY KEY, tlDo DOUBLE, koef DOUBLE, datumZ DATETIME, strojZ TEXT, userZ TEXT, loginDbZ TEXT, datumP DATETIME, userP TEXT, strojP TEXT, loginDbP TEXT);
 CREATE TABLE Stehovani (IHistory);
-CREATE TABLE STO_RozdeleniMat (ItemID INTEGER, Nazev TEXT, IdSklad TEXT, Zmeneno DATETIME, Pocitac TEXT, Uzivatel TEXT, Prihlaseni TEXT);
-CREATE TABLE STO_Sklady (SkladID INTEGER, Nazev TEXT);
+CREATE TABLE STO_RozdeleniMat (ItemID INTEGER PRIMARY KEY, Nazev TEXT, IdSklad TEXT, Zmeneno DATETIME, Pocitac TEXT, Uzivatel TEXT, Prihlaseni TEXT);
+CREATE TABLE STO_Sklady (SkladID TEXT, Nazev TEXT);
+-- frmRozdeleniMat vybírá sklad SkladID "0" (text, jako IdSklad položek) a pod vybraný sklad ukládá položky; nic jiného sklady nezakládá: sklad 0 bez názvu.
+INSERT INTO STO_Sklady (SkladID) VALUES ('0');
 CREATE TABLE Store (ID_itemStore INTEGER, StoreName TEXT, Deleted);
 CREATE TABLE STRIHANI_PROFILOVYCH_SIREK_MATERIAL (ID INTEGER PRIMARY KEY, TLOUSTKA_DO DOUBLE, KOEFICIENT DOUBLE, DATUM_PLATNOSTI DATETIME, POCITAC TEXT, UZIVATEL TEXT, LOGON TEXT);
 CREATE TABLE stroj (id INTEGER PRIMARY KEY, nazev TEXT, IDTYP INTEGER, allowByParts);

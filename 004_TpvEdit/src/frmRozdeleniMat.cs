@@ -244,6 +244,8 @@ namespace TpvEdit
               bDontRunHandler = false;
               Bazove();
               cboxSklad.SelectedValue = "0";
+              // je-li sklad "0" vybrán už od nastavení DataSource, výběr se nezmění a položky by se nenačetly
+              sklad_SelectedIndexChanged(null, null);
             });
             this.Controls.SetChildIndex(this.mBtnZavrit, 0);
             this.Controls.SetChildIndex(this.mBtnUpravit, 0);
