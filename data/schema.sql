@@ -77,13 +77,20 @@ CREATE TABLE Info (ID INTEGER PRIMARY KEY, IdInfo INTEGER, iTable);
 CREATE TABLE kalk_koeficienty (id INTEGER PRIMARY KEY, id_typ INTEGER, poradi INTEGER, flag_utajit, name TEXT, show_name TEXT, id_hrana INTEGER, hranaRohu, vyplnKoef DOUBLE, vyplnKoefSS DOUBLE, vyplnPevnost, predpetiMin DOUBLE, predpetiMax DOUBLE, koef_gt_1_2 DOUBLE, koef_lt_1_2 DOUBLE, hraniceSS, hraniceMeziRamy);
 CREATE TABLE Kalk_Vypocty (id INTEGER PRIMARY KEY, nazev TEXT, ZobrzPlnitPomocniUzivatel BOOLEAN, ZobrzPlnitPomocniMistokalkulace BOOLEAN, ZmenilKdo TEXT, ZmenilKde TEXT, ZmenilRegUser TEXT, ZmenilAppUser TEXT, ZmenilCas DATETIME, ZobrazitUzivateli TEXT, ZobrzPlnitPomocniMistokalkulaceOLD, ZobrzPlnitPomocniUzivatelOLD TEXT, popis TEXT, popisOLD TEXT);
 CREATE TABLE KalkColors (UsePodbarveni BOOLEAN, BallsPri TEXT, BallsDole TEXT, BallsNahore TEXT, KlicePri TEXT, KliceDole TEXT, KliceNahore TEXT);
+-- frm_Kalk_VyberPodbarveni čte jediný řádek KalkColors a ukládá ho příkazem UPDATE bez WHERE: jeden řádek, podbarvení vypnuto, barvy prázdné.
+INSERT INTO KalkColors (UsePodbarveni) VALUES (0);
 CREATE TABLE KalkulaceVykony (Id INTEGER PRIMARY KEY, KvPomId TEXT, IsDeleted BOOLEAN, Vykon TEXT, Cena DOUBLE, CenaMenazaKus DOUBLE, Cim TEXT, CenovaNormatore DOUBLE, Reziew DOUBLE, Reziew2 DOUBLE, Prices DOUBLE, Datum DATETIME, Sazba BOOLEAN, TypJednotky TEXT, Typ TEXT, Zmeraa_Od_Materialu_Id_Mat TEXT, Kod_Mat TEXT, KL_OS_Id TEXT, CisloHlavyAgregatu TEXT, Text_Id_Mat TEXT, Zmeraa_Po_Materialu_Kusy_Mat, MistaKapacita TEXT, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT, LastChange DATETIME, LastMachine TEXT, LastPc TEXT, LastUser TEXT);
-CREATE TABLE karusel (id INTEGER PRIMARY KEY, RozStredni DOUBLE, rr DOUBLE, prr DOUBLE, insert_dt DATETIME, insert_host TEXT, insert_user TEXT, insert_app_user TEXT, update_dt DATETIME, update_host TEXT, update_user TEXT, update_app_user TEXT);
+-- karusel: frmObrazeckyNozeEdit píše do karusel, seznam frmObrazeckyNoze čte a maže ObrazeckyNoze; karusel je pohled na ObrazeckyNoze.
+CREATE VIEW karusel AS SELECT idObrazeckyNoze AS id, nazev AS RozStredni, sirkaObrazecku AS rr, vyskaObrazecku AS prr, insert_dt, insert_host, insert_user, insert_app_user, update_dt, update_host, update_user, update_app_user FROM ObrazeckyNoze;
+CREATE TRIGGER karusel_insert INSTEAD OF INSERT ON karusel BEGIN INSERT INTO ObrazeckyNoze (idObrazeckyNoze, nazev, sirkaObrazecku, vyskaObrazecku, insert_dt, insert_host, insert_user, insert_app_user, update_dt, update_host, update_user, update_app_user) VALUES (NEW.id, NEW.RozStredni, NEW.rr, NEW.prr, NEW.insert_dt, NEW.insert_host, NEW.insert_user, NEW.insert_app_user, NEW.update_dt, NEW.update_host, NEW.update_user, NEW.update_app_user); END;
+CREATE TRIGGER karusel_update INSTEAD OF UPDATE ON karusel BEGIN UPDATE ObrazeckyNoze SET idObrazeckyNoze = NEW.id, nazev = NEW.RozStredni, sirkaObrazecku = NEW.rr, vyskaObrazecku = NEW.prr, insert_dt = NEW.insert_dt, insert_host = NEW.insert_host, insert_user = NEW.insert_user, insert_app_user = NEW.insert_app_user, update_dt = NEW.update_dt, update_host = NEW.update_host, update_user = NEW.update_user, update_app_user = NEW.update_app_user WHERE idObrazeckyNoze = OLD.id; END;
 CREATE TABLE klemp_daily_delka (id INTEGER PRIMARY KEY, charakteristika DOUBLE, delka DOUBLE, datum DATETIME, pocitac TEXT, uzivatel TEXT, logon TEXT, storno BOOLEAN DEFAULT 0, pAddInfo TEXT);
 CREATE TABLE KlempDilyKoeficienty (Id INTEGER PRIMARY KEY, Nazev TEXT, TypKlempId INTEGER, UnitId INTEGER, Def INTEGER, MinDelka DOUBLE, MinDelkaOrder DOUBLE, Koeficient DOUBLE, CiselnaRada, Ins_Date DATETIME, Ins_Pc TEXT, Ins_User TEXT, Ins_App TEXT, Upd_Date DATETIME, Upd_Pc TEXT, Upd_User TEXT, Upd_App TEXT);
 CREATE TABLE KlempMatTlum (ID INTEGER PRIMARY KEY, TloustDo DOUBLE, Prorez DOUBLE, Zadal TEXT, Kdy DATETIME, Pocitac TEXT, Uzivatel TEXT);
 CREATE TABLE KOEF (ID INTEGER PRIMARY KEY, Nazev TEXT, Activ, BatchCodeSUJCHR, BatchCodeJCHR, Stav, DateCreate DATETIME, LoginNameCreate TEXT, DateModify DATETIME, LoginNameModify TEXT, ID_DA INTEGER, Storno BOOLEAN, ID_TYP_KOEF INTEGER);
-CREATE TABLE KoefCistky (id INTEGER PRIMARY KEY, idEditace INTEGER, Nazev TEXT, Typ INTEGER);
+-- KoefCistky: seznam frmManipulace_Koef čte a maže KoefCistky, jeho editor frmManipulace_Koef_Edit píše do Manipulace; KoefCistky je pohled na MANIPULACE.
+CREATE VIEW KoefCistky AS SELECT ID AS id, idEditace, Nazev, Typ, HistoryDatum AS Datum, HistoryPC AS Pocitac, HistoryJmeno AS Uzivatel FROM MANIPULACE;
+CREATE TRIGGER KoefCistky_delete INSTEAD OF DELETE ON KoefCistky BEGIN DELETE FROM MANIPULACE WHERE ID = OLD.id; END;
 CREATE TABLE KoefSvar2 (ID INTEGER PRIMARY KEY, D DOUBLE, S DOUBLE, B DOUBLE, T DOUBLE, E DOUBLE, Zadal TEXT, Kdy DATETIME, Pocitac TEXT, Uzivatel TEXT);
 CREATE TABLE KompletaceSady (KOM_ID INTEGER, KOM_TEXT TEXT);
 CREATE TABLE layers_maniplution (id INTEGER PRIMARY KEY, cas_Odeber DOUBLE, insertText TEXT, naklady_Odeber, weight_Odeber, weight_Ve_Skladu);
@@ -97,7 +104,7 @@ CREATE TABLE machineplnws (fileindex, rpxvar DOUBLE, changedate DATETIME, change
 CREATE TABLE machinerates (fileindex);
 CREATE TABLE machines (rezim, rpnazev DOUBLE, prodejni DOUBLE, maximalni DOUBLE, frekvence DOUBLE, delka DOUBLE, heatpower DOUBLE, ampmin DOUBLE, ampmax DOUBLE, compresstime DOUBLE, shutoff DOUBLE, valueunits DOUBLE, rppopis DOUBLE, cislo DOUBLE, matcode DOUBLE, matname DOUBLE, matdatum DOUBLE, matm DOUBLE, matmatm DOUBLE, ormobj DOUBLE, valunitmulti DOUBLE, kat1 DOUBLE, kat2 DOUBLE, kat3 DOUBLE, kat4 DOUBLE, kat5 DOUBLE, ampave DOUBLE, heatpowerh DOUBLE, starttime DOUBLE, starttem DOUBLE, stoptem DOUBLE, shuttemm DOUBLE, heatcap DOUBLE, techpre1 DOUBLE, techpre2 DOUBLE, techpre3 DOUBLE, techpre4 DOUBLE, techpre5 DOUBLE, techmisto DOUBLE, inactive BOOLEAN, neaktivni BOOLEAN, mzdadelnika DOUBLE, dep9 TEXT, wheres, drahystroj DOUBLE, strojl1 DOUBLE, rezijniost DOUBLE, csvrandom DOUBLE, department TEXT, operace, changedate DATETIME, changecomp TEXT, changeuser TEXT, changeldapuser TEXT, fileindex);
 CREATE TABLE machines_old (recordguid INTEGER);
-CREATE TABLE MANIPULACE (ID INTEGER PRIMARY KEY, HMOTNOST DOUBLE, DELKA DOUBLE, SIRKA DOUBLE, CASDODVOS DOUBLE, CASODVOS DOUBLE, DATEUPDATE DATETIME, PCNAME TEXT, WNAME TEXT, OPRED, Nazev TEXT, Typ INTEGER, Koef_Odmena DOUBLE, Koef_Odmena2 DOUBLE, Odmena, HistoryDatum DATETIME, HistoryPC TEXT, HistoryJmeno TEXT, HistoryProgram TEXT);
+CREATE TABLE MANIPULACE (ID INTEGER PRIMARY KEY, HMOTNOST DOUBLE, DELKA DOUBLE, SIRKA DOUBLE, CASDODVOS DOUBLE, CASODVOS DOUBLE, DATEUPDATE DATETIME, PCNAME TEXT, WNAME TEXT, OPRED, Nazev TEXT, Typ INTEGER, Koef_Odmena DOUBLE, Koef_Odmena2 DOUBLE, Odmena, HistoryDatum DATETIME, HistoryPC TEXT, HistoryJmeno TEXT, HistoryProgram TEXT, idEditace INTEGER);
 CREATE TABLE ManipulaceTyp (ID INTEGER PRIMARY KEY, Nazev TEXT);
 CREATE TABLE mater_zp (id INTEGER PRIMARY KEY, code TEXT, nazev TEXT, registr TEXT, kodzp TEXT, created DATETIME, createdpc TEXT, createdby TEXT, date_change TEXT, updated DATETIME, updatedpc TEXT, updatedby TEXT);
 CREATE TABLE Material (Id INTEGER PRIMARY KEY, IdMat INTEGER, Popis TEXT, Text TEXT, Kod TEXT, Mnozstvi1 DOUBLE, Skladem, Nakladani, Prilada, CenaEx DOUBLE, Typ TEXT, IsDeleted BOOLEAN, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT);
@@ -122,7 +129,7 @@ CREATE TABLE NormyTryskaniOdPov (IdNormyTryskaniOdPov INTEGER PRIMARY KEY, Povrc
 CREATE TABLE NR_Povlaky (id INTEGER PRIMARY KEY, NaturyDataSetData_id INTEGER, Nazev TEXT, TlVrstvyMax DOUBLE, SpotrebaM2 DOUBLE, Pozn TEXT, DatePC DATETIME, NamePC TEXT, UserName TEXT, Logon TEXT);
 CREATE TABLE NuzkyStrihaniProf (id INTEGER PRIMARY KEY, nazev TEXT, typ_naradi, platnost INTEGER, datumVymazu DATETIME, maxDelkaVyrobku DOUBLE, delkaProfilu DOUBLE, delka DOUBLE, vyrizVelikostKusu DOUBLE, suroviny, celkemIter DOUBLE, celeObdelniky DOUBLE, aplikovatNaVsechno BOOLEAN, vyrizRozj DOUBLE, vyrizMaxVel DOUBLE, vyrizMinVel DOUBLE, datumEditace TEXT, nazevPC TEXT, zkratkaUzivatele TEXT);
 CREATE TABLE ObjemoveHmotnosti (Kod TEXT, Poradi INTEGER);
-CREATE TABLE ObrazeckyNoze (idObrazeckyNoze INTEGER PRIMARY KEY, nazev TEXT, sirkaObrazecku DOUBLE, vyskaObrazecku DOUBLE);
+CREATE TABLE ObrazeckyNoze (idObrazeckyNoze INTEGER PRIMARY KEY, nazev DOUBLE, sirkaObrazecku DOUBLE, vyskaObrazecku DOUBLE, insert_dt DATETIME, insert_host TEXT, insert_user TEXT, insert_app_user TEXT, update_dt DATETIME, update_host TEXT, update_user TEXT, update_app_user TEXT);
 CREATE TABLE ObrazeckyNozeHistory (OpCode, TimeStamp DATETIME, SessionId INTEGER, IdUser INTEGER, idObrazeckyNoze INTEGER, nazev TEXT, sirkaObrazecku DOUBLE, vyskaObrazecku DOUBLE, HistoryId INTEGER);
 CREATE TABLE Ohybacka_CasDelka (ID INTEGER, Delka_rady DOUBLE, TA DOUBLE, TA1ks DOUBLE, Lemovani DOUBLE, TB DOUBLE, Datum_zapisu DATETIME, PC_Name TEXT, WindowsUsername TEXT, APPUser TEXT);
 CREATE TABLE Ohybacka_CasDelka_History (ID INTEGER, Delka_rady DOUBLE, TA, TA1ks, Lemovani, TB, Datum_zapisu DATETIME, PC_Name TEXT, WindowsUsername TEXT, APPUser TEXT, HistComment, zusk);
@@ -140,7 +147,7 @@ CREATE TABLE OrkaKoeficientDodatku (KoeficientDodatky_ID INTEGER, KoeficientDoda
 CREATE TABLE OT_Manipulace (idOT_Manipulace INTEGER PRIMARY KEY, Hmotnost DOUBLE, Delka DOUBLE, Cas DOUBLE, MestCreate, TSCreate, UserCreate TEXT, UserLogon TEXT, MestModify, TSModify, UserModify TEXT);
 CREATE TABLE ot_preneseni (id INTEGER PRIMARY KEY, hmotnost DOUBLE, vzdalenost DOUBLE, cas DOUBLE, zmeneno DATETIME, pocitac TEXT, uzivatel TEXT, prihlaseny TEXT);
 CREATE TABLE panel_ohyb_cas_delka (id_panel_ohyb_cas_delka INTEGER PRIMARY KEY, poradi INTEGER, descriptionRU TEXT, minutes_per_meter, coefficient, descriptionCZ TEXT);
-CREATE TABLE PanelOhyb_CasVaha (CasVahaId INTEGER, Caption TEXT, Color TEXT, Caption_EN TEXT);
+CREATE TABLE PanelOhyb_CasVaha (CasVahaId INTEGER PRIMARY KEY, Caption TEXT, Color TEXT, Caption_EN TEXT);
 CREATE TABLE Pk_DenniKlempTlakoveMaterialy (Pk_DKTM_id INTEGER, Pk_DKTM_arch, Fk_Mena_id INTEGER, Fk_Users_id INTEGER, Pk_DKTM_datumVkladu DATETIME, Pk_DKTM_cas DOUBLE, Pk_DKTM_druh, Pk_Mena_nazev3 TEXT);
 CREATE TABLE Pk_Histories (Fk_Histories_id INTEGER, Pk_Histories_datum DATETIME, Pk_Histories_cas DOUBLE, Fk_Pk_DKTM_id INTEGER, Fk_Users_id INTEGER);
 CREATE TABLE Pk_Mena (Pk_Mena_id INTEGER PRIMARY KEY);
@@ -162,7 +169,11 @@ CREATE TABLE proRezII (ID INTEGER PRIMARY KEY, tlDo DOUBLE, hodnotaProrezu DOUBL
 CREATE TABLE proRezII_hist (ID INTEGER, tlDo DOUBLE, hodnotaProrezu DOUBLE, DateAdd DATETIME, PcAdd, UserAdd TEXT, Login TEXT);
 CREATE TABLE prs (preppref, prkhnazev TEXT, prosobu, petsoubeh, popispraci TEXT, prcena3val DOUBLE, prcena4val DOUBLE, prcena5val DOUBLE, prksec, pcategory, pcategory2, pcountry, deleted, prpoz, peridpartner);
 CREATE TABLE QM_TableKonstandy (IdParametru INTEGER, DatumOd DATETIME, Hodnota DOUBLE, Date_time DATETIME, enviorement TEXT, UserName TEXT, LogonUserName TEXT);
+-- frm_Vrtani_ObsluhaSoustruhu zapisuje novou hodnotu typu (IdParametru = id_Typ) do QM_TableKonstandy a čte ji jako t_cas z QM_TableObsluhaSoustruhu.
+CREATE TRIGGER QM_TableKonstandy_ObsluhaSoustruhu AFTER INSERT ON QM_TableKonstandy BEGIN UPDATE QM_TableObsluhaSoustruhu SET t_cas = NEW.Hodnota WHERE id_Typ = NEW.IdParametru; END;
 CREATE TABLE QM_TableObsluhaSoustruhu (id_Typ INTEGER, Nazev_Typu TEXT, t_cas DOUBLE, unit);
+-- Hlavní okno otvírá frm_Vrtani_ObsluhaSoustruhu(15) a formulář čte název z prvního řádku typu: řádek typu 15, bez názvu a hodnoty.
+INSERT INTO QM_TableObsluhaSoustruhu (id_Typ) VALUES (15);
 CREATE TABLE qnuz_vw_NDoplnkoveSl2 (PocetOsob INTEGER, IdCache INTEGER);
 CREATE TABLE qnuz_vw_NUz3mdimo (PocetOsob INTEGER, IdCache INTEGER);
 CREATE TABLE qnuz_vw_NVytizeni2 (PocetOsob INTEGER, IdCache INTEGER);
@@ -172,7 +183,7 @@ CREATE TABLE rvc_praskLak_operace_typ (id INTEGER PRIMARY KEY, nazev TEXT, nazev
 CREATE TABLE RysovaniTA (ID INTEGER PRIMARY KEY, Zpusob TEXT, Cas DOUBLE, Datum DATETIME, PC TEXT, Uzivatel TEXT, Logon TEXT);
 CREATE TABLE RysovaniTB (ID INTEGER PRIMARY KEY, Zpusob TEXT, Cas DOUBLE, Datum DATETIME, PC TEXT, Uzivatel TEXT, Logon TEXT);
 CREATE TABLE s001 (id INTEGER PRIMARY KEY, nazev2 TEXT, vzorec TEXT, uchovavat, vypp_dan, vypp_krok, cell_params);
-CREATE TABLE SAZBY_KOEF (SOFTWARE_DELETE, SAZKOEFNAZPOLEKOD TEXT, IDSAZBYSLOUPECTYP INTEGER);
+CREATE TABLE SAZBY_KOEF (IDSAZBYKOEF INTEGER PRIMARY KEY, SOFTWARE_DELETE, SAZKOEFNAZPOLEKOD TEXT, IDSAZBYSLOUPECTYP INTEGER, IDSAZBYSLOUPEC INTEGER, SAZKOEFHOD1 DOUBLE, SAZKOEFHOD2 DOUBLE, DTPLATDO TEXT, NORSAZMTYP TEXT);
 CREATE TABLE SETTINGS (TIMEDATA, pracovnepole, control, SUBORFILES, SETTINGFILES, KONTROLASTRING, POSITION, SIZE);
 CREATE TABLE ShTyp (ZmvpCastka DOUBLE, ZmenaDatum DATETIME, ZmenaPC TEXT, ZmenaUser TEXT, ZmenaLogin TEXT, ShlID INTEGER, ShlText TEXT);
 CREATE TABLE signature (id INTEGER PRIMARY KEY, email, email_message, email_signpic);
@@ -201,8 +212,10 @@ CREATE TABLE SP_Rysovani (ID_SP_Rysovani INTEGER PRIMARY KEY, Delka DOUBLE, Cas 
 CREATE TABLE SP_Ustaveni (SP_PlochaDo DOUBLE, SP_NaStul DOUBLE, SP_NaRysku DOUBLE, SP_NaDoraz DOUBLE, SP_DatumVytvorit DATETIME, SP_UzivatelVytvorilComputer TEXT, SP_UzivatelVytvorilWindows TEXT, SP_UzivatelVytvorilProgram TEXT, SP_PravidloUstaveniID INTEGER);
 CREATE TABLE spTlMat (id INTEGER PRIMARY KEY, tlDo DOUBLE, koef DOUBLE, datumZ DATETIME, strojZ TEXT, userZ TEXT, loginDbZ TEXT, datumP DATETIME, userP TEXT, strojP TEXT, loginDbP TEXT);
 CREATE TABLE Stehovani (ILocalId INTEGER PRIMARY KEY, Name TEXT, IDEventHistory INTEGER, Height DOUBLE, Vysunuto BOOLEAN, S_LocalId INTEGER, LDatumOrigin DATETIME, IHistory);
-CREATE TABLE STO_RozdeleniMat (ItemID INTEGER, Nazev TEXT, IdSklad TEXT, Zmeneno DATETIME, Pocitac TEXT, Uzivatel TEXT, Prihlaseni TEXT);
-CREATE TABLE STO_Sklady (SkladID INTEGER, Nazev TEXT);
+CREATE TABLE STO_RozdeleniMat (ItemID INTEGER PRIMARY KEY, Nazev TEXT, IdSklad TEXT, Zmeneno DATETIME, Pocitac TEXT, Uzivatel TEXT, Prihlaseni TEXT);
+CREATE TABLE STO_Sklady (SkladID TEXT, Nazev TEXT);
+-- frmRozdeleniMat vybírá sklad SkladID "0" (text, jako IdSklad položek) a pod vybraný sklad ukládá položky; nic jiného sklady nezakládá: sklad 0 bez názvu.
+INSERT INTO STO_Sklady (SkladID) VALUES ('0');
 CREATE TABLE Store (ID_itemStore INTEGER, StoreName TEXT, Deleted);
 CREATE TABLE STRIHANI_PROFILOVYCH_SIREK_MATERIAL (ID INTEGER PRIMARY KEY, TLOUSTKA_DO DOUBLE, KOEFICIENT DOUBLE, DATUM_PLATNOSTI DATETIME, POCITAC TEXT, UZIVATEL TEXT, LOGON TEXT);
 CREATE TABLE stroj (id INTEGER PRIMARY KEY, nazev TEXT, IDTYP INTEGER, allowByParts);
@@ -285,9 +298,12 @@ CREATE TABLE uzivatele (id INTEGER PRIMARY KEY, label, status);
 CREATE TABLE UzivatelRole (id INTEGER PRIMARY KEY, Nazev TEXT);
 CREATE TABLE UzivatelskeNormativy (UzivatelskeNormativyId INTEGER PRIMARY KEY, fk_OsoId_TypOsoby INTEGER, fk_OsoNazev INTEGER, NormativHodnota DOUBLE, Datum_Zaznamu DATETIME, Windows_PC TEXT, Windows_Uzivatel TEXT, Aplikace_Uzivatel TEXT, fk_VzOpeId_TypOperace INTEGER, fk_Id_VO INTEGER);
 CREATE TABLE view_ct_nuzy_sip (n_id INTEGER, n_nazev TEXT);
-CREATE TABLE vlastni_koef (id INTEGER PRIMARY KEY, smazan, platnost BOOLEAN, nazev TEXT, Hodnota DOUBLE, JePrimo BOOLEAN, Vytvoril, Zmenil);
+CREATE TABLE vlastni_koef (id INTEGER PRIMARY KEY, smazan, platnost BOOLEAN, nazev TEXT, Hodnota DOUBLE, JePrimo BOOLEAN, Vytvoril, Zmenil, "Default" BOOLEAN, DefaultMarginCena DOUBLE, isImportExport BOOLEAN, CreatedDate DATETIME, CreatedPC TEXT, CreatedProfile TEXT);
 CREATE TABLE Vlastni_koeficient (id INTEGER PRIMARY KEY, oznaceni TEXT, hodnota DOUBLE, otevrenyM3Box BOOLEAN, volitelny, posledni_prirazeny_material DOUBLE, id_kalkulSkupina INTEGER, time DATETIME, machine TEXT, user TEXT, userProfile TEXT);
-CREATE TABLE VlastniKoefM (ID_itemVlastniKoefM INTEGER, Nazev TEXT, KoefM DOUBLE, "Default" BOOLEAN, DefaultMarginCena DOUBLE, isImportExport BOOLEAN, CreatedDate DATETIME, CreatedPC TEXT, CreatedUser TEXT, CreatedProfile TEXT);
+-- VlastniKoefM: frmVlastniKoefM_Edit píše do VlastniKoefM, seznam frmVlastniKoefM čte a maže vlastni_koef; VlastniKoefM je pohled na vlastni_koef (nový řádek má smazan = 0, uživatel je Vytvoril).
+CREATE VIEW VlastniKoefM AS SELECT id AS ID_itemVlastniKoefM, nazev AS Nazev, Hodnota AS KoefM, "Default", DefaultMarginCena, isImportExport, CreatedDate, CreatedPC, Vytvoril AS CreatedUser, CreatedProfile FROM vlastni_koef;
+CREATE TRIGGER VlastniKoefM_insert INSTEAD OF INSERT ON VlastniKoefM BEGIN INSERT INTO vlastni_koef (id, smazan, nazev, Hodnota, "Default", DefaultMarginCena, isImportExport, CreatedDate, CreatedPC, Vytvoril, CreatedProfile) VALUES (NEW.ID_itemVlastniKoefM, 0, NEW.Nazev, NEW.KoefM, NEW."Default", NEW.DefaultMarginCena, NEW.isImportExport, NEW.CreatedDate, NEW.CreatedPC, NEW.CreatedUser, NEW.CreatedProfile); END;
+CREATE TRIGGER VlastniKoefM_update INSTEAD OF UPDATE ON VlastniKoefM BEGIN UPDATE vlastni_koef SET id = NEW.ID_itemVlastniKoefM, nazev = NEW.Nazev, Hodnota = NEW.KoefM, "Default" = NEW."Default", DefaultMarginCena = NEW.DefaultMarginCena, isImportExport = NEW.isImportExport, CreatedDate = NEW.CreatedDate, CreatedPC = NEW.CreatedPC, Vytvoril = NEW.CreatedUser, CreatedProfile = NEW.CreatedProfile WHERE id = OLD.ID_itemVlastniKoefM; END;
 CREATE TABLE VlastniKoefM_List (ID_itemVlastniKoefM INTEGER, ID_itemStore INTEGER);
 CREATE TABLE VlastniM (ID INTEGER PRIMARY KEY, Polozka TEXT, parent, Mzda DOUBLE, AktualniMnozstvi DOUBLE, MaterialZaMj DOUBLE, Jednotka TEXT, Poznamka TEXT, TiK DATETIME, NMasina TEXT, UzivJmeno TEXT, UzivJmenoPlne TEXT);
 CREATE TABLE VlastniMJ (ID INTEGER PRIMARY KEY, Nazev TEXT);
