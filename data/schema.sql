@@ -61,10 +61,16 @@ CREATE TABLE Historie (ID INTEGER PRIMARY KEY, iTable);
 CREATE TABLE history_kalk_koeficienty (id INTEGER PRIMARY KEY, id_typ INTEGER, poradi INTEGER, flag_utajit, name TEXT, show_name TEXT, id_hrana INTEGER, hranaRohu, vyplnKoef DOUBLE, vyplnKoefSS DOUBLE, vyplnPevnost, predpetiMin DOUBLE, predpetiMax DOUBLE, koef_gt_1_2 DOUBLE, koef_lt_1_2 DOUBLE, hraniceSS, hraniceMeziRamy);
 CREATE TABLE HistoryRychlost (DateTime_Remove DATETIME, MachineName_Remove TEXT, UserName_Remove TEXT, LogonName_Remove TEXT, VychoziRychlost DOUBLE, DateTime_Change DATETIME, MachineName_Change TEXT, UserName_Change TEXT, LogonName_Change TEXT, KeyRec, NazevRychlost DOUBLE, DateTime DATETIME, MachineName TEXT, UserName TEXT, LogonName TEXT);
 CREATE TABLE Hm_List (Id_Hm_List INTEGER PRIMARY KEY, wK_Hm_Min_Mnozstvi_m2 DOUBLE, wK_Hm_Min_Delka_m DOUBLE, wK_Hm_Min_Mnozstvi_m3 DOUBLE, wK_Hm_Min_Delka_m3 DOUBLE, min_thickness);
-CREATE TABLE Horaky (IdH INTEGER PRIMARY KEY, nazev INTEGER, sazbaDPH DOUBLE, DatumUpravy DATETIME, PC TEXT, Uzivatel TEXT, Pouzil TEXT, Aktivni INTEGER AS (1));
+CREATE TABLE Horaky (IdH INTEGER PRIMARY KEY, nazev INTEGER, sazbaDPH DOUBLE, DatumUpravy DATETIME, PC TEXT, Uzivatel TEXT, Pouzil TEXT, Aktivni INTEGER AS (1), Pocet INTEGER AS (nazev), Id INTEGER AS (IdH));
+-- frmHorakyEdit čte horaky (Pocet, Id) a píše do jidelnicekcenytridy (Id, Pocet, Koeficient …); seznam frmHoraky čte Horaky (IdH, nazev, sazbaDPH).
+CREATE VIEW jidelnicekcenytridy AS SELECT IdH AS Id, nazev AS Pocet, sazbaDPH AS Koeficient, DatumUpravy, PC, Uzivatel, Pouzil FROM Horaky;
+CREATE TRIGGER jidelnicekcenytridy_insert INSTEAD OF INSERT ON jidelnicekcenytridy BEGIN INSERT INTO Horaky (IdH, nazev, sazbaDPH, DatumUpravy, PC, Uzivatel, Pouzil) VALUES (NEW.Id, NEW.Pocet, NEW.Koeficient, NEW.DatumUpravy, NEW.PC, NEW.Uzivatel, NEW.Pouzil); END;
+CREATE TRIGGER jidelnicekcenytridy_update INSTEAD OF UPDATE ON jidelnicekcenytridy BEGIN UPDATE Horaky SET nazev = NEW.Pocet, sazbaDPH = NEW.Koeficient, DatumUpravy = NEW.DatumUpravy, PC = NEW.PC, Uzivatel = NEW.Uzivatel, Pouzil = NEW.Pouzil WHERE IdH = OLD.Id; END;
 CREATE TABLE hs_amtrz (id INTEGER PRIMARY KEY, cislo, stav, datum_tiskni DATETIME);
 CREATE TABLE hs_pohyby (mnozstvi DOUBLE, typ_pohybu, id_hsamtrz INTEGER);
 CREATE TABLE hustota (ID INTEGER, datum DATETIME, Material TEXT, Hustota DOUBLE, ComputerName TEXT, UserName TEXT, LogonName TEXT);
+-- Seznam frmHustota čte TableHustota (Id, Hust, Hodn); editor frmHustotaEdit píše do hustota.
+CREATE VIEW TableHustota AS SELECT ID AS Id, Material AS Hust, Hustota AS Hodn FROM hustota;
 CREATE TABLE HW_UziM_Moduly (NAZEV TEXT, iJAZYK_ENG, TOOLTIP);
 CREATE TABLE i_User (id_log INTEGER);
 CREATE TABLE indexable_insert_solid_material (id INTEGER PRIMARY KEY);
@@ -80,6 +86,11 @@ CREATE TABLE KalkColors (UsePodbarveni BOOLEAN, BallsPri TEXT, BallsDole TEXT, B
 CREATE TABLE KalkulaceVykony (Id INTEGER PRIMARY KEY, KvPomId TEXT, IsDeleted BOOLEAN, Vykon TEXT, Cena DOUBLE, CenaMenazaKus DOUBLE, Cim TEXT, CenovaNormatore DOUBLE, Reziew DOUBLE, Reziew2 DOUBLE, Prices DOUBLE, Datum DATETIME, Sazba BOOLEAN, TypJednotky TEXT, Typ TEXT, Zmeraa_Od_Materialu_Id_Mat TEXT, Kod_Mat TEXT, KL_OS_Id TEXT, CisloHlavyAgregatu TEXT, Text_Id_Mat TEXT, Zmeraa_Po_Materialu_Kusy_Mat, MistaKapacita TEXT, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT, LastChange DATETIME, LastMachine TEXT, LastPc TEXT, LastUser TEXT);
 CREATE TABLE karusel (id INTEGER PRIMARY KEY, RozStredni DOUBLE, rr DOUBLE, prr DOUBLE, insert_dt DATETIME, insert_host TEXT, insert_user TEXT, insert_app_user TEXT, update_dt DATETIME, update_host TEXT, update_user TEXT, update_app_user TEXT);
 CREATE TABLE klemp_daily_delka (id INTEGER PRIMARY KEY, charakteristika DOUBLE, delka DOUBLE, datum DATETIME, pocitac TEXT, uzivatel TEXT, logon TEXT, storno BOOLEAN DEFAULT 0, pAddInfo TEXT);
+-- Editor frmKlempDilyDelkaEdit píše do KlempDilyDelka (tloustkaDo, prorez) a její historie; seznam frmKlempDilyDelka čte klemp_daily_delka.
+-- Nový řádek skládá GetQueryForSaveAddRecord ze sloupců v pořadí pohledu (parametry tloustkaDo, prorez, datum, pocitac, uzivatel, logon), id je proto až za nimi.
+CREATE VIEW KlempDilyDelka AS SELECT charakteristika AS tloustkaDo, delka AS prorez, datum, pocitac, uzivatel, logon, id, storno, pAddInfo FROM klemp_daily_delka;
+CREATE TRIGGER KlempDilyDelka_insert INSTEAD OF INSERT ON KlempDilyDelka BEGIN INSERT INTO klemp_daily_delka (charakteristika, delka, datum, pocitac, uzivatel, logon, storno, pAddInfo) VALUES (NEW.tloustkaDo, NEW.prorez, NEW.datum, NEW.pocitac, NEW.uzivatel, NEW.logon, ifnull(NEW.storno, 0), NEW.pAddInfo); END;
+CREATE TRIGGER KlempDilyDelka_update INSTEAD OF UPDATE ON KlempDilyDelka BEGIN UPDATE klemp_daily_delka SET charakteristika = NEW.tloustkaDo, delka = NEW.prorez, datum = NEW.datum, pocitac = NEW.pocitac, uzivatel = NEW.uzivatel, logon = NEW.logon, storno = NEW.storno, pAddInfo = NEW.pAddInfo WHERE id = OLD.id; END;
 CREATE TABLE KlempDilyKoeficienty (Id INTEGER PRIMARY KEY, Nazev TEXT, TypKlempId INTEGER, UnitId INTEGER, Def INTEGER, MinDelka DOUBLE, MinDelkaOrder DOUBLE, Koeficient DOUBLE, CiselnaRada, Ins_Date DATETIME, Ins_Pc TEXT, Ins_User TEXT, Ins_App TEXT, Upd_Date DATETIME, Upd_Pc TEXT, Upd_User TEXT, Upd_App TEXT);
 CREATE TABLE KlempMatTlum (ID INTEGER PRIMARY KEY, TloustDo DOUBLE, Prorez DOUBLE, Zadal TEXT, Kdy DATETIME, Pocitac TEXT, Uzivatel TEXT);
 CREATE TABLE KOEF (ID INTEGER PRIMARY KEY, Nazev TEXT, Activ, BatchCodeSUJCHR, BatchCodeJCHR, Stav, DateCreate DATETIME, LoginNameCreate TEXT, DateModify DATETIME, LoginNameModify TEXT, ID_DA INTEGER, Storno BOOLEAN, ID_TYP_KOEF INTEGER);
@@ -111,6 +122,9 @@ CREATE TABLE Moreni (id_Moreni INTEGER PRIMARY KEY, id_Typy INTEGER, LogStorno B
 CREATE TABLE msEditace (id INTEGER PRIMARY KEY, Transakce);
 CREATE TABLE NastaveniModul (AktualizovatJMEprezBcUzivatel BOOLEAN, OtevritPriOtevreni BOOLEAN, LoginJenUzPrednastavenych BOOLEAN, ZobrazitJenVlastniKalkulace BOOLEAN);
 CREATE TABLE NatreryKoef (id INTEGER PRIMARY KEY, Koeficient TEXT, IdTyp INTEGER, Vychozi INTEGER, KoefDle DOUBLE, DatumVyrobyFormatovat DOUBLE, TeplotaDestiliceFormatovat DOUBLE, IdRole INTEGER, Odecitani DOUBLE, EditovatKoeficient DOUBLE, EditDatum DATETIME, EditPocitac TEXT, EditProfil TEXT, EditUzivatel TEXT);
+-- Seznam frmNormativyPomocne čte a odstraňuje NormativPomocny (ID_TypNormativu); editor frmNormativyPomocneEdit píše do NormativyPomocne (id_Z).
+CREATE VIEW NormativPomocny AS SELECT id AS ID, id_Z AS ID_TypNormativu, Nazev, Decimalniho, Pozn, Jednotka, Hodn, Cena FROM NormativyPomocne;
+CREATE TRIGGER NormativPomocny_delete INSTEAD OF DELETE ON NormativPomocny BEGIN DELETE FROM NormativyPomocne WHERE id = OLD.ID; END;
 CREATE TABLE NormativPomocnyCisel (ID INTEGER PRIMARY KEY, Nazev TEXT);
 CREATE TABLE Normativy (fk_Id_VO INTEGER, Nazev TEXT, Nazev_kz TEXT, Nazev_op TEXT, Nazev_vo TEXT, colId INTEGER, colId_, colId_Os, fk_Typ INTEGER, vz_spoj_kz);
 CREATE TABLE normativy_paleni (ID INTEGER PRIMARY KEY, n_zpusob_paleni, o_m_min DOUBLE, o_kg, cas_min DOUBLE, cas_propv DOUBLE, cas_o_m_min DOUBLE, cas_o_kg DOUBLE, id_zpusob INTEGER);
@@ -324,6 +338,8 @@ CREATE TABLE hustota_history (ID INTEGER, datum DATETIME, Material TEXT, Hustota
 CREATE TABLE KalkulaceVykony_history (Id INTEGER, KvPomId TEXT, IsDeleted BOOLEAN, Vykon TEXT, Cena DOUBLE, CenaMenazaKus DOUBLE, Cim TEXT, CenovaNormatore DOUBLE, Reziew DOUBLE, Reziew2 DOUBLE, Prices DOUBLE, Datum DATETIME, Sazba BOOLEAN, TypJednotky TEXT, Typ TEXT, Zmeraa_Od_Materialu_Id_Mat TEXT, Kod_Mat TEXT, KL_OS_Id TEXT, CisloHlavyAgregatu TEXT, Text_Id_Mat TEXT, Zmeraa_Po_Materialu_Kusy_Mat, MistaKapacita TEXT, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT, LastChange DATETIME, LastMachine TEXT, LastPc TEXT, LastUser TEXT);
 CREATE TABLE karusel_history (id INTEGER, RozStredni DOUBLE, rr DOUBLE, prr DOUBLE, insert_dt DATETIME, insert_host TEXT, insert_user TEXT, insert_app_user TEXT, update_dt DATETIME, update_host TEXT, update_user TEXT, update_app_user TEXT);
 CREATE TABLE klemp_daily_delka_history (id INTEGER, charakteristika DOUBLE, delka DOUBLE, datum DATETIME, pocitac TEXT, uzivatel TEXT, logon TEXT, storno BOOLEAN, pAddInfo TEXT);
+CREATE VIEW KlempDilyDelka_history AS SELECT charakteristika AS tloustkaDo, delka AS prorez, datum, pocitac, uzivatel, logon, id, storno, pAddInfo FROM klemp_daily_delka_history;
+CREATE TRIGGER KlempDilyDelka_history_insert INSTEAD OF INSERT ON KlempDilyDelka_history BEGIN INSERT INTO klemp_daily_delka_history (id, charakteristika, delka, datum, pocitac, uzivatel, logon, storno, pAddInfo) VALUES (NEW.id, NEW.tloustkaDo, NEW.prorez, NEW.datum, NEW.pocitac, NEW.uzivatel, NEW.logon, NEW.storno, NEW.pAddInfo); END;
 CREATE TABLE KlempDilyKoeficienty_history (Id INTEGER, Nazev TEXT, TypKlempId INTEGER, UnitId INTEGER, Def INTEGER, MinDelka DOUBLE, MinDelkaOrder DOUBLE, Koeficient DOUBLE, CiselnaRada, Ins_Date DATETIME, Ins_Pc TEXT, Ins_User TEXT, Ins_App TEXT, Upd_Date DATETIME, Upd_Pc TEXT, Upd_User TEXT, Upd_App TEXT);
 CREATE TABLE KlempMatTlum_history (ID INTEGER, TloustDo DOUBLE, Prorez DOUBLE, Zadal TEXT, Kdy DATETIME, Pocitac TEXT, Uzivatel TEXT);
 CREATE TABLE KoefSvar2_history (ID INTEGER, D DOUBLE, S DOUBLE, B DOUBLE, T DOUBLE, E DOUBLE, Zadal TEXT, Kdy DATETIME, Pocitac TEXT, Uzivatel TEXT);

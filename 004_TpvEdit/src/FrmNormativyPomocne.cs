@@ -137,7 +137,7 @@ public class frmNormativyPomocne : frmBaseEdit
 			this.ID_NormativPomocny.Name = "ID_NormativPomocny";
 			this.ID_NormativPomocny.ReadOnly = true;
 			this.ID_NormativPomocny.Visible = false;
-			this.ID_TypNormativu.DataPropertyName = "id_Z";
+			this.ID_TypNormativu.DataPropertyName = "ID_TypNormativu";
 			this.ID_TypNormativu.HeaderText = "ID_TypNormativu";
 			this.ID_TypNormativu.Name = "ID_TypNormativu";
 			this.ID_TypNormativu.ReadOnly = true;
@@ -343,7 +343,7 @@ public class frmNormativyPomocne : frmBaseEdit
 				return;
 
 			AdoSQLite nest = new AdoSQLite();
-			nest.SetQuery = "SELECT ID, id_Z, Nazev, Decimalniho, Pozn, Jednotka, Hodn, Cena FROM NormativyPomocne WHERE (id_Z=@ID)";
+			nest.SetQuery = "SELECT ID, ID_TypNormativu, Nazev, Decimalniho, Pozn, Jednotka, Hodn, Cena FROM NormativPomocny WHERE (ID_TypNormativu=@ID)";
             // With no type selected, SelectedValue is null and the parameter matches no rows.
             nest.AddParameter("@ID", cboTyp.SelectedValue);
 			this.cgrid_normativy.DataSource = (nest.ReturnDataTable());
@@ -392,7 +392,7 @@ public class frmNormativyPomocne : frmBaseEdit
             try {
                 // The grid is reloaded and the log is written only after the removal call returns.
                 // An exception skips both and goes to the error log.
-                fce.StornoDbItem("NormativyPomocne", iid, true);
+                fce.StornoDbItem("NormativPomocny", iid, true);
                 NactiGrid();
                 new log(Text, -1, 7, iid).UlozitLog();
                 MessageBox.Show(Translate.LngM("Číselníkový typ normativu byl odstraněn", "Normatives were deactivated"), MyAppGlobals.caption, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -469,10 +469,10 @@ public class frmNormativyPomocne : frmBaseEdit
                     NacistTypyNormativu();
                     cboTyp.Text = fnrpom.cboTyp.Text;
 
-                    // The new row is selected by the last ID in NormativyPomocne, so this must run
+                    // The new row is selected by the last ID in NormativPomocny, so this must run
                     // after the grid is reloaded.
                     NactiGrid();
-                    fce.SelectRowByLastId(cgrid_normativy, "NormativyPomocne");
+                    fce.SelectRowByLastId(cgrid_normativy, "NormativPomocny");
                 }
 
 

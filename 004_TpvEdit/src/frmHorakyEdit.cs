@@ -249,7 +249,7 @@ namespace TpvEdit
 
             //Provedeme kontrolu, jestli se už počet náhodou nevyskytuje v šabloně
             var ado = new AdoSQLite();
-            ado.SetQuery = "SELECT count(*) FROM horaky WHERE nazev = @pocet and Aktivni = TRUE and IdH <> @id";
+            ado.SetQuery = "SELECT count(*) FROM horaky WHERE Pocet = @pocet and Aktivni = TRUE and Id <> @id";
             ado.AddParameter("pocet", udpPocet.Value.ToString());
             ado.AddParameter("id", _Id); //bude -1 při vkládání, tu se žádný konkrétní Id neignoruje
             // Only active rows count. An inactive entry with the same count does not block saving.
@@ -273,7 +273,7 @@ namespace TpvEdit
                 //Vkládání
                 try
                 {
-                    ado.SetQuery = "INSERT INTO Horaky VALUES (@horakId,@pocet,@koeficient,@datumUpravy,@pc,@uzivatel,@admin)";
+                    ado.SetQuery = "INSERT INTO jidelnicekcenytridy VALUES (@horakId,@pocet,@koeficient,@datumUpravy,@pc,@uzivatel,@admin)";
                     ado.AddParameter("horakId", _Id);
                     ado.AddParameter("pocet", udpPocet.Value.ToString());
                     ado.AddParameterAsDouble("koeficient", txtKoeficient.Text);
@@ -312,7 +312,7 @@ namespace TpvEdit
                     ado.ExcecuteCommandTransaction();
 
                     //Nyní update
-                    ado.SetQuery = "UPDATE Horaky SET sazbaDPH=@koeficient,DatumUpravy=@datumUpravy,PC=@pc,Uzivatel=@uzivatel,Pouzil=@admin WHERE IdH = @horakId";
+                    ado.SetQuery = "UPDATE jidelnicekcenytridy SET Koeficient=@koeficient,DatumUpravy=@datumUpravy,PC=@pc,Uzivatel=@uzivatel,Pouzil=@admin WHERE Id = @horakId";
                     ado.AddParameter("horakId", _Id);
                     ado.AddParameter("pocet", udpPocet.Value.ToString());
                     ado.AddParameterAsDouble("koeficient", txtKoeficient.Text);

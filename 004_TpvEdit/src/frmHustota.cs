@@ -111,7 +111,7 @@ namespace TpvEdit
             // ColumnHust
             // 
             this.ColumnHust.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.ColumnHust.DataPropertyName = "Material";
+            this.ColumnHust.DataPropertyName = "Hust";
             this.ColumnHust.FillWeight = 150F;
             this.ColumnHust.HeaderText = "Textbook_124";
             this.ColumnHust.Name = "Hust";
@@ -119,7 +119,7 @@ namespace TpvEdit
             // 
             // ColumnHodn
             // 
-            this.ColumnHodn.DataPropertyName = "Hustota";
+            this.ColumnHodn.DataPropertyName = "Hodn";
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle3.Format = "N2";
             this.ColumnHodn.DefaultCellStyle = dataGridViewCellStyle3;
@@ -257,8 +257,8 @@ namespace TpvEdit
 
         private void FormOpen(object sender, EventArgs e)
         {
-            this.query = "SELECT * FROM hustota";
-            this.queryForHistory = "SELECT Id, Material AS [[textbook:61]], Hustota AS [[textbook:433]] FROM hustota ";
+            this.query = "SELECT * FROM TableHustota";
+            this.queryForHistory = "SELECT Id, Hust AS [[textbook:61]], Hodn AS [[textbook:433]] FROM TableHustota ";
             this.queryForInfo = "select [Obsah] from [TableInfo] where [Section]='Hustota'";
             // The context menu items are routed to the same handlers as the buttons, so they pass
             // through the same edition check.

@@ -204,7 +204,7 @@ namespace TpvEdit
         {
           try
           {
-            db.SetQuery = fce.GetQueryForSaveAddRecord("klemp_daily_delka");
+            db.SetQuery = fce.GetQueryForSaveAddRecord("KlempDilyDelka");
             db.AddParameterAsDouble("p1", txtTloustkaDo.Text);
             db.AddParameterAsDouble("p53", txtProrez.Text);
             db.AddParameter("p56", DateTime.Now);
@@ -226,14 +226,14 @@ namespace TpvEdit
         {
           try
           {
-            db.SetQuery = fce.GetQueryForSaveHistory("klemp_daily_delka");
+            db.SetQuery = fce.GetQueryForSaveHistory("KlempDilyDelka");
 
             //nejprve ulozi historii
             db.AddParameter("p63", id);
             db.ExcecuteCommandTransaction();
 
             //potom updatne aktualni zaznam
-            db.SetQuery = "UPDATE klemp_daily_delka SET charakteristika = @p52, delka = @p53 WHERE id = @p63;";
+            db.SetQuery = "UPDATE KlempDilyDelka SET tloustkaDo = @p52, prorez = @p53 WHERE id = @p63;";
             db.AddParameter("p63", id);           
             db.AddParameterAsDouble("p52", txtTloustkaDo.Text);
             db.AddParameterAsDouble("p53", txtProrez.Text);

@@ -59,14 +59,15 @@ namespace TpvEdit
 		private void frmUzivatel_Load(object sender, EventArgs e)
 		{
 			AdoSQLite ado = new AdoSQLite();
-			// The type combo is bound to the second table of the result. The first table holds the
-			// edited row and is only read when _id is not -1.
-			ado.SetQuery="SELECT * FROM NormativyPomocne LEFT JOIN NormativyPomocneTyp ON NormativyPomocneTyp.id=NormativyPomocne.id_Typ WHERE NormativyPomocne.id = ? AND id_Z = ?; SELECT * FROM NormativyPomocneTyp";
+			// The type combo is bound to the list's types (NormativPomocnyCisel, whose ID is id_Z), read
+			// by a second query. The first table holds the edited row and is only read when _id is not -1.
+			ado.SetQuery="SELECT * FROM NormativyPomocne LEFT JOIN NormativyPomocneTyp ON NormativyPomocneTyp.id=NormativyPomocne.id_Typ WHERE NormativyPomocne.id = ? AND id_Z = ?";
 			ado.AddParameter("@id",_id);
 			ado.AddParameter("@id_Z",_id_Z);
 			System.Data.DataSet ds = ado.ReturnDataSet();
 			System.Data.DataTable tabMain = ds.Tables[0];
-			System.Data.DataTable tabCombo = ds.Tables[1];
+			ado.SetQuery="SELECT ID, Nazev FROM NormativPomocnyCisel ORDER BY Nazev";
+			System.Data.DataTable tabCombo = ado.ReturnDataTable();
 			this.cboTyp.DataSource = tabCombo;
 			// Column 1 of the type table is shown and column 0 is the value, so SelectedValue is
 			// compared against the type id.

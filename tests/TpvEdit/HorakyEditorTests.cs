@@ -7,7 +7,7 @@ namespace tpv.Tests
 {
     /// <summary>
     /// Horáky: seznam frmHoraky (IdH, nazev = počet, sazbaDPH = koeficient) a editor frmHorakyEdit, který
-    /// do téže tabulky vkládá řádek s id -1 (číslo mu dá spoušť schématu). Odstranění zastaví daný příkaz
+    /// do téže tabulky (přes pohled jidelnicekcenytridy) vkládá řádek s id -1 (číslo mu dá spoušť schématu). Odstranění zastaví daný příkaz
     /// EXEC [spVerifyORemove], který SQLite neumí.
     /// </summary>
     [Collection("TpvEdit databaze")]

@@ -6,7 +6,7 @@ using Xunit;
 namespace tpv.Tests
 {
     /// <summary>
-    /// Hustoty: seznam frmHustota a jeho editor frmHustotaEdit (tabulka hustota). Obsluhy seznamu
+    /// Hustoty: seznam frmHustota (čte pohled TableHustota) a jeho editor frmHustotaEdit (tabulka hustota). Obsluhy seznamu
     /// stojí za licenční bránou, test proto dělá to, co by udělaly: otevře editor s hodnotami řádku.
     /// </summary>
     [Collection("TpvEdit databaze")]

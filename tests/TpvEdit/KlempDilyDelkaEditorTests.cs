@@ -6,8 +6,8 @@ using Xunit;
 namespace tpv.Tests
 {
     /// <summary>
-    /// Délky klempířských dílů: seznam frmKlempDilyDelka a editor frmKlempDilyDelkaEdit (tabulka
-    /// klemp_daily_delka; nový řádek skládá GetQueryForSaveAddRecord, odstranění je storno).
+    /// Délky klempířských dílů: seznam frmKlempDilyDelka (tabulka klemp_daily_delka) a editor
+    /// frmKlempDilyDelkaEdit (pohled KlempDilyDelka; nový řádek skládá GetQueryForSaveAddRecord, odstranění je storno).
     /// </summary>
     [Collection("TpvEdit databaze")]
     public class KlempDilyDelkaEditorTests

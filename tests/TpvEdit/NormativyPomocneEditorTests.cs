@@ -6,8 +6,8 @@ using Xunit;
 namespace tpv.Tests
 {
     /// <summary>
-    /// Pomocné normativy: seznam frmNormativyPomocne (typ z NormativPomocnyCisel) a editor
-    /// frmNormativyPomocneEdit (tabulka NormativyPomocne); editor se otevře svým krokem Load.
+    /// Pomocné normativy: seznam frmNormativyPomocne (typ z NormativPomocnyCisel, řádky z pohledu
+    /// NormativPomocny) a editor frmNormativyPomocneEdit (tabulka NormativyPomocne); editor se otevře svým krokem Load.
     /// </summary>
     [Collection("TpvEdit databaze")]
     public class NormativyPomocneEditorTests
@@ -44,6 +44,9 @@ namespace tpv.Tests
             Assert.NotEqual(string.Empty, TpvEditDb.Pole<ErrorProvider>(chybny, "errProvider").GetError(TpvEditDb.Pole<MyTextBox>(chybny, "txtSirka")));
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(2, grid.Rows.Count);
+            // btnKopirovat pak vybere nový řádek podle posledního ID pohledu NormativPomocny
+            ValueHelpers.SelectRowByLastId(grid, "NormativPomocny");
+            Assert.Equal("Pomocný B", TpvEditDb.Bunka(seznam, "cgrid_normativy", "Nazev", grid.CurrentCell.RowIndex));
             System.Data.DataRow b = TpvEditDb.Tabulka("SELECT * FROM NormativyPomocne WHERE Nazev = 'Pomocný B'").Rows[0];
             Assert.Equal(20.0, System.Convert.ToDouble(b["Sirka"]));
             Assert.Equal(4.0, System.Convert.ToDouble(b["Hmotnost"]));
@@ -59,7 +62,7 @@ namespace tpv.Tests
             Assert.Equal("Pomocný A", TpvEditDb.Tabulka("SELECT Nazev FROM NormativyPomocne_history WHERE id = " + id).Rows[0][0]);
 
             // odstranění (btnOdstranit za bránou): tabulka nemá příznak storna, řádek se odstraní
-            ValueHelpers.StornoDbItem("NormativyPomocne", id, true);
+            ValueHelpers.StornoDbItem("NormativPomocny", id, true);
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal(0, TpvEditDb.Tabulka("SELECT id FROM NormativyPomocne WHERE id = " + id).Rows.Count);

@@ -241,6 +241,12 @@ namespace tpv
                     ado.SetQuery = "SELECT max(rowid) FROM [" + tabulka.Replace("]", string.Empty) + "]";
                     id = ado.ReturnIntOneValue();
                 }
+                // Pohled (view) rowid nemá: poslední id je nejvyšší hodnota jeho sloupce id.
+                if (id == -1 && HasColumn(TableInfo(ado, tabulka), "id"))
+                {
+                    ado.SetQuery = "SELECT max([id]) FROM [" + tabulka.Replace("]", string.Empty) + "]";
+                    id = ado.ReturnIntOneValue();
+                }
                 if (id == -1) return;
                 hledane = id;
                 foreach (DataGridViewColumn c in grid.Columns)
