@@ -14,8 +14,8 @@ namespace TpvEdit
 		private void frmBrouseniSvEdit_Load(object sender, EventArgs e)
 		{
 			AdoSQLite ado = new AdoSQLite();
-			// The query selects from one table only, yet the code below reads Tables[0] and
-			// Tables[1]; both combo boxes take column 0 of their table as text.
+			// The width combo lists column 0 of TB_tri; the elevation combo lists the elevations the
+			// table already holds (a second query). Both take column 0 of their table as text.
 			ado.SetQuery = "select TB_tri_ID, symbol from TB_tri ";
 			DataSet ds = ado.ReturnDataSet();
 			DataTable dt = ds.Tables[0];
@@ -27,7 +27,8 @@ namespace TpvEdit
 			if(cbSirka.Items.Count > 0)
 				cbSirka.SelectedIndex = 0;
 			
-			DataTable dt1 = ds.Tables[1];
+			ado.SetQuery = "SELECT DISTINCT Prevyseni_BrouseniSV FROM Brouseni_brousek_sv ORDER BY Prevyseni_BrouseniSV";
+			DataTable dt1 = ado.ReturnDataTable();
 			for(int i = 0; i < dt1.Rows.Count; i++)
 				cbPrevy.Items.Add(dt1.Rows[i][0].ToString());
 			
