@@ -239,6 +239,8 @@ CREATE TABLE tb_vyplne (hodnota DOUBLE, guid INTEGER);
 CREATE TABLE tbSroubyAJistynyNastaveni (Nazev TEXT, RowID INTEGER, argNazev TEXT);
 CREATE TABLE tDenZeleza (ID INTEGER PRIMARY KEY, prHmot);
 CREATE TABLE tdTypObrabenehoMat (id INTEGER PRIMARY KEY, Validity BOOLEAN, Name TEXT, id_Typ INTEGER, pk_LumpSum, TypeOfCalculation, PriceForKg, TechnologyInMinutes, RealWeightAndNumberOfSamples, TechnologiesMeliGap);
+-- Seznam frmDratorez spojuje tdTypObrabenehoMat s tdVypocetKoeficientu přes id a frmDratorez_Edit upravuje řádek koeficientů; nový drát (frmNovyStrojTrObr) píše jen první, jeho řádek koeficientů založí tato spoušť.
+CREATE TRIGGER tdTypObrabenehoMat_koeficienty AFTER INSERT ON tdTypObrabenehoMat BEGIN INSERT INTO tdVypocetKoeficientu (id, tdTypObrabenehoMat, Validity) VALUES (NEW.id, NEW.id, NEW.Validity); END;
 CREATE TABLE tdVypocetKoeficientu (id INTEGER PRIMARY KEY, tdTypObrabenehoMat, Validity BOOLEAN, Description TEXT, diameter, stcDF1, stcDF2, calcKoef DOUBLE);
 CREATE TABLE TeritorialnimCelky (Id INTEGER PRIMARY KEY, TeritorialnimCelkyName TEXT);
 CREATE TABLE tid_PraskLaky_Koeficienty (ID INTEGER PRIMARY KEY, CO, ID_Typ INTEGER, Deleted, Barva TEXT, K0M, K0P, KJM, KJP, KNM, KNP, LPM, LPP);

@@ -190,7 +190,7 @@ namespace TpvEdit
                 int num = 0;
                 DataSet ds = oAdoSqlite.ReturnDataSet();
                 for (int i = 0; i < ds.Tables.Count; i++)
-                    num += ds.Tables[i].Rows.Count;
+                    num += fce.IsInteger2(ds.Tables[i].Rows[0]["rc"], 0);
                 if (num > 0) //Dratorez se pouzil
                 {
                     MessageBox.Show(Translate.LngM("477055", "This data was already used in calculation. Please, firstly delete calculation, where this dratorez was used."),
