@@ -27,8 +27,12 @@ CREATE TABLE CD_Planu (Id INTEGER PRIMARY KEY, Id_Mat INTEGER, IsDeleted BOOLEAN
 CREATE TABLE CasyNormativyRezani (id_Norm_rezani INTEGER PRIMARY KEY, tlDo_rezu DOUBLE, Cas_na_mm DOUBLE, akt_datum DATETIME, aktWks TEXT, aktusr TEXT, aktprog TEXT);
 CREATE TABLE changepriorita (ID INTEGER PRIMARY KEY, Cesta TEXT, Priorita TEXT, "Query" TEXT, Zaznamy TEXT, SouborOut TEXT, Aktiv INTEGER, Deleted INTEGER, DatumKdy DATETIME, PcJmeno TEXT, PcUzivatel TEXT, Uzivatel TEXT);
 CREATE TABLE ciselnik_lok_typ (lkt_id INTEGER, lkt_name TEXT, type_id INTEGER);
+-- frmDratorezNorm při otevření vybere první typ lokací (SelectedIndex = 0); nic v programu typy nezakládá: jeden neutrální typ.
+INSERT INTO ciselnik_lok_typ (lkt_id, lkt_name, type_id) VALUES (1, 'Drátování', 1);
 CREATE TABLE ciselnik_merne_jednotky (mj_nazev TEXT, mj_id_j);
 CREATE TABLE ciselnik_var_nv (var_id INTEGER, var_name TEXT, type_id INTEGER);
+-- frmDratorezNorm: varianta 0 = bez omezení na variantu (kód ji porovnává s "0").
+INSERT INTO ciselnik_var_nv (var_id, var_name, type_id) VALUES (0, 'Vše', 1);
 CREATE TABLE Ciselniky (Id INTEGER PRIMARY KEY, Typ TEXT, Data TEXT, IsDeleted BOOLEAN, Popis TEXT, TypJednotky, Zmeraa, Kod TEXT, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT);
 CREATE TABLE Ciselniky_PC_Jmena (Id INTEGER PRIMARY KEY, Akce, IsDeleted BOOLEAN);
 CREATE TABLE CisloMFormular (MFO_Id INTEGER, MFO_text TEXT);
@@ -44,7 +48,8 @@ CREATE TABLE DRATOREZBRUSHODNOTY (ID INTEGER PRIMARY KEY, MAT_ID INTEGER, BRUS_I
 CREATE TABLE DRATOREZBRUSNEMATHODNNAST (ID INTEGER PRIMARY KEY, TECHNOL_ID INTEGER, MAT_ID INTEGER);
 CREATE TABLE DRATOREZBRUSNEMATHODNVYROBCE (ID INTEGER PRIMARY KEY, "DRÁT_VÝROBCE", MAT_ID INTEGER);
 CREATE TABLE DRATOREZBRUSNEMATNAZEV (ID INTEGER PRIMARY KEY, "MATERIÁL");
-CREATE TABLE dratovani_normy (norm_value, norm_id INTEGER, id_Z INTEGER, id_K INTEGER, ID_M INTEGER, loca_id INTEGER, norm_text TEXT, var_nv, loc_id INTEGER, meas_unit);
+-- frmDratorezNorm: seznam čte normu jako norm_text (sloupec Norma), uložení ji píše do norm_value; norm_text je táž hodnota.
+CREATE TABLE dratovani_normy (norm_value DOUBLE, norm_id INTEGER PRIMARY KEY, id_Z INTEGER, id_K INTEGER, ID_M INTEGER, loca_id INTEGER, norm_text DOUBLE AS (norm_value), var_nv, loc_id INTEGER, meas_unit);
 CREATE TABLE DRAZKA (ID INTEGER PRIMARY KEY, Drazka);
 CREATE TABLE drsnot_posuv_triska (id_geometrie_sablony INTEGER, drsnost_ra DOUBLE, radius_nastroje DOUBLE, posuv_na_otacku DOUBLE, delka_trisky DOUBLE, vnitrni, consql_datum_modifikace DATETIME, sys_pc TEXT, sys_user TEXT, logonname TEXT);
 CREATE TABLE DruhMat (id INTEGER PRIMARY KEY, nazev TEXT);
@@ -103,6 +108,8 @@ CREATE TABLE LibKont (Id INTEGER PRIMARY KEY, Naz_Kon_Schem);
 CREATE TABLE logaritmikus (id INTEGER PRIMARY KEY, nev, tnybolt_id INTEGER, tiltott);
 CREATE TABLE LogikaSoustr (Vzorec DOUBLE, Id_Typ INTEGER, IdVzor INTEGER);
 CREATE TABLE lok_typ_Y (ID_Y INTEGER, lkt_name_Y TEXT, ID_Typ INTEGER);
+-- frmDratorezNorm: zóna 0 = bez omezení na zónu (kód ji porovnává s "0").
+INSERT INTO lok_typ_Y (ID_Y, lkt_name_Y, ID_Typ) VALUES (0, 'Vše', 1);
 CREATE TABLE lokace (lok_name TEXT, id_loc INTEGER, loca_name TEXT, type_ID INTEGER, zone_id INTEGER);
 CREATE TABLE machineplnws (fileindex, rpxvar DOUBLE, changedate DATETIME, changecomp TEXT, changeuser TEXT, changeldapuser TEXT);
 CREATE TABLE machinerates (fileindex);
@@ -332,7 +339,7 @@ CREATE TABLE BRUSKY_history (id INTEGER, Nazev TEXT, Typ INTEGER, isOld INTEGER,
 CREATE TABLE calc_TryskaniZpusob_Koef_history (Id INTEGER, Oznaceni TEXT, Id_TryskaniZpusob_Typ INTEGER, Id_ListType INTEGER, KmOd DOUBLE, KmDo DOUBLE, Ks DOUBLE, KZatizeni DOUBLE, KProstor DOUBLE, Id_TryskaniZpusob_Vrsvost INTEGER, TimeSpanCreated DATETIME, ComputerNameCreated TEXT, UserNameCreated TEXT, WindowsLogonCreated TEXT);
 CREATE TABLE CD_Planu_history (Id INTEGER, Id_Mat INTEGER, IsDeleted BOOLEAN, Mnozstvi DOUBLE, Cena DOUBLE, KusPotrebByl DOUBLE, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT);
 CREATE TABLE CasyNormativyRezani_history (id_Norm_rezani INTEGER, tlDo_rezu DOUBLE, Cas_na_mm DOUBLE, akt_datum DATETIME, aktWks TEXT, aktusr TEXT, aktprog TEXT);
-CREATE TABLE dratovani_normy_history (norm_value, norm_id INTEGER, id_Z INTEGER, id_K INTEGER, ID_M INTEGER, loca_id INTEGER, norm_text TEXT, var_nv, loc_id INTEGER, meas_unit);
+CREATE TABLE dratovani_normy_history (norm_value DOUBLE, norm_id INTEGER, id_Z INTEGER, id_K INTEGER, ID_M INTEGER, loca_id INTEGER, norm_text TEXT, var_nv, loc_id INTEGER, meas_unit);
 CREATE TABLE drsnot_posuv_triska_history (id_geometrie_sablony INTEGER, drsnost_ra DOUBLE, radius_nastroje DOUBLE, posuv_na_otacku DOUBLE, delka_trisky DOUBLE, vnitrni, consql_datum_modifikace DATETIME, sys_pc TEXT, sys_user TEXT, logonname TEXT);
 CREATE TABLE HistoryRychlost_history (DateTime_Remove DATETIME, MachineName_Remove TEXT, UserName_Remove TEXT, LogonName_Remove TEXT, VychoziRychlost DOUBLE, DateTime_Change DATETIME, MachineName_Change TEXT, UserName_Change TEXT, LogonName_Change TEXT, KeyRec, NazevRychlost DOUBLE, DateTime DATETIME, MachineName TEXT, UserName TEXT, LogonName TEXT);
 CREATE TABLE Horaky_history (IdH INTEGER, nazev INTEGER, sazbaDPH DOUBLE, DatumUpravy DATETIME, PC TEXT, Uzivatel TEXT, Pouzil TEXT);
