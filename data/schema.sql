@@ -34,6 +34,9 @@ CREATE TABLE ciselnik_var_nv (var_id INTEGER, var_name TEXT, type_id INTEGER);
 -- frmDratorezNorm: varianta 0 = bez omezení na variantu (kód ji porovnává s "0").
 INSERT INTO ciselnik_var_nv (var_id, var_name, type_id) VALUES (0, 'Vše', 1);
 CREATE TABLE Ciselniky (Id INTEGER PRIMARY KEY, Typ TEXT, Data TEXT, IsDeleted BOOLEAN, Popis TEXT, TypJednotky, Zmeraa, Kod TEXT, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT);
+-- Typy výkonů, které první commit předává editoru výkonů frmKalkVykony_EditV9 (MainForm: slucovaciPrace, hlavniPrace, pomocnePrace, vlastniVyr; CalcEditForm: UCTO);
+-- editor vybere první řádek typu a bez něj při otevření spadne. Data = popisek tlačítka, které typ otevírá.
+INSERT INTO Ciselniky (Typ, Data) VALUES ('slucovaciPrace', 'Slučovací práce'), ('hlavniPrace', 'Hlavní práce'), ('pomocnePrace', 'Pomocné práce'), ('vlastniVyr', 'Vlastní výroba'), ('UCTO', 'UCTO');
 CREATE TABLE Ciselniky_PC_Jmena (Id INTEGER PRIMARY KEY, Akce, IsDeleted BOOLEAN);
 CREATE TABLE CisloMFormular (MFO_Id INTEGER, MFO_text TEXT);
 CREATE TABLE CisloRezimVyroby (RYZ_ID INTEGER, RYZ_TEXT TEXT, RYZ_ARCHIV);
@@ -324,6 +327,8 @@ CREATE TABLE vypStrihaniProfTlMat (id INTEGER PRIMARY KEY, rozmerDo DOUBLE, koef
 CREATE TABLE VYROBY_CIS (id INTEGER PRIMARY KEY);
 CREATE TABLE VyrRS_Rys_Radky (ID INTEGER PRIMARY KEY);
 CREATE TABLE WinTpvSetting (Value, Akce, IsDeleted BOOLEAN);
+-- frmKalkVykony_EditV9 čte způsob ceny z DefaultCurrencyCode (porovnává "J" a "H"; bez řádku uloží obě ceny jako 0); "J" je výchozí hodnota jeho pole PricePerType.
+INSERT INTO WinTpvSetting (Value, Akce, IsDeleted) VALUES ('J', 'DefaultCurrencyCode', 0);
 CREATE TABLE X07_ct_nuzky_profily (id INTEGER PRIMARY KEY, n_id INTEGER, puvodni_cena_bez_dph DOUBLE, puvodni_cena_s_dph DOUBLE, cena_bez_dph DOUBLE, cena_s_dph DOUBLE, cena_zahr_bez_dph DOUBLE, cena_zahr_s_dph DOUBLE, pouzita_kalkulace, nazev11 TEXT, datum_vytvoreni DATETIME, zmena_kdy DATETIME, zmena_loginname TEXT);
 CREATE TABLE Z_lepic (id INTEGER PRIMARY KEY, vypocet, IdZ_lepic INTEGER, nazev TEXT);
 CREATE TABLE Zakazy_Benaty (Benat_Typ, CisloBenatVytvo, CisloBenatZakaz, typ INTEGER, CisloObj);
