@@ -16,7 +16,7 @@ CREATE TABLE BazeVzorce (idBazeVzorce INTEGER PRIMARY KEY, jmenovka TEXT, vzorec
 CREATE TABLE Benaty_Vyroba (Cislo, Benat_Typ);
 CREATE TABLE berneslevel (id INTEGER PRIMARY KEY, nev, tiltott);
 CREATE TABLE BezepecnostiPrace (id INTEGER PRIMARY KEY, Mz DOUBLE, Fz DOUBLE, Fm DOUBLE, Mm DOUBLE, eD DATETIME, eU TEXT, eI TEXT, eP TEXT);
-CREATE TABLE BrakovaniKot (Nazev TEXT, Prijcena DOUBLE, TLoustka DOUBLE, Typ INTEGER, PkhID INTEGER, Deleted, AP_Hrub DOUBLE, AP_Hlaz DOUBLE, RR_Hrub DOUBLE, RR_Hlaz DOUBLE, F_Hrub DOUBLE, F_Hlaz DOUBLE, DrevinyProFormu, DatumZmeny DATETIME, PCName TEXT, Uzivatel TEXT);
+CREATE TABLE BrakovaniKot (Nazev TEXT, Prijcena DOUBLE, TLoustka DOUBLE, Typ INTEGER, PkhID INTEGER PRIMARY KEY, Deleted, AP_Hrub DOUBLE, AP_Hlaz DOUBLE, RR_Hrub DOUBLE, RR_Hlaz DOUBLE, F_Hrub DOUBLE, F_Hlaz DOUBLE, DrevinyProFormu, DatumZmeny DATETIME, PCName TEXT, Uzivatel TEXT);
 CREATE TABLE Brousek (ID INTEGER PRIMARY KEY, DbaFarba DOUBLE, TifBarva DOUBLE);
 CREATE TABLE Brouseni_brousek_sv (ID INTEGER PRIMARY KEY, Sirka_BrouseniSV DOUBLE, Prevyseni_BrouseniSV DOUBLE, Delka_do_BrouseniSV DOUBLE, ID_Brouseni INTEGER, Casove_zpracovani_BrouseniSV DOUBLE, DatumZmeny_BrouseniSV DATETIME, ObsluhaStroje_BrouseniSV TEXT, ObsluhaTabletu_BrouseniSV TEXT, ObsluhaSW_BrouseniSV TEXT);
 CREATE TABLE BRUSKY (id INTEGER PRIMARY KEY, Nazev TEXT, Typ INTEGER, isOld INTEGER, CrChange, Sir_Hr_Plochy DOUBLE, Delka_Hr_Plochy DOUBLE, Sirka DOUBLE, Vyska DOUBLE, HRay_Vyska DOUBLE, Typ_Prac_Kola DOUBLE, Kap_Zad_Kods DOUBLE, Formatka DOUBLE, Hmotnost_Naj DOUBLE, DVR_OUZ, Hmotnost_Pr DOUBLE, Delka_Osy DOUBLE, Sir_Osy DOUBLE, Delka_Zds DOUBLE, Pocet_Zubu DOUBLE, Kod_Informace DOUBLE, SRZN DOUBLE, Kod_Provedeni DOUBLE, Datum_Zmeny DATETIME, Computer TEXT, WinUser TEXT, AppUser TEXT);
@@ -27,9 +27,16 @@ CREATE TABLE CD_Planu (Id INTEGER PRIMARY KEY, Id_Mat INTEGER, IsDeleted BOOLEAN
 CREATE TABLE CasyNormativyRezani (id_Norm_rezani INTEGER PRIMARY KEY, tlDo_rezu DOUBLE, Cas_na_mm DOUBLE, akt_datum DATETIME, aktWks TEXT, aktusr TEXT, aktprog TEXT);
 CREATE TABLE changepriorita (ID INTEGER PRIMARY KEY, Cesta TEXT, Priorita TEXT, "Query" TEXT, Zaznamy TEXT, SouborOut TEXT, Aktiv INTEGER, Deleted INTEGER, DatumKdy DATETIME, PcJmeno TEXT, PcUzivatel TEXT, Uzivatel TEXT);
 CREATE TABLE ciselnik_lok_typ (lkt_id INTEGER, lkt_name TEXT, type_id INTEGER);
+-- frmDratorezNorm při otevření vybere první typ lokací (SelectedIndex = 0); nic v programu typy nezakládá: jeden neutrální typ.
+INSERT INTO ciselnik_lok_typ (lkt_id, lkt_name, type_id) VALUES (1, 'Drátování', 1);
 CREATE TABLE ciselnik_merne_jednotky (mj_nazev TEXT, mj_id_j);
 CREATE TABLE ciselnik_var_nv (var_id INTEGER, var_name TEXT, type_id INTEGER);
+-- frmDratorezNorm: varianta 0 = bez omezení na variantu (kód ji porovnává s "0").
+INSERT INTO ciselnik_var_nv (var_id, var_name, type_id) VALUES (0, 'Vše', 1);
 CREATE TABLE Ciselniky (Id INTEGER PRIMARY KEY, Typ TEXT, Data TEXT, IsDeleted BOOLEAN, Popis TEXT, TypJednotky, Zmeraa, Kod TEXT, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT);
+-- Typy výkonů, které první commit předává editoru výkonů frmKalkVykony_EditV9 (MainForm: slucovaciPrace, hlavniPrace, pomocnePrace, vlastniVyr; CalcEditForm: UCTO);
+-- editor vybere první řádek typu a bez něj při otevření spadne. Data = popisek tlačítka, které typ otevírá.
+INSERT INTO Ciselniky (Typ, Data) VALUES ('slucovaciPrace', 'Slučovací práce'), ('hlavniPrace', 'Hlavní práce'), ('pomocnePrace', 'Pomocné práce'), ('vlastniVyr', 'Vlastní výroba'), ('UCTO', 'UCTO');
 CREATE TABLE Ciselniky_PC_Jmena (Id INTEGER PRIMARY KEY, Akce, IsDeleted BOOLEAN);
 CREATE TABLE CisloMFormular (MFO_Id INTEGER, MFO_text TEXT);
 CREATE TABLE CisloRezimVyroby (RYZ_ID INTEGER, RYZ_TEXT TEXT, RYZ_ARCHIV);
@@ -44,7 +51,8 @@ CREATE TABLE DRATOREZBRUSHODNOTY (ID INTEGER PRIMARY KEY, MAT_ID INTEGER, BRUS_I
 CREATE TABLE DRATOREZBRUSNEMATHODNNAST (ID INTEGER PRIMARY KEY, TECHNOL_ID INTEGER, MAT_ID INTEGER);
 CREATE TABLE DRATOREZBRUSNEMATHODNVYROBCE (ID INTEGER PRIMARY KEY, "DRÁT_VÝROBCE", MAT_ID INTEGER);
 CREATE TABLE DRATOREZBRUSNEMATNAZEV (ID INTEGER PRIMARY KEY, "MATERIÁL");
-CREATE TABLE dratovani_normy (norm_value, norm_id INTEGER, id_Z INTEGER, id_K INTEGER, ID_M INTEGER, loca_id INTEGER, norm_text TEXT, var_nv, loc_id INTEGER, meas_unit);
+-- frmDratorezNorm: seznam čte normu jako norm_text (sloupec Norma), uložení ji píše do norm_value; norm_text je táž hodnota.
+CREATE TABLE dratovani_normy (norm_value DOUBLE, norm_id INTEGER PRIMARY KEY, id_Z INTEGER, id_K INTEGER, ID_M INTEGER, loca_id INTEGER, norm_text DOUBLE AS (norm_value), var_nv, loc_id INTEGER, meas_unit);
 CREATE TABLE DRAZKA (ID INTEGER PRIMARY KEY, Drazka);
 CREATE TABLE drsnot_posuv_triska (id_geometrie_sablony INTEGER, drsnost_ra DOUBLE, radius_nastroje DOUBLE, posuv_na_otacku DOUBLE, delka_trisky DOUBLE, vnitrni, consql_datum_modifikace DATETIME, sys_pc TEXT, sys_user TEXT, logonname TEXT);
 CREATE TABLE DruhMat (id INTEGER PRIMARY KEY, nazev TEXT);
@@ -61,10 +69,16 @@ CREATE TABLE Historie (ID INTEGER PRIMARY KEY, iTable);
 CREATE TABLE history_kalk_koeficienty (id INTEGER PRIMARY KEY, id_typ INTEGER, poradi INTEGER, flag_utajit, name TEXT, show_name TEXT, id_hrana INTEGER, hranaRohu, vyplnKoef DOUBLE, vyplnKoefSS DOUBLE, vyplnPevnost, predpetiMin DOUBLE, predpetiMax DOUBLE, koef_gt_1_2 DOUBLE, koef_lt_1_2 DOUBLE, hraniceSS, hraniceMeziRamy);
 CREATE TABLE HistoryRychlost (DateTime_Remove DATETIME, MachineName_Remove TEXT, UserName_Remove TEXT, LogonName_Remove TEXT, VychoziRychlost DOUBLE, DateTime_Change DATETIME, MachineName_Change TEXT, UserName_Change TEXT, LogonName_Change TEXT, KeyRec, NazevRychlost DOUBLE, DateTime DATETIME, MachineName TEXT, UserName TEXT, LogonName TEXT);
 CREATE TABLE Hm_List (Id_Hm_List INTEGER PRIMARY KEY, wK_Hm_Min_Mnozstvi_m2 DOUBLE, wK_Hm_Min_Delka_m DOUBLE, wK_Hm_Min_Mnozstvi_m3 DOUBLE, wK_Hm_Min_Delka_m3 DOUBLE, min_thickness);
-CREATE TABLE Horaky (IdH INTEGER PRIMARY KEY, nazev INTEGER, sazbaDPH DOUBLE, DatumUpravy DATETIME, PC TEXT, Uzivatel TEXT, Pouzil TEXT, Aktivni INTEGER AS (1));
+CREATE TABLE Horaky (IdH INTEGER PRIMARY KEY, nazev INTEGER, sazbaDPH DOUBLE, DatumUpravy DATETIME, PC TEXT, Uzivatel TEXT, Pouzil TEXT, Aktivni INTEGER AS (1), Pocet INTEGER AS (nazev), Id INTEGER AS (IdH));
+-- frmHorakyEdit čte horaky (Pocet, Id) a píše do jidelnicekcenytridy (Id, Pocet, Koeficient …); seznam frmHoraky čte Horaky (IdH, nazev, sazbaDPH).
+CREATE VIEW jidelnicekcenytridy AS SELECT IdH AS Id, nazev AS Pocet, sazbaDPH AS Koeficient, DatumUpravy, PC, Uzivatel, Pouzil FROM Horaky;
+CREATE TRIGGER jidelnicekcenytridy_insert INSTEAD OF INSERT ON jidelnicekcenytridy BEGIN INSERT INTO Horaky (IdH, nazev, sazbaDPH, DatumUpravy, PC, Uzivatel, Pouzil) VALUES (NEW.Id, NEW.Pocet, NEW.Koeficient, NEW.DatumUpravy, NEW.PC, NEW.Uzivatel, NEW.Pouzil); END;
+CREATE TRIGGER jidelnicekcenytridy_update INSTEAD OF UPDATE ON jidelnicekcenytridy BEGIN UPDATE Horaky SET nazev = NEW.Pocet, sazbaDPH = NEW.Koeficient, DatumUpravy = NEW.DatumUpravy, PC = NEW.PC, Uzivatel = NEW.Uzivatel, Pouzil = NEW.Pouzil WHERE IdH = OLD.Id; END;
 CREATE TABLE hs_amtrz (id INTEGER PRIMARY KEY, cislo, stav, datum_tiskni DATETIME);
 CREATE TABLE hs_pohyby (mnozstvi DOUBLE, typ_pohybu, id_hsamtrz INTEGER);
 CREATE TABLE hustota (ID INTEGER, datum DATETIME, Material TEXT, Hustota DOUBLE, ComputerName TEXT, UserName TEXT, LogonName TEXT);
+-- Seznam frmHustota čte TableHustota (Id, Hust, Hodn); editor frmHustotaEdit píše do hustota.
+CREATE VIEW TableHustota AS SELECT ID AS Id, Material AS Hust, Hustota AS Hodn FROM hustota;
 CREATE TABLE HW_UziM_Moduly (NAZEV TEXT, iJAZYK_ENG, TOOLTIP);
 CREATE TABLE i_User (id_log INTEGER);
 CREATE TABLE indexable_insert_solid_material (id INTEGER PRIMARY KEY);
@@ -85,6 +99,11 @@ CREATE VIEW karusel AS SELECT idObrazeckyNoze AS id, nazev AS RozStredni, sirkaO
 CREATE TRIGGER karusel_insert INSTEAD OF INSERT ON karusel BEGIN INSERT INTO ObrazeckyNoze (idObrazeckyNoze, nazev, sirkaObrazecku, vyskaObrazecku, insert_dt, insert_host, insert_user, insert_app_user, update_dt, update_host, update_user, update_app_user) VALUES (NEW.id, NEW.RozStredni, NEW.rr, NEW.prr, NEW.insert_dt, NEW.insert_host, NEW.insert_user, NEW.insert_app_user, NEW.update_dt, NEW.update_host, NEW.update_user, NEW.update_app_user); END;
 CREATE TRIGGER karusel_update INSTEAD OF UPDATE ON karusel BEGIN UPDATE ObrazeckyNoze SET idObrazeckyNoze = NEW.id, nazev = NEW.RozStredni, sirkaObrazecku = NEW.rr, vyskaObrazecku = NEW.prr, insert_dt = NEW.insert_dt, insert_host = NEW.insert_host, insert_user = NEW.insert_user, insert_app_user = NEW.insert_app_user, update_dt = NEW.update_dt, update_host = NEW.update_host, update_user = NEW.update_user, update_app_user = NEW.update_app_user WHERE idObrazeckyNoze = OLD.id; END;
 CREATE TABLE klemp_daily_delka (id INTEGER PRIMARY KEY, charakteristika DOUBLE, delka DOUBLE, datum DATETIME, pocitac TEXT, uzivatel TEXT, logon TEXT, storno BOOLEAN DEFAULT 0, pAddInfo TEXT);
+-- Editor frmKlempDilyDelkaEdit píše do KlempDilyDelka (tloustkaDo, prorez) a její historie; seznam frmKlempDilyDelka čte klemp_daily_delka.
+-- Nový řádek skládá GetQueryForSaveAddRecord ze sloupců v pořadí pohledu (parametry tloustkaDo, prorez, datum, pocitac, uzivatel, logon), id je proto až za nimi.
+CREATE VIEW KlempDilyDelka AS SELECT charakteristika AS tloustkaDo, delka AS prorez, datum, pocitac, uzivatel, logon, id, storno, pAddInfo FROM klemp_daily_delka;
+CREATE TRIGGER KlempDilyDelka_insert INSTEAD OF INSERT ON KlempDilyDelka BEGIN INSERT INTO klemp_daily_delka (charakteristika, delka, datum, pocitac, uzivatel, logon, storno, pAddInfo) VALUES (NEW.tloustkaDo, NEW.prorez, NEW.datum, NEW.pocitac, NEW.uzivatel, NEW.logon, ifnull(NEW.storno, 0), NEW.pAddInfo); END;
+CREATE TRIGGER KlempDilyDelka_update INSTEAD OF UPDATE ON KlempDilyDelka BEGIN UPDATE klemp_daily_delka SET charakteristika = NEW.tloustkaDo, delka = NEW.prorez, datum = NEW.datum, pocitac = NEW.pocitac, uzivatel = NEW.uzivatel, logon = NEW.logon, storno = NEW.storno, pAddInfo = NEW.pAddInfo WHERE id = OLD.id; END;
 CREATE TABLE KlempDilyKoeficienty (Id INTEGER PRIMARY KEY, Nazev TEXT, TypKlempId INTEGER, UnitId INTEGER, Def INTEGER, MinDelka DOUBLE, MinDelkaOrder DOUBLE, Koeficient DOUBLE, CiselnaRada, Ins_Date DATETIME, Ins_Pc TEXT, Ins_User TEXT, Ins_App TEXT, Upd_Date DATETIME, Upd_Pc TEXT, Upd_User TEXT, Upd_App TEXT);
 CREATE TABLE KlempMatTlum (ID INTEGER PRIMARY KEY, TloustDo DOUBLE, Prorez DOUBLE, Zadal TEXT, Kdy DATETIME, Pocitac TEXT, Uzivatel TEXT);
 CREATE TABLE KOEF (ID INTEGER PRIMARY KEY, Nazev TEXT, Activ, BatchCodeSUJCHR, BatchCodeJCHR, Stav, DateCreate DATETIME, LoginNameCreate TEXT, DateModify DATETIME, LoginNameModify TEXT, ID_DA INTEGER, Storno BOOLEAN, ID_TYP_KOEF INTEGER);
@@ -99,6 +118,8 @@ CREATE TABLE LibKont (Id INTEGER PRIMARY KEY, Naz_Kon_Schem);
 CREATE TABLE logaritmikus (id INTEGER PRIMARY KEY, nev, tnybolt_id INTEGER, tiltott);
 CREATE TABLE LogikaSoustr (Vzorec DOUBLE, Id_Typ INTEGER, IdVzor INTEGER);
 CREATE TABLE lok_typ_Y (ID_Y INTEGER, lkt_name_Y TEXT, ID_Typ INTEGER);
+-- frmDratorezNorm: zóna 0 = bez omezení na zónu (kód ji porovnává s "0").
+INSERT INTO lok_typ_Y (ID_Y, lkt_name_Y, ID_Typ) VALUES (0, 'Vše', 1);
 CREATE TABLE lokace (lok_name TEXT, id_loc INTEGER, loca_name TEXT, type_ID INTEGER, zone_id INTEGER);
 CREATE TABLE machineplnws (fileindex, rpxvar DOUBLE, changedate DATETIME, changecomp TEXT, changeuser TEXT, changeldapuser TEXT);
 CREATE TABLE machinerates (fileindex);
@@ -118,6 +139,9 @@ CREATE TABLE Moreni (id_Moreni INTEGER PRIMARY KEY, id_Typy INTEGER, LogStorno B
 CREATE TABLE msEditace (id INTEGER PRIMARY KEY, Transakce);
 CREATE TABLE NastaveniModul (AktualizovatJMEprezBcUzivatel BOOLEAN, OtevritPriOtevreni BOOLEAN, LoginJenUzPrednastavenych BOOLEAN, ZobrazitJenVlastniKalkulace BOOLEAN);
 CREATE TABLE NatreryKoef (id INTEGER PRIMARY KEY, Koeficient TEXT, IdTyp INTEGER, Vychozi INTEGER, KoefDle DOUBLE, DatumVyrobyFormatovat DOUBLE, TeplotaDestiliceFormatovat DOUBLE, IdRole INTEGER, Odecitani DOUBLE, EditovatKoeficient DOUBLE, EditDatum DATETIME, EditPocitac TEXT, EditProfil TEXT, EditUzivatel TEXT);
+-- Seznam frmNormativyPomocne čte a odstraňuje NormativPomocny (ID_TypNormativu); editor frmNormativyPomocneEdit píše do NormativyPomocne (id_Z).
+CREATE VIEW NormativPomocny AS SELECT id AS ID, id_Z AS ID_TypNormativu, Nazev, Decimalniho, Pozn, Jednotka, Hodn, Cena FROM NormativyPomocne;
+CREATE TRIGGER NormativPomocny_delete INSTEAD OF DELETE ON NormativPomocny BEGIN DELETE FROM NormativyPomocne WHERE id = OLD.ID; END;
 CREATE TABLE NormativPomocnyCisel (ID INTEGER PRIMARY KEY, Nazev TEXT);
 CREATE TABLE Normativy (fk_Id_VO INTEGER, Nazev TEXT, Nazev_kz TEXT, Nazev_op TEXT, Nazev_vo TEXT, colId INTEGER, colId_, colId_Os, fk_Typ INTEGER, vz_spoj_kz);
 CREATE TABLE normativy_paleni (ID INTEGER PRIMARY KEY, n_zpusob_paleni, o_m_min DOUBLE, o_kg, cas_min DOUBLE, cas_propv DOUBLE, cas_o_m_min DOUBLE, cas_o_kg DOUBLE, id_zpusob INTEGER);
@@ -238,6 +262,8 @@ CREATE TABLE tb_vyplne (hodnota DOUBLE, guid INTEGER);
 CREATE TABLE tbSroubyAJistynyNastaveni (Nazev TEXT, RowID INTEGER, argNazev TEXT);
 CREATE TABLE tDenZeleza (ID INTEGER PRIMARY KEY, prHmot);
 CREATE TABLE tdTypObrabenehoMat (id INTEGER PRIMARY KEY, Validity BOOLEAN, Name TEXT, id_Typ INTEGER, pk_LumpSum, TypeOfCalculation, PriceForKg, TechnologyInMinutes, RealWeightAndNumberOfSamples, TechnologiesMeliGap);
+-- Seznam frmDratorez spojuje tdTypObrabenehoMat s tdVypocetKoeficientu přes id a frmDratorez_Edit upravuje řádek koeficientů; nový drát (frmNovyStrojTrObr) píše jen první, jeho řádek koeficientů založí tato spoušť.
+CREATE TRIGGER tdTypObrabenehoMat_koeficienty AFTER INSERT ON tdTypObrabenehoMat BEGIN INSERT INTO tdVypocetKoeficientu (id, tdTypObrabenehoMat, Validity) VALUES (NEW.id, NEW.id, NEW.Validity); END;
 CREATE TABLE tdVypocetKoeficientu (id INTEGER PRIMARY KEY, tdTypObrabenehoMat, Validity BOOLEAN, Description TEXT, diameter, stcDF1, stcDF2, calcKoef DOUBLE);
 CREATE TABLE TeritorialnimCelky (Id INTEGER PRIMARY KEY, TeritorialnimCelkyName TEXT);
 CREATE TABLE tid_PraskLaky_Koeficienty (ID INTEGER PRIMARY KEY, CO, ID_Typ INTEGER, Deleted, Barva TEXT, K0M, K0P, KJM, KJP, KNM, KNP, LPM, LPP);
@@ -317,6 +343,8 @@ CREATE TABLE vypStrihaniProfTlMat (id INTEGER PRIMARY KEY, rozmerDo DOUBLE, koef
 CREATE TABLE VYROBY_CIS (id INTEGER PRIMARY KEY);
 CREATE TABLE VyrRS_Rys_Radky (ID INTEGER PRIMARY KEY);
 CREATE TABLE WinTpvSetting (Value, Akce, IsDeleted BOOLEAN);
+-- frmKalkVykony_EditV9 čte způsob ceny z DefaultCurrencyCode (porovnává "J" a "H"; bez řádku uloží obě ceny jako 0); "J" je výchozí hodnota jeho pole PricePerType.
+INSERT INTO WinTpvSetting (Value, Akce, IsDeleted) VALUES ('J', 'DefaultCurrencyCode', 0);
 CREATE TABLE X07_ct_nuzky_profily (id INTEGER PRIMARY KEY, n_id INTEGER, puvodni_cena_bez_dph DOUBLE, puvodni_cena_s_dph DOUBLE, cena_bez_dph DOUBLE, cena_s_dph DOUBLE, cena_zahr_bez_dph DOUBLE, cena_zahr_s_dph DOUBLE, pouzita_kalkulace, nazev11 TEXT, datum_vytvoreni DATETIME, zmena_kdy DATETIME, zmena_loginname TEXT);
 CREATE TABLE Z_lepic (id INTEGER PRIMARY KEY, vypocet, IdZ_lepic INTEGER, nazev TEXT);
 CREATE TABLE Zakazy_Benaty (Benat_Typ, CisloBenatVytvo, CisloBenatZakaz, typ INTEGER, CisloObj);
@@ -332,7 +360,7 @@ CREATE TABLE BRUSKY_history (id INTEGER, Nazev TEXT, Typ INTEGER, isOld INTEGER,
 CREATE TABLE calc_TryskaniZpusob_Koef_history (Id INTEGER, Oznaceni TEXT, Id_TryskaniZpusob_Typ INTEGER, Id_ListType INTEGER, KmOd DOUBLE, KmDo DOUBLE, Ks DOUBLE, KZatizeni DOUBLE, KProstor DOUBLE, Id_TryskaniZpusob_Vrsvost INTEGER, TimeSpanCreated DATETIME, ComputerNameCreated TEXT, UserNameCreated TEXT, WindowsLogonCreated TEXT);
 CREATE TABLE CD_Planu_history (Id INTEGER, Id_Mat INTEGER, IsDeleted BOOLEAN, Mnozstvi DOUBLE, Cena DOUBLE, KusPotrebByl DOUBLE, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT);
 CREATE TABLE CasyNormativyRezani_history (id_Norm_rezani INTEGER, tlDo_rezu DOUBLE, Cas_na_mm DOUBLE, akt_datum DATETIME, aktWks TEXT, aktusr TEXT, aktprog TEXT);
-CREATE TABLE dratovani_normy_history (norm_value, norm_id INTEGER, id_Z INTEGER, id_K INTEGER, ID_M INTEGER, loca_id INTEGER, norm_text TEXT, var_nv, loc_id INTEGER, meas_unit);
+CREATE TABLE dratovani_normy_history (norm_value DOUBLE, norm_id INTEGER, id_Z INTEGER, id_K INTEGER, ID_M INTEGER, loca_id INTEGER, norm_text TEXT, var_nv, loc_id INTEGER, meas_unit);
 CREATE TABLE drsnot_posuv_triska_history (id_geometrie_sablony INTEGER, drsnost_ra DOUBLE, radius_nastroje DOUBLE, posuv_na_otacku DOUBLE, delka_trisky DOUBLE, vnitrni, consql_datum_modifikace DATETIME, sys_pc TEXT, sys_user TEXT, logonname TEXT);
 CREATE TABLE HistoryRychlost_history (DateTime_Remove DATETIME, MachineName_Remove TEXT, UserName_Remove TEXT, LogonName_Remove TEXT, VychoziRychlost DOUBLE, DateTime_Change DATETIME, MachineName_Change TEXT, UserName_Change TEXT, LogonName_Change TEXT, KeyRec, NazevRychlost DOUBLE, DateTime DATETIME, MachineName TEXT, UserName TEXT, LogonName TEXT);
 CREATE TABLE Horaky_history (IdH INTEGER, nazev INTEGER, sazbaDPH DOUBLE, DatumUpravy DATETIME, PC TEXT, Uzivatel TEXT, Pouzil TEXT);
@@ -340,6 +368,8 @@ CREATE TABLE hustota_history (ID INTEGER, datum DATETIME, Material TEXT, Hustota
 CREATE TABLE KalkulaceVykony_history (Id INTEGER, KvPomId TEXT, IsDeleted BOOLEAN, Vykon TEXT, Cena DOUBLE, CenaMenazaKus DOUBLE, Cim TEXT, CenovaNormatore DOUBLE, Reziew DOUBLE, Reziew2 DOUBLE, Prices DOUBLE, Datum DATETIME, Sazba BOOLEAN, TypJednotky TEXT, Typ TEXT, Zmeraa_Od_Materialu_Id_Mat TEXT, Kod_Mat TEXT, KL_OS_Id TEXT, CisloHlavyAgregatu TEXT, Text_Id_Mat TEXT, Zmeraa_Po_Materialu_Kusy_Mat, MistaKapacita TEXT, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT, LastChange DATETIME, LastMachine TEXT, LastPc TEXT, LastUser TEXT);
 CREATE TABLE karusel_history (id INTEGER, RozStredni DOUBLE, rr DOUBLE, prr DOUBLE, insert_dt DATETIME, insert_host TEXT, insert_user TEXT, insert_app_user TEXT, update_dt DATETIME, update_host TEXT, update_user TEXT, update_app_user TEXT);
 CREATE TABLE klemp_daily_delka_history (id INTEGER, charakteristika DOUBLE, delka DOUBLE, datum DATETIME, pocitac TEXT, uzivatel TEXT, logon TEXT, storno BOOLEAN, pAddInfo TEXT);
+CREATE VIEW KlempDilyDelka_history AS SELECT charakteristika AS tloustkaDo, delka AS prorez, datum, pocitac, uzivatel, logon, id, storno, pAddInfo FROM klemp_daily_delka_history;
+CREATE TRIGGER KlempDilyDelka_history_insert INSTEAD OF INSERT ON KlempDilyDelka_history BEGIN INSERT INTO klemp_daily_delka_history (id, charakteristika, delka, datum, pocitac, uzivatel, logon, storno, pAddInfo) VALUES (NEW.id, NEW.tloustkaDo, NEW.prorez, NEW.datum, NEW.pocitac, NEW.uzivatel, NEW.logon, NEW.storno, NEW.pAddInfo); END;
 CREATE TABLE KlempDilyKoeficienty_history (Id INTEGER, Nazev TEXT, TypKlempId INTEGER, UnitId INTEGER, Def INTEGER, MinDelka DOUBLE, MinDelkaOrder DOUBLE, Koeficient DOUBLE, CiselnaRada, Ins_Date DATETIME, Ins_Pc TEXT, Ins_User TEXT, Ins_App TEXT, Upd_Date DATETIME, Upd_Pc TEXT, Upd_User TEXT, Upd_App TEXT);
 CREATE TABLE KlempMatTlum_history (ID INTEGER, TloustDo DOUBLE, Prorez DOUBLE, Zadal TEXT, Kdy DATETIME, Pocitac TEXT, Uzivatel TEXT);
 CREATE TABLE KoefSvar2_history (ID INTEGER, D DOUBLE, S DOUBLE, B DOUBLE, T DOUBLE, E DOUBLE, Zadal TEXT, Kdy DATETIME, Pocitac TEXT, Uzivatel TEXT);
