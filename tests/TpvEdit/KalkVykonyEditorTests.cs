@@ -60,6 +60,10 @@ namespace tpv.Tests
             Assert.Equal(15.0, System.Convert.ToDouble(grid["Cena", Radek(grid, "Id", id)].Value));
             Assert.Equal("Výkon A", System.Convert.ToString(grid["Vykon", Radek(grid, "Id", id)].Value));
             Assert.Equal(12.0, System.Convert.ToDouble(TpvEditDb.Tabulka("SELECT Cena FROM KalkulaceVykony_history WHERE Id = " + id).Rows[0][0]));
+            // typ množství (myComboBox2) editor z řádku znovu vybere, takže úprava ho nesmaže
+            string mnozstvi = System.Convert.ToString(TpvEditDb.Tabulka("SELECT Zmeraa_Po_Materialu_Kusy_Mat FROM KalkulaceVykony_history WHERE Id = " + id).Rows[0][0]);
+            Assert.NotEqual(string.Empty, mnozstvi);
+            Assert.Equal(mnozstvi, System.Convert.ToString(TpvEditDb.Tabulka("SELECT Zmeraa_Po_Materialu_Kusy_Mat FROM KalkulaceVykony WHERE Id = " + id).Rows[0][0]));
         }
     }
 }

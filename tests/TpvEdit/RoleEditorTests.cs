@@ -44,7 +44,7 @@ namespace tpv.Tests
             Assert.Equal("Mistr dílny", TpvEditDb.Bunka(seznam, "dataGridView1", "name", TpvEditDb.Radek(seznam, "dataGridView1", "idrole", id.ToString())));
 
             // odstranění jako onClickDelRow: role bez uživatelů, storno tabulky role (bez příznaku se řádek odstraní)
-            Assert.Equal(0, TpvEditDb.Tabulka("SELECT Count(*) FROM users WHERE idrole=" + id + " AND dd_rec Is Null").Rows[0][0] is long n ? (int)n : -1);
+            Assert.Equal(0, System.Convert.ToInt32(TpvEditDb.Tabulka("SELECT Count(*) FROM users WHERE idrole=" + id + " AND dd_rec Is Null").Rows[0][0]));
             ValueHelpers.StornoDbItem("role", id, true);
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(5, grid.Rows.Count);

@@ -56,7 +56,7 @@ namespace tpv.Tests
 
             // Nový a Upravit (za licenční bránou) otvírají editor, který vrací NovyDialog/UpravitDialog
             Form novy = Editor(seznam);
-            TpvEditDb.Pole<MyComboBox>(novy, "cmbStroje").SelectedValue = 102L;
+            TpvEditDb.Pole<MyComboBox>(novy, "cmbStroje").SelectedValue = 102;
             Assert.Equal(DialogResult.OK, Uloz(novy, "Vrták 5", "0.1"));
             Assert.Equal(DialogResult.OK, Uloz(Editor(seznam), "Vrták 8", "0.2"));
             Form chybna = Editor(seznam);

@@ -357,6 +357,10 @@ namespace tpv
             {
                 da.Fill(ds);
             }
+            DataTable[] tabulky = new DataTable[ds.Tables.Count];
+            for (int i = 0; i < tabulky.Length; i++) tabulky[i] = Int32Sloupce(ds.Tables[i]);
+            ds.Tables.Clear();
+            ds.Tables.AddRange(tabulky);
             return ds;
         }
 
@@ -367,7 +371,33 @@ namespace tpv
             {
                 da.Fill(dt);
             }
-            return dt;
+            return Int32Sloupce(dt);
+        }
+
+        /// <summary>
+        /// Celočíselné sloupce, jejichž hodnoty se vejdou do Int32, vrátí jako Int32. SQLite vrací Int64 a
+        /// ComboBox pod Mono hledá SelectedValue přes Equals, takže číslo int, které formuláře nastavují,
+        /// by položku s Int64 nikdy nenašlo (.NET hodnotu převede).
+        /// </summary>
+        private static DataTable Int32Sloupce(DataTable dt)
+        {
+            DataTable kopie = dt.Clone();
+            bool zmena = false;
+            foreach (DataColumn c in kopie.Columns)
+            {
+                if (c.DataType != typeof(long)) continue;
+                bool vejde = true;
+                foreach (DataRow r in dt.Rows)
+                {
+                    object v = r[c.Ordinal];
+                    if (v != DBNull.Value && ((long)v < int.MinValue || (long)v > int.MaxValue)) { vejde = false; break; }
+                }
+                if (vejde) { c.DataType = typeof(int); zmena = true; }
+            }
+            if (!zmena) return dt;
+            foreach (DataRow r in dt.Rows) kopie.Rows.Add(r.ItemArray);
+            kopie.AcceptChanges();
+            return kopie;
         }
 
         private static string ScalarToString(object o)
