@@ -61,6 +61,7 @@ CREATE TABLE Historie (ID INTEGER PRIMARY KEY, iTable);
 CREATE TABLE history_kalk_koeficienty (id INTEGER PRIMARY KEY, id_typ INTEGER, poradi INTEGER, flag_utajit, name TEXT, show_name TEXT, id_hrana INTEGER, hranaRohu, vyplnKoef DOUBLE, vyplnKoefSS DOUBLE, vyplnPevnost, predpetiMin DOUBLE, predpetiMax DOUBLE, koef_gt_1_2 DOUBLE, koef_lt_1_2 DOUBLE, hraniceSS, hraniceMeziRamy);
 CREATE TABLE HistoryRychlost (DateTime_Remove DATETIME, MachineName_Remove TEXT, UserName_Remove TEXT, LogonName_Remove TEXT, VychoziRychlost DOUBLE, DateTime_Change DATETIME, MachineName_Change TEXT, UserName_Change TEXT, LogonName_Change TEXT, KeyRec, NazevRychlost DOUBLE, DateTime DATETIME, MachineName TEXT, UserName TEXT, LogonName TEXT);
 CREATE TABLE Hm_List (Id_Hm_List INTEGER PRIMARY KEY, wK_Hm_Min_Mnozstvi_m2 DOUBLE, wK_Hm_Min_Delka_m DOUBLE, wK_Hm_Min_Mnozstvi_m3 DOUBLE, wK_Hm_Min_Delka_m3 DOUBLE, min_thickness);
+INSERT INTO Hm_List (Id_Hm_List, wK_Hm_Min_Mnozstvi_m2, wK_Hm_Min_Delka_m, wK_Hm_Min_Mnozstvi_m3, wK_Hm_Min_Delka_m3) VALUES (55, 0, 0, 0, 0);
 CREATE TABLE Horaky (IdH INTEGER PRIMARY KEY, nazev INTEGER, sazbaDPH DOUBLE, DatumUpravy DATETIME, PC TEXT, Uzivatel TEXT, Pouzil TEXT, Aktivni INTEGER AS (1));
 CREATE TABLE hs_amtrz (id INTEGER PRIMARY KEY, cislo, stav, datum_tiskni DATETIME);
 CREATE TABLE hs_pohyby (mnozstvi DOUBLE, typ_pohybu, id_hsamtrz INTEGER);

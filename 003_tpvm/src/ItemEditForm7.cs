@@ -38,9 +38,10 @@ public sealed partial class ItemEditForm7 : OperationForm
         iteration0.AddParameter("@typ", 1); iteration0.AddParameter("@objednavka", 2);
         System.Data.DataSet ds = iteration0.ReturnDataSet();
         // ValueMember is Benat_Typ, so FillFromRow selects by the integer type from
-        // TypRozmistenyPredmetu, not by index.
+        // TypRozmistenyPredmetu, not by index. The query returns one result set, so the finish
+        // combo gets its own copy of it.
         materialTypeCombo.DataSource = ds.Tables[0]; materialTypeCombo.DisplayMember = "CisloBenatVytvo"; materialTypeCombo.ValueMember = "Benat_Typ";
-        finishTypeCombo.DataSource = ds.Tables[1]; finishTypeCombo.DisplayMember = "CisloBenatVytvo"; finishTypeCombo.ValueMember = "Benat_Typ";
+        finishTypeCombo.DataSource = ds.Tables[0].Copy(); finishTypeCombo.DisplayMember = "CisloBenatVytvo"; finishTypeCombo.ValueMember = "Benat_Typ";
         iteration0 = new tpv.AdoSQLite { SetQuery = "SELECT ID, NazevMoznostiVyuziti FROM Sklady_MoznostiVyuziti ORDER BY ID" };
         dimensionTypeCombo.DataSource = iteration0.ReturnDataTable(); dimensionTypeCombo.DisplayMember = "NazevMoznostiVyuziti"; dimensionTypeCombo.ValueMember = "ID";
         iteration0.SetQuery = "SELECT ID, NazevStanuMat FROM Sklady_StavyMat ORDER BY ID";
