@@ -265,6 +265,24 @@ namespace tpv_m
         }
     }
 
+    public class frmProfily4 : frmBaseTABD
+    {
+        /// <summary>The currency of the module's prices.</summary>
+        public TextBox CurrencyBox = new TextBox { Name = "CurrencyBox" };
+        public frmProfily4() { id_Typ = 8; }
+        public frmProfily4(frmBaseFiltered frm) : base(frm) { id_Typ = 8; }
+        public frmProfily4(string xml, int pieces, double setup) : base(xml, pieces, setup) { id_Typ = 8; }
+
+        protected override void Zadani(int row)
+        {
+            if (!ValueHelpers.CheckPermission(App.TypOpravneni.EDIT, id_Typ)) return;
+            ItemEditForm6 form = row == -1 ? new ItemEditForm6(true, row) : new ItemEditForm6(dgvOperace.Rows[row], row);
+            form.SetKind(id_Typ);
+            new Localization(form, toolTip1);
+            if (form.ShowDialog() == DialogResult.OK) ZapisUkon(row, form);
+        }
+    }
+
     // Module forms whose operation dialog is not in the first commit either: they open with an
     // empty operation list.
     public class frmStehovani4 : frmBaseTABD
@@ -279,15 +297,6 @@ namespace tpv_m
         public frmVypocetSvarovani4() { id_Typ = 6; }
         public frmVypocetSvarovani4(frmBaseFiltered frm) : base(frm) { id_Typ = 6; }
         public frmVypocetSvarovani4(string xml, int pieces, double setup) : base(xml, pieces, setup) { id_Typ = 6; }
-    }
-
-    public class frmProfily4 : frmBaseTABD
-    {
-        /// <summary>The currency of the module's prices.</summary>
-        public TextBox CurrencyBox = new TextBox { Name = "CurrencyBox" };
-        public frmProfily4() { id_Typ = 8; }
-        public frmProfily4(frmBaseFiltered frm) : base(frm) { id_Typ = 8; }
-        public frmProfily4(string xml, int pieces, double setup) : base(xml, pieces, setup) { id_Typ = 8; }
     }
 
     public class frmVyteznostPlechu : frmBaseTABD

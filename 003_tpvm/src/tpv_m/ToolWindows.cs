@@ -14,7 +14,8 @@ namespace tpv_m
         }
     }
 
-    public class frmRVypocetHmotnosti2 : ToolWindow { }
+    // frmRVypocetHmotnosti2 (weight recalculation) is the first commit's SteelCalculatorForm; the
+    // main window reaches it under that name through an alias in Tooling.
     public class frmNormySpoj : ToolWindow { }
     public class frmObrob2 : ToolWindow { }
     public class frmSouradnice : ToolWindow { }
