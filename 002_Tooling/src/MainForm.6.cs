@@ -254,7 +254,7 @@ public sealed partial class MainForm : RibbonForm
     private void OpenWeightRecalculation(object sender, EventArgs e)
     {
         if (!AppHelpers.CheckPermission(App.TypOpravneni.Uzivatel, (int)Moduly.Id_Typ.VypocetHmotnosti, true)) return;
-        frmRVypocetHmotnosti2 ogRVypocetHmotnosti = new frmRVypocetHmotnosti2();
+        SteelCalculatorForm ogRVypocetHmotnosti = new SteelCalculatorForm();
         ogRVypocetHmotnosti.Text = Moduly.ToStringEnums(Moduly.Id_Typ.VypocetHmotnosti);
         OpenModuleWindow(ogRVypocetHmotnosti, (RibbonButton)sender, null);
     }

@@ -14,7 +14,6 @@ namespace tpv_m
         }
     }
 
-    public class frmRVypocetHmotnosti2 : ToolWindow { }
     public class frmNormySpoj : ToolWindow { }
     public class frmObrob2 : ToolWindow { }
     public class frmSouradnice : ToolWindow { }
