@@ -26,14 +26,6 @@ namespace tpv.Tests
             return f.DialogResult;
         }
 
-        private static int Radek(DataGridView g, string sloupec, string hodnota)
-        {
-            foreach (DataGridViewRow r in g.Rows)
-            {
-                if (System.Convert.ToString(r.Cells[sloupec].Value) == hodnota) return r.Index;
-            }
-            return -1;
-        }
 
         [Fact]
         public void Seznam_PridaDvaUpraviOdstraniAChybnyPrumerOdmitne()
@@ -53,12 +45,12 @@ namespace tpv.Tests
             Assert.Equal(pred + 2, grid.Rows.Count);
 
             // úprava: editor z řádku mřížky; původní řádek jde do historie, nový nevznikne
-            int r = Radek(grid, "Nazev", "Kotouč A");
+            int r = TpvEditDb.Radek(grid, "Nazev", "Kotouč A");
             Form uprava = (Form)TpvEditDb.Volej(seznam, "UpravitDialog", grid.Rows[r]);
             Assert.Equal(DialogResult.OK, Uloz(uprava, "Kotouč A", "210", "3"));
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(pred + 2, grid.Rows.Count);
-            r = Radek(grid, "Nazev", "Kotouč A");
+            r = TpvEditDb.Radek(grid, "Nazev", "Kotouč A");
             Assert.Equal(210.0, System.Convert.ToDouble(grid["Prijcena", r].Value));
             string id = System.Convert.ToString(grid["PkhID", r].Value);
             Assert.Equal(200.0, System.Convert.ToDouble(TpvEditDb.Tabulka("SELECT Prijcena FROM BrakovaniKot_history WHERE PkhID = " + id).Rows[0][0]));

@@ -46,28 +46,20 @@ namespace tpv.Tests
             Assert.Equal(pred + 2, grid.Rows.Count);
 
             // úprava: editor z řádku mřížky; původní řádek jde do historie
-            int r = Radek(grid, "Sirka_BrouseniSV", "101");
+            int r = TpvEditDb.Radek(grid, "Sirka_BrouseniSV", "101");
             string id = System.Convert.ToString(grid["ID", r].Value);
             Assert.Equal(DialogResult.OK, Uloz((Form)TpvEditDb.Volej(seznam, "UpravitDialog", grid.Rows[r]), "101", "2", "600", "3"));
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(pred + 2, grid.Rows.Count);
-            Assert.Equal(600.0, System.Convert.ToDouble(grid["Delka_do_BrouseniSV", Radek(grid, "ID", id)].Value));
+            Assert.Equal(600.0, System.Convert.ToDouble(grid["Delka_do_BrouseniSV", TpvEditDb.Radek(grid, "ID", id)].Value));
             Assert.Equal(500.0, System.Convert.ToDouble(TpvEditDb.Tabulka("SELECT Delka_do_BrouseniSV FROM Brouseni_brousek_sv_history WHERE ID = " + id).Rows[0][0]));
 
             // odstranění vybraného řádku (krok za licenční bránou a potvrzením)
-            TpvEditDb.Hlaseni(() => TpvEditDb.Volej(seznam, "OdstranitRadek", grid, Radek(grid, "ID", id)));
+            TpvEditDb.Hlaseni(() => TpvEditDb.Volej(seznam, "OdstranitRadek", grid, TpvEditDb.Radek(grid, "ID", id)));
             Assert.Equal(pred + 1, grid.Rows.Count);
             Assert.Equal(0, TpvEditDb.Tabulka("SELECT ID FROM Brouseni_brousek_sv WHERE ID = " + id).Rows.Count);
             Assert.Equal(1, TpvEditDb.Tabulka("SELECT ID FROM Brouseni_brousek_sv WHERE Sirka_BrouseniSV = 102").Rows.Count);
         }
 
-        private static int Radek(DataGridView g, string sloupec, string hodnota)
-        {
-            foreach (DataGridViewRow r in g.Rows)
-            {
-                if (System.Convert.ToString(r.Cells[sloupec].Value) == hodnota) return r.Index;
-            }
-            return -1;
-        }
     }
 }

@@ -18,14 +18,6 @@ namespace tpv.Tests
             TpvEditDb.Hlaseni(() => TpvEditDb.Volej(f, "sbExecute_Click", null, null));
         }
 
-        private static int Radek(DataGridView g, string sloupec, string hodnota)
-        {
-            foreach (DataGridViewRow r in g.Rows)
-            {
-                if (System.Convert.ToString(r.Cells[sloupec].Value) == hodnota) return r.Index;
-            }
-            return -1;
-        }
 
         [Fact]
         public void Seznam_PridaDvaUpraviKoeficientOdstraniAChybnyKoeficientOdmitne()
@@ -49,7 +41,7 @@ namespace tpv.Tests
             Assert.Equal(pred + 2, grid.Rows.Count);
 
             // úprava koeficientu drátu (upravitDratorez: frmDratorez_Edit(id, id_Typ))
-            int id = int.Parse(System.Convert.ToString(grid[sloupecId, Radek(grid, sloupecNazev, "Drát A")].Value));
+            int id = int.Parse(System.Convert.ToString(grid[sloupecId, TpvEditDb.Radek(grid, sloupecNazev, "Drát A")].Value));
             frmDratorez_Edit chybny = new frmDratorez_Edit(id, 61);
             chybny.Controls["txtcalcKoef"].Text = "hodně";
             Proved(chybny);
@@ -61,15 +53,15 @@ namespace tpv.Tests
             Proved(uprava);
             Assert.Equal(DialogResult.OK, uprava.DialogResult);
             TpvEditDb.Volej(seznam, "NactiGrid");
-            Assert.Equal(1.25, System.Convert.ToDouble(grid[sloupecKoef, Radek(grid, sloupecId, id.ToString())].Value));
+            Assert.Equal(1.25, System.Convert.ToDouble(grid[sloupecKoef, TpvEditDb.Radek(grid, sloupecId, id.ToString())].Value));
             Assert.Equal(1.25, System.Convert.ToDouble(TpvEditDb.Tabulka("SELECT calcKoef FROM tdVypocetKoeficientu WHERE id = " + id).Rows[0][0]));
 
             // odstranění (odebratDratorez za bránou a potvrzením): storno tabulky drátů
             ValueHelpers.StornoDbItem(fceDb.ClassTypObrabenehoMaterialu, id, true);
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(pred + 1, grid.Rows.Count);
-            Assert.Equal(-1, Radek(grid, sloupecId, id.ToString()));
-            Assert.NotEqual(-1, Radek(grid, sloupecNazev, "Drát B"));
+            Assert.Equal(-1, TpvEditDb.Radek(grid, sloupecId, id.ToString()));
+            Assert.NotEqual(-1, TpvEditDb.Radek(grid, sloupecNazev, "Drát B"));
         }
     }
 }

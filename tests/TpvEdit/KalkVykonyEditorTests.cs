@@ -23,14 +23,6 @@ namespace tpv.Tests
             return f.DialogResult;
         }
 
-        private static int Radek(DataGridView g, string sloupec, string hodnota)
-        {
-            foreach (DataGridViewRow r in g.Rows)
-            {
-                if (System.Convert.ToString(r.Cells[sloupec].Value) == hodnota) return r.Index;
-            }
-            return -1;
-        }
 
         [Fact]
         public void Seznam_PridaDvaUpraviAChybnouCenuOdmitne()
@@ -48,17 +40,17 @@ namespace tpv.Tests
             Assert.NotEqual(string.Empty, TpvEditDb.Pole<ErrorProvider>(chybny, "errorProvider1").GetError(TpvEditDb.Pole<MyTextBox>(chybny, "ctrlTxtNazev")));
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(pred + 2, grid.Rows.Count);
-            Assert.Equal(20.5, System.Convert.ToDouble(grid["Cena", Radek(grid, "Vykon", "Výkon B")].Value));
+            Assert.Equal(20.5, System.Convert.ToDouble(grid["Cena", TpvEditDb.Radek(grid, "Vykon", "Výkon B")].Value));
 
             // úprava: editor z řádku mřížky načte výkon; původní řádek jde do historie
-            int r = Radek(grid, "Vykon", "Výkon A");
+            int r = TpvEditDb.Radek(grid, "Vykon", "Výkon A");
             string id = System.Convert.ToString(grid["Id", r].Value);
             Form uprava = (Form)TpvEditDb.Volej(seznam, "UpravitDialog", grid.Rows[r]);
             Assert.Equal(DialogResult.OK, Uloz(uprava, null, "15"));
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(pred + 2, grid.Rows.Count);
-            Assert.Equal(15.0, System.Convert.ToDouble(grid["Cena", Radek(grid, "Id", id)].Value));
-            Assert.Equal("Výkon A", System.Convert.ToString(grid["Vykon", Radek(grid, "Id", id)].Value));
+            Assert.Equal(15.0, System.Convert.ToDouble(grid["Cena", TpvEditDb.Radek(grid, "Id", id)].Value));
+            Assert.Equal("Výkon A", System.Convert.ToString(grid["Vykon", TpvEditDb.Radek(grid, "Id", id)].Value));
             Assert.Equal(12.0, System.Convert.ToDouble(TpvEditDb.Tabulka("SELECT Cena FROM KalkulaceVykony_history WHERE Id = " + id).Rows[0][0]));
             // typ množství (myComboBox2) editor z řádku znovu vybere, takže úprava ho nesmaže
             string mnozstvi = System.Convert.ToString(TpvEditDb.Tabulka("SELECT Zmeraa_Po_Materialu_Kusy_Mat FROM KalkulaceVykony_history WHERE Id = " + id).Rows[0][0]);

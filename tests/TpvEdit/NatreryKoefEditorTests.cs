@@ -19,14 +19,6 @@ namespace tpv.Tests
             return e;
         }
 
-        private static int Radek(DataGridView g, string sloupec, string hodnota)
-        {
-            foreach (DataGridViewRow r in g.Rows)
-            {
-                if (Convert.ToString(r.Cells[sloupec].Value) == hodnota) return r.Index;
-            }
-            return -1;
-        }
 
         private static DialogResult Uloz(frmNatrery_Koef_Edit e, string nazev, string koefDle)
         {
@@ -57,16 +49,16 @@ namespace tpv.Tests
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(pred + 2, grid.Rows.Count);
 
-            int r = Radek(grid, "Koeficient", "Nátěr A");
+            int r = TpvEditDb.Radek(grid, "Koeficient", "Nátěr A");
             int id = int.Parse(grid["id", r].Value.ToString());
             frmNatrery_Koef_Edit uprava = Editor(seznam, grid.Rows[r]);
             Assert.Equal("Nátěr A", TpvEditDb.Pole<MyTextBox>(uprava, "txtNazev").Text);
             Assert.Equal(DialogResult.OK, Uloz(uprava, "Nátěr A", "15"));
             TpvEditDb.Volej(seznam, "NactiGrid");
-            Assert.Equal(15.0, Convert.ToDouble(grid["KoefDle", Radek(grid, "id", id.ToString())].Value));
+            Assert.Equal(15.0, Convert.ToDouble(grid["KoefDle", TpvEditDb.Radek(grid, "id", id.ToString())].Value));
             Assert.Equal(1, TpvEditDb.Tabulka("SELECT id FROM NatreryKoef_history WHERE id = " + id).Rows.Count);
 
-            TpvEditDb.Volej(seznam, "OdstranitRadek", grid, Radek(grid, "id", id.ToString()));
+            TpvEditDb.Volej(seznam, "OdstranitRadek", grid, TpvEditDb.Radek(grid, "id", id.ToString()));
             Assert.Equal(pred + 1, grid.Rows.Count);
             Assert.Equal(0, TpvEditDb.Tabulka("SELECT id FROM NatreryKoef WHERE id = " + id).Rows.Count);
             Assert.Equal(1, TpvEditDb.Tabulka("SELECT id FROM NatreryKoef WHERE Koeficient = 'Nátěr B' AND IdTyp = 54 AND IdRole = 1").Rows.Count);

@@ -11,15 +11,6 @@ namespace tpv.Tests
     [Collection("TpvEdit databaze")]
     public class NormativyProrezEditorTests
     {
-        private static int Radek(DataGridView g, string sloupec, string hodnota)
-        {
-            foreach (DataGridViewRow r in g.Rows)
-            {
-                if (Convert.ToString(r.Cells[sloupec].Value) == hodnota) return r.Index;
-            }
-            return -1;
-        }
-
         private static DialogResult Uloz(Form f, string tlDo, string prorez)
         {
             TpvEditDb.Pole<MyTextBox>(f, "myTextBox2").Text = tlDo;
@@ -45,11 +36,11 @@ namespace tpv.Tests
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(pred + 2, grid.Rows.Count);
 
-            int r = Radek(grid, "tlDo", "5");
+            int r = TpvEditDb.Radek(grid, "tlDo", "5");
             string id = grid["ID", r].Value.ToString();
             Assert.Equal(DialogResult.OK, Uloz((Form)TpvEditDb.Volej(seznam, "UpravitDialog", grid.Rows[r]), "5", "6"));
             TpvEditDb.Volej(seznam, "NactiGrid");
-            r = Radek(grid, "ID", id);
+            r = TpvEditDb.Radek(grid, "ID", id);
             Assert.Equal(6.0, Convert.ToDouble(grid["hodnotaProrezu", r].Value));
             Assert.Equal(3.0, Convert.ToDouble(TpvEditDb.Tabulka("SELECT hodnotaProrezu FROM proRezII_hist WHERE ID = " + id).Rows[0][0]));
 

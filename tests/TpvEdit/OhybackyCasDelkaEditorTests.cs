@@ -11,15 +11,6 @@ namespace tpv.Tests
     [Collection("TpvEdit databaze")]
     public class OhybackyCasDelkaEditorTests
     {
-        private static int Radek(DataGridView g, string sloupec, string hodnota)
-        {
-            foreach (DataGridViewRow r in g.Rows)
-            {
-                if (Convert.ToString(r.Cells[sloupec].Value) == hodnota) return r.Index;
-            }
-            return -1;
-        }
-
         private static DialogResult Uloz(Form f, string delka, string ta)
         {
             TpvEditDb.Pole<MyTextBox>(f, "myTextBox5").Text = delka;
@@ -49,17 +40,17 @@ namespace tpv.Tests
             Assert.Equal(pred + 2, grid.Rows.Count);
             Assert.Equal(0, TpvEditDb.Tabulka("SELECT ID FROM Ohybacka_CasDelka WHERE ID = -1").Rows.Count);
 
-            int r = Radek(grid, "Delka_Rady", "1000");
+            int r = TpvEditDb.Radek(grid, "Delka_Rady", "1000");
             string id = grid["ID", r].Value.ToString();
             Assert.Equal(DialogResult.OK, Uloz((Form)TpvEditDb.Volej(seznam, "UpravitDialog", grid.Rows[r]), "1000", "6"));
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(pred + 2, grid.Rows.Count);
-            Assert.Equal(6.0, Convert.ToDouble(grid["TA", Radek(grid, "ID", id)].Value));
+            Assert.Equal(6.0, Convert.ToDouble(grid["TA", TpvEditDb.Radek(grid, "ID", id)].Value));
             Assert.Equal(5.0, Convert.ToDouble(TpvEditDb.Tabulka("SELECT TA FROM Ohybacka_CasDelka_History WHERE ID = " + id).Rows[0][0]));
 
-            TpvEditDb.Volej(seznam, "OdstranitRadek", grid, Radek(grid, "ID", id));
+            TpvEditDb.Volej(seznam, "OdstranitRadek", grid, TpvEditDb.Radek(grid, "ID", id));
             Assert.Equal(pred + 1, grid.Rows.Count);
-            Assert.Equal(-1, Radek(grid, "ID", id));
+            Assert.Equal(-1, TpvEditDb.Radek(grid, "ID", id));
             Assert.Equal(1, TpvEditDb.Tabulka("SELECT ID FROM Ohybacka_CasDelka WHERE Delka_rady = 2000").Rows.Count);
         }
     }

@@ -11,15 +11,6 @@ namespace tpv.Tests
     [Collection("TpvEdit databaze")]
     public class OtManipulaceEditorTests
     {
-        private static int Radek(DataGridView g, string sloupec, string hodnota)
-        {
-            foreach (DataGridViewRow r in g.Rows)
-            {
-                if (Convert.ToString(r.Cells[sloupec].Value) == hodnota) return r.Index;
-            }
-            return -1;
-        }
-
         private static DialogResult Uloz(Form f, string hmotnost, string delka, string cas)
         {
             TpvEditDb.Pole<MyTextBox>(f, "txtHmotnost").Text = hmotnost;
@@ -46,11 +37,11 @@ namespace tpv.Tests
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(pred + 2, grid.Rows.Count);
 
-            int r = Radek(grid, "Hmotnost", "50");
+            int r = TpvEditDb.Radek(grid, "Hmotnost", "50");
             string id = grid["idOT_Manipulace", r].Value.ToString();
             Assert.Equal(DialogResult.OK, Uloz((Form)TpvEditDb.Volej(seznam, "UpravitDialog", grid.Rows[r]), "55", "2", "3.5"));
             TpvEditDb.Volej(seznam, "NactiGrid");
-            r = Radek(grid, "idOT_Manipulace", id);
+            r = TpvEditDb.Radek(grid, "idOT_Manipulace", id);
             Assert.Equal(55.0, Convert.ToDouble(grid["Hmotnost", r].Value));
             Assert.Equal(3.5, Convert.ToDouble(grid["Cas", r].Value));
             Assert.Equal(50.0, Convert.ToDouble(TpvEditDb.Tabulka("SELECT Hmotnost FROM OT_Manipulace_History WHERE idOT_Manipulace = " + id).Rows[0][0]));

@@ -11,14 +11,6 @@ namespace tpv.Tests
     [Collection("TpvEdit databaze")]
     public class VrtakyEditorTests
     {
-        private static int Radek(DataGridView g, string sloupec, string hodnota)
-        {
-            foreach (DataGridViewRow r in g.Rows)
-            {
-                if (Convert.ToString(r.Cells[sloupec].Value) == hodnota) return r.Index;
-            }
-            return -1;
-        }
 
         /// <summary>Editor, který seznam otevře (NovyDialog/UpravitDialog), po svém Load.</summary>
         private static Form Editor(frmVrtaky seznam, params object[] radek)
@@ -66,13 +58,13 @@ namespace tpv.Tests
             Assert.Equal(pred + 2, grid.Rows.Count);
 
             // úprava: editor předvybere uložený stroj a změní jen to, co uživatel změnil
-            int r = Radek(grid, "Nazev", "Vrták 5");
+            int r = TpvEditDb.Radek(grid, "Nazev", "Vrták 5");
             string id = grid["Id", r].Value.ToString();
             Form uprava = Editor(seznam, grid.Rows[r]);
             Assert.Equal(102L, Convert.ToInt64(TpvEditDb.Pole<MyComboBox>(uprava, "cmbStroje").SelectedValue));
             Assert.Equal(DialogResult.OK, Uloz(uprava, "Vrták 5", "0.15"));
             TpvEditDb.Volej(seznam, "NactiGrid");
-            r = Radek(grid, "Id", id);
+            r = TpvEditDb.Radek(grid, "Id", id);
             Assert.Equal(0.15, Convert.ToDouble(grid["Posuv", r].Value));
             Assert.Equal("Vrták 5", grid["Nazev", r].Value.ToString());
             Assert.Equal(102L, Convert.ToInt64(TpvEditDb.Tabulka("SELECT IDMac FROM Vrtak WHERE Id = " + id).Rows[0][0]));
