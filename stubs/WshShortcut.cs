@@ -1,5 +1,6 @@
 // Replaces the Windows Script Host COM library IWshRuntimeLibrary (WshShell, IWshShortcut); there is no COM on Mono.
-// Save() writes a freedesktop .desktop-style text file (Exec, Path, Icon, Comment) at the given path, whatever its extension.
+// Save() writes a freedesktop .desktop-style text file (Exec, Path, Icon, Comment) at the given path, whatever its extension,
+// creating its folder when it is missing (a desktop folder need not exist here).
 using System.IO;
 using System.Text;
 
@@ -40,6 +41,7 @@ namespace IWshRuntimeLibrary
             sb.AppendLine("Exec=mono \"" + TargetPath + "\"");
             sb.AppendLine("Path=" + WorkingDirectory);
             sb.AppendLine("Icon=" + IconLocation);
+            Directory.CreateDirectory(Path.GetDirectoryName(FullName));
             File.WriteAllText(FullName, sb.ToString(), new UTF8Encoding(false));
         }
     }

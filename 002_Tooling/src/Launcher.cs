@@ -185,6 +185,9 @@ internal static class Launcher
             // standardní start
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An error that no window handles (e.g. in a module's Load) is logged and shown, and the
+            // main window stays open; without a handler Mono ends the program on it.
+            Application.ThreadException += NeosetrenaChyba;
 
             Assembly asm = Assembly.GetExecutingAssembly();
             // The GUID comes from the runtime type of the Assembly object, not from a type
@@ -364,6 +367,11 @@ internal static class Launcher
             new ErrToLog(ex, false, "TPV-Výpočty", "Chyba v programu");
 
         }
+    }
+
+    private static void NeosetrenaChyba(object sender, System.Threading.ThreadExceptionEventArgs e)
+    {
+        new ErrToLog(e.Exception, true, "TPV-Výpočty", "Chyba v programu");
     }
 
     ///<summary>

@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace tpv.Tests
 {
-    /// <summary>The main window of Tooling.exe: its ribbon, a gated module button, About and program information.</summary>
+    /// <summary>The main window of Tooling.exe: its ribbon, a gated module button, the module windows in ribbon order, add to startup, About and program information.</summary>
     [Collection("TpvEdit databaze")]
     public class MainWindowTests
     {
@@ -123,23 +126,97 @@ namespace tpv.Tests
             }
         }
 
-        [Fact]
-        public void ModuleButtons_OpenTheirWindowsInTheMainWindow()
+        /// <summary>The handler the program registers at start for errors that no window handles (Launcher).</summary>
+        private static ThreadExceptionEventHandler ObsluhaProgramu()
         {
-            string[] moduly = { "frmVypoctyHmotnosti", "frmTolerance", "frmTrObro4", "frmOptDel", "frmKalkulace",
-                "frmPlechy4", "frmRezani4", "frmPaleniE4", "frmNatery", "frmStrihani", "frmProfily4", "frmOhranLisy",
-                "frmOhybTrubek", "frmSvarovaniOK", "frmVyteznostPlechu", "frmVysekavac", "frmOhybacky2", "frmPaneloveOhybani",
-                "frmKlempDily", "frmMerProtokol", "frmTepZpracN", "frmPraskoveLakovani", "frmMoreni", "frmTryskani",
-                "frmManipulace", "frmDratorez", "frmTechPostup" };
-            using (MainForm f = NoveOkno())
+            return (ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(ThreadExceptionEventHandler),
+                typeof(MainForm).Assembly.GetType("Launcher").GetMethod("NeosetrenaChyba", BindingFlags.NonPublic | BindingFlags.Static));
+        }
+
+        /// <summary>
+        /// Runs the action, closing every window that opens over the main window and is not its module
+        /// window (licence dialog, notices, message boxes); returns the texts of the message boxes.
+        /// </summary>
+        private static List<string> ZavritDialogy(MainForm hlavni, Action akce)
+        {
+            List<string> texty = new List<string>();
+            Timer t = new Timer { Interval = 100 };
+            t.Tick += (a, e) =>
             {
-                foreach (string modul in moduly)
+                foreach (Form f in new List<Form>(OtevreneFormy()))
                 {
-                    RibbonButton b = (RibbonButton)TpvEditDb.Volej(f, "FindRibbonButton", modul);
-                    Assert.NotNull(b);
-                    Assert.Empty(Zpravy(() => b.PerformClick()));
-                    Assert.Contains(f.MdiChildren, c => c.GetType().Name == modul);
+                    if (f == hlavni || f.MdiParent == hlavni) continue;
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null) texty.Add((string)text.GetValue(f));
+                    f.Close();
                 }
+            };
+            t.Start();
+            try { akce(); }
+            finally { t.Stop(); t.Dispose(); }
+            return texty;
+        }
+
+        [Fact]
+        public void ModuleButtons_InRibbonOrder_OpenInOneMainWindow_AlsoAfterAModuleLoadFails()
+        {
+            ThreadExceptionEventHandler obsluha = ObsluhaProgramu();
+            Application.ThreadException += obsluha;
+            MainForm f = NoveOkno();
+            try
+            {
+                ZavritDialogy(f, () => { f.Show(); Application.DoEvents(); });
+                List<RibbonButton> tlacitka = new List<RibbonButton>();
+                foreach (RibbonTab t in TpvEditDb.Pole<Ribbon>(f, "mainRibbon").Tabs)
+                    foreach (RibbonPanel p in t.Panels)
+                        foreach (RibbonItem i in p.Items)
+                            if (i is RibbonButton && i.Name.StartsWith("frm")) tlacitka.Add((RibbonButton)i);
+                Assert.True(tlacitka.Count > 40);
+                foreach (RibbonButton b in tlacitka)
+                {
+                    List<Form> pred = new List<Form>(f.MdiChildren);
+                    List<string> zpravy = ZavritDialogy(f, () => { b.PerformClick(); Application.DoEvents(); });
+                    if (b.Name == "frmVypoctyHmotnosti")
+                    {
+                        // its Load stops at a hidden query, tells so and closes the window
+                        Assert.NotEmpty(zpravy);
+                        Assert.Equal(pred.Count, f.MdiChildren.Length);
+                        continue;
+                    }
+                    if (b.Name == "frmKalkulace") Assert.NotEmpty(zpravy); // Load stops at the hidden settings query; the window stays
+                    Assert.Equal(pred.Count + 1, f.MdiChildren.Length);
+                    Form okno = new List<Form>(f.MdiChildren).Find(c => !pred.Contains(c));
+                    Assert.Equal(b.Name, okno.GetType().Name);
+                    // the title names the module as its button does ("Průběh vrtání" opens the window of "Deformace při vrtání")
+                    if (b.Name == "frmDPrVrtaku") Assert.Equal("Deformace při vrtání", okno.Text);
+                    else Assert.StartsWith(okno.Text, b.Text);
+                    Assert.NotEqual(string.Empty, okno.Text);
+                }
+            }
+            finally
+            {
+                f.Close();
+                Application.ThreadException -= obsluha;
+            }
+        }
+
+        [Fact]
+        public void AddToStartup_WritesTheShortcutWhereTheDesktopFolderIsMissing()
+        {
+            string plocha = Path.Combine(Path.GetTempPath(), "plocha-" + Guid.NewGuid().ToString("N"));
+            string puvodni = Environment.GetEnvironmentVariable("XDG_DESKTOP_DIR");
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", plocha);
+            try
+            {
+                using (MainForm f = NoveOkno())
+                    Zpravy(() => TpvEditDb.Volej(f, "OnAddToStartupClick", null, EventArgs.Empty));
+                Assert.Single(Directory.GetFiles(plocha));
+                Assert.StartsWith("[Desktop Entry]", File.ReadAllText(Directory.GetFiles(plocha)[0]));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", puvodni);
+                if (Directory.Exists(plocha)) Directory.Delete(plocha, true);
             }
         }
     }

@@ -5,7 +5,8 @@ using tpv;
 // not in the first commit. Each follows frmTrObro4: a frmBaseTABD with the constructors its
 // callers use, whose Zadani opens the module's operation dialog (a new operation for row -1, the
 // row otherwise) and, on OK, writes the operation number and name as frmTrObro4 does (ZapisUkon);
-// the module's own cells and times are not in the first commit.
+// the module's own cells and times are not in the first commit. Where the main window's type switch
+// (OpenFormForType) gives the window no title, the constructor it calls names the module.
 namespace tpv_m
 {
     public class frmPlechy4 : frmBaseTABD
@@ -13,7 +14,7 @@ namespace tpv_m
         /// <summary>The currency of the module's prices.</summary>
         public TextBox nmo = new TextBox { Name = "nmo" };
         public frmPlechy4() { id_Typ = 7; }
-        public frmPlechy4(frmBaseFiltered frm) : base(frm) { id_Typ = 7; }
+        public frmPlechy4(frmBaseFiltered frm) : base(frm) { id_Typ = 7; Text = Moduly.ToStringEnums(Moduly.Id_Typ.TabulkaPlechu); }
         public frmPlechy4(string xml, int pieces, double setup) : base(xml, pieces, setup) { id_Typ = 7; }
 
         protected override void Zadani(int row)
@@ -28,7 +29,7 @@ namespace tpv_m
     public class frmRezani4 : frmBaseTABD
     {
         public frmRezani4() { id_Typ = 11; }
-        public frmRezani4(frmBaseFiltered frm) : base(frm) { id_Typ = 11; }
+        public frmRezani4(frmBaseFiltered frm) : base(frm) { id_Typ = 11; Text = Moduly.ToStringEnums(Moduly.Id_Typ.RezaniDiamanty3); }
         public frmRezani4(string xml, int pieces, double setup) : base(xml, pieces, setup) { id_Typ = 11; }
 
         protected override void Zadani(int row)
@@ -43,7 +44,7 @@ namespace tpv_m
     public class frmPaleniE4 : frmBaseTABD
     {
         public frmPaleniE4() { id_Typ = 12; }
-        public frmPaleniE4(frmBaseFiltered frm) : base(frm) { id_Typ = 12; }
+        public frmPaleniE4(frmBaseFiltered frm) : base(frm) { id_Typ = 12; Text = Moduly.ToStringEnums(Moduly.Id_Typ.PaleniGrafickychZnacek); }
         public frmPaleniE4(string xml, int pieces, double setup) : base(xml, pieces, setup) { id_Typ = 12; }
 
         protected override void Zadani(int row)
@@ -58,7 +59,7 @@ namespace tpv_m
     public class frmOhranLisy : frmBaseTABD
     {
         public frmOhranLisy() { id_Typ = 14; }
-        public frmOhranLisy(frmBaseFiltered frm) : base(frm) { id_Typ = 14; }
+        public frmOhranLisy(frmBaseFiltered frm) : base(frm) { id_Typ = 14; Text = Moduly.ToStringEnums(Moduly.Id_Typ.OhranLisy); }
         public frmOhranLisy(string xml, int pieces, double setup) : base(xml, pieces, setup) { id_Typ = 14; }
 
         protected override void Zadani(int row)
@@ -73,7 +74,7 @@ namespace tpv_m
     public class frmOhybTrubek : frmBaseTABD
     {
         public frmOhybTrubek() { id_Typ = 16; }
-        public frmOhybTrubek(frmBaseFiltered frm) : base(frm) { id_Typ = 16; }
+        public frmOhybTrubek(frmBaseFiltered frm) : base(frm) { id_Typ = 16; Text = Moduly.ToStringEnums(Moduly.Id_Typ.OhybTrubek); }
         public frmOhybTrubek(string xml, int pieces, double setup) : base(xml, pieces, setup) { id_Typ = 16; }
 
         protected override void Zadani(int row)
@@ -88,7 +89,7 @@ namespace tpv_m
     public class frmSvarovaniOK : frmBaseTABD
     {
         public frmSvarovaniOK() { id_Typ = 18; }
-        public frmSvarovaniOK(frmBaseFiltered frm) : base(frm) { id_Typ = 18; }
+        public frmSvarovaniOK(frmBaseFiltered frm) : base(frm) { id_Typ = 18; Text = Moduly.ToStringEnums(Moduly.Id_Typ.SvarovaniOK); }
         public frmSvarovaniOK(string xml, int pieces, double setup) : base(xml, pieces, setup) { id_Typ = 18; }
 
         protected override void Zadani(int row)
@@ -270,14 +271,14 @@ namespace tpv_m
     public class frmStehovani4 : frmBaseTABD
     {
         public frmStehovani4() { id_Typ = 5; }
-        public frmStehovani4(frmBaseFiltered frm) : base(frm) { id_Typ = 5; }
+        public frmStehovani4(frmBaseFiltered frm) : base(frm) { id_Typ = 5; Text = Moduly.ToStringEnums(Moduly.Id_Typ.StehovaniPlechu); }
         public frmStehovani4(string xml, int pieces, double setup) : base(xml, pieces, setup) { id_Typ = 5; }
     }
 
     public class frmVypocetSvarovani4 : frmBaseTABD
     {
         public frmVypocetSvarovani4() { id_Typ = 6; }
-        public frmVypocetSvarovani4(frmBaseFiltered frm) : base(frm) { id_Typ = 6; }
+        public frmVypocetSvarovani4(frmBaseFiltered frm) : base(frm) { id_Typ = 6; Text = Moduly.ToStringEnums(Moduly.Id_Typ.Svary); }
         public frmVypocetSvarovani4(string xml, int pieces, double setup) : base(xml, pieces, setup) { id_Typ = 6; }
     }
 
@@ -286,7 +287,7 @@ namespace tpv_m
         /// <summary>The currency of the module's prices.</summary>
         public TextBox CurrencyBox = new TextBox { Name = "CurrencyBox" };
         public frmProfily4() { id_Typ = 8; }
-        public frmProfily4(frmBaseFiltered frm) : base(frm) { id_Typ = 8; }
+        public frmProfily4(frmBaseFiltered frm) : base(frm) { id_Typ = 8; Text = Moduly.ToStringEnums(Moduly.Id_Typ.Profily); }
         public frmProfily4(string xml, int pieces, double setup) : base(xml, pieces, setup) { id_Typ = 8; }
     }
 

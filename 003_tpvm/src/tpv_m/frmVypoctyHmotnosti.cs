@@ -2665,7 +2665,8 @@ namespace tpv_m
                 catch (Exception ex)
                 {
                     tpv.ErrToLog objErr = new tpv.ErrToLog(ex, this.Text, true, StringResolver.ResolveString(-1194234587));
-                    Close();
+                    // closed after Load returns: Mono's MDI window manager fails on a child closed inside its Load
+                    BeginInvoke(new MethodInvoker(Close));
                 }
             });
             this.SizeChanged += new System.EventHandler(this.OnWindowStateChanged);

@@ -94,12 +94,60 @@ namespace tpv
             NormyOhybuPlechu = 78,
             Klemp = 79,
             ITrJS = 80,
-            Drazkovani = 81
+            Drazkovani = 81,
+            Profily = 83,
+            OhranLisy = 84,
+            OhybTrubek = 85,
+            SvarovaniOK = 86
         }
 
-        /// <summary>Název modulu pro titulek okna a seznamy: jméno hodnoty s mezerami místo podtržítek.</summary>
+        /// <summary>
+        /// Název modulu pro titulek okna a seznamy: u oken hlavního okna název jeho tlačítka (Tisk je
+        /// obrábění, které otevírá tlačítko Obrábění), jinak jméno hodnoty s mezerami místo podtržítek.
+        /// </summary>
         public static string ToStringEnums(Id_Typ typ)
         {
+            switch (typ)
+            {
+                case Id_Typ.Tisk: return "Obrábění";
+                case Id_Typ.ObrobeniLaser: return "Obrábění laserem";
+                case Id_Typ.ObrobeniOtvoru: return "Obrábění otvorů";
+                case Id_Typ.Vypocet_hmotnosti: return "Výpočet hmotnosti";
+                case Id_Typ.VypocetPresunuHmot: return "Výpočet hmotnosti";
+                case Id_Typ.VypocetHmotnosti: return "Přepočet hmotnosti";
+                case Id_Typ.StehovaniPlechu: return "Stěhování plechů";
+                case Id_Typ.Svary: return "Svařování";
+                case Id_Typ.TabulkaPlechu: return "Tabulka plechů";
+                case Id_Typ.OptimalizaceDelkyPlechu: return "Optimalizace délky plechu";
+                case Id_Typ.KalkulaceZakaznik: return "Kalkulace";
+                case Id_Typ.RezaniDiamanty3: return "Řezání";
+                case Id_Typ.PaleniGrafickychZnacek: return "Pálení";
+                case Id_Typ.Striha4: case Id_Typ.strihani: return "Stříhání";
+                case Id_Typ.Natery_V_GI2: case Id_Typ.natery: return "Nátěry";
+                case Id_Typ.VypocetSouradnic: return "Výpočet souřadnic";
+                case Id_Typ.DeformacePrVrtaku: return "Deformace při vrtání";
+                case Id_Typ.NormyKalk_spoj: case Id_Typ.NormySpoj: return "Normy spojů";
+                case Id_Typ.NormyOceli: return "Normy ocelí";
+                case Id_Typ.PrevodTvrdosti: return "Převod tvrdosti";
+                case Id_Typ.Profily: return "Profily";
+                case Id_Typ.OhranLisy: return "Ohraňovací lisy";
+                case Id_Typ.OhybTrubek: return "Ohýbání trubek";
+                case Id_Typ.SvarovaniOK: return "Svařování OK";
+                case Id_Typ.vyteznost: return "Výtěžnost plechu";
+                case Id_Typ.vysek: return "Vysekávání";
+                case Id_Typ.Ohybacka: return "Ohýbačky";
+                case Id_Typ.panelova: return "Panelové ohýbání";
+                case Id_Typ.Klemp: return "Klempířské díly";
+                case Id_Typ.merici_protokol: return "Měřicí protokol";
+                case Id_Typ.tepelna_zprac: return "Tepelné zpracování";
+                case Id_Typ.prasek: return "Práškové lakování";
+                case Id_Typ.moreni: return "Moření";
+                case Id_Typ.tryskani: return "Tryskání";
+                case Id_Typ.manipulace: return "Manipulace";
+                case Id_Typ.dratorez: return "Drátořez";
+                case Id_Typ.tech_postup: case Id_Typ.TechnologickyPostup: return "Technologický postup";
+                case Id_Typ.rezani_novinky: return "Řezání";
+            }
             string s = Enum.GetName(typeof(Id_Typ), typ);
             if (s == null) return ((int)typ).ToString();
             return s.Replace('_', ' ');
