@@ -86,9 +86,9 @@ static class GenRes
     {
         string jmeno = seznam.Substring(seznam.LastIndexOf('.') + 1);
         int pocet = 1;
-        foreach (Match m in Regex.Matches(text, @"\b" + Regex.Escape(jmeno) + @"\.Images\.SetKeyName\(\s*(\d+)"))
+        foreach (Match m in Regex.Matches(text, @"\b" + Regex.Escape(jmeno) + @"\s*\.\s*Images\s*\.\s*SetKeyName\s*\(\s*(\d+)"))
             pocet = Math.Max(pocet, int.Parse(m.Groups[1].Value) + 1);
-        foreach (Match m in Regex.Matches(text, @"\b" + Regex.Escape(jmeno) + @"\.Images\[\s*(\d+)\s*\]"))
+        foreach (Match m in Regex.Matches(text, @"\b" + Regex.Escape(jmeno) + @"\s*\.\s*Images\s*\[\s*(\d+)\s*\]"))
             pocet = Math.Max(pocet, int.Parse(m.Groups[1].Value) + 1);
         const int cx = 16, cy = 16;
         int w = cx * pocet, radek = (w * 3 + 3) / 4 * 4;

@@ -146,7 +146,7 @@ CREATE TABLE Pk_Histories (Fk_Histories_id INTEGER, Pk_Histories_datum DATETIME,
 CREATE TABLE Pk_Mena (Pk_Mena_id INTEGER PRIMARY KEY);
 CREATE TABLE Pk_Users (Pk_Users_id INTEGER PRIMARY KEY, Pk_Users_jmeno TEXT);
 CREATE TABLE PMConfigJed (jedn BOOLEAN);
-CREATE TABLE PMConfigPrace (visibilityulozdb, kod TEXT);
+CREATE TABLE PMConfigPrace (idkod INTEGER, visibilityulozdb, kod TEXT);
 CREATE TABLE PMConfigRezijni (id INTEGER PRIMARY KEY);
 CREATE TABLE PMConfigVnejsi (idkod INTEGER, kod TEXT, zkod TEXT, visibilityulozdb);
 CREATE TABLE PMMaterstroj (visibilityulozdb);

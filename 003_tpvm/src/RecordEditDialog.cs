@@ -752,7 +752,7 @@ public sealed class RecordEditDialog : OperationForm
         this.MainTabPage.Controls.Add(this.MiddleSeparator);
         this.MainTabPage.Controls.Add(this.TopSeparator);
         this.MainTabPage.Controls.Add(this.BottomSeparator);
-        this.ValidationErrors.SetIconAlignment(this.MainTabPage, ErrorIconAlignment.MiddleLeft);
+        // (no error icon alignment on MainTabPage: Mono's ErrorProvider puts its icon into the page's parent, a TabControl, which refuses it)
         this.MainTabPage.Location = new Point(204, 4);
         this.MainTabPage.Name = StringResolver.ResolveString(-1194254278);
         this.MainTabPage.Padding = new Padding(3);
