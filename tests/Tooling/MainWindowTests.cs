@@ -186,7 +186,8 @@ namespace tpv.Tests
                     if (b.Name == "frmKalkulace") Assert.NotEmpty(zpravy); // Load stops at the hidden settings query; the window stays
                     Assert.Equal(pred.Count + 1, f.MdiChildren.Length);
                     Form okno = new List<Form>(f.MdiChildren).Find(c => !pred.Contains(c));
-                    Assert.Equal(b.Name, okno.GetType().Name);
+                    // the weight recalculation button opens the first commit's SteelCalculatorForm
+                    Assert.Equal(b.Name == "frmRVypocetHmotnosti2" ? "SteelCalculatorForm" : b.Name, okno.GetType().Name);
                     // the title names the module as its button does ("Průběh vrtání" opens the window of "Deformace při vrtání")
                     if (b.Name == "frmDPrVrtaku") Assert.Equal("Deformace při vrtání", okno.Text);
                     else Assert.StartsWith(okno.Text, b.Text);

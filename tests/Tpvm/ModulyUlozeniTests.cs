@@ -33,6 +33,20 @@ namespace tpv.Tests
                 case "frmSvarovaniOK": zalozka = "th"; return new ItemEditForm2(-1, m.id_Typ, m.k);
                 case "frmVysekavac": return new RecordEditorForm(m.id_Typ);
                 case "frmOhybacky2": return new ItemEditDialog2(m.k.typ, m.id_Typ);
+                case "frmPaneloveOhybani": return new MeasurementEditDialog(m.id_Typ);
+                case "frmKlempDily": return new RecordEditorForm2();
+                case "frmTepZpracN": return new RowEditForm();
+                case "frmPraskoveLakovani": return new ItemEditForm5();
+                case "frmNatery": return new ItemEditForm7(m.id_Typ);
+                case "frmStrihani": return new RecordEditForm(m.k.typ, m.id_Typ);
+                case "frmTryskani": return new ValueEditForm();
+                case "frmManipulace": return new EntryEditDialog();
+                case "frmDratorez": return new ItemEditDialog(m.k.typ);
+                case "frmProfily4":
+                    ItemEditForm6 f6 = new ItemEditForm6(true, -1);
+                    f6.SetKind(m.id_Typ);
+                    zalozka = Convert.ToString(f6.mainTabs.TabPages[2].Tag);
+                    return f6;
                 default: return null;
             }
         }
@@ -93,6 +107,18 @@ namespace tpv.Tests
         [InlineData("tpv_m.frmVyteznostPlechu")]
         [InlineData("tpv_m.frmVysekavac")]
         [InlineData("tpv_m.frmOhybacky2")]
+        [InlineData("tpv_m.frmPaneloveOhybani")]
+        [InlineData("tpv_m.frmKlempDily")]
+        [InlineData("tpv_m.frmMerProtokol")]
+        [InlineData("tpv_m.frmTepZpracN")]
+        [InlineData("tpv_m.frmPraskoveLakovani")]
+        [InlineData("tpv_m.frmNatery")]
+        [InlineData("tpv_m.frmStrihani")]
+        [InlineData("tpv_m.frmMoreni")]
+        [InlineData("tpv_m.frmTryskani")]
+        [InlineData("tpv_m.frmManipulace")]
+        [InlineData("tpv_m.frmDratorez")]
+        [InlineData("tpv_m.frmProfily4")]
         public void Modul_UkonZaBranou_UlozitVybratZeSeznamuOtevrit(string modul)
         {
             typeof(SaveReopenTests).GetMethod("UlozeneVypoctyDb", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
@@ -113,10 +139,13 @@ namespace tpv.Tests
                 Form d = DialogUkonu(m, out zalozka);
                 if (d != null)
                 {
-                    Assert.Equal(DialogResult.OK, Potvrd(d, zalozka));
+                    // OK nátěrů, panelového ohýbání, tryskání a manipulace chce výběr ze seznamu, který plní skrytý dotaz
+                    bool potvrdi = Array.IndexOf(new[] { "frmNatery", "frmPaneloveOhybani", "frmTryskani", "frmManipulace" }, typ.Name) < 0;
+                    DialogResult ok = Potvrd(d, zalozka);
+                    if (potvrdi) Assert.Equal(DialogResult.OK, ok);
                     TpvEditDb.Volej(m, "ZapisUkon", -1, d);
                     Assert.Equal(1, g.Rows.Count);
-                    Assert.Equal(zalozka, g.Rows[0].Cells["OperationNumberColumn"].Value);
+                    if (potvrdi) Assert.Equal(zalozka, g.Rows[0].Cells["OperationNumberColumn"].Value);
                 }
                 TpvEditDb.Pole<NumericUpDown>(m, "numPocKusuVDavce").Value = 3;
                 string nazev = modul + " " + Guid.NewGuid().ToString("N");

@@ -6,8 +6,8 @@ using Xunit;
 namespace tpv.Tests
 {
     /// <summary>
-    /// Třídy prvního commitu připojené na místa, která zastupovaly: ItemEditForm6 je dialog úkonu
-    /// modulu profilů (frmProfily4), SteelCalculatorForm je přepočet hmotnosti hlavního okna.
+    /// Třída prvního commitu připojená na místo, které zastupovala: ItemEditForm6 je dialog úkonu
+    /// modulu profilů (frmProfily4).
     /// </summary>
     [Collection("TpvEdit databaze")]
     public class SpojeniTridTests
@@ -62,7 +62,8 @@ namespace tpv.Tests
             DialogResult vysledek;
             try { vysledek = d.ShowDialog(); }
             finally { Application.ThreadException -= h; uzivatel.Dispose(); }
-            Assert.True(ModulyUlozitOtevritTests.NaSkrytemDotazu(zastaveni), Convert.ToString(zastaveni));
+            // zastavení na skrytém dotazu: přístupový bod vrací místo SQL jeho id, které SQLite odmítne u „-“
+            Assert.True(zastaveni is Mono.Data.Sqlite.SqliteException && zastaveni.Message.Contains("near \"-\""), Convert.ToString(zastaveni));
             Assert.Equal(DialogResult.None, poChybe);
             Assert.NotEqual(string.Empty, chyba);
             Assert.Equal(DialogResult.OK, vysledek);
@@ -71,19 +72,6 @@ namespace tpv.Tests
             Assert.Equal(Convert.ToString(d.mainTabs.TabPages[2].Tag), Convert.ToString(g.Rows[0].Cells["OperationNumberColumn"].Value));
             Assert.Equal(d.mainTabs.TabPages[2].Text, Convert.ToString(g.Rows[0].Cells["OperationNameColumn"].Value));
             modul.Close();
-        }
-
-        [Fact]
-        public void PrepocetHmotnosti_OtevreSteelCalculatorForm()
-        {
-            using (MainForm f = new MainForm())
-            {
-                SplashScreenTPV.CloseSplashScreen();
-                TpvEditDb.Volej(f, "OpenWeightRecalculation", TpvEditDb.Pole<RibbonButton>(f, "Button02"), EventArgs.Empty);
-                Assert.Single(f.MdiChildren);
-                Assert.IsType<SteelCalculatorForm>(f.MdiChildren[0]);
-                Assert.Equal(Moduly.ToStringEnums(Moduly.Id_Typ.VypocetHmotnosti), f.MdiChildren[0].Text);
-            }
         }
     }
 }
