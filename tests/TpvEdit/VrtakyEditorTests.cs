@@ -11,7 +11,6 @@ namespace tpv.Tests
     [Collection("TpvEdit databaze")]
     public class VrtakyEditorTests
     {
-
         /// <summary>Editor, který seznam otevře (NovyDialog/UpravitDialog), po svém Load.</summary>
         private static Form Editor(frmVrtaky seznam, params object[] radek)
         {
