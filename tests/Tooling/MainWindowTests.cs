@@ -36,7 +36,7 @@ namespace tpv.Tests
             Timer t = new Timer { Interval = 100 };
             t.Tick += (a, e) =>
             {
-                foreach (Form f in new List<Form>(OtevreneFormy()))
+                foreach (Form f in new List<Form>(TpvEditDb.OtevreneFormy()))
                 {
                     if (f.GetType().Name.IndexOf("MessageBox", StringComparison.OrdinalIgnoreCase) < 0) continue;
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -48,11 +48,6 @@ namespace tpv.Tests
             try { akce(); }
             finally { t.Stop(); t.Dispose(); }
             return texty;
-        }
-
-        private static IEnumerable<Form> OtevreneFormy()
-        {
-            foreach (Form f in Application.OpenForms) yield return f;
         }
 
         [Fact]
@@ -127,7 +122,7 @@ namespace tpv.Tests
         }
 
         /// <summary>The handler the program registers at start for errors that no window handles (Launcher).</summary>
-        private static ThreadExceptionEventHandler ObsluhaProgramu()
+        internal static ThreadExceptionEventHandler ObsluhaProgramu()
         {
             return (ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(ThreadExceptionEventHandler),
                 typeof(MainForm).Assembly.GetType("Launcher").GetMethod("NeosetrenaChyba", BindingFlags.NonPublic | BindingFlags.Static));
@@ -143,7 +138,7 @@ namespace tpv.Tests
             Timer t = new Timer { Interval = 100 };
             t.Tick += (a, e) =>
             {
-                foreach (Form f in new List<Form>(OtevreneFormy()))
+                foreach (Form f in new List<Form>(TpvEditDb.OtevreneFormy()))
                 {
                     if (f == hlavni || f.MdiParent == hlavni) continue;
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);

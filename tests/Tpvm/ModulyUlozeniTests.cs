@@ -121,10 +121,9 @@ namespace tpv.Tests
         [InlineData("tpv_m.frmProfily4")]
         public void Modul_UkonZaBranou_UlozitVybratZeSeznamuOtevrit(string modul)
         {
-            typeof(SaveReopenTests).GetMethod("UlozeneVypoctyDb", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            SaveReopenTests.UlozeneVypoctyDb();
             // chyba, kterou žádné okno neošetří (Load dialogu na skrytém dotazu), jde obsluze programu
-            ThreadExceptionEventHandler obsluha = (ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(ThreadExceptionEventHandler),
-                typeof(MainForm).Assembly.GetType("Launcher").GetMethod("NeosetrenaChyba", BindingFlags.NonPublic | BindingFlags.Static));
+            ThreadExceptionEventHandler obsluha = MainWindowTests.ObsluhaProgramu();
             Application.ThreadException += obsluha;
             Type typ = typeof(frmPlechy4).Assembly.GetType(modul);
             frmBaseTABD m = (frmBaseTABD)Activator.CreateInstance(typ);

@@ -12,11 +12,6 @@ namespace tpv.Tests
     [Collection("TpvEdit databaze")]
     public class SpojeniTridTests
     {
-        private static IEnumerable<Form> Formulare()
-        {
-            foreach (Form f in Application.OpenForms) yield return f;
-        }
-
         [Fact]
         public void Profily4_Plus_ItemEditForm6_OkZapiseUkon()
         {
@@ -28,7 +23,7 @@ namespace tpv.Tests
             Timer t = new Timer { Interval = 100 };
             t.Tick += (a, e) =>
             {
-                foreach (Form f in new List<Form>(Formulare()))
+                foreach (Form f in new List<Form>(TpvEditDb.OtevreneFormy()))
                     if (f is OperationForm) { dialogy.Add(f.GetType().Name); f.Close(); }
             };
             t.Start();

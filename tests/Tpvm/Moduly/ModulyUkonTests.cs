@@ -21,7 +21,7 @@ namespace tpv.Tests
             Timer t = new Timer { Interval = 100 };
             t.Tick += (a, e) =>
             {
-                foreach (Form f in new List<Form>(Formulare()))
+                foreach (Form f in new List<Form>(TpvEditDb.OtevreneFormy()))
                     if (f is OperationForm) { dialogy.Add(f.GetType().Name); f.Close(); }
             };
             t.Start();
@@ -29,11 +29,6 @@ namespace tpv.Tests
             finally { t.Stop(); t.Dispose(); }
             Assert.Empty(dialogy);
             return TpvEditDb.Pole<DataGridView>(modul, "dgvOperace").Rows.Count;
-        }
-
-        private static IEnumerable<Form> Formulare()
-        {
-            foreach (Form f in Application.OpenForms) yield return f;
         }
 
         // Záložka úkonu podle Tagu (jako ji uživatel zvolí v dialogu).
