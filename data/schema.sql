@@ -153,6 +153,10 @@ CREATE TABLE NormativyPomocne (id INTEGER PRIMARY KEY, id_Z INTEGER, id_Typ INTE
 CREATE TABLE NormativyPomocneTyp (id INTEGER PRIMARY KEY, nazev TEXT);
 CREATE TABLE NormyTryskaniOdPov (IdNormyTryskaniOdPov INTEGER PRIMARY KEY, Povrch TEXT, DobaTryskani DOUBLE, DatumVkladu DATETIME, PcJmeno TEXT, UzvJmeno TEXT, UzvJmenoSim TEXT);
 CREATE TABLE NR_Povlaky (id INTEGER PRIMARY KEY, NaturyDataSetData_id INTEGER, Nazev TEXT, TlVrstvyMax DOUBLE, SpotrebaM2 DOUBLE, Pozn TEXT, DatePC DATETIME, NamePC TEXT, UserName TEXT, Logon TEXT);
+-- frmSoustruzeniEdit (příkazy _.sqlContent.Nuz_*): nože typu v Nuz, jejich drsnosti v Nuz_Hrubovani (VA = 1 dle MRR, 0 dle Vc).
+-- Příznaky nože a Viditelnost čte formulář přes Boolean.Parse: BOOLEAN s výchozí hodnotou (nový nůž je nezapisuje).
+CREATE TABLE Nuz (id INTEGER PRIMARY KEY, Nazev TEXT, id_Typ INTEGER, PosuvC DOUBLE, FyzMRR BOOLEAN DEFAULT 0, FyzVA BOOLEAN DEFAULT 0, TepFyzFeed BOOLEAN DEFAULT 0, TepFyzVC BOOLEAN DEFAULT 0, Storno BOOLEAN DEFAULT 0, Zaznam DATETIME, PC TEXT, Uzivatel TEXT, LogonUser TEXT);
+CREATE TABLE Nuz_Hrubovani (id_item INTEGER PRIMARY KEY, id_Noze INTEGER, id_Typ INTEGER, Vc DOUBLE, Drsnost DOUBLE, Fz DOUBLE, ap DOUBLE, Viditelnost BOOLEAN DEFAULT 1, VA BOOLEAN DEFAULT 0, Zaznam DATETIME, PC TEXT, Uzivatel TEXT, LogonUser TEXT);
 CREATE TABLE NuzkyStrihaniProf (id INTEGER PRIMARY KEY, nazev TEXT, typ_naradi, platnost INTEGER, datumVymazu DATETIME, maxDelkaVyrobku DOUBLE, delkaProfilu DOUBLE, delka DOUBLE, vyrizVelikostKusu DOUBLE, suroviny, celkemIter DOUBLE, celeObdelniky DOUBLE, aplikovatNaVsechno BOOLEAN, vyrizRozj DOUBLE, vyrizMaxVel DOUBLE, vyrizMinVel DOUBLE, datumEditace TEXT, nazevPC TEXT, zkratkaUzivatele TEXT);
 CREATE TABLE ObjemoveHmotnosti (Kod TEXT, Poradi INTEGER);
 CREATE TABLE ObrazeckyNoze (idObrazeckyNoze INTEGER PRIMARY KEY, nazev DOUBLE, sirkaObrazecku DOUBLE, vyskaObrazecku DOUBLE, insert_dt DATETIME, insert_host TEXT, insert_user TEXT, insert_app_user TEXT, update_dt DATETIME, update_host TEXT, update_user TEXT, update_app_user TEXT);

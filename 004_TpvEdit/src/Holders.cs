@@ -55,25 +55,36 @@ namespace TpvEdit
         }
     }
 
+    /// <summary>
+    /// Příkazy frmSoustruzeniEdit a frmNovyNuz, napsané podle volajících: nože v Nuz, drsnosti nože v Nuz_Hrubovani
+    /// (tak ji formulář jmenuje pro historii; VA = 1 jsou řádky mřížky dle MRR, VA = 0 dle Vc). Parametry podle jmen,
+    /// která volající přidávají; Nuz_SelectById dostává id nože pod jménem id i id_Noze, proto holé ?.
+    /// Nuz_Storno je tabulka pro fce.StornoDbItem.
+    /// </summary>
     public static class _
     {
         public static class sqlContent
         {
-            public const string Nuz_Editace_Nazev = "Nuz_Editace_Nazev";
-            public const string Nuz_HrubovaniOABby_id_Noze = "Nuz_HrubovaniOABby_id_Noze";
-            public const string Nuz_Hrubovani_OA_Insert = "Nuz_Hrubovani_OA_Insert";
-            public const string Nuz_Hrubovani_SelectAll_dgv = "Nuz_Hrubovani_SelectAll_dgv";
-            public const string Nuz_Insert = "Nuz_Insert";
-            public const string Nuz_SelectById = "Nuz_SelectById";
-            public const string Nuz_SelectBy_Nazev = "Nuz_SelectBy_Nazev";
-            public const string Nuz_SelectBy_id_Typ = "Nuz_SelectBy_id_Typ";
-            public const string Nuz_SelectMaxIdBy_id_Typ = "Nuz_SelectMaxIdBy_id_Typ";
-            public const string Nuz_SelectMaxId_Noze = "Nuz_SelectMaxId_Noze";
-            public const string Nuz_Storno = "Nuz_Storno";
-            public const string Nuz_Update_NejeVypocetTEP = "Nuz_Update_NejeVypocetTEP";
-            public const string Nuz_Update_PosuvC_For_Zero_Values = "Nuz_Update_PosuvC_For_Zero_Values";
-            public const string Nuz_Update_Slopova_namaha = "Nuz_Update_Slopova_namaha";
-            public const string Nuz_VA_SelectAll_dgv = "Nuz_VA_SelectAll_dgv";
+            public const string Nuz_Editace_Nazev = "UPDATE Nuz SET Nazev = @Nazev WHERE id = @id";
+            public const string Nuz_HrubovaniOABby_id_Noze = "SELECT Vc, Drsnost, Fz, ap, Viditelnost FROM Nuz_Hrubovani WHERE id_Noze = @id AND VA = 0";
+            public const string Nuz_Hrubovani_OA_Insert = "INSERT INTO Nuz_Hrubovani (id_Noze, Vc, Drsnost, Fz, ap, Viditelnost, id_Typ, Zaznam, PC, Uzivatel, LogonUser) " +
+                "VALUES (@id_Noze, @Vc, @Drsnost, @Fz, @ap, @Viditelnost, @id_Typ, @Zaznam, @PC, @Uzivatel, @LogonUser)";
+            public const string Nuz_Hrubovani_SelectAll_dgv = "SELECT id_item, Vc, Drsnost, Fz, ap, Zaznam, PC, Uzivatel, LogonUser FROM Nuz_Hrubovani " +
+                "WHERE id_Noze = @id AND id_Typ = @id_Typ AND VA = 0 ORDER BY Vc";
+            public const string Nuz_Insert = "INSERT INTO Nuz (Nazev, id_Typ, Zaznam, PC, Uzivatel, LogonUser) VALUES (@Nazev, @id_Typ, @Zaznam, @PC, @Uzivatel, @LogonUser)";
+            public const string Nuz_SelectById = "SELECT PosuvC, FyzMRR, FyzVA, TepFyzFeed, TepFyzVC FROM Nuz WHERE id = ?";
+            public const string Nuz_SelectBy_Nazev = "SELECT COUNT(*) FROM Nuz WHERE Nazev = @Nazev AND Storno = 0";
+            public const string Nuz_SelectBy_id_Typ = "SELECT id, Nazev FROM Nuz WHERE id_Typ = @id_Typ AND Storno = 0 ORDER BY Nazev";
+            // počet nožů typu s tímto názvem a jeho číslovanými kopiemi "Název (n)"
+            public const string Nuz_SelectMaxIdBy_id_Typ = "SELECT COUNT(*) FROM Nuz WHERE id_Typ = @id_Typ AND (Nazev = @Nazev OR Nazev LIKE @Nazev || ' (%)')";
+            public const string Nuz_SelectMaxId_Noze = "SELECT MAX(id) FROM Nuz";
+            public const string Nuz_Storno = "Nuz";
+            public const string Nuz_Update_NejeVypocetTEP = "UPDATE Nuz SET TepFyzVC = @TepFyzFeed WHERE id = @id_Noze AND id_Typ = @id_Typ";
+            // prázdný PosuvC dostane hodnotu, kterou volající bez ní předpokládá (1.6)
+            public const string Nuz_Update_PosuvC_For_Zero_Values = "UPDATE Nuz SET PosuvC = 1.6 WHERE IFNULL(PosuvC, 0) = 0";
+            public const string Nuz_Update_Slopova_namaha = "UPDATE Nuz SET TepFyzFeed = @TepFyzFeed WHERE id = @id_Noze AND id_Typ = @id_Typ";
+            public const string Nuz_VA_SelectAll_dgv = "SELECT id_item, Vc, Drsnost, Fz, ap, Zaznam, PC, Uzivatel, LogonUser FROM Nuz_Hrubovani " +
+                "WHERE id_Noze = @id AND id_Typ = @id_Typ AND VA = 1 ORDER BY Vc";
         }
     }
 

@@ -8,7 +8,7 @@ using tpv;
 
 namespace TpvEdit
 {
-    /// <summary>Nový nůž daného typu (vlastní kód dialogu není v prvním commitu). Zapisuje příkazem _.sqlContent.Nuz_Insert jako kopie nože ve frmSoustruzeniEdit; ten příkaz je skrytý (viz README).</summary>
+    /// <summary>Nový nůž daného typu (vlastní kód dialogu není v prvním commitu). Zapisuje příkazem _.sqlContent.Nuz_Insert jako kopie nože ve frmSoustruzeniEdit.</summary>
     public class frmNovyNuz : frmEditRadek
     {
         private int idTyp;
