@@ -208,6 +208,10 @@ CREATE TABLE role (idrole INTEGER PRIMARY KEY, selectableforaction, Active BOOLE
 CREATE TABLE rvc_praskLak_operace_typ (id INTEGER PRIMARY KEY, nazev TEXT, nazev_cz TEXT, nazev_en TEXT, id_kat INTEGER, kod TEXT, drupoh, poradi INTEGER, default_bool INTEGER, ks_h DOUBLE, cena DOUBLE, km DOUBLE, valuta, jedn_cena DOUBLE, mn_km DOUBLE, gb DOUBLE, insert_who TEXT, insert_when DATETIME, insert_where TEXT, user_who TEXT);
 CREATE TABLE RysovaniTA (ID INTEGER PRIMARY KEY, Zpusob TEXT, Cas DOUBLE, Datum DATETIME, PC TEXT, Uzivatel TEXT, Logon TEXT);
 CREATE TABLE RysovaniTB (ID INTEGER PRIMARY KEY, Zpusob TEXT, Cas DOUBLE, Datum DATETIME, PC TEXT, Uzivatel TEXT, Logon TEXT);
+-- VyrRS_Rys_Radky: frmRysovaniTAB_Edit(true) píše do RysovaniTA, seznam frmRysovaniTA čte VyrRS_Rys_Radky s materiálem řádku (TORRORIO_VyrRS_Rys_Radky, TORRORIO_Material); všechny tři jsou pohledy na RysovaniTA, materiál řádku je jeho způsob.
+CREATE VIEW VyrRS_Rys_Radky AS SELECT ID, Zpusob AS cDil, Cas AS Mnozstvi FROM RysovaniTA;
+CREATE VIEW TORRORIO_VyrRS_Rys_Radky AS SELECT ID AS iDk, ID AS iMat FROM RysovaniTA;
+CREATE VIEW TORRORIO_Material AS SELECT ID, Zpusob AS cMat FROM RysovaniTA;
 CREATE TABLE s001 (id INTEGER PRIMARY KEY, nazev2 TEXT, vzorec TEXT, uchovavat, vypp_dan, vypp_krok, cell_params);
 CREATE TABLE SAZBY_KOEF (IDSAZBYKOEF INTEGER PRIMARY KEY, SOFTWARE_DELETE, SAZKOEFNAZPOLEKOD TEXT, IDSAZBYSLOUPECTYP INTEGER, IDSAZBYSLOUPEC INTEGER, SAZKOEFHOD1 DOUBLE, SAZKOEFHOD2 DOUBLE, DTPLATDO TEXT, NORSAZMTYP TEXT);
 CREATE TABLE SETTINGS (TIMEDATA, pracovnepole, control, SUBORFILES, SETTINGFILES, KONTROLASTRING, POSITION, SIZE);
@@ -276,8 +280,6 @@ CREATE TABLE tMaterialy (ID INTEGER PRIMARY KEY, promMn);
 CREATE TABLE tMOBIL_FIRMY (Id INTEGER PRIMARY KEY, Nazev TEXT);
 CREATE TABLE Toleranc (Line, Limits, PhysT);
 CREATE TABLE Tolerance (VybraneITstupen DOUBLE, Charakteristika TEXT, Soucast TEXT, OvalitaD TEXT, MinD TEXT, MaxD TEXT, PoliovaTol TEXT, azDno TEXT, Poukaznost TEXT, PodstataD TEXT, azHory TEXT, RozsirenaTol, DatCas DATETIME, PC TEXT, Pouzivatel TEXT, Poznamka TEXT);
-CREATE TABLE TORRORIO_Material (ID INTEGER PRIMARY KEY);
-CREATE TABLE TORRORIO_VyrRS_Rys_Radky (iDk INTEGER, iMat);
 CREATE TABLE tPily (ID INTEGER PRIMARY KEY, kPily);
 CREATE TABLE tPriloha4 (ody, hv);
 CREATE TABLE tPromers (ID INTEGER PRIMARY KEY);
@@ -342,8 +344,10 @@ CREATE TABLE vrzezyek (delka DOUBLE, r1, r2);
 CREATE TABLE vSelectDrsnost (Cislo, Text TEXT, "PrirazeniNetZdrojů", "PrirazeniZdrojů", TypZdroje, "Doplněk", "PretizeniNetZdrojů", TypPoz);
 CREATE TABLE vykony (Rezie, Tipl);
 CREATE TABLE vypStrihaniProfTlMat (id INTEGER PRIMARY KEY, rozmerDo DOUBLE, koef DOUBLE, dtb DATETIME, comp TEXT, pouz TEXT, own TEXT);
+-- ProfilMat: frmStrihaniProfTlMat_Edit píše do vypStrihaniProfTlMat, seznam frmStrihaniProfTlMat čte a maže VYROB.ProfilMat (VYROB je táž databáze, AdoSQLite ji pod tím jménem připojí); ProfilMat je pohled na vypStrihaniProfTlMat.
+CREATE VIEW ProfilMat AS SELECT id, rozmerDo AS POPIS, koef AS nak FROM vypStrihaniProfTlMat;
+CREATE TRIGGER ProfilMat_delete INSTEAD OF DELETE ON ProfilMat BEGIN DELETE FROM vypStrihaniProfTlMat WHERE id = OLD.id; END;
 CREATE TABLE VYROBY_CIS (id INTEGER PRIMARY KEY);
-CREATE TABLE VyrRS_Rys_Radky (ID INTEGER PRIMARY KEY);
 CREATE TABLE WinTpvSetting (Value, Akce, IsDeleted BOOLEAN);
 -- frmKalkVykony_EditV9 čte způsob ceny z DefaultCurrencyCode (porovnává "J" a "H"; bez řádku uloží obě ceny jako 0); "J" je výchozí hodnota jeho pole PricePerType.
 INSERT INTO WinTpvSetting (Value, Akce, IsDeleted) VALUES ('J', 'DefaultCurrencyCode', 0);

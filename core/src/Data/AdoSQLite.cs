@@ -103,6 +103,16 @@ namespace tpv
         {
             SqliteConnection conn = new SqliteConnection(ConnString());
             conn.Open();
+            // Schéma VYROB (VYROB.ProfilMat v frmStrihaniProfTlMat) je táž databáze, připojená podruhé pod tím jménem;
+            // jen pro dotaz, který ho jmenuje: transakce (BEGIN IMMEDIATE) by jinak zamykala jeden soubor dvakrát a selhala.
+            if (_query.IndexOf("VYROB.", StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                using (SqliteCommand cmd = new SqliteCommand("ATTACH DATABASE @f AS VYROB", conn))
+                {
+                    cmd.Parameters.AddWithValue("@f", _dbFile);
+                    cmd.ExecuteNonQuery();
+                }
+            }
             return conn;
         }
 

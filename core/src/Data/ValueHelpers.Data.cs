@@ -30,6 +30,8 @@ namespace tpv
 
         private static void Storno(AdoSQLite ado, string tabulka, int id, bool storno)
         {
+            // Jméno se schématem (VYROB.ProfilMat): VYROB je táž hlavní databáze, tabulka se hledá bez něj.
+            tabulka = tabulka.Substring(tabulka.LastIndexOf('.') + 1);
             DataTable info = TableInfo(ado, tabulka);
             string sloupec = null;
             bool obracene = false;
