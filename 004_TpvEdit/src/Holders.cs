@@ -105,11 +105,17 @@ namespace TpvEdit
 
     public enum SelectIndex { SAZBY_KOEF_STANDARD }
 
+    // frmNormativyPila (SAZBY_KOEF): sloupce podle DataPropertyName mřížky; INFOPOLESPRAC2, které čte NactiGrid, je
+    // sloupec SAZKOEFINFOPOLESPRAC2 bez předpony tabulky. GetQuery: neodstraněné řádky typu @pid_Software (seznam
+    // dává 11); GetInsertCol: řádek @ID pro frmHistorie s připojenou podmínkou volajícího.
     public class SelectInfo
     {
         public static readonly SelectInfo info = new SelectInfo();
-        public string GetQuery(SelectIndex index) { return index.ToString(); }
-        public string GetInsertCol(SelectIndex index, string podminka) { return index.ToString() + podminka; }
+        private const string Sloupce = "SELECT IDSAZBYKOEF, SAZKOEFNAZPOLEKOD, IDSAZBYSLOUPECTYP, IDSAZBYSLOUPEC, SAZKOEFHOD1, SAZKOEFHOD2, " +
+            "SAZKOEFHOD3, DTPLATDO, NORSAZMTYP, SAZKOEF_UCETOBD, SAZKOEF_DATUM, INSERT_DATETIME, IDSAZBY, SAZKOEFPOUZIT, SAZKOEFINFOPOLESPRAC2, " +
+            "IFNULL(SAZKOEFINFOPOLESPRAC2, 0) AS INFOPOLESPRAC2, SAZKOEF_EDITABLE FROM SAZBY_KOEF WHERE ";
+        public string GetQuery(SelectIndex index) { return Sloupce + "IFNULL(SOFTWARE_DELETE, 0) = 0 AND IDSAZBYSLOUPECTYP = @pid_Software"; }
+        public string GetInsertCol(SelectIndex index, string podminka) { return Sloupce + "IDSAZBYKOEF = @ID" + podminka; }
     }
 
     public static class Dsql
