@@ -288,7 +288,7 @@ namespace TpvEdit
       this.txtVzorecPosuv.Name = "txtVzorecPosuv";
       this.txtVzorecPosuv.Size = new System.Drawing.Size(256, 41);
       this.txtVzorecPosuv.TabIndex = 7;
-      this.txtVzorecPosuv.Text = "$Doba - Posuv";
+      this.txtVzorecPosuv.Text = "$Doba - $Posuv";
       this.toolTip.SetToolTip(this.txtVzorecPosuv, "$Posuv, $Doba, $MatSMakem");
       this.txtVzorecPosuv.UseAsNumericTextBox = false;
       this.txtVzorecPosuv.WaterMarkColor = System.Drawing.Color.Gray;

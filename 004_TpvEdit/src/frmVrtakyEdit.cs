@@ -98,7 +98,7 @@ namespace TpvEdit
       // what gets tested and saved.
       if (this.txtVzorecPosuv.Text.Length == 0)
       {
-        this.txtVzorecPosuv.Text = "$Doba - Posuv";
+        this.txtVzorecPosuv.Text = "$Doba - $Posuv";
       }
       // The range is compared only when both bounds parse. Otherwise their own errors already
       // stand.

@@ -132,7 +132,7 @@ namespace tpv.Tests
         /// Runs the action, closing every window that opens over the main window and is not its module
         /// window (licence dialog, notices, message boxes); returns the texts of the message boxes.
         /// </summary>
-        private static List<string> ZavritDialogy(MainForm hlavni, Action akce)
+        private static List<string> ZavritDialogy(MainForm hlavni, Action akce, Action<Form> seznam = null)
         {
             List<string> texty = new List<string>();
             Timer t = new Timer { Interval = 100 };
@@ -141,6 +141,7 @@ namespace tpv.Tests
                 foreach (Form f in new List<Form>(TpvEditDb.OtevreneFormy()))
                 {
                     if (f == hlavni || f.MdiParent == hlavni) continue;
+                    if (seznam != null && f is frmLoadFiltered) { seznam(f); continue; }
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     if (text != null) texty.Add((string)text.GetValue(f));
                     f.Close();
@@ -194,6 +195,42 @@ namespace tpv.Tests
                 f.Close();
                 Application.ThreadException -= obsluha;
             }
+        }
+
+        /// <summary>
+        /// A calculation saved from the laser machining window, and one of own operations (a window the costing
+        /// opens), reopens as its window from the main window's list of saved calculations; each type names a button.
+        /// </summary>
+        [Theory]
+        [InlineData("Obrábění laserem")]
+        [InlineData(null)]
+        public void SavedCalculation_ReopensFromTheListAsItsWindow(string tlacitko)
+        {
+            SaveReopenTests.UlozeneVypoctyDb();
+            MainForm f = NoveOkno();
+            try
+            {
+                ZavritDialogy(f, () => { f.Show(); Application.DoEvents(); });
+                foreach (System.Data.DataRow r in TpvEditDb.Tabulka("SELECT TypEdit FROM Typ").Rows)
+                    Assert.NotNull(TpvEditDb.Volej(f, "FindRibbonButton", r[0]));
+                if (tlacitko != null) ZavritDialogy(f, () => Tlacitko(f, tlacitko).PerformClick());
+                frmBaseTABD m = tlacitko != null ? (frmBaseTABD)f.MdiChildren[0] : new tpv_m.frmVlastniM(7);
+                frmSave save = new frmSave(System.Drawing.Color.White.ToArgb());
+                save.txtNazev.Text = Guid.NewGuid().ToString("N");
+                m.Ulozit(save);
+
+                List<Form> pred = new List<Form>(f.MdiChildren);
+                ZavritDialogy(f, () => Tlacitko(f, "Otevřít uložený výpočet").PerformClick(), s =>
+                {
+                    foreach (DataGridViewRow r in ((frmLoadFiltered)s).dataGridView1.Rows)
+                        if (Convert.ToString(r.Cells["Nazev"].Value) == save.txtNazev.Text) TpvEditDb.Volej(s, "OpenRow", r.Index);
+                });
+                frmBaseTABD z = (frmBaseTABD)new List<Form>(f.MdiChildren).Find(c => !pred.Contains(c));
+                Assert.Equal(m.GetType(), z.GetType());
+                Assert.Equal(m.id_Typ, z.id_Typ);
+                Assert.Equal(TpvEditDb.Pole<int>(m, "ID_Vlast"), TpvEditDb.Pole<int>(z, "ID_Vlast"));
+            }
+            finally { f.Close(); }
         }
 
         [Fact]

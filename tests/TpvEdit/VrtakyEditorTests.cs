@@ -19,15 +19,12 @@ namespace tpv.Tests
             return f;
         }
 
-        /// <summary>
-        /// Vzorec posuvu je z konstant: výchozí vzorec "$Doba - Posuv", který editor předvyplní, a vzorce
-        /// s parametry kontrola editoru odmítne (NCalc jmenuje parametr "$Doba", editor plní "Doba"; Posuv bez $ nenaplní).
-        /// </summary>
-        private static DialogResult Uloz(Form f, string nazev, string posuv)
+        /// <summary>Vyplní pole (vzorec posuvu jen je-li dán; prázdný editor nahradí výchozím) a uloží.</summary>
+        private static DialogResult Uloz(Form f, string nazev, string posuv, string vzorec = null)
         {
             TpvEditDb.Pole<MyTextBox>(f, "txtNazev").Text = nazev;
             TpvEditDb.Pole<MyTextBox>(f, "txtPosuv").Text = posuv;
-            TpvEditDb.Pole<MyTextBox>(f, "txtVzorecPosuv").Text = "30 - 0.15";
+            if (vzorec != null) TpvEditDb.Pole<MyTextBox>(f, "txtVzorecPosuv").Text = vzorec;
             foreach (string[] p in new[] { new[] { "txtRychlost", "30" }, new[] { "txtRozsahMin", "2" }, new[] { "txtRozsahMax", "10" }, new[] { "txtMaxDelka", "100" } })
             {
                 if (TpvEditDb.Pole<MyTextBox>(f, p[0]).Text == string.Empty) TpvEditDb.Pole<MyTextBox>(f, p[0]).Text = p[1];
@@ -48,8 +45,10 @@ namespace tpv.Tests
             // Nový a Upravit (za licenční bránou) otvírají editor, který vrací NovyDialog/UpravitDialog
             Form novy = Editor(seznam);
             TpvEditDb.Pole<MyComboBox>(novy, "cmbStroje").SelectedValue = 102;
-            Assert.Equal(DialogResult.OK, Uloz(novy, "Vrták 5", "0.1"));
-            Assert.Equal(DialogResult.OK, Uloz(Editor(seznam), "Vrták 8", "0.2"));
+            // vzorec s proměnnými z nápovědy pole ($Posuv, $Doba, $MatSMakem) a prázdný vzorec
+            Assert.Equal(DialogResult.OK, Uloz(novy, "Vrták 5", "0.1", "$Doba - $Posuv * $MatSMakem"));
+            Assert.Equal(DialogResult.OK, Uloz(Editor(seznam), "Vrták 8", "0.2", ""));
+            Assert.Equal("$Doba - $Posuv", TpvEditDb.Tabulka("SELECT VzorecPosuv FROM Vrtak WHERE Nazev = 'Vrták 8'").Rows[0][0]);
             Form chybna = Editor(seznam);
             Assert.NotEqual(DialogResult.OK, Uloz(chybna, "Vrták 9", "rychle"));
             Assert.NotEqual(string.Empty, TpvEditDb.Pole<ErrorProvider>(chybna, "errorProvider").GetError(TpvEditDb.Pole<MyTextBox>(chybna, "txtPosuv")));

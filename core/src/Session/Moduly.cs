@@ -16,10 +16,10 @@ namespace tpv
         {
             Tolerance = 1,
             Pera = 2,
-            Obrobitelnost = 3,
+            Obrobitelnost = 83,
             Tisk = 4,
             PrevodTvrdosti = 5,
-            ObrobeniLaser = 6,
+            ObrobeniLaser = 3,
             NormyKalk_spoj = 7,
             DeformacePrVrtaku = 8,
             TPV_PERO = 82,
