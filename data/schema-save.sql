@@ -11,11 +11,16 @@ CREATE TABLE A_DelkaProli_Mec (ID_DelkaProli INTEGER, Rozmer, Pocet INTEGER, "In
 CREATE TABLE A_DelkaProli_Nastaveni (ID_DelkaProli INTEGER, "Index");
 CREATE TABLE A_DelkaProli_Soubor (ID_DelkaProli INTEGER, ID_File INTEGER, Nazev TEXT, Pripona, VelikostT, Cesta, Poznamka TEXT, Paths);
 CREATE TABLE cas_obrabeni_dxf (id INTEGER PRIMARY KEY, id_ram_koef INTEGER, id_typ INTEGER);
+-- cKoefMsPrirazeni, Faktura, HromadnaDodavka: použití koeficientu, která hledají kontroly před stornem (frmManipulace_Koef,
+-- frmSP_Koef, frmLisy_Koeficienty); první commit je nejmenuje, sloupce jsou ty, které dotazy čtou; program do nich nezapisuje.
+CREATE TABLE cKoefMsPrirazeni (id INTEGER PRIMARY KEY, idKoefCistky INTEGER, IdTab INTEGER);
 CREATE TABLE classis_devices (devices_id INTEGER, classis_devices_group_id INTEGER);
 CREATE TABLE classis_devices_group (unid INTEGER, description TEXT, type_class);
 CREATE TABLE ct_nuzky_profily (n_id INTEGER);
 CREATE TABLE ct_nuzky_profily_link_cb (n_id_ref INTEGER, n_id_ref_master);
+CREATE TABLE Faktura (ID INTEGER PRIMARY KEY, ID_Boss INTEGER, Stav INTEGER);
 CREATE TABLE fce (vzorec TEXT);
+CREATE TABLE HromadnaDodavka (ID INTEGER PRIMARY KEY, ID_KOEF INTEGER, ID_DA INTEGER, Storno BOOLEAN DEFAULT 0);
 CREATE TABLE ImageText (text TEXT, ImType, ImId INTEGER, ImTable, ImKl);
 CREATE TABLE K_HLAVICKA (Cislo_VYK, Id_ZAK INTEGER);
 CREATE TABLE K_POSTUP (Id_ZAK INTEGER, Id_Postup INTEGER, Datum DATETIME, Cis_Postup, Typ_Pozic, Nazev_Pozic TEXT);

@@ -190,7 +190,7 @@ CREATE TABLE PMMaterstroj (visibilityulozdb);
 CREATE TABLE PMPromAkoef (PMPromAkoefIDtypcen INTEGER, PMPromAkoefIDTyp INTEGER);
 CREATE TABLE PMtypecen (idtypcen INTEGER, VisibilityUlozDB);
 CREATE TABLE Podil_vykaz (ID INTEGER PRIMARY KEY, PomerZobrazeni DOUBLE, PocetCellKZobrazeni INTEGER, Zmenil_Datum DATETIME, Zmenil_Nazev_PC TEXT, Zmenil_Jmeno_Uziv TEXT, Zmenil_UPN TEXT, ID_typ INTEGER, ID_PodilTW INTEGER, Nazev TEXT);
-CREATE TABLE PomerLD (ID INTEGER, Pomer DOUBLE, Sazba DOUBLE, Koeficient DOUBLE, dateInsert DATETIME, Host TEXT, Uzivatel TEXT, UlozitKdo TEXT);
+CREATE TABLE PomerLD (ID INTEGER, Pomer DOUBLE, Sazba DOUBLE AS (Koeficient), Koeficient DOUBLE, dateInsert DATETIME, Host TEXT, Uzivatel TEXT, UlozitKdo TEXT);
 CREATE TABLE PpmMaterial (idmat INTEGER, mat);
 CREATE TABLE pracovnepole (pracovnepole);
 CREATE TABLE Priprava_Cleneni (ID INTEGER PRIMARY KEY, Dil, CisloBenatVytvo, Nazev TEXT, Benat_Typ);
@@ -434,6 +434,9 @@ INSERT INTO BezepecnostiPrace (id) VALUES (1);
 -- Editor frmOhybacky_CasDelka_Edit vkládá nový řádek s ID = -1 (@id = this.Id); řádek dostane další volné id.
 CREATE TRIGGER Ohybacka_CasDelka_nove_id AFTER INSERT ON Ohybacka_CasDelka WHEN NEW.ID = -1
 BEGIN UPDATE Ohybacka_CasDelka SET ID = (SELECT ifnull(max(ID), 0) + 1 FROM Ohybacka_CasDelka WHERE ID > 0) WHERE rowid = NEW.rowid; END;
+-- Editor frmPomerLD_Edit vkládá nový řádek s ID = -1 a píše Koeficient, který seznam frmPomerLD čte jako Sazbu.
+CREATE TRIGGER PomerLD_nove_id AFTER INSERT ON PomerLD WHEN NEW.ID = -1
+BEGIN UPDATE PomerLD SET ID = (SELECT ifnull(max(ID), 0) + 1 FROM PomerLD WHERE ID > 0) WHERE rowid = NEW.rowid; END;
 -- frmNatrery_Koef_Edit plní výběr role z UzivatelRole a vybírá první řádek (SelectedIndex = 0); první commit role nejmenuje: jeden řádek, název prázdný.
 INSERT INTO UzivatelRole (id, Nazev) VALUES (1, '');
 COMMIT;

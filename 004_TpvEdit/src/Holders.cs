@@ -1,7 +1,9 @@
 // Jednorázové statické držáky hodnot, které čtou formuláře dílu TpvEdit. Jejich vlastní kód v
 // prvním commitu není: popisky a čísla akcí jsou napsány podle volajících (akce logu jako ve
-// frmHustota: 5 úprava, 6 vložení, 7 odstranění); kde je hodnotou SQL nebo název tabulky, který
-// první commit neukazuje, drží člen token ze svého názvu (viz README).
+// frmHustota: 5 úprava, 6 vložení, 7 odstranění); SQL a názvy tabulek, které první commit neukazuje, jsou napsány
+// podle parametrů volajících (tabulky v data/schema*.sql). GetInsertForNewKoef volá dvanáct seznamů, každý pro svou tabulku
+// se svými parametry, proto drží token ze svého názvu, stejně jako značky, které seznamy hledají v textu
+// dotazu (DbColumnNameForInsertCol, cPar, PokladnaDatabaseFile; viz README).
 namespace TpvEdit
 {
     public static class Const
@@ -10,7 +12,8 @@ namespace TpvEdit
         // frmManipulace_Koef: tabulky, které první commit jmenuje v queryForInfo téhož seznamu (KoefCistky, msEditace).
         public const string TABLE_msKoefCistky = "KoefCistky";
         public const string TABLE_msEditace = "msEditace";
-        public const string TABLE_cKoefMsPrirazeni = "TABLE_cKoefMsPrirazeni";
+        // přiřazení koeficientů KoefCistky (idKoefCistky, IdTab) pro kontrolu před stornem; databáze uložených výpočtů
+        public const string TABLE_cKoefMsPrirazeni = "cKoefMsPrirazeni";
     }
 
     public static class Constants
@@ -24,7 +27,7 @@ namespace TpvEdit
     public static class DbColumnNames
     {
         public const string ID = "@ID";
-        public const string ID_Boss = "@ID_Boss";
+        public const string ID_Boss = "ID_Boss";
         public const string ID_Typ = "@ID_Typ";
         public const string Popis = "@Popis";
         public const string Source = "@Source";
@@ -138,9 +141,12 @@ namespace TpvEdit
     public static class fceDb
     {
         public const string ClassTypObrabenehoMaterialu = "tdTypObrabenehoMat";
-        public const string QueryGetCount_KoefNePouziteVeCtvrtleti = "QueryGetCount_KoefNePouziteVeCtvrtleti";
+        // Kontroly před stornem (databáze uložených výpočtů): volající sčítá vrácené řádky, každý řádek je jedno použití.
+        // frmLisy_Koeficienty: nestornované hromadné dodávky s koeficientem @ID_KOEF typu @ID_DA.
+        public const string QueryGetCount_KoefNePouziteVeCtvrtleti = "SELECT ID FROM HromadnaDodavka WHERE ID_KOEF = @ID_KOEF AND ID_DA = @ID_DA AND Storno = 0";
         public static string GetInsertForNewKoef() { return "GetInsertForNewKoef"; }
-        public static string GetQueryCountStav(string sloupec) { return "GetQueryCountStav" + sloupec; }
+        // frmSP_Koef: faktury, které ve sloupci sloupec odkazují na koeficient @ID, kromě smazaných (Stav = @Stav).
+        public static string GetQueryCountStav(string sloupec) { return "SELECT ID FROM Faktura WHERE " + sloupec + " = @ID AND Stav <> @Stav"; }
     }
 
 

@@ -13,7 +13,7 @@ namespace TpvEdit
         {
             this.tabulka = "KOEF";
             this.id = id;
-            if (id == -1) { this.pevne["Storno"] = 0; }
+            if (id == -1) { this.pevne["Storno"] = 0; this.pevne["ID_DA"] = 14; } // seznam čte ID_DA = 14
             Nadpis(id == -1 ? "Nový koeficient" : "Editace koeficientu");
             PridejText("Nazev", "Název:", false);
             PridejCheck("Activ", "Aktivní");

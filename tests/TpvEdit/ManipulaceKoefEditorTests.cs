@@ -61,7 +61,15 @@ namespace tpv.Tests
             Assert.Equal(1.5, System.Convert.ToDouble(TpvEditDb.Tabulka("SELECT Koef_Odmena2 FROM Manipulace WHERE ID = " + id).Rows[0][0]));
             Assert.Equal("Vozík", TpvEditDb.Tabulka("SELECT Nazev FROM MANIPULACE_history WHERE ID = " + id).Rows[0][0]);
 
-            // odstranění (btnStorno_Click za bránou, po kontrole přiřazení v Const.TABLE_cKoefMsPrirazeni)
+            // odstranění (btnStorno_Click za bránou): jeho kontrola přiřazení v Const.TABLE_cKoefMsPrirazeni (databáze
+            // uložených výpočtů) u nepřiřazeného koeficientu nic nenajde, pak storno
+            SaveReopenTests.UlozeneVypoctyDb();
+            AdoSQLiteSaveDb prirazeni = new AdoSQLiteSaveDb(false, false);
+            prirazeni.SetQuery = " SELECT * FROM " + Const.TABLE_cKoefMsPrirazeni +
+                " WHERE " + Const.TABLE_cKoefMsPrirazeni + ".idKoefCistky = @param1 AND " + Const.TABLE_cKoefMsPrirazeni + ".IdTab = @param2";
+            prirazeni.AddParameter("param1", id);
+            prirazeni.AddParameter("param2", 45);
+            Assert.Equal(0, prirazeni.ReturnDataSet().Tables[0].Rows.Count);
             ValueHelpers.StornoDbItem(Const.TABLE_msKoefCistky, id, true);
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(pred + 1, grid.Rows.Count);
