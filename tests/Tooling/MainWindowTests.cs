@@ -22,11 +22,12 @@ namespace tpv.Tests
 
         private static RibbonButton Tlacitko(MainForm f, string text)
         {
+            RibbonButton b = null; // of two buttons with one caption, the module's (named by its form)
             foreach (RibbonTab t in TpvEditDb.Pole<Ribbon>(f, "mainRibbon").Tabs)
                 foreach (RibbonPanel p in t.Panels)
                     foreach (RibbonItem i in p.Items)
-                        if (i is RibbonButton && i.Text == text) return (RibbonButton)i;
-            return null;
+                        if (i is RibbonButton && i.Text == text && (b == null || i.Name.StartsWith("frm"))) b = (RibbonButton)i;
+            return b;
         }
 
         /// <summary>Texts of the message boxes the action opens (each is closed).</summary>
@@ -198,25 +199,53 @@ namespace tpv.Tests
         }
 
         /// <summary>
-        /// A calculation saved from the laser machining window, and one of own operations (a window the costing
-        /// opens), reopens as its window from the main window's list of saved calculations; each type names a button.
+        /// A calculation saved from each module window that a ribbon button opens, and one of own operations (a window
+        /// the costing opens), saves under the type that the main window's list opens as that window, and reopens from
+        /// the list as its window; each type names a button.
         /// </summary>
         [Theory]
-        [InlineData("Obrábění laserem")]
-        [InlineData(null)]
-        public void SavedCalculation_ReopensFromTheListAsItsWindow(string tlacitko)
+        [InlineData("Obrábění", 1)]
+        [InlineData("Obrábění laserem", 3)]
+        [InlineData("Stěhování plechů", 5)]
+        [InlineData("Svařování", 6)]
+        [InlineData("Tabulka plechů", 7)]
+        [InlineData("Profily", 8)]
+        [InlineData("Řezání", 11)]
+        [InlineData("Pálení", 12)]
+        [InlineData("Ohraňovací lisy", 14)]
+        [InlineData("Ohýbání trubek", 16)]
+        [InlineData("Svařování OK", 18)]
+        [InlineData("Výtěžnost plechu", 36)]
+        [InlineData("Vysekávání", 42)]
+        [InlineData("Ohýbačky", 43)]
+        [InlineData("Panelové ohýbání", 44)]
+        [InlineData("Klempířské díly", 45)]
+        [InlineData("Měřicí protokol", 47)]
+        [InlineData("Tepelné zpracování", 49)]
+        [InlineData("Práškové lakování", 52)]
+        [InlineData("Nátěry", 54)]
+        [InlineData("Stříhání", 55)]
+        [InlineData(null, 57)]
+        [InlineData("Moření", 58)]
+        [InlineData("Tryskání", 59)]
+        [InlineData("Manipulace", 60)]
+        [InlineData("Drátořez", 61)]
+        [InlineData("Technologický postup", 62)]
+        public void SavedCalculation_ReopensFromTheListAsItsWindow(string tlacitko, int typ)
         {
             SaveReopenTests.UlozeneVypoctyDb();
             MainForm f = NoveOkno();
             try
             {
-                ZavritDialogy(f, () => { f.Show(); Application.DoEvents(); });
+                // the window is not shown: its Load would start the advert's thread, which Mono may let show the advert
+                // beside the next case's windows
                 foreach (System.Data.DataRow r in TpvEditDb.Tabulka("SELECT TypEdit FROM Typ").Rows)
                     Assert.NotNull(TpvEditDb.Volej(f, "FindRibbonButton", r[0]));
                 if (tlacitko != null) ZavritDialogy(f, () => Tlacitko(f, tlacitko).PerformClick());
                 frmBaseTABD m = tlacitko != null ? (frmBaseTABD)f.MdiChildren[0] : new tpv_m.frmVlastniM(7);
                 frmSave save = new frmSave(System.Drawing.Color.White.ToArgb());
                 save.txtNazev.Text = Guid.NewGuid().ToString("N");
+                Assert.Equal(typ, m.id_Typ);
                 m.Ulozit(save);
 
                 List<Form> pred = new List<Form>(f.MdiChildren);

@@ -58,9 +58,9 @@ namespace tpv_m
         /// <summary>Configured step times that RecalculateRows writes into the grid.</summary>
         private ValueRecord timeCalculator = new ValueRecord();
 
-        // Machine kinds compared with id_Typ; their values are not in the first commit, so none
-        // matches a module id.
-        private enum Gtype { Mill_3_Axis = 1000, Combined_Mill_Turn, CNC_Plasma, CNC_Laser, Fast_Drill, CNC_Knife_Cutter, CNC_Wire_Cutter_Spark_Erosion, Sink_Erosion, Mill_5_Axis }
+        // Machine kinds compared with id_Typ: the laser is type 3 (OpenMachiningType3 opens it as
+        // ObrobeniLaser); the first commit shows no type for the others, so they match no module id.
+        private enum Gtype { Mill_3_Axis = 1000, Combined_Mill_Turn, CNC_Plasma, CNC_Laser = 3, Fast_Drill = 1004, CNC_Knife_Cutter, CNC_Wire_Cutter_Spark_Erosion, Sink_Erosion, Mill_5_Axis }
 
         // The flag value written for an automatic first check; its own code is not in the first commit.
         private enum prc { TSRide }
