@@ -45,8 +45,8 @@ namespace tpv.Tests
             TpvEditDb.Pole<MyTextBox>(novy, "txtNazev").Text = "Nůž S1";
             TpvEditDb.Volej(novy, "sbExecute_Click", null, null);
             int id = Convert.ToInt32(TpvEditDb.Tabulka("SELECT id FROM Nuz WHERE Nazev = 'Nůž S1'").Rows[0][0]);
-            TpvEditDb.Tabulka("INSERT INTO Nuz_Hrubovani (id_Noze, id_Typ, Vc, Drsnost, Fz, ap, VA) VALUES (" + id + ", 1, 200, 1.6, 0.2, 2, 0), ("
-                + id + ", 1, 250, 3.2, 0.3, 3, 0), (" + id + ", 1, 180, 0.8, 0.1, 1, 1); INSERT INTO Nuz (Nazev, id_Typ) VALUES ('Nůž S1', 4)");
+            Prikaz("INSERT INTO Nuz_Hrubovani (id_Noze, id_Typ, Vc, Drsnost, Fz, ap, VA) VALUES (@id, 1, 200, 1.6, 0.2, 2, 0), "
+                + "(@id, 1, 250, 3.2, 0.3, 3, 0), (@id, 1, 180, 0.8, 0.1, 1, 1); INSERT INTO Nuz (Nazev, id_Typ) VALUES ('Nůž S1', 4)", "id", id).ExecuteCommand();
             frmSoustruzeniEdit f = Otevri(1, -1);
             Assert.Equal(new[] { "Nůž S1" }, Nuze(f));
             Assert.Equal(2, TpvEditDb.Pole<MyDataGridView>(f, "dgvDrsnostHrubovani").Rows.Count);
