@@ -12,6 +12,9 @@ CREATE TABLE "6_MMPROC_OHYB_PANAL_SOURADNICE_KOEF_TYP_PLACHETNY" (id INTEGER PRI
 CREATE TABLE _saveid (wp);
 CREATE TABLE Atrib (ID INTEGER PRIMARY KEY, Popis TEXT);
 CREATE TABLE ATyp (modul, id_Typ INTEGER);
+-- typy obrábění, pro které se otvírají editory nástrojů (řádky Typ s frmTrObro4), s názvem, který program pro typ ukazuje
+-- (tlačítko pásu, titulek okna z Moduly.ToStringEnums), jinak číslem typu; z nich vybírá frmCopyTo
+INSERT INTO ATyp (id_Typ, modul) VALUES (1, 'Obrábění'), (2, '2'), (3, 'Obrábění laserem'), (4, '4'), (13, 'hverani'), (15, '15'), (17, '17'), (39, 'ITrJS'), (40, 'OTrJS'), (48, 'hovvv');
 CREATE TABLE BazeVzorce (idBazeVzorce INTEGER PRIMARY KEY, jmenovka TEXT, vzorec1 TEXT, vzorec2 TEXT, vzorec3 TEXT, vzorec4 TEXT, vzorec5 TEXT, vzorec6 TEXT, vzorec7 TEXT, formula, poznamky TEXT, vzorec1v TEXT, vzorec2v TEXT, vzorec3v TEXT);
 CREATE TABLE Benaty_Vyroba (Cislo, Benat_Typ);
 CREATE TABLE berneslevel (id INTEGER PRIMARY KEY, nev, tiltott);
@@ -54,7 +57,8 @@ CREATE TABLE DRATOREZBRUSNEMATNAZEV (ID INTEGER PRIMARY KEY, "MATERIÁL");
 -- frmDratorezNorm: seznam čte normu jako norm_text (sloupec Norma), uložení ji píše do norm_value; norm_text je táž hodnota.
 CREATE TABLE dratovani_normy (norm_value DOUBLE, norm_id INTEGER PRIMARY KEY, id_Z INTEGER, id_K INTEGER, ID_M INTEGER, loca_id INTEGER, norm_text DOUBLE AS (norm_value), var_nv, loc_id INTEGER, meas_unit);
 CREATE TABLE DRAZKA (ID INTEGER PRIMARY KEY, Drazka);
-CREATE TABLE drsnot_posuv_triska (id_geometrie_sablony INTEGER, drsnost_ra DOUBLE, radius_nastroje DOUBLE, posuv_na_otacku DOUBLE, delka_trisky DOUBLE, vnitrni, consql_datum_modifikace DATETIME, sys_pc TEXT, sys_user TEXT, logonname TEXT);
+-- frmDrsnotPosuvTriska ukládá řádek drsnosti nože (id_item Nuz_Hrubovani) pod id_geometrie_sablony; uložení řádek nahradí
+CREATE TABLE drsnot_posuv_triska (id_geometrie_sablony INTEGER PRIMARY KEY ON CONFLICT REPLACE, drsnost_ra DOUBLE, radius_nastroje DOUBLE, posuv_na_otacku DOUBLE, delka_trisky DOUBLE, vnitrni, consql_datum_modifikace DATETIME, sys_pc TEXT, sys_user TEXT, logonname TEXT);
 CREATE TABLE DruhMat (id INTEGER PRIMARY KEY, nazev TEXT);
 CREATE TABLE DruhOpatreni (id INTEGER PRIMARY KEY, nazev TEXT);
 CREATE TABLE EAN_HM (Id_EAN_HM INTEGER PRIMARY KEY, name TEXT, Type, wZobrazPoznamku TEXT, wType);

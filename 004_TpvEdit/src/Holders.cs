@@ -69,11 +69,15 @@ namespace TpvEdit
         public static class sqlContent
         {
             public const string Nuz_Editace_Nazev = "UPDATE Nuz SET Nazev = @Nazev WHERE id = @id";
-            public const string Nuz_HrubovaniOABby_id_Noze = "SELECT Vc, Drsnost, Fz, ap, Viditelnost FROM Nuz_Hrubovani WHERE id_Noze = @id AND VA = 0";
+            // hodnoty drsnosti naposled uložené frmDrsnotPosuvTriska (drsnost_ra = Vc, radius_nastroje = Drsnost, posuv_na_otacku = Fz, delka_trisky = ap)
+            private const string Drsnosti = "SELECT h.id_item, IFNULL(d.drsnost_ra, h.Vc) AS Vc, IFNULL(d.radius_nastroje, h.Drsnost) AS Drsnost, " +
+                "IFNULL(d.posuv_na_otacku, h.Fz) AS Fz, IFNULL(d.delka_trisky, h.ap) AS ap, h.Viditelnost, IFNULL(d.consql_datum_modifikace, h.Zaznam) AS Zaznam, " +
+                "IFNULL(d.sys_pc, h.PC) AS PC, IFNULL(d.sys_user, h.Uzivatel) AS Uzivatel, IFNULL(d.logonname, h.LogonUser) AS LogonUser " +
+                "FROM Nuz_Hrubovani h LEFT JOIN drsnot_posuv_triska d ON d.id_geometrie_sablony = h.id_item ";
+            public const string Nuz_HrubovaniOABby_id_Noze = Drsnosti + "WHERE h.id_Noze = @id AND h.VA = 0";
             public const string Nuz_Hrubovani_OA_Insert = "INSERT INTO Nuz_Hrubovani (id_Noze, Vc, Drsnost, Fz, ap, Viditelnost, id_Typ, Zaznam, PC, Uzivatel, LogonUser) " +
                 "VALUES (@id_Noze, @Vc, @Drsnost, @Fz, @ap, @Viditelnost, @id_Typ, @Zaznam, @PC, @Uzivatel, @LogonUser)";
-            public const string Nuz_Hrubovani_SelectAll_dgv = "SELECT id_item, Vc, Drsnost, Fz, ap, Zaznam, PC, Uzivatel, LogonUser FROM Nuz_Hrubovani " +
-                "WHERE id_Noze = @id AND id_Typ = @id_Typ AND VA = 0 ORDER BY Vc";
+            public const string Nuz_Hrubovani_SelectAll_dgv = Drsnosti + "WHERE h.id_Noze = @id AND h.id_Typ = @id_Typ AND h.VA = 0 ORDER BY Vc";
             public const string Nuz_Insert = "INSERT INTO Nuz (Nazev, id_Typ, Zaznam, PC, Uzivatel, LogonUser) VALUES (@Nazev, @id_Typ, @Zaznam, @PC, @Uzivatel, @LogonUser)";
             public const string Nuz_SelectById = "SELECT PosuvC, FyzMRR, FyzVA, TepFyzFeed, TepFyzVC FROM Nuz WHERE id = ?";
             public const string Nuz_SelectBy_Nazev = "SELECT COUNT(*) FROM Nuz WHERE Nazev = @Nazev AND Storno = 0";
@@ -86,8 +90,7 @@ namespace TpvEdit
             // prázdný PosuvC dostane hodnotu, kterou volající bez ní předpokládá (1.6)
             public const string Nuz_Update_PosuvC_For_Zero_Values = "UPDATE Nuz SET PosuvC = 1.6 WHERE IFNULL(PosuvC, 0) = 0";
             public const string Nuz_Update_Slopova_namaha = "UPDATE Nuz SET TepFyzFeed = @TepFyzFeed WHERE id = @id_Noze AND id_Typ = @id_Typ";
-            public const string Nuz_VA_SelectAll_dgv = "SELECT id_item, Vc, Drsnost, Fz, ap, Zaznam, PC, Uzivatel, LogonUser FROM Nuz_Hrubovani " +
-                "WHERE id_Noze = @id AND id_Typ = @id_Typ AND VA = 1 ORDER BY Vc";
+            public const string Nuz_VA_SelectAll_dgv = Drsnosti + "WHERE h.id_Noze = @id AND h.id_Typ = @id_Typ AND h.VA = 1 ORDER BY Vc";
         }
     }
 

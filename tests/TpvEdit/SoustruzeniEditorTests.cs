@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Windows.Forms;
 using TpvControls;
 using TpvEdit;
 using Xunit;
@@ -37,6 +38,19 @@ namespace tpv.Tests
             return n;
         }
 
+        /// <summary>Úprava řádku drsnosti dle Vc, jak ji staví btnEditDrsnostiHrubovani_Click (za bránou), a uložení posuvu Fz.</summary>
+        private static void UpravFz(frmSoustruzeniEdit f, int radek, string fz)
+        {
+            MyDataGridView g = TpvEditDb.Pole<MyDataGridView>(f, "dgvDrsnostHrubovani");
+            string drsnost = TpvEditDb.Pole<DataGridViewColumn>(f, "clmDrsnost").Name;
+            frmDrsnotPosuvTriska d = new frmDrsnotPosuvTriska(int.Parse(g["id_item", radek].Value.ToString()), false, double.Parse(g["Vc", radek].Value.ToString()),
+                double.Parse(g[drsnost, radek].FormattedValue.ToString()), double.Parse(g["Fz", radek].Value.ToString()), double.Parse(g["ap", radek].Value.ToString()));
+            TpvEditDb.Pole<MyTextBox>(d, "myTbPrirustek").Text = fz;
+            TpvEditDb.Volej(d, "MybtnSave_Click", null, null);
+            Assert.Equal(DialogResult.OK, d.DialogResult);
+            TpvEditDb.Volej(f, "LoadDrsnosti");
+        }
+
         [Fact]
         public void Nuze_ComboMrizkyKopiePrejmenovaniASmazani()
         {
@@ -52,18 +66,48 @@ namespace tpv.Tests
             Assert.Equal(2, TpvEditDb.Pole<MyDataGridView>(f, "dgvDrsnostHrubovani").Rows.Count);
             Assert.Equal(1, TpvEditDb.Pole<MyDataGridView>(f, "dgvDrsnostMRR").Rows.Count);
 
-            // kopie do typu 4 (btnKopieDoCAM_Click za bránou): název je tam obsazený, kopie dostane "(2)" a řádky dle Vc
+            // úprava drsnosti dvakrát: mřížka ukáže naposled uložený posuv, druhé uložení řádek nahradí a první dá do historie
+            MyDataGridView vc = TpvEditDb.Pole<MyDataGridView>(f, "dgvDrsnostHrubovani");
+            UpravFz(f, 0, "0,3");
+            Assert.Equal(0.3, Convert.ToDouble(vc["Fz", 0].Value));
+            UpravFz(f, 0, "0,25");
+            Assert.Equal(2, vc.Rows.Count);
+            Assert.Equal(0.25, Convert.ToDouble(vc["Fz", 0].Value));
+            Assert.Equal(200.0, Convert.ToDouble(vc["Vc", 0].Value));
+            Assert.Equal("0.3", TpvEditDb.Tabulka("SELECT posuv_na_otacku FROM drsnot_posuv_triska_history").Rows[0][0].ToString().Replace(',', '.'));
+
+            // kopie (btnKopieDoCAM_Click za bránou): frmCopyTo nabízí typy z ATyp kromě zdrojového, vybrán typ 4,
+            // kde je název obsazený: kopie dostane "(2)" a řádky dle Vc s upravenými hodnotami
+            frmCopyTo copy = new frmCopyTo(id, 1, "->CAM->", "Nůž S1");
+            copy.Show();
+            ComboBox typy = null;
+            MyButton provest = null;
+            foreach (Control c in copy.Controls)
+            {
+                if (c is ComboBox) typy = (ComboBox)c;
+                if (c is MyButton && c.Text == "&Provést") provest = (MyButton)c;
+            }
+            List<string> nabidka = new List<string>();
+            foreach (object o in typy.Items) nabidka.Add(typy.GetItemText(o));
+            Assert.Equal(9, nabidka.Count);
+            Assert.DoesNotContain("Obrábění", nabidka);
+            Assert.Contains("Obrábění laserem", nabidka);
+            typy.SelectedValue = 4;
+            TpvEditDb.Klik(provest);
+            Assert.Equal(4, copy.idTypNovy);
             string nazev = "Nůž S1";
-            int pocet = Prikaz(_.sqlContent.Nuz_SelectMaxIdBy_id_Typ, "Nazev", nazev, "id_Typ", 4).ReturnIntOneValue();
+            int pocet = Prikaz(_.sqlContent.Nuz_SelectMaxIdBy_id_Typ, "Nazev", nazev, "id_Typ", copy.idTypNovy).ReturnIntOneValue();
             if (pocet > 0) nazev = nazev + " (" + (pocet + 1) + ")";
-            Prikaz(_.sqlContent.Nuz_Insert, "Nazev", nazev, "id_Typ", 4, "Zaznam", DateTime.Now).ExecuteCommand();
+            Prikaz(_.sqlContent.Nuz_Insert, "Nazev", nazev, "id_Typ", copy.idTypNovy, "Zaznam", DateTime.Now).ExecuteCommand();
             int kopie = int.Parse(Prikaz(_.sqlContent.Nuz_SelectMaxId_Noze).ReturnOneValue());
             foreach (DataRow r in Prikaz(_.sqlContent.Nuz_HrubovaniOABby_id_Noze, "id", id).ReturnDataTable().Rows)
                 Prikaz(_.sqlContent.Nuz_Hrubovani_OA_Insert, "id_Noze", kopie, "Vc", r["Vc"], "Drsnost", r["Drsnost"], "Fz", r["Fz"], "ap", r["ap"],
-                    "Viditelnost", bool.Parse(r["Viditelnost"].ToString()), "id_Typ", 4).ExecuteCommand();
+                    "Viditelnost", bool.Parse(r["Viditelnost"].ToString()), "id_Typ", copy.idTypNovy).ExecuteCommand();
             frmSoustruzeniEdit f4 = Otevri(4, kopie);
             Assert.Equal("Nůž S1 (2)", TpvEditDb.Pole<MyComboBox>(f4, "cboNuz").Text);
-            Assert.Equal(2, TpvEditDb.Pole<MyDataGridView>(f4, "dgvDrsnostHrubovani").Rows.Count);
+            MyDataGridView vc4 = TpvEditDb.Pole<MyDataGridView>(f4, "dgvDrsnostHrubovani");
+            Assert.Equal(2, vc4.Rows.Count);
+            Assert.Equal(0.25, Convert.ToDouble(vc4["Fz", 0].Value));
 
             // přejmenování (btnEditNuz_Click za bránou a InputBoxem): obsazený název odmítne, volný zapíše
             Assert.NotEqual("0", Prikaz(_.sqlContent.Nuz_SelectBy_Nazev, "Nazev", "Nůž S1 (2)").ReturnOneValue());
