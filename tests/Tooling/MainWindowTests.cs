@@ -249,11 +249,8 @@ namespace tpv.Tests
                 m.Ulozit(save);
 
                 List<Form> pred = new List<Form>(f.MdiChildren);
-                ZavritDialogy(f, () => Tlacitko(f, "Otevřít uložený výpočet").PerformClick(), s =>
-                {
-                    foreach (DataGridViewRow r in ((frmLoadFiltered)s).dataGridView1.Rows)
-                        if (Convert.ToString(r.Cells["Nazev"].Value) == save.txtNazev.Text) TpvEditDb.Volej(s, "OpenRow", r.Index);
-                });
+                ZavritDialogy(f, () => Tlacitko(f, "Otevřít uložený výpočet").PerformClick(),
+                    s => TpvEditDb.Volej(s, "OpenRow", TpvEditDb.Radek(((frmLoadFiltered)s).dataGridView1, "Nazev", save.txtNazev.Text)));
                 frmBaseTABD z = (frmBaseTABD)new List<Form>(f.MdiChildren).Find(c => !pred.Contains(c));
                 Assert.Equal(m.GetType(), z.GetType());
                 Assert.Equal(m.id_Typ, z.id_Typ);

@@ -45,10 +45,7 @@ namespace tpv.Tests
                 using (Form seznam = (Form)Activator.CreateInstance(Seznam))
                 {
                     seznam.Show();
-                    bool nalezen = false;
-                    foreach (DataGridViewRow r in TpvEditDb.Pole<MyDataGridView>(seznam, "dgw").Rows)
-                        nalezen |= Convert.ToString(r.Cells["Prijmeni"].Value) == jmeno;
-                    Assert.True(nalezen);
+                    Assert.NotEqual(-1, TpvEditDb.Radek(TpvEditDb.Pole<MyDataGridView>(seznam, "dgw"), "Prijmeni", jmeno));
                 }
             }
             finally

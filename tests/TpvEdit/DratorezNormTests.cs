@@ -26,11 +26,7 @@ namespace tpv.Tests
             TpvEditDb.Volej(seznam, "OnLoad", EventArgs.Empty);
             Assert.Equal("Drátování", TpvEditDb.Pole<MyComboBox>(seznam, "lkDl").Text);
             MyDataGridView grid = TpvEditDb.Pole<MyDataGridView>(seznam, "grdData");
-            int r = -1;
-            foreach (DataGridViewRow radek in grid.Rows)
-            {
-                if (Convert.ToString(radek.Cells["ID_Dratovani"].Value) == "901") r = radek.Index;
-            }
+            int r = TpvEditDb.Radek(grid, "ID_Dratovani", "901");
             Assert.NotEqual(-1, r);
             Assert.Equal("Stroj D", Convert.ToString(grid["Jmeno_zarizeni", r].Value));
             int norma = grid.Columns["Norma"].Index;

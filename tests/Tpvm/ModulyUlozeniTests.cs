@@ -154,9 +154,7 @@ namespace tpv.Tests
 
                 frmLoadFiltered seznam = new frmLoadFiltered();
                 seznam.Show();
-                int radek = -1;
-                foreach (DataGridViewRow r in seznam.dataGridView1.Rows)
-                    if (Convert.ToString(r.Cells["Nazev"].Value) == nazev) radek = r.Index;
+                int radek = TpvEditDb.Radek(seznam.dataGridView1, "Nazev", nazev);
                 Assert.NotEqual(-1, radek);
                 Assert.Equal(m.id_Typ.ToString(), seznam.dataGridView1.Rows[radek].Cells["ID_Typ"].FormattedValue.ToString());
                 TpvEditDb.Volej(seznam, "OpenRow", radek);
