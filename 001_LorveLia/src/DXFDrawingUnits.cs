@@ -380,8 +380,8 @@ namespace LorveLia
                         this.comboBoxAnglePrecision.SelectedIndex = Global.thisDXF.DrawingVariables.AUprec;
                         break;
                     }
-                // These two types get seven items, so AUprec must be 0 to 6 here, against 0 to 8
-                // for the other angle types, or the SelectedIndex assignment throws. Indexes 0 to
+                // These two types get nine items, indexes 0 to 8, like the other angle types.
+                // An AUprec outside that range makes the SelectedIndex assignment throw. Indexes 0 to
                 // 2 add degrees, minutes and seconds in turn. Index 2 + k adds k decimal places to
                 // the seconds, so index 4 is "0d00'00.00\"".
                 case 1:
@@ -399,7 +399,7 @@ namespace LorveLia
                         this.comboBoxAnglePrecision.Items.Add(A1 + "0d" + A2);
                         this.comboBoxAnglePrecision.Items.Add(A1 + "0d00'" + A2);
                         this.comboBoxAnglePrecision.Items.Add(A1 + "0d00'00\"" + A2);
-                        for (int i = 1, loopTo2 = 4; i <= loopTo2; i++)
+                        for (int i = 1, loopTo2 = 6; i <= loopTo2; i++)
                         {
                             string s = "0d00'00.";
                             for (int j = 1, loopTo3 = i; j <= loopTo3; j++)
