@@ -138,13 +138,13 @@ namespace LorveLia
                         // BlockName matters only when one is passed.
                         foreach (EntityObject ent in LorveLiaControl.DXF.Blocks[BlockName].Entities)
                         {
-                            if (ent.CodeName == "ARC")
+                            if (ent.CodeName == entityName)
                                 ents.Add(ent);
                         }
                     }
 
-                    // isBlock is read only by the CIRCLE case, where it lets rows through
-                    // regardless of the owner test.
+                    // isBlock lets the rows of a block listing through regardless of the owner
+                    // test.
                     bool isBlock = false;
                     if (BlockName != "")
                         isBlock = true;
@@ -177,10 +177,10 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(arc))
                                             addToList = false;
-                                    // The owner test keeps only entities that belong to the block
-                                    // associated with the selected layout, so switching layouts
-                                    // changes which rows appear.
-                                    if (arc.Owner == this.selectedLayout.AssociatedBlock && addToList)
+                                    // Outside a block listing the owner test keeps only entities
+                                    // that belong to the block associated with the selected
+                                    // layout, so switching layouts changes which rows appear.
+                                    if ((arc.Owner == this.selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -298,7 +298,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(line))
                                             addToList = false;
-                                    if (line.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((line.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -349,7 +349,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(pt))
                                             addToList = false;
-                                    if (pt.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((pt.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -393,7 +393,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(lwp))
                                             addToList = false;
-                                    if (lwp.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((lwp.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -440,7 +440,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(wo))
                                             addToList = false;
-                                    if (wo.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((wo.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -480,7 +480,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(f3d))
                                             addToList = false;
-                                    if (f3d.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((f3d.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -536,7 +536,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(el))
                                             addToList = false;
-                                    if (el.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((el.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -577,7 +577,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(ht))
                                             addToList = false;
-                                    if (ht.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((ht.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -594,11 +594,11 @@ namespace LorveLia
                                         // The hatch row's image cell is overwritten after
                                         // EndImgColumnEntityList with a properties icon. The
                                         // "hatchprop" tag lets click handlers tell this cell apart
-                                        // from the others. ColumnCount - 2 picks the cell just
-                                        // before the last column.
-                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[myGrid2.ColumnCount - 2].Value = this.imageList1.Images[2];
-                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[myGrid2.ColumnCount - 2].ToolTipText = "Display hatch properties";
-                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[myGrid2.ColumnCount - 2].Tag = "hatchprop";
+                                        // from the others. ColumnCount - 1 picks the last
+                                        // column, the image cell.
+                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[myGrid2.ColumnCount - 1].Value = this.imageList1.Images[2];
+                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[myGrid2.ColumnCount - 1].ToolTipText = "Display hatch properties";
+                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[myGrid2.ColumnCount - 1].Tag = "hatchprop";
                                     }
                                 }
                             }
@@ -626,7 +626,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(img))
                                             addToList = false;
-                                    if (img.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((img.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -676,7 +676,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(ins))
                                             addToList = false;
-                                    if (ins.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((ins.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -734,7 +734,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(txt))
                                             addToList = false;
-                                    if (txt.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((txt.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -747,7 +747,7 @@ namespace LorveLia
                                         // cell 4
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[4].Value = LorveLiaControl.DXF.ToFormattedAngle(txt.Rotation * 0.017453292519943295);
                                         // cell 5
-                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[5].Value = LorveLiaControl.DXF.ToFormattedUnit(txt.RectangleWidth * 0.017453292519943295);
+                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[5].Value = LorveLiaControl.DXF.ToFormattedUnit(txt.RectangleWidth);
                                         // cell 6
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[6].Value = txt.Value.ToString().Trim();
                                         // if the object is not visible change the color of the text
@@ -783,7 +783,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(pol))
                                             addToList = false;
-                                    if (pol.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((pol.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -837,7 +837,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(pol))
                                             addToList = false;
-                                    if (pol.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((pol.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -880,7 +880,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(sld))
                                             addToList = false;
-                                    if (sld.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((sld.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -942,7 +942,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(h))
                                             addToList = false;
-                                    if (h.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((h.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -994,7 +994,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(sp))
                                             addToList = false;
-                                    if (sp.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((sp.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1038,7 +1038,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(att))
                                             addToList = false;
-                                    if (att.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((att.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1086,7 +1086,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(vp))
                                             addToList = false;
-                                    if (vp.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((vp.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1133,7 +1133,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(txt))
                                             addToList = false;
-                                    if (txt.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((txt.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1175,7 +1175,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(tbl))
                                             addToList = false;
-                                    if (tbl.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((tbl.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1221,7 +1221,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(tc))
                                             addToList = false;
-                                    if (tc.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((tc.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1274,7 +1274,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(dim))
                                             addToList = false;
-                                    if (dim.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((dim.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1320,7 +1320,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(lead))
                                             addToList = false;
-                                    if (lead.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((lead.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1350,7 +1350,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(msh))
                                             addToList = false;
-                                    if (msh.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((msh.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1380,7 +1380,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(ml))
                                             addToList = false;
-                                    if (ml.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((ml.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1415,7 +1415,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(ole))
                                             addToList = false;
-                                    if (ole.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((ole.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1460,7 +1460,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(tol))
                                             addToList = false;
-                                    if (tol.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((tol.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1502,7 +1502,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(und))
                                             addToList = false;
-                                    if (und.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((und.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1536,7 +1536,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(srf))
                                             addToList = false;
-                                    if (srf.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((srf.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1566,7 +1566,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(reg))
                                             addToList = false;
-                                    if (reg.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((reg.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1596,7 +1596,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(s3d))
                                             addToList = false;
-                                    if (s3d.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((s3d.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1628,7 +1628,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(ray))
                                             addToList = false;
-                                    if (ray.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((ray.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
@@ -1663,7 +1663,7 @@ namespace LorveLia
                                     if (ents.Count > 0)
                                         if (!ents.Contains(xl))
                                             addToList = false;
-                                    if (xl.Owner == selectedLayout.AssociatedBlock && addToList)
+                                    if ((xl.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
                                         int num = ind;
