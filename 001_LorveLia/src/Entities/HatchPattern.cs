@@ -2456,7 +2456,16 @@ namespace LorveLia.Entities
                     // 0.125,-0.125" produces the dash list 0.125, -0.125.
                     for (int i = 5; i < Values.Length; i++)
                     {
-                        LineDef.DashPattern.Add(double.Parse(Values[i], CultureInfo.InvariantCulture));
+                        try
+                        {
+                            LineDef.DashPattern.Add(double.Parse(Values[i], CultureInfo.InvariantCulture));
+                        }
+                        catch (Exception ex)
+                        {
+                            LorveLiaControl.myDXF.OnError(new ErrorEventArgs(999, "Error on reading pattern file: " + ex.Message));
+                            sr.Close();
+                            return null;
+                        }
                     }
 
                     // This appends to the pattern opened by the most recent header.
