@@ -73,6 +73,7 @@ namespace LorveLia
         public Entities.EntityObject AddCircle(Vector3 Center, double Radius, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
+            if (m_DXFdoc == null) return Result;
             // A zero or negative radius returns null before any default is resolved.
             if (Radius <= 0)
                 return null;
@@ -137,6 +138,7 @@ namespace LorveLia
         public Entities.EntityObject AddArc(Vector3 Center, double Radius, Vector3 StartPoint, Vector3 EndPoint, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
+            if (m_DXFdoc == null) return Result;
             if ((LayerName == "") || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if ((LineTypeName == "") || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
@@ -177,6 +179,7 @@ namespace LorveLia
         public Entities.EntityObject AddArc(Vector3 Center, double Radius, double StartAngle, double EndAngle, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
+            if (m_DXFdoc == null) return Result;
             if ((LayerName == "") || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if ((LineTypeName == "") || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
@@ -235,6 +238,7 @@ namespace LorveLia
         public Entities.EntityObject AddArc(Vector3 StartPoint, Vector3 MiddlePoint, Vector3 EndPoint, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
+            if (m_DXFdoc == null) return Result;
             if ((LayerName == "") || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if ((LineTypeName == "") || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
@@ -273,6 +277,7 @@ namespace LorveLia
         public Entities.EntityObject AddLightWeightPolyline(List<Entities.LwPolylineVertex> Vertexes, bool Closed = true, double Width = 0, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
+            if (m_DXFdoc == null) return Result;
             // Fewer than two vertices returns null before the document is touched.
             if (Vertexes.Count <= 1) return Result;
             if ((LayerName == "") || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
@@ -307,6 +312,7 @@ namespace LorveLia
         public Entities.EntityObject AddSpline(List<Entities.SplineVertex> ControlPoints, bool Closed = true, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
+            if (m_DXFdoc == null) return Result;
             if ((LayerName == "") || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if ((LineTypeName == "") || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
@@ -340,6 +346,7 @@ namespace LorveLia
         public Entities.EntityObject AddPolyline(List<Entities.PolylineVertex> Vertexes, bool Closed = true, double Width = 0, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
+            if (m_DXFdoc == null) return Result;
             if ((LayerName == "") || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if ((LineTypeName == "") || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
@@ -402,6 +409,7 @@ namespace LorveLia
         public Entities.EntityObject AddHatch(Entities.HatchPattern Pattern, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
+            if (m_DXFdoc == null) return Result;
             // A pattern with an empty name, or a Scale of zero or less, adds nothing.
             if (Pattern.Name == "") return Result;
             if (Boundary == null) return Result;
@@ -416,6 +424,7 @@ namespace LorveLia
         public Entities.EntityObject AddHatch(Entities.HatchPattern Pattern, Vector2 Position, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
+            if (m_DXFdoc == null) return Result;
             if (Pattern.Name == "") return Result;
             if (Scale <= 0) return Result;
             if ((LayerName == "") || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
@@ -479,6 +488,7 @@ namespace LorveLia
         public Entities.EntityObject AddGradientHatch(Entities.HatchGradientPatternType GradientType, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, short AciColor1 = 1, short AciColor2 = 5, double Rotation = 0, bool Centered = true, string LayerName = "")
         {
             Entities.EntityObject Result = null;
+            if (m_DXFdoc == null) return Result;
             if (Boundary == null) return Result;
             if ((LayerName == "") || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
@@ -491,6 +501,7 @@ namespace LorveLia
         public Entities.EntityObject AddGradientHatch(Entities.HatchGradientPatternType GradientType, Vector2 Position, short AciColor1 = 1, short AciColor2 = 5, double Rotation = 0, bool Centered = true, string LayerName = "")
         {
             Entities.EntityObject Result = null;
+            if (m_DXFdoc == null) return Result;
             if ((LayerName == "") || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
             // Loop picking is the same as in the pattern overload: the smallest closed loop
@@ -561,6 +572,7 @@ namespace LorveLia
         private Entities.EntityObject AddHatchP(Entities.HatchPattern Pattern, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "", Entities.HatchGradientPatternType GradientType = Entities.HatchGradientPatternType.Linear, short AciColor2 = 5, bool Centered = true)
         {
             Entities.EntityObject Result = null;
+            if (m_DXFdoc == null) return Result;
             if (Boundary == null) return Result;
             if (Scale <= 0) return Result;
             // Names are resolved again here because the gradient overloads pass an empty line type

@@ -41,6 +41,7 @@ namespace LorveLia
             if (Radius <= 0)
                 return null;
             EntityObject ent = null;
+            if (m_DXFdoc == null) return ent;
             // An empty or null name falls back to the current layer or line type, and so does a
             // name that is not found in the document.
             if (LayerName == "" | LayerName == null)
@@ -167,6 +168,7 @@ namespace LorveLia
         public Block AddBlock(string BlockName, Vector3 Origin, List<LorveLia.Entities.EntityObject> Entities, string LayerName = "")
         {
             Block blk = null;
+            if (m_DXFdoc == null) return blk;
             string handle;
             // A null list yields null, and an empty list yields a block with no entities. Unlike
             // AddLayer, an existing block name is not checked here.
@@ -237,6 +239,7 @@ namespace LorveLia
         public EntityObject AddPoint(Vector3 Position, short ACIColor = AciColor.ByLayer, string LayerName = "")
         {
             EntityObject ent = null;
+            if (m_DXFdoc == null) return ent;
             if (LayerName == "" | LayerName == null)
                 LayerName = m_DXFdoc.CurrentLayer;
             if (m_DXFdoc.Layers[LayerName] is null)
@@ -265,6 +268,7 @@ namespace LorveLia
         public EntityObject AddRectangle(Vector2 StartPoint, Vector2 EndPoint, double FilletRadius = 0d, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             EntityObject ent = null;
+            if (m_DXFdoc == null) return ent;
             if (LayerName == "" | LayerName == null)
                 LayerName = m_DXFdoc.CurrentLayer;
             if (LineTypeName == "" | LineTypeName == null)
@@ -591,6 +595,7 @@ namespace LorveLia
         public EntityObject AddMline(List<Vector2> Vertexes, bool Closed = true, double Scale = 20d, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             EntityObject ent = null;
+            if (m_DXFdoc == null) return ent;
             if (LayerName == "" | LayerName == null)
                 LayerName = m_DXFdoc.CurrentLayer;
             if (LineTypeName == "" | LineTypeName == null)
