@@ -93,7 +93,7 @@ namespace LorveLia
                             // The ratio is truncated to an int. For example, 0.01 / 0.0001 / 10
                             // gives 10 points, and any ratio under 10 truncates to 0, which falls
                             // back to 100 points.
-                            int numberOfPoints = (int)(((Spline)ent).CtrlPointTolerance / ((Spline)ent).FitTolerance / 10.0);
+                            int numberOfPoints = ((Spline)ent).FitTolerance > 0 ? (int)(((Spline)ent).CtrlPointTolerance / ((Spline)ent).FitTolerance / 10.0) : 0;
                             if (numberOfPoints == 0)
                                 numberOfPoints = 100;
                             edges.AddRange(((Spline)ent).ToPolyline(numberOfPoints).Explode());

@@ -395,7 +395,7 @@ namespace LorveLia
                             }
                             else
                             {
-                                int prec = (int)(((Spline)entity).CtrlPointTolerance / ((Spline)entity).FitTolerance / 10.0);
+                                int prec = ((Spline)entity).FitTolerance > 0 ? (int)(((Spline)entity).CtrlPointTolerance / ((Spline)entity).FitTolerance / 10.0) : 0;
                                 if (prec == 0) prec = Precision;
                                 pl = ((Spline)entity).ToPolyline(prec);
                             }

@@ -169,7 +169,7 @@ namespace LorveLia
                             // FitTolerance 0.01 give 1/0.01/10 = 10 points. Any quotient under 1
                             // truncates to 0 and falls back to 100. The second pass repeats this
                             // formula, and the two must stay identical.
-                            int fitPoints = (int)(((Spline)en).CtrlPointTolerance / ((Spline)en).FitTolerance / 10);
+                            int fitPoints = ((Spline)en).FitTolerance > 0 ? (int)(((Spline)en).CtrlPointTolerance / ((Spline)en).FitTolerance / 10) : 0;
                             if (fitPoints == 0)
                                 fitPoints = 100;
 
@@ -428,7 +428,7 @@ namespace LorveLia
                         }
                         else
                         {
-                            int fitPoints = (int)(((Spline)en).CtrlPointTolerance / ((Spline)en).FitTolerance / 10);
+                            int fitPoints = ((Spline)en).FitTolerance > 0 ? (int)(((Spline)en).CtrlPointTolerance / ((Spline)en).FitTolerance / 10) : 0;
                             if (fitPoints == 0)
                                 fitPoints = 100;
 
