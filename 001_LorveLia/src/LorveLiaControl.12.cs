@@ -510,7 +510,7 @@ namespace LorveLia {
         }
 
         private void DrawRay(Ray ray) {
-            var ang = Vector3.AngleBetween(ray.Origin,ray.Origin+ray.Direction);
+            var ang = Math.Atan2(ray.Direction.Y, ray.Direction.X);
             // The far end is set 20 view diagonals away, so the line reaches past the visible area
             // at any pan within that range.
             var d = Vector2.Distance(LowerLeftCorner, UpperRightCorner) * 20;
@@ -531,7 +531,7 @@ namespace LorveLia {
             }
         }
         private void DrawXLine(XLine xline) {
-            var ang = Vector3.AngleBetween(xline.Origin, xline.Origin + xline.Direction);
+            var ang = Math.Atan2(xline.Direction.Y, xline.Direction.X);
             var d = Vector2.Distance(LowerLeftCorner, UpperRightCorner) * 20;
             var pfinal1 = new Vector3
             {
