@@ -266,6 +266,10 @@ public partial class LorveLiaControl : UserControl
 						DrawRenderedPolygon(vector, vector2, vector4, vector3);
 						flag = true;
 					}
+					else if (num3 != 0.0)
+					{
+						graphicsPath.AddPath(PuntiPolyStartEnd(vector.ToPointF(), vector2.ToPointF(), num3, num4), connect: true);
+					}
 					else
 					{
 						graphicsPath.AddLine((float)vector.X, (float)vector.Y, (float)vector2.X, (float)vector2.Y);
@@ -579,12 +583,12 @@ public partial class LorveLiaControl : UserControl
 			{
 			case RenderingType.WireFrame:
 			{
-				for (int j = 0; j < mesh.Faces[i].Length - 1; j++)
+				for (int j = 0; j < mesh.Faces[i].Length; j++)
 				{
 					// A negative face index skips the edge that leaves it.
 					if (mesh.Faces[i][j] >= 0)
 					{
-						ctlGraphics.DrawLine(myPen, array2[j].X, array2[j].Y, array2[j + 1].X, array2[j + 1].Y);
+						ctlGraphics.DrawLine(myPen, array2[j].X, array2[j].Y, array2[(j + 1) % array2.Length].X, array2[(j + 1) % array2.Length].Y);
 					}
 				}
 				break;
