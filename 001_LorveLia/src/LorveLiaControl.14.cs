@@ -277,7 +277,7 @@ namespace LorveLia
 
             // Only the first \f code counts; the name runs up to '|' or ';'. Example:
             // "\fArial|b0;Hi" gives "Arial". A name FontFamily rejects falls back to the "txt"
-            // family.
+            // family, or to the style family when "txt" is rejected too.
             if (mtext.Value.Contains("\\f"))
             {
                 string fonttemp = mtext.Value.Substring(mtext.Value.IndexOf("\\f") + 2);
@@ -293,7 +293,14 @@ namespace LorveLia
                 }
                 catch
                 {
-                    FontFamiglia = new FontFamily("txt");
+                    try
+                    {
+                        FontFamiglia = new FontFamily("txt");
+                    }
+                    catch
+                    {
+                        FontFamiglia = mtext.Style.fontFamily;
+                    }
                 }
             }
             else
@@ -341,7 +348,7 @@ namespace LorveLia
             if (mtext.Value.Contains("pxqc")) s.Alignment = StringAlignment.Center;
             if (mtext.Value.Contains("pxql")) s.Alignment = StringAlignment.Near;
             if (mtext.Value.Contains("pxsm"))
-                Stretch = float.Parse(mtext.Value.Substring(mtext.Value.IndexOf("pxsm") + 4, mtext.Value.IndexOf(";") - mtext.Value.IndexOf("pxsm") - 4), CultureInfo.InvariantCulture);
+                Stretch = float.Parse(mtext.Value.Substring(mtext.Value.IndexOf("pxsm") + 4, mtext.Value.IndexOf(";", mtext.Value.IndexOf("pxsm")) - mtext.Value.IndexOf("pxsm") - 4), CultureInfo.InvariantCulture);
             // Stacked fractions written with '#' are shown with '/'.
             if (mtext.Value.Contains("\\S")) { stringa = stringa.Replace("#", "/"); }
 
