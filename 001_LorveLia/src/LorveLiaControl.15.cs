@@ -551,8 +551,15 @@ namespace LorveLia
                     v.X += j * insert.ColumnSpacing;
                     v.Y += i * insert.RowSpacing;
                     // These steps build up shared Block* state that _DrawEntity reads for every
-                    // child entity. The resets at the end of each cell put them back to their init
-                    // values, so array cells never build on one another.
+                    // child entity. The resets at the end of each cell put them back to the values
+                    // they held before the cell, so array cells never build on one another.
+                    var savedNormal = BlockNormal;
+                    var savedScale = BlockScale;
+                    var savedRotation = BlockRotation;
+                    var savedTrans = BlockTrans;
+                    var savedPos = BlockPos;
+                    var savedMinIns = MinPointIns;
+                    var savedMaxIns = MaxPointIns;
                     BlockPos += BlockTrans * v;
                     BlockTrans *= this.GetTransformation(bloc, insert);
                     BlockNormal *= MathHelper.ArbitraryAxis(insert.Normal);
@@ -597,12 +604,14 @@ namespace LorveLia
                         }
                         if (item3.Color.IsByLayer)
                         {
-                            // This writes into the block's entity itself. A ByLayer child takes
+                            // This writes into the block's entity itself while it is drawn. A ByLayer child takes
                             // the root block colour, unless it sits on a layer other than the
                             // block's, in which case it takes its own layer's colour.
+                            var blockEntityColor = item3.Color;
                             item3.Color = this.RootBlockColor;
                             if (item3.Layer.Name != bloc.Layer.Name) item3.Color = item3.Layer.Color;
                             _DrawEntity(item3, null);
+                            item3.Color = blockEntityColor;
                         }
                         else
                         {
@@ -643,8 +652,6 @@ namespace LorveLia
                                             Color col;
                                             // The colour falls back to the attribute's own colour,
                                             // or to its layer's colour when it is ByLayer.
-                                            if (OnHighLight) col = m_HighlightColor;
-
                                             col = attrib.Color.ToColor();
                                             if (attrib.Color.IsByLayer)
                                             {
@@ -654,6 +661,8 @@ namespace LorveLia
                                             {
                                                 col = attrib.Color.ToColor();
                                             }
+
+                                            if (OnHighLight) col = m_HighlightColor;
 
                                             if (this.OnPrinting)
                                             {
@@ -710,12 +719,14 @@ namespace LorveLia
                     }
 
                     // Undoes everything this cell added to the block state, so the next cell and
-                    // later top-level entities start from the init values.
-                    BlockNormal = Matrix.Identity;
-                    BlockScale = this.BlockScaleInit;
-                    BlockRotation = this.BlockRotationInit;
-                    BlockTrans = this.BlockTransInit;
-                    BlockPos = this.BlockPosInit;
+                    // later entities start from the values held before this cell.
+                    BlockNormal = savedNormal;
+                    BlockScale = savedScale;
+                    BlockRotation = savedRotation;
+                    BlockTrans = savedTrans;
+                    BlockPos = savedPos;
+                    MinPointIns = new Vector3(Math.Min(savedMinIns.X, MinPointIns.X), Math.Min(savedMinIns.Y, MinPointIns.Y), Math.Min(savedMinIns.Z, MinPointIns.Z));
+                    MaxPointIns = new Vector3(Math.Max(savedMaxIns.X, MaxPointIns.X), Math.Max(savedMaxIns.Y, MaxPointIns.Y), Math.Max(savedMaxIns.Z, MaxPointIns.Z));
                     RootLayerLocked = false;
                 }
             }

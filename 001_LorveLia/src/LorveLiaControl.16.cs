@@ -830,7 +830,10 @@ namespace LorveLia
 
                             // Only a top-level insert resets the transform and stores the Init
                             // values. Inserts nested in a block or dimension restart from those
-                            // stored values.
+                            // stored values, and the parent's values are put back after it.
+                            bool nestedInsert = isBlockEntity || isBlockDimensionEntity;
+                            Vector3 parentPos = BlockPos, parentScale = BlockScale;
+                            Matrix parentTrans = BlockTrans;
                             if (!isBlockEntity && !isBlockDimensionEntity)
                             {
                                 BlockPos = Vector3.Zero;
@@ -872,6 +875,12 @@ namespace LorveLia
                             }
 
                             this.DrawInsert((Insert)entity);
+                            if (nestedInsert)
+                            {
+                                BlockPos = parentPos;
+                                BlockTrans = parentTrans;
+                                BlockScale = parentScale;
+                            }
 
                             // This is reset after every insert, so a following insert within the
                             // same root starts with unit scale.
