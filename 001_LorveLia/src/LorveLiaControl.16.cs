@@ -1188,9 +1188,10 @@ namespace LorveLia
             set
             {
                 m_ShowGrid = value;
-                // The setting is also written to the document's "*Active" viewport, so a document
-                // must be loaded. Unlike ShowGridRuler, this does not repaint.
-                m_DXFdoc.VPorts["*Active"].ShowGrid = m_ShowGrid;
+                // The setting is also written to the document's "*Active" viewport when a document
+                // is loaded. Unlike ShowGridRuler, this does not repaint.
+                if (m_DXFdoc != null)
+                    m_DXFdoc.VPorts["*Active"].ShowGrid = m_ShowGrid;
             }
         }
 
