@@ -29,7 +29,8 @@ namespace LorveLia
         {
             try
             {
-                StreamReader file = new StreamReader(OBJFileName);
+                using (StreamReader file = new StreamReader(OBJFileName))
+                {
                 List<Vector3> vertices = new List<Vector3>();
                 bool Facemode = false;
                 while (true)
@@ -117,6 +118,7 @@ namespace LorveLia
                        
                     }
                     else break;
+                }
                 }
                 // Success is also reported through OnError, with code 0.
                 OnError(new ErrorEventArgs(0, "Ok"));
