@@ -107,7 +107,7 @@ namespace LorveLia
                                 {
                                     var result = AddArc(((Arc)arc).Center, ((Arc)arc).Radius, intPoint.ToVector3(), ((Arc)arc).EndPoint, ((Arc)arc).Color.Index, ((Arc)arc).Layer.Name, ((Arc)arc).Linetype.Name);
                                 }
-                                if (PointerAngle < EndAngle && PointerAngle < middle)
+                                else
                                 {
                                     var result = AddArc(((Arc)arc).Center, ((Arc)arc).Radius, ((Arc)arc).StartPoint, intPoint.ToVector3(), ((Arc)arc).Color.Index, ((Arc)arc).Layer.Name, ((Arc)arc).Linetype.Name);
                                 }
@@ -498,9 +498,9 @@ namespace LorveLia
                             // Each consecutive pair is one candidate span tested against the
                             // projected click.
                             orderedPoints.Add(arc.StartPoint.ToVector2());
-                            orderedPoints.AddRange(intPointsSorted.OrderBy(Intersection => Vector2.Distance(arc.Center.ToVector2(), Intersection)).ToList());
-                            orderedPoints.AddRange(intPointsInPrimArc.OrderBy(Intersection => Vector2.Distance(arc.Center.ToVector2(), Intersection)).ToList());
-                            orderedPoints.AddRange(intPointsInSecondArc.OrderBy(Intersection => Vector2.Distance(arc.Center.ToVector2(), Intersection)).ToList());
+                            orderedPoints.AddRange(intPointsSorted.OrderBy(Intersection => Vector2.Angle(arc.Center.ToVector2(), Intersection)).ToList());
+                            orderedPoints.AddRange(intPointsInPrimArc.OrderBy(Intersection => Vector2.Angle(arc.Center.ToVector2(), Intersection)).ToList());
+                            orderedPoints.AddRange(intPointsInSecondArc.OrderBy(Intersection => Vector2.Angle(arc.Center.ToVector2(), Intersection)).ToList());
                             orderedPoints.Add(arc.EndPoint.ToVector2());
                             for (int i = 0; i < orderedPoints.Count - 1; i++)
                             {
@@ -510,12 +510,12 @@ namespace LorveLia
                                     endSegment = i + 1;
                                 }
                             }
-                            m_DXFdoc.RemoveEntity(Entity);
                             // The two arcs kept run from the start to the span's first point and
                             // from its second point to the end, so only the clicked span
                             // disappears.
                             if (startSegment < endSegment)
                             {
+                                m_DXFdoc.RemoveEntity(Entity);
                                 newEnt = AddArc(arc.Center, arc.Radius, orderedPoints[0].ToVector3(), orderedPoints[startSegment].ToVector3(), arc.Color.Index, arc.Layer.Name, arc.Linetype.Name);
                                 newEnt = AddArc(arc.Center, arc.Radius, orderedPoints[endSegment].ToVector3(), orderedPoints[orderedPoints.Count - 1].ToVector3(), arc.Color.Index, arc.Layer.Name, arc.Linetype.Name);
                                 trimResult = true;
@@ -649,7 +649,7 @@ namespace LorveLia
                     {
                         var polDOrg = (Polyline)Entity;
                         List<LwPolylineVertex> LwVertices = new List<LwPolylineVertex>();
-                        for (int i = 0; i < polDOrg.Vertexes.Count - 1; i++)
+                        for (int i = 0; i < polDOrg.Vertexes.Count; i++)
                         {
                             LwVertices.Add(new LwPolylineVertex(polDOrg.Vertexes[i].Position.X, polDOrg.Vertexes[i].Position.Y));
                         }
@@ -706,11 +706,12 @@ namespace LorveLia
                         newPolyPoints.Add(polyPoints[i]);
                         newPolyBulges.Add(polyBulges[i]);
                         newPolyClosed.Add(false);
-                        for (int j = 0; j < intPoints.Count; j++)
+                        var segPoints = intPoints.OrderBy(Intersection => Vector2.Distance(polyPoints[i], Intersection)).ToList();
+                        for (int j = 0; j < segPoints.Count; j++)
                         {
-                            if (MathHelper.PointOnLineSegment(polyPoints[i], polyPoints[i + 1], intPoints[j]))
+                            if (MathHelper.PointOnLineSegment(polyPoints[i], polyPoints[i + 1], segPoints[j]))
                             {
-                                newPolyPoints.Add(intPoints[j]);
+                                newPolyPoints.Add(segPoints[j]);
                                 newPolyBulges.Add(0.0);
                                 newPolyClosed.Add(true);
                             }
@@ -779,6 +780,17 @@ namespace LorveLia
                         {
                             startContain = i;
                             flg1 = true;
+                        }
+                    }
+                    if (startContain == -1 & closed == true)
+                    {
+                        for (int i = newPolyPoints.Count - 1; i > numSEgmentStart; i--)
+                        {
+                            if (newPolyClosed[i] == true & flg1 == false)
+                            {
+                                startContain = i;
+                                flg1 = true;
+                            }
                         }
                     }
                     flg1 = false;
