@@ -128,7 +128,7 @@ namespace LorveLia
                     break;
                 case EntityType.XLine:
                     xl = (XLine)Entity.Clone();
-                    angle1 = Vector3.AngleBetween(xl.Origin, xl.Origin + xl.Direction);
+                    angle1 = Vector2.Angle(xl.Origin.ToVector2(), (xl.Origin + xl.Direction).ToVector2());
                     // Origin and Origin + Direction are two points on the line, used only for the
                     // side test. Direction is kept, so the result stays parallel.
                     if (IsLeft(xl.Origin.ToVector2(), (xl.Origin + xl.Direction).ToVector2(), Position))
@@ -146,7 +146,7 @@ namespace LorveLia
                     break;
                 case EntityType.Ray:
                     ray = (Ray)Entity.Clone();
-                    angle1 = Vector3.AngleBetween(ray.Origin, ray.Origin + ray.Direction);
+                    angle1 = Vector2.Angle(ray.Origin.ToVector2(), (ray.Origin + ray.Direction).ToVector2());
                     // Same side test as for the xline; the ray keeps its direction and only its
                     // origin moves.
                     if (IsLeft(ray.Origin.ToVector2(), (ray.Origin + ray.Direction).ToVector2(), Position))
@@ -559,7 +559,10 @@ namespace LorveLia
                     // The last point, the corner at vertex 0, is moved to the front so the vertex
                     // order matches the source polyline.
                     var newJoinedPoints = new List<LwPolylineVertex>();
-                    newJoinedPoints.Add(joinedPoints[joinedPoints.Count - 1]);
+                    if (joinedPoints.Count > 0)
+                        newJoinedPoints.Add(joinedPoints[joinedPoints.Count - 1]);
+                    else
+                        newJoinedPoints.AddRange(vlist);
                     for (int i = 0; i < joinedPoints.Count - 1; i++)
                     {
                         newJoinedPoints.Add(joinedPoints[i]);
@@ -615,19 +618,19 @@ namespace LorveLia
                 // join to count.
                 if (Extend(Entity1, Entity2, Position, true))
                     if (Extend(Entity2, Entity1, Position, true))
-                        return true;
+                        result = true;
             }
             // Arc-Arc join----------------------
             if (Entity1.Type == EntityType.Arc && Entity2.Type == EntityType.Arc)
             {
-                if (JoinArcs((Arc)Entity1, (Arc)Entity2, Position)) return true;
+                if (JoinArcs((Arc)Entity1, (Arc)Entity2, Position)) result = true;
             }
             // arc-arc extend------------------------
-            if (Entity1.Type == EntityType.Arc && Entity2.Type == EntityType.Arc)
+            if (!(result) && Entity1.Type == EntityType.Arc && Entity2.Type == EntityType.Arc)
             {
-                if (JoinArcs((Arc)Entity1, (Arc)Entity2, Position)) return true;
+                if (JoinArcs((Arc)Entity1, (Arc)Entity2, Position)) result = true;
                 // Extend is tried only after JoinArcs has failed.
-                if (Extend(Entity2, Entity1, Position, true)) return true;
+                else if (Extend(Entity2, Entity1, Position, true)) result = true;
             }
             // Ellipse pairs are never joined.
             if (Entity1.Type == EntityType.Ellipse && Entity2.Type == EntityType.Ellipse)
