@@ -58,7 +58,7 @@ namespace LorveLia
                     // Tags match whole lines exactly, so a line with spaces around TABLES is not
                     // found. The section end is searched only from the tag onward.
                     int nPos = Array.IndexOf(lines, "TABLES");
-                    int nEnd = Array.IndexOf(lines, "ENDSEC", nPos);
+                    int nEnd = nPos < 0 ? -1 : Array.IndexOf(lines, "ENDSEC", nPos);
                     // TABLES is a value line, so the next line is a group code. The scan relies on
                     // code and value lines staying paired from here on.
                     DXFPos = nPos + 1;              //Initial position (after TABLES tag)
@@ -68,7 +68,7 @@ namespace LorveLia
                     string sLayerName = "";
                     short nLayerColor = 7;
                     int nFlags = 0;
-                    do
+                    if (nPos >= 0) do
                     {
                         string sCode = lines[DXFPos].Trim();
                         string sValue = lines[DXFPos + 1].Trim();
@@ -113,6 +113,11 @@ namespace LorveLia
 
                     //Find ENTITIES ZONE
                     int nEntitiesPos = Array.IndexOf(lines, "ENTITIES");
+                    if (nEntitiesPos == -1)
+                    {
+                        lines = lines.Append("0").Append("SECTION").Append("2").Append("ENTITIES").ToArray();
+                        nEntitiesPos = lines.Length - 1;
+                    }
                     int nEntitiesEnd = Array.IndexOf(lines, "ENDSEC", nEntitiesPos);
                     // A truncated ENTITIES section gets a closing "0"/ENDSEC pair, so the entity
                     // loop has an end. nEntitiesEnd points at the ENDSEC value line.
@@ -184,6 +189,10 @@ namespace LorveLia
                                 fStartParam = 0; fEndParam = 0;
                                 nHorizAlignment = 0;
                                 nVertAlignment = 0;
+                                nColor = 256;
+                                nFlags = 0;
+                                fNormalX = 0; fNormalY = 0; fNormalZ = 1;
+                                bool inVertex = false;
                                 do
                                 {
                                     sCode = lines[DXFPos].Trim();
@@ -280,8 +289,11 @@ namespace LorveLia
                                         case "62":
                                             nColor = short.Parse(sValue);
                                             break;
+                                        case "0":
+                                            if (sValue == "VERTEX") inVertex = true;
+                                            break;
                                         case "70":
-                                            nFlags = int.Parse(sValue);
+                                            if (!inVertex) nFlags = int.Parse(sValue);
                                             break;
                                         case "72":
                                             nHorizAlignment = short.Parse(sValue);
@@ -370,8 +382,8 @@ namespace LorveLia
                                             polyline.Add(point);
                                         }
                                         isClosed = false;
-                                        // Only a flag value of exactly 1 closes the polyline.
-                                        if (nFlags == 1)
+                                        // Bit 1 of the flags closes the polyline.
+                                        if ((nFlags & 1) == 1)
                                             isClosed = true;
                                         pEnt = AddPolyline(polyline, isClosed, 0d, nColor, sColor, "");
                                         break;
@@ -391,7 +403,7 @@ namespace LorveLia
                                             lwpolyline.Add(point);
                                         }
                                         isClosed = false;
-                                        if (nFlags == 1)
+                                        if ((nFlags & 1) == 1)
                                             isClosed = true;
                                         pEnt = AddLightWeightPolyline(lwpolyline, isClosed, 0, nColor, sColor, "");
                                         break;
