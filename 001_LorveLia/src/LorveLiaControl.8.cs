@@ -73,9 +73,8 @@ namespace LorveLia
 				Pdfunderlay.ClippingBoundary.Type = ClippingBoundaryType.Rectangular;
 				Pdfunderlay.Transparency.Value = Transparency;
 				Pdfunderlay.DisplayOptions = UnderlayDisplayFlags.ShowUnderlay;
-				// Assigning Monochrome replaces the flags, so after this the display options hold
-				// Monochrome alone.
-				if (Monochrome) Pdfunderlay.DisplayOptions = UnderlayDisplayFlags.Monochrome;
+				// Monochrome is added to the existing flags, so the underlay stays shown.
+				if (Monochrome) Pdfunderlay.DisplayOptions |= UnderlayDisplayFlags.Monochrome;
 
                 // The before-change notification is raised only when the global flag allows it.
                 // This lets batch callers suppress it while adding many entities.
@@ -222,12 +221,12 @@ namespace LorveLia
         public EntityObject AddAngularDimension(Line ReferenceLine1, Line ReferenceLine2, double Offset, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
-            if (LayerName == "" || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
-            if (LineTypeName == "" || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
-            if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
-            if (m_DXFdoc.Linetypes[LineTypeName] == null) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc != null)
             {
+                if (LayerName == "" || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
+                if (LineTypeName == "" || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
+                if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
+                if (m_DXFdoc.Linetypes[LineTypeName] == null) LineTypeName = m_DXFdoc.CurrentLineTypeName;
                 Angular2LineDimension d = new Angular2LineDimension(ReferenceLine1, ReferenceLine2, Offset);
                 // The dimension sits at the Z of the first line's start point. The second line's Z
                 // is not used.
@@ -247,6 +246,7 @@ namespace LorveLia
         public EntityObject AddAngularDimension(Line ReferenceLine1, Line ReferenceLine2, Vector3 Position, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
+            if (m_DXFdoc == null) return retval;
             if (LayerName == "" || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if (LineTypeName == "" || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
@@ -280,6 +280,7 @@ namespace LorveLia
         public EntityObject AddAngularDimension(Arc ReferenceArc, double Offset, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
+            if (m_DXFdoc == null) return retval;
             // An arc with zero Lenght gives no dimension and returns null before the document is
             // touched.
             if (ReferenceArc.Lenght == 0) return retval;
@@ -305,6 +306,7 @@ namespace LorveLia
         public EntityObject AddAngularDimension(Vector3 CenterPoint, Vector3 StartPoint, Vector3 EndPoint, double Offset, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
+            if (m_DXFdoc == null) return retval;
             if (LayerName == "" || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if (LineTypeName == "" || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
@@ -337,6 +339,7 @@ namespace LorveLia
         public EntityObject AddRadialDimension(Circle ReferenceCircle, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
+            if (m_DXFdoc == null) return retval;
             if (LayerName == "" || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if (LineTypeName == "" || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
@@ -372,6 +375,7 @@ namespace LorveLia
         public EntityObject AddRadialDimension(Arc ReferenceArc, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
+            if (m_DXFdoc == null) return retval;
             if (LayerName == "" || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if (LineTypeName == "" || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
@@ -415,6 +419,7 @@ namespace LorveLia
         public EntityObject AddDiametricDimension(Circle ReferenceCircle, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
+            if (m_DXFdoc == null) return retval;
             if (LayerName == "" || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if (LineTypeName == "" || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
@@ -446,6 +451,7 @@ namespace LorveLia
         public EntityObject AddDiametricDimension(Arc ReferenceArc, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
+            if (m_DXFdoc == null) return retval;
             if (LayerName == "" || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if (LineTypeName == "" || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
@@ -485,6 +491,7 @@ namespace LorveLia
         public EntityObject AddAlignedDimension(Vector3 StartPoint, Vector3 EndPoint, double Offset, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
+            if (m_DXFdoc == null) return retval;
             // Coincident start and end points give no dimension and return null.
             if (Vector3.Distance(StartPoint, EndPoint) == 0) return retval;
             if (LayerName == "" || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
@@ -531,6 +538,7 @@ namespace LorveLia
         public EntityObject AddLinearDimension(Vector3 StartPoint, Vector3 EndPoint, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
+            if (m_DXFdoc == null) return retval;
             if (LayerName == "" || (LayerName == null)) LayerName = m_DXFdoc.CurrentLayer;
             if (LineTypeName == "" || (LineTypeName == null)) LineTypeName = m_DXFdoc.CurrentLineTypeName;
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
