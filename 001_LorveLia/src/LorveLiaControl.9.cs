@@ -335,8 +335,8 @@ namespace LorveLia
                     Elevation = m_DXFdoc.CurrentElevation,
                     Thickness = m_DXFdoc.CurrentThickness,
                     Color = AciColor.FromCadIndex(ACIColor),
-                    StartWidth = this.Width,
-                    EndWidth = this.Width,
+                    StartWidth = 0.0,
+                    EndWidth = 0.0,
                     LinetypeScale = m_DXFdoc.CurrentLineTypeScale,
                     Layer = m_DXFdoc.Layers[LayerName],
                     Linetype = m_DXFdoc.Linetypes[LineTypeName],
@@ -734,7 +734,7 @@ namespace LorveLia
                 // The caller gives the upper-left and bottom-right corners; the frame stores
                 // lower-left and upper-right, with Z set to 0. (0,10) to (20,0) becomes start
                 // (0,0) and end (20,10).
-                var ole = new Ole2Frame() { StartPoint = new Vector3(StartPoint.X, EndPoint.Y, 0d), EndPoint = new Vector3(EndPoint.X, StartPoint.Y, 0d), BinaryDataLenght = nLength, OLEObjectType = 2, OLEVersionNumber = 2, OLEObject = "Paintbrush Picture", Image = Image, Color = AciColor.FromCadIndex(ACIColor) };
+                var ole = new Ole2Frame() { StartPoint = new Vector3(StartPoint.X, EndPoint.Y, 0d), EndPoint = new Vector3(EndPoint.X, StartPoint.Y, 0d), BinaryDataLenght = nLength, OLEObjectType = 2, OLEVersionNumber = 2, OLEObject = "Paintbrush Picture", Image = Image, Color = AciColor.FromCadIndex(ACIColor), Layer = m_DXFdoc.Layers[LayerName], Linetype = m_DXFdoc.Linetypes[LineTypeName] };
                 if (!Global.StopBeforeDrawingChangedEvent)
                     myDXF.OnBeforeDrawingChanged();
                 m_DXFdoc.AddEntity(ole);
