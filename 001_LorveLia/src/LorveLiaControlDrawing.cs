@@ -501,7 +501,7 @@ namespace LorveLia
                     // use token 5.
                     if (parts.Length > 8)
                     {
-                        if (parts[12] != "unknown")
+                        if (parts.Length <= 12 || parts[12] != "unknown")
                         {
                             if (Convert.ToInt32(parts[5].Replace("$", "")) == index)
                             {
