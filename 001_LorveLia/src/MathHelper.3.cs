@@ -28,10 +28,9 @@ namespace LorveLia
             else
             {
                 Vector3 workingValue = new Vector3();
-                // Holds the normal used to map the exploded pieces in the second loop. It starts
-                // as the world Z axis. It is overwritten each time a polyline or spline case runs,
-                // so every piece in explodedEntities is mapped with the value held when the first
-                // loop ends.
+                // Holds the normal used to map the exploded pieces. It starts as the world Z axis.
+                // It is set by each polyline or spline case, and in the second loop it is set to
+                // the normal of the entity each piece came from.
                 Vector3 plane = Vector3.UnitZ;
 
                 // These sentinels lie far outside any expected coordinate, so the first point
@@ -44,8 +43,10 @@ namespace LorveLia
                 double maxZ = -1e20;
 
                 // Polylines and splines are not measured in the first pass. Their lines and arcs
-                // are gathered here and measured after the loop, using the normal kept in plane.
+                // are gathered here and measured after the loop, using the normal of their source
+                // kept at the same index in explodedPlanes.
                 List<EntityObject> explodedEntities = new List<EntityObject>();
+                List<Vector3> explodedPlanes = new List<Vector3>();
 
                 foreach (EntityObject entity in Entities) //遍历全部图元
                 {
@@ -162,14 +163,14 @@ namespace LorveLia
                             break;
                         case EntityType.Arc:
                             //将圆弧转成多段线，获取多段线
-                            List<LwPolylineVertex> arcVertex = ((Arc)entity).ToPolyline(360).Vertexes;
+                            LwPolyline arcPolyline = ((Arc)entity).ToPolyline(360);
+                            List<LwPolylineVertex> arcVertex = arcPolyline.Vertexes;
 
-                            // The polyline vertices are 2D, so each is lifted to a 3D point before
-                            // the transform. Any elevation carried by the polyline and not by its
-                            // vertices is not part of this point.
+                            // The polyline vertices are 2D, so each is lifted to a 3D point at the
+                            // polyline elevation before the transform.
                             for (int i = 0; i <= arcVertex.Count - 1; i++)
                             {
-                                workingValue = arcVertex[i].ToVector2().ToVector3();
+                                workingValue = new Vector3(arcVertex[i].ToVector2().X, arcVertex[i].ToVector2().Y, arcPolyline.Elevation);
                                 workingValue = Transform(workingValue, entity.Normal, CoordinateSystem.Object, CoordinateSystem.World);
                                 if (workingValue.X < minX) minX = workingValue.X;
                                 if (workingValue.Y < minY) minY = workingValue.Y;
@@ -221,11 +222,12 @@ namespace LorveLia
                         case EntityType.Ellipse:
                             // The ellipse is sampled with only 36 segments. The box can fall
                             // slightly short of the true curve between samples.
-                            List<LwPolylineVertex> ellipseVertex = ((Ellipse)entity).ToPolyline(36).Vertexes;
+                            LwPolyline ellipsePolyline = ((Ellipse)entity).ToPolyline(36);
+                            List<LwPolylineVertex> ellipseVertex = ellipsePolyline.Vertexes;
 
                             for (int i = 0; i <= ellipseVertex.Count - 1; i++)
                             {
-                                workingValue = ellipseVertex[i].ToVector2().ToVector3();
+                                workingValue = new Vector3(ellipseVertex[i].ToVector2().X, ellipseVertex[i].ToVector2().Y, ellipsePolyline.Elevation);
                                 workingValue = Transform(workingValue, entity.Normal, CoordinateSystem.Object, CoordinateSystem.World);
                                 if (workingValue.X < minX) minX = workingValue.X;
                                 if (workingValue.Y < minY) minY = workingValue.Y;
@@ -240,16 +242,19 @@ namespace LorveLia
                             // loop, and its segments are queued as lines and arcs.
                             plane = ((LwPolyline)entity).Normal;
                             explodedEntities.AddRange(((LwPolyline)entity).Explode());
+                            while (explodedPlanes.Count < explodedEntities.Count) explodedPlanes.Add(plane);
                             break;
                         case EntityType.Polyline:
                             plane = ((Polyline)entity).Normal;
                             explodedEntities.AddRange(((Polyline)entity).Explode());
+                            while (explodedPlanes.Count < explodedEntities.Count) explodedPlanes.Add(plane);
                             break;
                         case EntityType.Spline:
                             // The spline is first approximated by a 36-segment polyline, then
                             // exploded like the other polylines.
                             plane = ((Spline)entity).Normal;
                             explodedEntities.AddRange(((Spline)entity).ToPolyline(36).Explode());
+                            while (explodedPlanes.Count < explodedEntities.Count) explodedPlanes.Add(plane);
                             break;
                         // The frame is treated as a rectangle with StartPoint and EndPoint as
                         // opposite corners. The two mixed corners take one point's X and the
@@ -513,11 +518,13 @@ namespace LorveLia
                             break;
                     }
                 }
-                // The pieces queued from polylines and splines are measured here. All of them
-                // share the normal held in plane, not a normal of their own. Only Line and Arc
+                // The pieces queued from polylines and splines are measured here. Each is mapped
+                // with the normal of the polyline or spline it came from. Only Line and Arc
                 // pieces add to the box, and any other piece type is passed over.
+                int pieceIndex = 0;
                 foreach (EntityObject entity in explodedEntities)
                 {
+                    plane = explodedPlanes[pieceIndex++];
                     switch (entity.Type)
                     {
                         case EntityType.Line:
