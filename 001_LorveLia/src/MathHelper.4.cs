@@ -877,6 +877,10 @@ namespace LorveLia
                 {
                     intersection2 = Vector2.NaN;
                 }
+                if (double.IsNaN(intersection1.X) && double.IsNaN(intersection2.X))
+                {
+                    return 0;
+                }
                 if (!double.IsNaN(intersection1.X) && !double.IsNaN(intersection2.X))
                 {
                     return 2;
