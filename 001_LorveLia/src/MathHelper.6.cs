@@ -51,9 +51,9 @@ namespace LorveLia
             if (first.Type == EntityType.XLine)
             {
                 Line line = new Line();
-                // The angle from AngleBetween feeds both ends through cos and sin, so only a
+                // The angle of Direction feeds both ends through cos and sin, so only a
                 // direction in the XY plane is kept.
-                double ang = Vector3.AngleBetween(((XLine)first).Origin, ((XLine)first).Origin + ((XLine)first).Direction);
+                double ang = Math.Atan2(((XLine)first).Direction.Y, ((XLine)first).Direction.X);
                 line.StartPoint = new Vector3(((XLine)first).Origin.X + infLenght * Math.Cos(ang), ((XLine)first).Origin.Y + infLenght * Math.Sin(ang), 0);
                 // The second end adds PI to the angle, so it lies on the opposite side of Origin.
                 // With Origin (0,0) and an angle of 0, the segment runs from (10000,0) to
@@ -64,7 +64,7 @@ namespace LorveLia
             if (second.Type == EntityType.XLine)
             {
                 Line line = new Line();
-                double ang = Vector3.AngleBetween(((XLine)second).Origin, ((XLine)second).Origin + ((XLine)second).Direction);
+                double ang = Math.Atan2(((XLine)second).Direction.Y, ((XLine)second).Direction.X);
                 line.StartPoint = new Vector3(((XLine)second).Origin.X + infLenght * Math.Cos(ang), ((XLine)second).Origin.Y + infLenght * Math.Sin(ang), 0);
                 line.EndPoint = new Vector3(((XLine)second).Origin.X + infLenght * Math.Cos(ang + MathHelper.PI), ((XLine)second).Origin.Y + infLenght * Math.Sin(ang + MathHelper.PI), 0);
                 second = line;
@@ -74,7 +74,7 @@ namespace LorveLia
             if (first.Type == EntityType.Ray)
             {
                 Line line = new Line();
-                double ang = Vector3.AngleBetween(((Ray)first).Origin, ((Ray)first).Origin + ((Ray)first).Direction);
+                double ang = Math.Atan2(((Ray)first).Direction.Y, ((Ray)first).Direction.X);
                 line.StartPoint = ((Ray)first).Origin;
                 // Only one end is pushed out, because a ray is bounded at its origin.
                 line.EndPoint = new Vector3(((Ray)first).Origin.X + infLenght * Math.Cos(ang), ((Ray)first).Origin.Y + infLenght * Math.Sin(ang), 0);
@@ -83,7 +83,7 @@ namespace LorveLia
             if (second.Type == EntityType.Ray)
             {
                 Line line = new Line();
-                double ang = Vector3.AngleBetween(((Ray)second).Origin, ((Ray)second).Origin + ((Ray)second).Direction);
+                double ang = Math.Atan2(((Ray)second).Direction.Y, ((Ray)second).Direction.X);
                 line.StartPoint = ((Ray)second).Origin;
                 line.EndPoint = new Vector3(((Ray)second).Origin.X + infLenght * Math.Cos(ang), ((Ray)second).Origin.Y + infLenght * Math.Sin(ang), 0);
                 second = line;
@@ -392,8 +392,10 @@ namespace LorveLia
                                 if (!double.IsNaN(intersection2.X)) if (!Entitys.Contains(intersection2)) Entitys.Add(intersection2);
                             }
                             break;
+                        case EntityType.Ellipse:
                         case EntityType.LightWeightPolyline:
                         case EntityType.Polyline:
+                        case EntityType.Spline:
                             esplodeEntities = new List<EntityObject>();
                             switch (second.Type)
                             {
@@ -402,6 +404,12 @@ namespace LorveLia
                                     break;
                                 case EntityType.Polyline:
                                     esplodeEntities = ((Polyline)second).Explode();
+                                    break;
+                                case EntityType.Ellipse:
+                                    esplodeEntities = ((Ellipse)second).ToPolyline(lwpolyResultion).Explode();
+                                    break;
+                                case EntityType.Spline:
+                                    esplodeEntities = ((Spline)second).ToPolyline(margin).Explode();
                                     break;
                             }
 
