@@ -282,12 +282,12 @@ namespace LorveLia
            
             if (LorveLiaControl.myDXF.DXF.Lines.Count > 0)
             {
-                // The outer and inner bounds both stop at Count-1, so the last line is never
-                // compared. k starts at i, so every line is paired with itself, and the Handle
+                // The outer bound stops at Count-1 and the inner bound at Count, so every pair
+                // is compared. k starts at i, so every line is paired with itself, and the Handle
                 // check then skips that self pair.
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Lines.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Lines.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Lines.Count; k++)
                     {
                         if (LorveLiaControl.myDXF.DXF.Lines[i].StartPoint == LorveLiaControl.myDXF.DXF.Lines[k].StartPoint &&
                            LorveLiaControl.myDXF.DXF.Lines[i].EndPoint == LorveLiaControl.myDXF.DXF.Lines[k].EndPoint)
@@ -308,13 +308,13 @@ namespace LorveLia
                         Polyline polyg = LorveLiaControl.myDXF.DXF.Polylines[i];
                         for (int k = 0; k < polyg.Vertexes.Count; k++)
                         {
-                            // The last vertex pairs with vertex 0 as a closing segment. This
-                            // happens even for open polylines, so a line joining the two ends of
-                            // an open polyline also matches.
+                            // The last vertex pairs with vertex 0 as a closing segment only when
+                            // the polyline is closed.
                             int prev = k;
                             int next = k + 1;
                             if (k == polyg.Vertexes.Count - 1)
                             {
+                                if (!polyg.IsClosed) continue;
                                 prev = polyg.Vertexes.Count - 1;
                                 next = 0;
                             }
@@ -343,6 +343,7 @@ namespace LorveLia
                             int next = k + 1;
                             if (k == polyg.Vertexes.Count - 1)
                             {
+                                if (!polyg.IsClosed) continue;
                                 prev = polyg.Vertexes.Count - 1;
                                 next = 0;
                             }
@@ -371,7 +372,7 @@ namespace LorveLia
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Arcs.Count - 1; i++)
                 {
 
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Arcs.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Arcs.Count; k++)
                     {
                         Arc arcOne = LorveLiaControl.myDXF.DXF.Arcs[i];
                         Arc arcTwo = LorveLiaControl.myDXF.DXF.Arcs[k];
@@ -398,7 +399,7 @@ namespace LorveLia
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Circles.Count - 1; i++)
                 {
                     // Circles start k at i+1, so no self pair is tested, unlike the other kinds.
-                    for (int k = i + 1; k < LorveLiaControl.myDXF.DXF.Circles.Count - 1; k++)
+                    for (int k = i + 1; k < LorveLiaControl.myDXF.DXF.Circles.Count; k++)
                     {
                         Circle circleOne = LorveLiaControl.myDXF.DXF.Circles[i];
                         Circle circleTwo = LorveLiaControl.myDXF.DXF.Circles[k];
@@ -416,7 +417,7 @@ namespace LorveLia
             {
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Ellipses.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Ellipses.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Ellipses.Count; k++)
                     {
                         Ellipse ellipseOne = LorveLiaControl.myDXF.DXF.Ellipses[i];
                         Ellipse ellipseTwo = LorveLiaControl.myDXF.DXF.Ellipses[k];
@@ -437,7 +438,7 @@ namespace LorveLia
             {
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.LwPolylines.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.LwPolylines.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.LwPolylines.Count; k++)
                     {
                         LwPolyline polyOne = LorveLiaControl.myDXF.DXF.LwPolylines[i];
                         LwPolyline polyTwo = LorveLiaControl.myDXF.DXF.LwPolylines[k];
@@ -469,7 +470,7 @@ namespace LorveLia
             {
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Polylines.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Polylines.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Polylines.Count; k++)
                     {
                         Polyline polyOne = LorveLiaControl.myDXF.DXF.Polylines[i];
                         Polyline polyTwo = LorveLiaControl.myDXF.DXF.Polylines[k];
@@ -498,7 +499,7 @@ namespace LorveLia
             {
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Splines.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Splines.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Splines.Count; k++)
                     {
                         Spline splineOne = LorveLiaControl.myDXF.DXF.Splines[i];
                         Spline splineTwo = LorveLiaControl.myDXF.DXF.Splines[k];
@@ -527,7 +528,7 @@ namespace LorveLia
             {
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Solids.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Solids.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Solids.Count; k++)
                     {
                         Solid solidOne = LorveLiaControl.myDXF.DXF.Solids[i];
                         Solid solidTwo = LorveLiaControl.myDXF.DXF.Solids[k];
@@ -545,7 +546,7 @@ namespace LorveLia
             {
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Points.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Points.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Points.Count; k++)
                     {
                         Point pointOne = LorveLiaControl.myDXF.DXF.Points[i];
                         Point pointTwo = LorveLiaControl.myDXF.DXF.Points[k];
@@ -562,7 +563,7 @@ namespace LorveLia
             {
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Traces.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Traces.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Traces.Count; k++)
                     {
                         Trace traceOne = LorveLiaControl.myDXF.DXF.Traces[i];
                         Trace traceTwo = LorveLiaControl.myDXF.DXF.Traces[k];
@@ -580,7 +581,7 @@ namespace LorveLia
             {
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.MLines.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.MLines.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.MLines.Count; k++)
                     {
                         MLine mlineOne = LorveLiaControl.myDXF.DXF.MLines[i];
                         MLine mlineTwo = LorveLiaControl.myDXF.DXF.MLines[k];
@@ -609,7 +610,7 @@ namespace LorveLia
             {
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Texts.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Texts.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Texts.Count; k++)
                     {
                         Text textOne = LorveLiaControl.myDXF.DXF.Texts[i];
                         Text textTwo = LorveLiaControl.myDXF.DXF.Texts[k];
@@ -626,7 +627,7 @@ namespace LorveLia
             {
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Images.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Images.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Images.Count; k++)
                     {
                         Image imageOne = LorveLiaControl.myDXF.DXF.Images[i];
                         Image imageTwo = LorveLiaControl.myDXF.DXF.Images[k];
@@ -647,7 +648,7 @@ namespace LorveLia
             {
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Inserts.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Inserts.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Inserts.Count; k++)
                     {
                         Insert insertOne = LorveLiaControl.myDXF.DXF.Inserts[i];
                         Insert insertTwo = LorveLiaControl.myDXF.DXF.Inserts[k];
@@ -665,7 +666,7 @@ namespace LorveLia
             {
                 for (int i = 0; i < LorveLiaControl.myDXF.DXF.Hatches.Count - 1; i++)
                 {
-                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Hatches.Count - 1; k++)
+                    for (int k = i; k < LorveLiaControl.myDXF.DXF.Hatches.Count; k++)
                     {
                         Hatch hatchOne = LorveLiaControl.myDXF.DXF.Hatches[i];
                         Hatch hatchTwo = LorveLiaControl.myDXF.DXF.Hatches[k];
