@@ -155,9 +155,11 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
                 }
             }
 
-            // Texts are translated on a separate thread while loading continues, so the ribbon may
-            // show untranslated text until this thread finishes.
+            // Texts are translated on the UI thread once loading has finished, so the ribbon may
+            // show untranslated text until then.
             Thread g = new Thread(new ThreadStart(delegate
+            {
+                this.BeginInvoke((MethodInvoker)delegate
             {
 
                 DateTime dt1 = System.DateTime.Now;
@@ -282,6 +284,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
                 // Forces a redraw so the new texts appear.
                 mainRibbon.Invalidate();
 
+            });
             }));
             g.Start();
 
