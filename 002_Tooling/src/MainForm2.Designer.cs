@@ -232,6 +232,7 @@ public sealed class MainForm2 : Form
                 else
                 {
                     adoSQLiteSaveDb.SetQuery = "UPDATE zavuzavpol SET Mj1 = 'xxx', Mj2 = 'xxx', Mj3 = 'xxx', Mj4 = 'xxx', Mj5 = 'xxx', Mj6 = 'xxx' WHERE Idzavuz IN (SELECT Idzavuz FROM zavuz WHERE ZavuzKod LIKE 'TPV%' OR ZavuzKod LIKE 'TPH%' OR ZavuzKod LIKE 'TRR%' OR ZavuzKod LIKE 'TR%' OR ZavuzKod LIKE 'PD%' OR ZavuzKod LIKE 'CLOUD%')";
+                    return;
                 }
                 adoSQLiteSaveDb.ExecuteCommand();
                 Metody_Nacitani();
