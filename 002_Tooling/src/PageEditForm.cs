@@ -344,7 +344,7 @@ public sealed class PageEditForm : Form
 
             try
                 {
-                _UpdateSQL = "Update signature " + Environment.NewLine;
+                _UpdateSQL = "Update signature SET " + Environment.NewLine;
 
                 string _TempSQL = string.Empty;
                 string _TempSQL2 = string.Empty;
@@ -352,9 +352,9 @@ public sealed class PageEditForm : Form
 
                 if (_FormSaveEmail)
                     {
-                    _TempSQL = _TempSQL + "email=@email," + Environment.NewLine;
+                    _TempSQL = _TempSQL + "email=@email " + Environment.NewLine;
                     _tpvdb.AddParameter("@email", txtNumber.Text);
-                    _TempSQL2 = _TempSQL2 + "email=@email," + Environment.NewLine;
+                    _TempSQL2 = _TempSQL2 + "email=@email " + Environment.NewLine;
                     _tpvdbSave.AddParameter("@email", txtNumber.Text);
                     }
 
