@@ -150,7 +150,7 @@ public sealed partial class RecordListForm : Form
             return;
         }
 
-        int cislo = AppHelpers.IsInteger2(dgw[colEmail.Name, seletedRow].FormattedValue.ToString(), -1, true);
+        int cislo = AppHelpers.IsInteger2(dgw[colTelefon.Name, seletedRow].FormattedValue.ToString(), -1, true);
         bool isAd = bool.Parse(dgw[AD.Name, seletedRow].FormattedValue.ToString());
 
         RecordEditForm f = new RecordEditForm(ID, prijmeni, cislo, isAd, akt);
@@ -211,6 +211,7 @@ public sealed partial class RecordListForm : Form
 
             bd.SetQuery = "update Uzivatel set Akt=@p1 where ID=@p0";
             bd.AddParameter("@p0", ID);
+            bd.AddParameterAsBoolean("@p1", !AppHelpers.ReturnBoolean(dgw[colAkt.Name, selectedRow].Value, false));
             bd.ExecuteCommand();
 
             Naplnit_dbgw();
