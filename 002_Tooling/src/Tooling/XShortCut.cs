@@ -11,8 +11,15 @@ namespace Tooling {
     {
         public static string CreateShortCutInStartUpFolder(string exeName, string startIn, string description)
         {
-            string linkdestination = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-            string shortcutPath = linkdestination + "\\" + exeName + ".lnk";
+            string linkdestination = Environment.GetFolderPath(Environment.SpecialFolder.Startup);
+            string extension = ".lnk";
+            // Mono has no Startup folder; there the autostart folder starts .desktop files at logon.
+            if (linkdestination.Length == 0)
+            {
+                linkdestination = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "autostart");
+                extension = ".desktop";
+            }
+            string shortcutPath = linkdestination + "\\" + exeName + extension;
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, exeName);
             System.IO.File.Delete(shortcutPath);
             Create(shortcutPath, exe, startIn, description);
