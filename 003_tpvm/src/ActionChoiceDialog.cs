@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 /// <summary>
 /// Callers read DialogResult: print returns OK, the other button returns Retry, and Esc returns
-/// Cancel through the hidden exit button set as CancelButton.
+/// Cancel, as the hidden exit button set as CancelButton does.
 /// </summary>
 public sealed class ActionChoiceDialog : Form
 {
@@ -29,6 +29,17 @@ public sealed class ActionChoiceDialog : Form
             components.Dispose();
         }
         base.Dispose(disposing);
+    }
+
+    protected override bool ProcessDialogKey(Keys keyData)
+    {
+        if (keyData == Keys.Escape)
+        {
+            this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.Close();
+            return true;
+        }
+        return base.ProcessDialogKey(keyData);
     }
 
     #region Windows Form Designer generated code
