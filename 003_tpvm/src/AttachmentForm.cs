@@ -84,17 +84,14 @@ public sealed partial class AttachmentForm : Form
     {
         AdoSQLite conn = new AdoSQLite();
         conn.SetConnStringToSaveDb(false, false);
-        // The first SELECT yields one row per existing type, each with ID - 1 and the '<Žiadny>'
-        // label, and UNION ALL appends the real types. With types 1, 2 and 3 this gives (0, 1, 2)
-        // labelled '<Žiadny>', then (1, 2, 3) with their names, so IDs repeat across the two
-        // halves. The type column name is picked by language and concatenated into the SQL, not
+        // The first SELECT yields a single '<Žiadny>' row with ID -1, and UNION ALL appends the
+        // real types. The type column name is picked by language and concatenated into the SQL, not
         // passed as a parameter.
-        conn.SetQuery = @"select ID -1 as ID, '<Žiadny>' as PRIL_TYP from tab_priloha_typ where 1=1 UNION ALL select ID, " + Translate.LngM("PRIL_TYP", "PRIL_TYP_en") + " as PRIL_TYP from tab_priloha_typ";
+        conn.SetQuery = @"select -1 as ID, '<Žiadny>' as PRIL_TYP UNION ALL select ID, " + Translate.LngM("PRIL_TYP", "PRIL_TYP_en") + " as PRIL_TYP from tab_priloha_typ";
         comboBox_typ_prilohy.DataSource = conn.ReturnDataTable();
         comboBox_typ_prilohy.ValueMember = "ID";
         comboBox_typ_prilohy.DisplayMember = "PRIL_TYP";
-        // Selects -1 only when a type with ID 0 exists, because the first half of the query yields
-        // -1 only in that case.
+        // Selects the '<Žiadny>' placeholder row with ID -1.
         comboBox_typ_prilohy.SelectedValue = "-1";
     }
 
@@ -165,21 +162,25 @@ public sealed partial class AttachmentForm : Form
             conn.SetConnStringToSaveDb(false, false);
             if (Intover == -1)
             {
-                // Each queued path is read fully into memory and inserted as its own row. The same
+                // Each queued path, or in folder mode each file of the folder, is read fully into
+                // memory and inserted as its own row. The same
                 // connection collects the parameters for every iteration, and the rows are
                 // committed together only after the loop. If any file read or insert throws, the
                 // commit is never reached and control goes to the catch.
-                for (int i = 0; i < listView_prilohy.Items.Count; i++)
+                string[] subory = radioButton_ukladat_hromadne.Checked
+                    ? Directory.GetFiles(TextBox_folder.Text)
+                    : listView_prilohy.Items.Cast<ListViewItem>().Select(c => c.Text).ToArray();
+                for (int i = 0; i < subory.Length; i++)
                 {
-                    FileInfo f = new FileInfo(listView_prilohy.Items[i].Text);
+                    FileInfo f = new FileInfo(subory[i]);
                     string fileName = f.Name;
-                    conn.AddParameter("@PRIL_BLOB", File.ReadAllBytes(listView_prilohy.Items[i].Text));
-                    // The stored name is always the file's own name, not the name box text, so a
-                    // name typed for a single file is checked on validation but not saved.
-                    conn.AddParameter("@PRIL_NAZOV", Path.GetFileName(fileName));
-                    conn.AddParameter("@PRIL_nazov_suboru", listView_prilohy.Items[i].Text);
-                    conn.AddParameter("@PRIL_koncovka", Path.GetExtension(listView_prilohy.Items[i].Text));
-                    conn.AddParameter("@PRIL_velkost", ValueHelpers.fileSize(listView_prilohy.Items[i].Text));
+                    conn.AddParameter("@PRIL_BLOB", File.ReadAllBytes(subory[i]));
+                    // A single file saved one by one takes the name box text; otherwise each file
+                    // keeps its own name.
+                    conn.AddParameter("@PRIL_NAZOV", radioButton_ukladat_jednotlive.Checked && subory.Length == 1 ? TextBox_nazov.Text : Path.GetFileName(fileName));
+                    conn.AddParameter("@PRIL_nazov_suboru", subory[i]);
+                    conn.AddParameter("@PRIL_koncovka", Path.GetExtension(subory[i]));
+                    conn.AddParameter("@PRIL_velkost", ValueHelpers.fileSize(subory[i]));
                     conn.AddParameter("@PRIL_velkost_bajty", f.Length);
                     conn.AddParameter("@PRIL_datum_posledneho_zapisu", f.LastWriteTime);
                     // Every file in one batch gets the same note and type.
