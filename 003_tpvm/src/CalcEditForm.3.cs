@@ -687,12 +687,12 @@ public sealed partial class CalcEditForm : System.Windows.Forms.Form
 	}
 
 	/// <summary>
-	/// The caption depends on FifthSelectBox. SelectedValue.ToString() throws when nothing is
-	/// selected.
+	/// The caption depends on FifthSelectBox. When nothing is selected, the value does not count
+	/// as "P0".
 	/// </summary>
 	private void RefreshEighthSummary(object sender, System.EventArgs e)
 	{
-		if(FifthSelectBox.SelectedValue.ToString()=="P0")
+		if(ValueHelpers.NullSafeToString(FifthSelectBox.SelectedValue)=="P0")
 		{
 			EighthSummaryLabel.Text = CaptionText + ":  " + EighthTypeCombo.Text;
 		}
