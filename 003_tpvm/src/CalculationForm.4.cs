@@ -28,7 +28,7 @@ public sealed partial class CalculationForm : OperationForm
         AdoSQLite d;
 
         d = new AdoSQLite();
-        d.SetQuery = @"Select TXPP_ID, CAST(TXPP_ID_P as Char) + "" - "" + TXPP_TEXT as TXPP_TEXT from TypPrepravy where TypPStavDelsi < 5 order by TXPP_ID";
+        d.SetQuery = @"Select TXPP_ID, CAST(TXPP_ID_P as Char) || "" - "" || TXPP_TEXT as TXPP_TEXT from TypPrepravy where TypPStavDelsi < 5 order by TXPP_ID";
         d.AddParameter("@TypDelsi", CurrentTypeId);
         DataTable cpr = d.ReturnDataTable() ;
         SelectionBox3.ValueMember = "TXPP_ID";
@@ -54,7 +54,7 @@ public sealed partial class CalculationForm : OperationForm
                 LoadLookupCombos(string.Empty);
                 d = new AdoSQLite();
                 d.SetQuery = @"select Cislo, Text, PrirazeniNetZdrojů, PrirazeniZdrojů, TypZdroje, Doplněk, PretizeniNetZdrojů from vSelectDrsnost  where TypPoz = @TypConS order by Cislo";
-                d.AddParameter("@TypDelsi", CurrentTypeId);
+                d.AddParameter("@TypConS", CurrentTypeId);
                 DataTable dtDrs = d.ReturnDataTable();
 
                 if (dtDrs.Rows.Count > 0)
@@ -234,7 +234,7 @@ public sealed partial class CalculationForm : OperationForm
 
                 SelectionBox73.DisplayMember = "KOM_TEXT";
                 SelectionBox73.ValueMember = "KOM_ID";
-                SelectionBox73.DataSource = dsKi.Tables[1];
+                SelectionBox73.DataSource = dsKi.Tables[0].Copy();
                 SelectionBox73.SelectedIndex = 0;
             }
             LoadLookup(string.Empty);
@@ -327,7 +327,7 @@ public sealed partial class CalculationForm : OperationForm
 
         // Removing a page that is not in the collection has no effect, so a page may be named in
         // more than one of these lists.
-        if (CurrentTypeId == 1 || CurrentTypeId == 2)
+        if (CurrentTypeId == 1)
         {
             ItemTabControl.TabPages.Remove(settingsTab11);
             ItemTabControl.TabPages.Remove(settingsTab12);
