@@ -15,7 +15,7 @@ public sealed partial class CalculationForm : OperationForm {
         sqlite.AddParameter("?1", CurrentTypeId);
         DataSet dataset = sqlite.ReturnDataSet();
         DataTable tuzprod = dataset.Tables[0];
-        DataTable azonosito = dataset.Tables[1];
+        DataTable azonosito = dataset.Tables[0];
         int ksize = context.GetFirstValue();
         // When the first table is empty, PrimaryLookupCombo keeps its old data. The boxes below
         // are rebound no matter how many rows their table has.
@@ -83,7 +83,7 @@ public sealed partial class CalculationForm : OperationForm {
         sqlite.SetQuery = "SELECT id AS azon, " + Translate.LngM("quivtel.nev", "nev") + " AS nev, erk FROM vrtak WHERE tnybolt_id = ? AND tiltott = 0";
         sqlite.AddParameter("?1", CurrentTypeId);
         DataSet dataset = sqlite.ReturnDataSet();
-        DataTable quiv = dataset.Tables[1];
+        DataTable quiv = dataset.Tables[0];
 
         // With no vrtak rows for the type, both client boxes keep their old data and selection.
         if (quiv.Rows.Count > 0) {
@@ -182,7 +182,7 @@ public sealed partial class CalculationForm : OperationForm {
 
         if (a == string.Empty || a == "SelectionBox29") {
             sqlite = new AdoSQLite();
-            sqlite.SetQuery = "SELECT id AS id_erpenz, 0 AS track, '-' AS nev UNION ALL SELECT id AS id_erpenz, 1 AS track, " + Translate.LngM("quivtel.nev", "nev") + " AS nev FROM berneslevel WHERE tiltott = 0 ORDER BY track ASC, nev ASC";
+            sqlite.SetQuery = "SELECT 0 AS id_erpenz, 0 AS track, '-' AS nev UNION ALL SELECT id AS id_erpenz, 1 AS track, " + Translate.LngM("quivtel.nev", "nev") + " AS nev FROM berneslevel WHERE tiltott = 0 ORDER BY track ASC, nev ASC";
             sqlite.AddParameter("?1", CurrentTypeId);
             DataSet dset = sqlite.ReturnDataSet();
             DataTable berneslevel = dset.Tables[0];
@@ -204,7 +204,7 @@ public sealed partial class CalculationForm : OperationForm {
         // one reloads both, and each gets its own copy of the rows.
         if (a == string.Empty || a == "ItemCombo" || a == "ItemMirrorCombo") {
             sqlite = new AdoSQLite();
-            sqlite.SetQuery = "SELECT id AS id_erpenz, 0 AS track, '-' AS nev UNION ALL SELECT id AS id_erpenz, 1 AS track, " + Translate.LngM("quivtel.nev", "nev") + " AS nev FROM erpenz WHERE tnybolt_id = ? AND tiltott = 0 AND erk = 1 ORDER BY track ASC, nev ASC";
+            sqlite.SetQuery = "SELECT 0 AS id_erpenz, 0 AS track, '-' AS nev UNION ALL SELECT id AS id_erpenz, 1 AS track, " + Translate.LngM("quivtel.nev", "nev") + " AS nev FROM erpenz WHERE tnybolt_id = ? AND tiltott = 0 AND erk = 1 ORDER BY track ASC, nev ASC";
             sqlite.AddParameter("?1", CurrentTypeId);
             DataTable csatlao = sqlite.ReturnDataTable();
             if (csatlao.Rows.Count > 0) {
