@@ -235,18 +235,18 @@ public sealed partial class CalculationForm : OperationForm
 				this.SelectionBox58.SelectedIndex = 0;
 			}
 		}
-		// This block runs under the same condition as the CategoryCombo block above. Both
-		// SelectionBox34 and SelectionBox59 are filled from the same query and the same parameter.
-		if (changedCombo == null || changedCombo.Name == this.CategoryCombo.Name)
+		// This block mirrors the CategoryCombo block above for CategoryMirrorCombo. Both
+		// SelectionBox34 and SelectionBox59 are filled from the same query, each with its own combo's value.
+		if (changedCombo == null || changedCombo.Name == this.CategoryMirrorCombo.Name)
 		{
 			adoSQLite = new AdoSQLite();
 			adoSQLite.SetQuery = StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194162091), StringResolver.ResolveString(-1194162110)) + StringResolver.ResolveString(-1194161868);
-			adoSQLite.AddParameter(StringResolver.ResolveString(-1194161370), this.CategoryCombo.SelectedValue);
+			adoSQLite.AddParameter(StringResolver.ResolveString(-1194161370), this.CategoryMirrorCombo.SelectedValue);
 			DataTable dataTable5 = adoSQLite.ReturnDataTable();
 			this.SelectionBox59.DataSource = dataTable5;
 			this.SelectionBox59.DisplayMember = StringResolver.ResolveString(-1194162082);
 			this.SelectionBox59.ValueMember = StringResolver.ResolveString(-1194245091);
-			if (this.context.GetFourthOverride() != -1 && ValueHelpers.NullSafeToString(this.CategoryCombo.SelectedValue) == this.context.GetFourthValue().ToString())
+			if (this.context.GetFourthOverride() != -1 && ValueHelpers.NullSafeToString(this.CategoryMirrorCombo.SelectedValue) == this.context.GetFourthValue().ToString())
 			{
 				this.SelectionBox59.SelectedValue = this.context.GetFourthOverride();
 				if (this.SelectionBox59.SelectedValue == null && this.SelectionBox59.Items.Count > 0)
