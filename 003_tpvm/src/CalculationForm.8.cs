@@ -1437,7 +1437,7 @@ public sealed partial class CalculationForm : OperationForm
                 }
 
                 // InputBox121 is parsed here before its own number check further down.
-                if (y == 0 && double.Parse(InputBox121.Text) < double.Parse(InputBox192.Text))
+                if (y == 0 && ValueHelpers.IsDouble(InputBox121.Text) && double.Parse(InputBox121.Text) < double.Parse(InputBox192.Text))
                 {
                     validationErrors.SetError(InputBox192, Translate.LngM(StringResolver.ResolveString(-1194157094), StringResolver.ResolveString(-1194157097)));
                     y += 1;
@@ -1469,7 +1469,7 @@ public sealed partial class CalculationForm : OperationForm
                         y += 1;
                     }
 
-                    if (y == 0 && double.Parse(InputBox121.Text) < double.Parse(InputBox191.Text))
+                    if (y == 0 && ValueHelpers.IsDouble(InputBox121.Text) && double.Parse(InputBox121.Text) < double.Parse(InputBox191.Text))
                     {
                         validationErrors.SetError(InputBox191, Translate.LngM(StringResolver.ResolveString(-1194157094), StringResolver.ResolveString(-1194157097)));
                         y += 1;
@@ -1487,7 +1487,7 @@ public sealed partial class CalculationForm : OperationForm
                 // instead of being marked.
                 double pokladna = double.Parse(pma.ReturnOneValue());
 
-                if (double.Parse(InputBox121.Text) < pokladna)
+                if (ValueHelpers.IsDouble(InputBox121.Text) && double.Parse(InputBox121.Text) < pokladna)
                 {
                     validationErrors.SetError(SelectionBox58, Translate.LngM(StringResolver.ResolveString(-1194157094), StringResolver.ResolveString(-1194157502)));
                     y += 1;
