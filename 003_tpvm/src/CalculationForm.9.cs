@@ -350,6 +350,7 @@ public sealed partial class CalculationForm : OperationForm {
           if (result == DialogResult.OK)
           {
               int rowIndex = tpv.ValueHelpers.SelectedRow(dialog.DataGrid);
+              if (rowIndex == -1) return;
               SelectedRow = dialog.DataGrid.Rows[rowIndex];
               // The chosen row is stored before it is applied, because load_From_Link reads
               // SelectedRow.
@@ -383,6 +384,7 @@ public sealed partial class CalculationForm : OperationForm {
           if (result == DialogResult.OK)
           {
               int rowIndex = tpv.ValueHelpers.SelectedRow(dialog.dataGrid);
+              if (rowIndex == -1) return;
               tpv.AdoSQLite db = new tpv.AdoSQLite();
               // The radio button picks which coefficient query supplies the divisor.
               if (this.OptionRadio2.Checked)
