@@ -593,7 +593,7 @@ public sealed class ColumnPickerForm : Form
         }
 
         // nastavení výchozích hodnot
-        if (this.SelectedColumns.Count == 0)
+        if (this.SelectedColumns.Count == 0 && tabIndex < this.tabs.TabPages.Count)
         {
             var dgv = (MyDataGridView)this.tabs.TabPages[tabIndex].Controls.Find(StringResolver.ResolveString(-1194202631), true).FirstOrDefault();
 
