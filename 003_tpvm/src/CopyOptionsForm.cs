@@ -793,7 +793,7 @@ public sealed class CopyOptionsForm : Form
 						}
 						string sDefSk = AppSettings.GetValueFromUserXML("KSklMis");
 						AdoSQLite ado = new AdoSQLite();
-						string s = "SELECT CAST(COUNT(t_sklotv.Pn) AS CHAR) AS Poc, t_sklpc.Pop FROM t_sklpc INNER JOIN t_sklotv ON t_sklpc.Cipa = t_sklotv.Pn";
+						string s = "SELECT CAST(COUNT(t_sklotv.Pn) AS CHAR) AS Poc, t_sklpc.Pop FROM t_sklpc INNER JOIN t_sklotv ON t_sklpc.Cipa = t_sklotv.Pn GROUP BY t_sklpc.Cipa, t_sklpc.Pop";
 						ado.AddParameter("@Puz", usageFilter);
 						ado.SetQuery = s;
 						DataTable dt = ado.ReturnDataTable();
