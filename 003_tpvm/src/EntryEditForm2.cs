@@ -325,7 +325,7 @@ public sealed class EntryEditForm2 : Form
         base.Load += delegate(object a0, EventArgs a1)
         {
             AdoSQLite adoSQLite = new AdoSQLite();
-            adoSQLite.SetQuery = "SELECT DISTINCT Cesta FROM ChangePriorita \r\n            WHERE Deleted = 0 ORDER BY Cesta";
+            adoSQLite.SetQuery = "SELECT DISTINCT Cesta FROM ChangePriorita \r\n            WHERE Deleted = 0 ORDER BY Cesta; \r\n            SELECT Cesta, Priorita, [Query], Zaznamy, SouborOut FROM ChangePriorita WHERE ID = @ID";
             adoSQLite.AddParameter("@ID", this.BigInt1);
             DataSet dataSet = adoSQLite.ReturnDataSet();
             this.CB_Cesta.DataSource = dataSet.Tables[0];
