@@ -106,7 +106,7 @@ public sealed class EntryEditorForm : Form
         else
         {
             typeComboBox.DataSource = dt2;
-            typeComboBox.DisplayMember = dt2.Columns["label"].ToString();
+            typeComboBox.DisplayMember = dt2.Columns["kod"].ToString();
             typeComboBox.ValueMember = dt2.Columns["id"].ToString();
         }
         //
@@ -192,6 +192,10 @@ public sealed class EntryEditorForm : Form
     {
         autoCheckBox.Checked = true;
         btnOk_Click(null, null);
+        if (this.DialogResult != DialogResult.OK)
+        {
+            autoCheckBox.Checked = false;
+        }
     }
 
     #region KONTROLA VYPLNENI ÚDAJU A AKCE NA TLACITKO OK
