@@ -250,11 +250,16 @@ public sealed class EntryEditorForm2 : Form
 			errorProvider.SetError(keyTextBox, Translate.LngF("Укажите описание стола"));
 			num++;
 		}
-		// The duplicate check and closing with OK run only for new entries that passed both
-		// required-field checks.
+		// The duplicate check runs only for new entries that passed both required-field checks;
+		// existing entries that passed them close with OK directly.
 		if (num <= 0 && entryId == -1)
 		{
 			check_duplicator();
+		}
+		else if (num <= 0)
+		{
+			DialogResult = DialogResult.OK;
+			Close();
 		}
 	}
 
