@@ -99,6 +99,7 @@ public sealed class FilteredGridForm : System.Windows.Forms.Form
         this.DataGrid.UsePaintBackground = false;
         this.DataGrid.CellDoubleClick += (s, ee) =>
         {
+            if (ee.RowIndex < 0) return;
             DialogResult = System.Windows.Forms.DialogResult.OK;
             Close();
         };
@@ -280,7 +281,7 @@ public sealed class FilteredGridForm : System.Windows.Forms.Form
                                 }
                                 else
                                 {
-                                    DataGrid[fceSplitStr[0], DataGrid.Rows.Count - 1].Value = double.Parse(tmp, (System.Globalization.NumberStyles.AllowDecimalPoint), new System.Globalization.CultureInfo("cs-CZ")).ToString(ValueHelpers.GetFormat(false));
+                                    DataGrid[fceSplitStr[0], DataGrid.Rows.Count - 1].Value = double.Parse(tmp, (System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign), new System.Globalization.CultureInfo("cs-CZ")).ToString(ValueHelpers.GetFormat(false));
                                 }
                             }
                             else

@@ -449,7 +449,7 @@ namespace tpv_m
                                     {
                                         if (ValueHelpers.IsDoubleCz(textArray8[1]))
                                         {
-                                            this.gridFirst[textArray8[0], iRow].Value = double.Parse(textArray8[1], NumberStyles.AllowDecimalPoint, new CultureInfo("cs-CZ"));
+                                            this.gridFirst[textArray8[0], iRow].Value = double.Parse(textArray8[1], NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign, new CultureInfo("cs-CZ"));
                                         }
                                         else
                                         {
@@ -480,7 +480,7 @@ namespace tpv_m
                                     {
                                         if (ValueHelpers.IsDoubleCz(textArray9[1]))
                                         {
-                                            this.gridSecond[textArray9[0], iRow].Value = double.Parse(textArray9[1], NumberStyles.AllowDecimalPoint, new CultureInfo("cs-CZ"));
+                                            this.gridSecond[textArray9[0], iRow].Value = double.Parse(textArray9[1], NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign, new CultureInfo("cs-CZ"));
                                         }
                                         else
                                         {
@@ -508,7 +508,7 @@ namespace tpv_m
                                     {
                                         if (ValueHelpers.IsDoubleCz(textArray10[1]))
                                         {
-                                            this.columnGrid[textArray10[0], this.columnGrid.Rows.Count - 1].Value = double.Parse(textArray10[1], NumberStyles.AllowDecimalPoint, new CultureInfo("cs-CZ"));
+                                            this.columnGrid[textArray10[0], this.columnGrid.Rows.Count - 1].Value = double.Parse(textArray10[1], NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign, new CultureInfo("cs-CZ"));
                                         }
                                         else
                                         {
