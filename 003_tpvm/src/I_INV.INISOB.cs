@@ -663,15 +663,17 @@ public sealed class ModuleDetailForm : frmBaseFiltered
                     // entry count column. The two values are compared upper-cased, like the tab
                     // title.
                     string value = ValueHelpers.NullSafeToString(grid[StringResolver.ResolveString(-1193986791), i].Value).ToUpper();
-                    // When the row carries a non-empty id, that branch wins on every pass of the
-                    // loop. The id is converted to an integer and used directly as the row
-                    // position in the target grid, and no value comparison is made.
-                    if (!string.IsNullOrEmpty(id))
+                    // When the row carries a non-empty id that is a row position inside the target
+                    // grid, that branch wins on every pass of the loop. The id is converted to an
+                    // integer and used directly as the row position in the target grid, and no
+                    // value comparison is made.
+                    int idRow = string.IsNullOrEmpty(id) ? -1 : ValueHelpers.IsInteger2(id, 0, true);
+                    if (idRow >= 0 && idRow < grid.Rows.Count)
                     {
                         tabControlRef.SelectedIndex = tabIndex;
                         if (grid.SelectedRows.Count >= 1)
                             grid.ClearSelection();
-                        grid.Rows[ValueHelpers.IsInteger2(id, 0, true)].Selected = true;
+                        grid.Rows[idRow].Selected = true;
                         // Scrolls the target grid so the newly selected row is the first visible
                         // one.
                         grid.FirstDisplayedScrollingRowIndex = grid.SelectedRows[0].Index;
