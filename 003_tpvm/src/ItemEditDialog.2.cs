@@ -380,7 +380,7 @@ public sealed partial class ItemEditDialog : OperationForm
             gradientLabel.Text = MainTabs.TabPages[MainTabs.SelectedIndex].Text;                                    
             if (SelectedRow == null)
             {
-                int i = MainTabs.SelectedIndex + 1;
+                int i = Array.IndexOf(new TabPage[] { null, generalTab, layoutTab, marginTab, scaleTab, optionsTab }, MainTabs.SelectedTab);
                 if (i == 1) 
                 {
                     if (NominalValueBox.Text == string.Empty) NominalValueBox.Select();

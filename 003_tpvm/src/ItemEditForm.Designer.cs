@@ -252,7 +252,7 @@ public sealed partial class ItemEditForm : OperationForm
             this.gradientLabel.Text = this.mainTabs.TabPages[this.mainTabs.SelectedIndex].Text;
             if (this.SelectedRow == null)
             {
-                switch ((this.mainTabs.SelectedIndex + 1))
+                switch (Array.IndexOf(new TabPage[] { null, this.generalTab, this.dimensionsTab, this.spacingTab, this.marginTab, this.limitsTab }, this.mainTabs.SelectedTab))
                 {
                     case 1:
                         if (this.nameBox.Text == string.Empty)

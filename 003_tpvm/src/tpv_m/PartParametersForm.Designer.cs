@@ -287,7 +287,7 @@ using tpv_m;
         this.headerLabel.Text = this.MainTabControl.TabPages[this.MainTabControl.SelectedIndex].Text;
         if (this.SelectedRow == null)
         {
-          switch (this.MainTabControl.SelectedIndex + 1)
+          switch (System.Array.IndexOf(new System.Windows.Forms.TabPage[] { null, this.tabMain, this.tabPrices, this.tabStock, this.tabUnits, this.tabNotes }, this.MainTabControl.SelectedTab))
           {
             case 1:
               if (this.Tab1Length.Text == string.Empty)
