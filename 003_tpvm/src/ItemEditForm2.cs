@@ -375,9 +375,12 @@ public sealed class ItemEditForm2 : OperationForm {
                 var db = new tpv.AdoSQLite();
                 db.SetQuery = "select max(hodnota) from SkladCeniky where skladid=8 and mater=(select idmat from PpmMaterial where mat=@mat)";
                 db.AddParameter("@mat", this.CmbUnit.SelectedValue);
-                // double.Parse throws if the lookup returns no usable value, for example when no
-                // price row exists.
-                double maxPrice = double.Parse(db.ReturnOneValue());
+                // When the lookup returns no usable value, for example when no price row exists,
+                // there is no ceiling to check against.
+                double maxPrice;
+                if (!double.TryParse(db.ReturnOneValue(), out maxPrice)) {
+                    return true;
+                }
                 double price = double.Parse(this.TxtAmount.Text);
                 // With the second type kind selected, the entered amount is a total and is turned
                 // into a unit price. For example, 500 with a factor of 5 gives 100 to compare
@@ -2365,7 +2368,7 @@ public sealed class ItemEditForm2 : OperationForm {
             db.AddParameter("@visibilityulozdb", this.CoefficientSet.typ);
             System.Data.DataSet dataSet = db.ReturnDataSet();
             System.Data.DataTable externalItems = dataSet.Tables[0];
-            this.CmbMaterial.DisplayMember = externalItems.Columns["mat"].ToString();
+            this.CmbMaterial.DisplayMember = externalItems.Columns["kod"].ToString();
             this.CmbMaterial.ValueMember = externalItems.Columns["idkod"].ToString();
             AutoCompleteHelper.VlozNaseptavac(this.CmbMaterial, externalItems);
             System.Data.DataTable units = dataSet.Tables[1];
