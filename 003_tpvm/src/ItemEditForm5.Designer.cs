@@ -2397,7 +2397,6 @@ public sealed class ItemEditForm5 : OperationForm {
         string checkItems = this.SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString();
         if (tabKey == StringResolver.ResolveString(-1194251288)) {
             tpv.ValueHelpers.NactiZXML(this.SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].FormattedValue.ToString(), this.TabDialogu);
-            this.generalNumeric.Value = decimal.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value.ToString());
             tpv.ValueHelpers.SetValueToNumericUpDown(this.generalNumeric, tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             this.generalNotesText.Text = tpv.ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].Value);
             if (checkItems != string.Empty) {
