@@ -137,7 +137,11 @@ public sealed class ItemListForm4 : Form
         {
             return;
         }
-        // Throws if the combo has no selection, as happens when its table is empty.
+        // Nothing to edit if the combo has no selection, as happens when its table is empty.
+        if (sourceComboBox.SelectedValue == null)
+        {
+            return;
+        }
         frmSoustruzeniEdit frmEdit = new frmSoustruzeniEdit(iIdSoust, int.Parse(sourceComboBox.SelectedValue.ToString()));
         frmEdit.StartPosition = FormStartPosition.CenterParent;
         frmEdit.ShowDialog();
