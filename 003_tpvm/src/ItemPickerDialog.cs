@@ -182,7 +182,8 @@ public sealed class ItemPickerDialog : Form
 																				mmb.DisplayMember = dt.Columns[1].ToString();
 																				mmb.ValueMember = dt.Columns[0].ToString();
 																				AutoCompleteHelper.VlozNaseptavac(mmb, dt);
-																				this.mmb.SelectedIndex = 0;
+																				if (this.mmb.Items.Count > 0)
+																					this.mmb.SelectedIndex = 0;
 		                                     });
 		this.ResumeLayout(false);
 		this.PerformLayout();
