@@ -287,7 +287,7 @@ public sealed class MeasurementEditDialog : OperationForm
                     // Only the diagonal of depth and height is checked against the rounded limit.
                     // Each of them alone can still exceed its stored limit. The error is shown on
                     // the depth box even when height is the cause.
-                    if (uhlopriecka > this.Upriecka_Rastra)
+                    if (uhlopriecka > this.Upriecka_Rastra && this.Upriecka_Rastra != 0)
                     {
                         errorProvider1.SetError(DepthTextBox, String.Format(Translate.LngM(StringResolver.ResolveString(-1194283104), StringResolver.ResolveString(-1194283427)), this.Upriecka_Rastra, this.D_Ciernobielych, this.H_Ciernobielych));
                         Error++;
