@@ -72,6 +72,7 @@ public sealed class ItemListForm5 : tpv.frmBaseFiltered
                     ValueHelpers.StornoDbSaveItem("wb_User_Exceptions", int.Parse(str), true);
                     AdoSQLiteSaveDb db = new AdoSQLiteSaveDb(false, false);
                     this.LoadData();
+                    this.fm.PopupClosed += new EventHandler(this.fm_PopupClosed);
                     this.LoadTempFilters();
                     this.fm.RebuildFilter();
                 }

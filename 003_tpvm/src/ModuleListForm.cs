@@ -91,8 +91,8 @@ public sealed class ModuleListForm : frmBaseFiltered
         ValueHelpers.DisableDataGridViewSorting(this.dataGridView1);
         ValueHelpers.setColumnsWidth(this.dataGridView1, false, 55, true, false);
         this.VytvorSloupce(false, true);
-        // The handler is attached only once, at load. A later Napln_Grid replaces fm, and the new
-        // manager does not get this handler.
+        // The handler is attached here at load. A later Napln_Grid replaces fm, so RemoveRow
+        // attaches it again to the new manager.
         this.fm.PopupClosed += new EventHandler(this.fm_PopupClosed);
         // One rectangle per column, so this array must be made after all columns exist.
         this.arrRect = new System.Drawing.Rectangle[this.dataGridView1.Columns.Count];
@@ -169,6 +169,7 @@ public sealed class ModuleListForm : frmBaseFiltered
         // The grid is reloaded from the database, so the deleted row goes away and the totals are
         // read again.
         this.Napln_Grid();
+        this.fm.PopupClosed += new EventHandler(this.fm_PopupClosed);
 
         this.LoadTempFilters();
         //aktualizuj filtr dle přetavených dat
@@ -512,7 +513,7 @@ public sealed class DateFilteredListForm : frmBaseFiltered
 
         this.fm = new DgvFilterPopup.DgvFilterManager(this.dataGridView1);
         // TYP and CAS get custom filters on each new manager. Because of this, the Enter handlers
-        // hook into the filters as they were built at load.
+        // must be hooked into the filters again after each fill.
         this.fm[this.TYP.Name] = new DgvFilterPopup.DgvComboBoxColumnFilter();
         this.fm[this.CAS.Name] = new DgvFilterPopup.DgvDateColumnFilter();
     }
@@ -523,6 +524,27 @@ public sealed class DateFilteredListForm : frmBaseFiltered
         {
             fm.ActivateFilter(true); //zpusobi že filtr se aktivuje
             fm.FilterHost.Popup.Close(); //změna dafult chování (tj. uzavření popup)
+        }
+    }
+
+    private void PripojEnterHandlery()
+    {
+        for (int i = 0; i < this.dataGridView1.Columns.Count; i++)
+        {
+            DataGridViewColumn col = this.dataGridView1.Columns[i];
+            if (!col.Visible || col.GetType() != typeof(DataGridViewTextBoxColumn))
+            {
+                continue;
+            }
+            object f = this.fm[col.Name];
+            if (f.GetType() == typeof(DgvFilterPopup.DgvTextBoxColumnFilter))
+            {
+                ((DgvTextBoxColumnFilter)f).TextBoxValue.KeyPress += this.keyPressStringType;
+            }
+            else if (f.GetType() == typeof(DgvFilterPopup.DgvComboBoxColumnFilter))
+            {
+                ((DgvComboBoxColumnFilter)f).ComboBoxValue.KeyPress += this.keyPressINT;
+            }
         }
     }
 
@@ -575,6 +597,8 @@ public sealed class DateFilteredListForm : frmBaseFiltered
         AdoSQLiteSaveDb myDb = new AdoSQLiteSaveDb(false, false); // vcetne storno
 
         this.Napln_Grid();
+        this.fm.PopupClosed += new EventHandler(this.fm_PopupClosed);
+        this.PripojEnterHandlery();
         // The filters saved before the delete are put back on the new filter manager.
         this.LoadTempFilters(); // pokud mám nějaký filtr, tak aktivuj nenulovy filtrovací popup
 

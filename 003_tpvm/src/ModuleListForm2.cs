@@ -115,6 +115,7 @@ sealed public class ModuleListForm2 : tpv.frmBaseFiltered {
 
         tpv.AdoSQLiteSaveDb admusdx = new tpv.AdoSQLiteSaveDb(false, false);
         LoadData();
+        this.fm.PopupClosed += new EventHandler(fm_PopupClosed);
         LoadTempFilters();
         fm.RebuildFilter();
     }
