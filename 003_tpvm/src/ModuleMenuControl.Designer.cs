@@ -456,7 +456,7 @@ public sealed class ModuleMenuControl : UserControl
         }
         else
         {
-            if (!ValueHelpers.CheckPermission(tpv.App.TypOpravneni.Read, (int)Moduly.Id_Typ.TPV_OHYBPLECHU, true))
+            if (!ValueHelpers.CheckPermission(tpv.App.TypOpravneni.Read, (int)Moduly.Id_Typ.TPV_OHYBROZVINUTADELKA, true))
                 return;
             frmOhybRozvDelka co = new frmOhybRozvDelka();
             co.Text = Moduly.ToStringEnums(Moduly.Id_Typ.TPV_OHYBROZVINUTADELKA);
