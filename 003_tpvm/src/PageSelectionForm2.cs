@@ -1616,7 +1616,7 @@ public sealed class PageSelectionForm2 : Form
 		int sourceRow = FindSourceRow(StringResolver.ResolveString(-1193996037));
 		// With five or fewer columns there are no stored page names, so the current selection is
 		// left unchanged.
-		if (sourceGrid.Columns.Count <= 5)
+		if (sourceGrid.Columns.Count <= 5 || sourceRow == -1)
 		{
 			return;
 		}
@@ -1704,19 +1704,28 @@ public sealed class PageSelectionForm2 : Form
 		{
 			return;
 		}
-		modeComboBox.Invoke(new Action(() =>
+		try
 		{
-			if (modeComboBox.Text == StringResolver.ResolveString(-1194280474))
+			modeComboBox.Invoke(new Action(() =>
 			{
-				// For this mode the fetched rate is inverted and reformatted, e.g. a rate of 25
-				// becomes 0.04.
-				rate = double.Parse((1d / rate).ToString(StringResolver.ResolveString(-1193967311)));
-			}
-		}));
-		rateTextBox.Invoke(new Action(() =>
+				if (modeComboBox.Text == StringResolver.ResolveString(-1194280474))
+				{
+					// For this mode the fetched rate is inverted and reformatted, e.g. a rate of 25
+					// becomes 0.04.
+					rate = double.Parse((1d / rate).ToString(StringResolver.ResolveString(-1193967311)));
+				}
+			}));
+			rateTextBox.Invoke(new Action(() =>
+			{
+				rateTextBox.Text = rate.ToString();
+			}));
+		}
+		catch (ObjectDisposedException)
 		{
-			rateTextBox.Text = rate.ToString();
-		}));
+		}
+		catch (InvalidOperationException)
+		{
+		}
 	}
 
 	private void PageGrid_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
