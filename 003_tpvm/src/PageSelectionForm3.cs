@@ -327,7 +327,7 @@ public sealed class PageSelectionForm3 : System.Windows.Forms.Form
         this.myButton4.Size = new System.Drawing.Size(87, 23);
         this.myButton4.TabIndex = 2;
         this.myButton4.Text = "Nic";
-        this.myButton4.Click += new System.EventHandler(this.myButton4_Click);
+        this.myButton4.Click += new System.EventHandler(this.myButton2_Click);
         // 
         // myButton3
         // 
@@ -349,7 +349,7 @@ public sealed class PageSelectionForm3 : System.Windows.Forms.Form
         this.myButton2.Size = new System.Drawing.Size(87, 23);
         this.myButton2.TabIndex = 1;
         this.myButton2.Text = "Inverze";
-        this.myButton2.Click += new System.EventHandler(this.myButton2_Click);
+        this.myButton2.Click += new System.EventHandler(this.myButton4_Click);
         // 
         // PageTabs
         // 
@@ -663,14 +663,14 @@ public sealed class PageSelectionForm3 : System.Windows.Forms.Form
             }
 
             TextBox textBox = tabControl1.TabPages[i].Controls.Find(@"TbOrientaceOkna", true).FirstOrDefault() as TextBox;
-            PageGrid[Column4.Index, PageGrid.Rows.Count - 1].Value = textBox.Text;
+            PageGrid[Column3.Index, PageGrid.Rows.Count - 1].Value = textBox.Text;
 
             textBox = tabControl1.TabPages[i].Controls.Find(@"TbSirkaOkna", true).FirstOrDefault() as TextBox;
-            PageGrid[Column5.Index, PageGrid.Rows.Count - 1].Value = textBox.Text;
+            PageGrid[Column4.Index, PageGrid.Rows.Count - 1].Value = textBox.Text;
 
             NumericUpDown numeric = tabControl1.TabPages[i].Controls.Find(@"nudVyskaOkna", true).FirstOrDefault() as NumericUpDown;
             // Rounds half away from zero, so 2.5 becomes 3 rather than the banker's 2.
-            PageGrid[Column3.Index, PageGrid.Rows.Count - 1].Value = Math.Round((double)numeric.Value, MidpointRounding.AwayFromZero);
+            PageGrid[Column5.Index, PageGrid.Rows.Count - 1].Value = Math.Round((double)numeric.Value, MidpointRounding.AwayFromZero);
 
             PageGrid[Column6.Index, PageGrid.Rows.Count - 1].Value = i;
             // The reference-entry button needs page-name columns from index 5 onward in
@@ -753,7 +753,7 @@ public sealed class PageSelectionForm3 : System.Windows.Forms.Form
 
         // Returns before clearing, so with no page-name columns the current selection is left as
         // it is.
-        if (dgvKalkulace.Columns.Count <= 5)
+        if (dgvKalkulace.Columns.Count <= 5 || act < 0)
         {
             return;
         }
