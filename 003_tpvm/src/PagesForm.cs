@@ -709,10 +709,10 @@ public sealed class PagesForm
             if (selectedIndex != -1)
             {
                 // Parsing the hidden tab index throws if the cell is empty or not numeric. The
-                // parsed value itself is discarded.
-                _ = int.Parse(PagesGrid[colTabIndex.Name, selectedIndex].Value.ToString());
-                // The grid row index is passed as the sender, not the tab index stored in the row.
-                rowSelected(selectedIndex, EventArgs.Empty);
+                // parsed value is passed on to the subscribers.
+                int loadTab = int.Parse(PagesGrid[colTabIndex.Name, selectedIndex].Value.ToString());
+                // The tab index stored in the row is passed as the sender, not the grid row index.
+                rowSelected(loadTab, EventArgs.Empty);
             }
         }
     }
@@ -1117,9 +1117,9 @@ public sealed class PagesForm
         int selectedIndex = ValueHelpers.SelectedRow(PagesGrid);
         if (selectedIndex != -1)
         {
-            // The row position is used directly as the tab index here. It matches only while rows
-            // stay in tab order.
-            tabs.SelectedIndex = selectedIndex;
+            // Uses the stored tab index, not the row position, so sorting or filtering does not
+            // switch to the wrong tab.
+            tabs.SelectedIndex = int.Parse(PagesGrid[colTabIndex.Name, selectedIndex].Value.ToString());
         }
     }
 
@@ -1340,8 +1340,11 @@ public sealed class PagesForm
         else if (e.ColumnIndex == PagesGrid.Columns[colCount.Name].Index)
         {
             var withBlock2 = tabs.TabPages[cislo_tab].Controls.Find(StringResolver.ResolveString(-1194212701), true).FirstOrDefault() as NumericUpDown;
-            // Validation allows an empty count, but int.Parse throws on empty text.
-            withBlock2.Value = int.Parse(newText);
+            // Validation allows an empty count, which restores the original cell value.
+            if (newText == string.Empty)
+                PagesGrid[e.ColumnIndex, e.RowIndex].Value = originalCellValue;
+            else
+                withBlock2.Value = int.Parse(newText);
 
         }
 
