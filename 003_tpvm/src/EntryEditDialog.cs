@@ -718,13 +718,17 @@ public sealed class EntryEditDialog : OperationForm
 
     /// <summary>
     /// The hidden checkbox is set before OK runs, so whatever reads it after the dialog closes sees
-    /// a forced save. It stays checked even when validation fails.
+    /// a forced save. It is cleared again when validation fails.
     /// </summary>
     private void btnForceSave_Click(object sender, EventArgs e)
     {
         forceSaveCheckBox.Checked = true;
         // This passes null for sender and args, which btnOk_Click ignores.
         btnOk_Click(null, null);
+        if (DialogResult != DialogResult.OK)
+        {
+            forceSaveCheckBox.Checked = false;
+        }
     }
 
     private void btnPocetKIkona_Click(object sender, EventArgs e)

@@ -2277,6 +2277,9 @@ public sealed class ItemEditForm2 : OperationForm {
         this.BtnSaveElsewhere.Click += delegate(object sender, EventArgs e) {
             this.ChkHiddenOk.Checked = true;
             this.BtnOk_Click(null, null);
+            if (this.DialogResult != DialogResult.OK) {
+                this.ChkHiddenOk.Checked = false;
+            }
             return;
         };
         this.LblHeader.Barva1 = System.Drawing.Color.Black;

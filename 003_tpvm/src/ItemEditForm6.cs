@@ -1240,6 +1240,9 @@ public sealed partial class ItemEditForm6 : OperationForm
 		forceSaveButton.Click += new System.EventHandler((sender, e) => {
 			forceSaveCheck.Checked = true;
 			OnPlaceholderClick(null, null);
+			if (DialogResult != DialogResult.OK) {
+				forceSaveCheck.Checked = false;
+			}
 		});
 		// headerLabel
 		headerLabel.Barva1 = System.Drawing.Color.Black;

@@ -165,7 +165,7 @@ public sealed partial class ItemEditForm7 : OperationForm
     /// The hidden check box tells the caller that another entry should follow. It is set before
     /// saving so it is already true when the dialog closes with OK.
     /// </summary>
-    private void SaveAndAddButton_Click(object a, System.EventArgs k) { forceOkCheck.Checked = true; SaveButton_Click(null, null); }
+    private void SaveAndAddButton_Click(object a, System.EventArgs k) { forceOkCheck.Checked = true; SaveButton_Click(null, null); if (this.DialogResult != System.Windows.Forms.DialogResult.OK) { forceOkCheck.Checked = false; } }
     /// <summary>
     /// SelectedIndex is not -1 here because the event fires only after a tab has been selected.
     /// </summary>

@@ -1129,6 +1129,10 @@ public sealed class ParameterEditForm : Form
         {
             ShowAllCheck.Checked = true;
             SaveClicked(null, null);
+            if (DialogResult != DialogResult.OK)
+            {
+                ShowAllCheck.Checked = false;
+            }
         };
         saveButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
         saveButton.BackColor = Color.Gainsboro;
@@ -1428,7 +1432,7 @@ public sealed class ParameterEditForm : Form
             }
             // The ordering check runs only after equality has been ruled out, so the two messages
             // never appear together.
-            if (errors == 0 && double.Parse(SeptenaryMaxTextBox.Text) > double.Parse(SeptenaryMinTextBox.Text))
+            if (errors == 0 && double.Parse(SeptenaryMinTextBox.Text) > double.Parse(SeptenaryMaxTextBox.Text))
             {
                 errorProvider.SetError(SeptenaryMaxTextBox, Translate.LngM("Pokladna_UI.PoljePIS", "Vstupní vteřina nemůže být větší než výstupní vteřina!"));
                 errors++;

@@ -1207,9 +1207,13 @@ public sealed class RecordEditForm : OperationForm
     private void butOKAll_Click(object sender, EventArgs e)
     {
         // The flag is set before the shared OK path runs, so callers reading HiddenCheckBox can
-        // tell this button from the plain OK. It is never set back to false here.
+        // tell this button from the plain OK. It is cleared again when validation fails.
         HiddenCheckBox.Checked = true;
         OnPlaceholderClick(null, null);
+        if (DialogResult != DialogResult.OK)
+        {
+            HiddenCheckBox.Checked = false;
+        }
     }
     private bool hm_Cont()
     {

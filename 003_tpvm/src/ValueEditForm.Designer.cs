@@ -1100,6 +1100,7 @@ public sealed class ValueEditForm : OperationForm
     {
         hiddenCheckBox.Checked = true;
         btn_Nacist_Click(null, null);
+        if (DialogResult != DialogResult.OK) { hiddenCheckBox.Checked = false; }
     }
     private void btn_UlozitSablonu_Click(object sender, EventArgs e)
     {
