@@ -356,8 +356,8 @@ public sealed class ParameterSelectionForm : Form
         {
             this.valueTextBox.Text = this.sVelikostSady;
         }
-        // The constructor flag sets tipCheckBox, not toggleCheckBox.
-        this.tipCheckBox.Checked = this.bCitovac;
+        // The constructor flag sets toggleCheckBox.
+        this.toggleCheckBox.Checked = this.bCitovac;
     }
 
     private void chkCitovac_CheckedChanged(object sender, EventArgs e)
