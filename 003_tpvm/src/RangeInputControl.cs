@@ -220,8 +220,10 @@ public sealed class RangeInputControl : UserControl
             string[] strValues = strNewtValue.Split(new char[] { 'x' });
             // Both values go through double.Parse under the current culture, so a decimal
             // separator the culture does not use makes parsing fail.
-            this.minBox.Text = double.Parse(strValues[0]).ToString();
-            this.maxBox.Text = double.Parse(strValues[1]).ToString();
+            double dblNewMin = double.Parse(strValues[0]);
+            double dblNewMax = double.Parse(strValues[1]);
+            this.minBox.Text = dblNewMin.ToString();
+            this.maxBox.Text = dblNewMax.ToString();
             // Listeners are raised only after both boxes hold the new values, and never when the
             // dialog is cancelled.
             if (this.AreaAddedToMapEvent != null)
