@@ -1089,8 +1089,8 @@ public sealed class RecordEditForm : OperationForm
         ado.SetQuery = "SELECT Id_EAN_HM, name, Type, wZobrazPoznamku FROM [EAN_HM] WHERE wType = :wTYPE";
         ado.AddParameter("wTYPE", 6);
         DataTable dBase = ado.ReturnDataTable();
-        TypeComboBox.ValueMember = "wKod";
-        TypeComboBox.DisplayMember = "wName";
+        TypeComboBox.ValueMember = "Id_EAN_HM";
+        TypeComboBox.DisplayMember = "name";
         // ValueMember and DisplayMember are set before DataSource, so the binding uses them from
         // the start.
         TypeComboBox.DataSource = dBase;
@@ -1282,6 +1282,7 @@ public sealed class RecordEditForm : OperationForm
             {
                 AdoSQLite idb = new AdoSQLite();
                 idb.SetQuery = "SELECT min_thickness FROM [Hm_List] WHERE Id_Hm_List = :wID_MATERIAL";
+                idb.AddParameter("wID_MATERIAL", iBase);
                 // The value is parsed without a fallback, so the query must return a number.
                 double dBase = double.Parse(idb.ReturnOneValue());
 
