@@ -1144,6 +1144,9 @@ public sealed class RecordEditForm2 : OperationForm {
     private void OnSubmitClick(object sender, System.EventArgs e) {
         ChkSubmitted.Checked = true;
         OnPlaceholderClick(null, null);
+        if (DialogResult != System.Windows.Forms.DialogResult.OK) {
+            ChkSubmitted.Checked = false;
+        }
     }
     private void OnSaveTemplateClick(object sender, System.EventArgs e) {
         TemplateStore.SaveAsTemplate(true);
