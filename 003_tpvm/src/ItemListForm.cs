@@ -127,6 +127,8 @@ public sealed class ItemListForm : System.Windows.Forms.Form
 			ItemsGrid.UsePaintBackground = false;
 			ItemsGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler((object a, System.Windows.Forms.DataGridViewCellEventArgs k) =>
 			{
+				if (k.RowIndex < 0)
+					return;
 				DialogResult = System.Windows.Forms.DialogResult.OK;
 				Close();
 			});

@@ -242,6 +242,10 @@ public sealed class ItemListForm2 : System.Windows.Forms.Form
 
 	private void Grid_CellDoubleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 	{
+		if (e.RowIndex < 0)
+		{
+			return;
+		}
 		base.DialogResult = System.Windows.Forms.DialogResult.OK;
 		base.Close();
 	}

@@ -126,6 +126,10 @@ public sealed class ItemListForm4 : Form
     //f(x) vyber radku
     private void dataGrid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
     {
+        if (e.RowIndex < 0)
+        {
+            return;
+        }
         DialogResult = DialogResult.OK;
         Close();
     }

@@ -81,6 +81,9 @@ partial class RecordListForm
         this.RecordGrid.UseCustomSelection = false;
         this.RecordGrid.UsePaintBackground = false;
         this.RecordGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler((a, k) => {
+            if (k.RowIndex < 0) {
+                return;
+            }
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.Close();
         });

@@ -159,6 +159,10 @@ public sealed class ResultListForm : System.Windows.Forms.Form
 	
 	private void OnGridCellDoubleClick(object sender, DataGridViewCellEventArgs e)
 	{
+		if (e.RowIndex < 0)
+		{
+			return;
+		}
 		this.DialogResult = DialogResult.OK;
 		this.Close();
 	}
