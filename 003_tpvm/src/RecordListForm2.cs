@@ -157,7 +157,13 @@ public sealed class RecordListForm2 : tpv.frmBaseFiltered
         dt = db.ReturnDataTable();
         dataGridView1.DataSource = dt;
         // A new filter manager is created on each load because the grid gets a new data table.
+        DgvFilterPopup.DgvFilterManager oldFm = fm;
         fm = new DgvFilterPopup.DgvFilterManager(dataGridView1);
+        if (oldFm != null)
+        {
+            oldFm.PopupClosed -= new EventHandler(this.fm_PopupClosed);
+            fm.PopupClosed += new EventHandler(this.fm_PopupClosed);
+        }
     }
 
     private void RecordListForm2_Load(object sender, EventArgs e)
