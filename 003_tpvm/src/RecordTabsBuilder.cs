@@ -14,6 +14,7 @@ internal sealed class RecordTabsBuilder
     public int ItemCount;
     int mDokumentID;
     int mTip;
+    ErrorProvider errorProvider = new ErrorProvider();
 
     public RecordTabsBuilder()
     {
@@ -359,9 +360,12 @@ internal sealed class RecordTabsBuilder
                     picb.Width = 170;
                     picb.Height = 110;
 
-                    // The stream is disposed right after loading. Image.FromStream expects its
-                    // stream to stay open for the image's lifetime.
-                    picb.Image = Image.FromStream(ms);
+                    // The loaded image is copied into a new bitmap, so the stream can be disposed
+                    // right after loading.
+                    using (Image ucitana = Image.FromStream(ms))
+                    {
+                        picb.Image = new Bitmap(ucitana);
+                    }
                     picb.Location = new Point(13, lPadding + 26 + 20 + 42 + 5);
                     picb.SizeMode = PictureBoxSizeMode.Zoom;
                     tp.Controls.Add(picb);
@@ -406,7 +410,6 @@ internal sealed class RecordTabsBuilder
 
     public bool ValidateCurrentTab()
     {
-        ErrorProvider errorProvider = new ErrorProvider();
         // Tabs whose tag is not an integer are not built from definitions, so they pass validation
         // without checks.
         string tabID = tcTabControl.SelectedTab.Tag.ToString();
@@ -674,6 +677,11 @@ internal sealed class RecordTabsBuilder
             Label lbl_spc = (Label)tp.Controls.Find(StringResolver.ResolveString(-1194236047), false).FirstOrDefault();
             DataGridViewCell celija = dgv[colOpis.Index, rowIndex];
             celija.Value = string.Concat(celija.Value, StringResolver.ResolveString(-1194234977), lbl_spc.Text, StringResolver.ResolveString(-1194234896), mcb_sp.Text);
+        }
+        else
+        {
+            dgv[colSifre.Index, rowIndex].Value = string.Empty;
+            dgv[colModeli.Index, rowIndex].Value = string.Empty;
         }
 
         MyComboBox mcb_sp_2 = (MyComboBox)tp.Controls.Find(StringResolver.ResolveString(-1194235979), false).FirstOrDefault();

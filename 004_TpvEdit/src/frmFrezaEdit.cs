@@ -827,7 +827,7 @@ namespace TpvEdit
                 byte[] binaryPhoto = (byte[])dt.Rows[0]["PrebehOvalu"];
                 using (System.IO.MemoryStream mstream = new System.IO.MemoryStream(binaryPhoto))
                 {
-                    picFoto.Image = Image.FromStream(mstream);
+                    using (Image src = Image.FromStream(mstream)) picFoto.Image = new Bitmap(src);
                 }
             }
 

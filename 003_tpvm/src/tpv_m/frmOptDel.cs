@@ -355,7 +355,7 @@ namespace tpv_m
                             byte[] bt = (byte[])dtbl.Rows[0]["Obrazek"];
                             using (MemoryStream stream = new MemoryStream(bt))
                             {
-                                this.logoPicture.Image = Image.FromStream(stream);
+                                using (Image src = Image.FromStream(stream)) this.logoPicture.Image = new Bitmap(src);
                                 Image img = ValueHelpers.ScaleImage(this.logoPicture.Image, 700, 700);
                                 this.logoPicture.Tag = img;
                                 this.imageTooltip.Size = new Size(img.Width, img.Height);

@@ -604,7 +604,8 @@ Zavřít aktivní kalkulaci a načíst vybranou?"), "TPV", MessageBoxButtons.Yes
                                                 byte[] ret = (byte[])row["EPO_DokBinObsah"];
                                                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(ret))
                                                 {
-                                                    Image image = Image.FromStream(ms);
+                                                    Image image;
+                                                    using (Image src = Image.FromStream(ms)) image = new Bitmap(src);
                                                     if (pb.Image != null)
                                                     {
                                                         pb.Image.Dispose();
