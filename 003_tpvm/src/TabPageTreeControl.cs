@@ -245,10 +245,9 @@ public sealed class TabPageTreeControl : UserControl
             DataGridViewSelectedRowCollection selectedRows = this.treeGridView.SelectedRows;
             foreach (TreeGridNode treeGridNode in selectedRows)
             {
-                int rowIndex = treeGridNode.RowIndex;
+                int rowIndex = treeGridNode.Index;
                 TreeGridNode treeGridNode2 = this.treeGridView.Nodes[rowIndex - 1];
                 this.treeGridView.Nodes.Remove(treeGridNode);
-                treeGridNode2.Nodes.Add(treeGridNode);
                 TreeGridNodeCollection nodes = treeGridNode2.Nodes;
                 // The cell values are copied before the add below so the new child row shows the
                 // same five columns.
@@ -525,6 +524,7 @@ public sealed class TabPageTreeControl : UserControl
             bool flag = dialogResult == DialogResult.No;
             if (!flag)
             {
+                this.treeGridView.Nodes.Clear();
                 this.LoadFromTabPages();
             }
         });
