@@ -533,9 +533,9 @@ public sealed class TabTreeForm : Form
                             }
                         }
                         vytvoritCestu(TargetNode, false);
-                        // The trailing separator makes DragDrop step into the target's own child
+                        // The appended index 0 makes DragDrop step into the target's own child
                         // collection, so the drop becomes a child of a leaf target.
-                        drag = drag.Insert(drag.Length, "|");
+                        drag = drag.Insert(drag.Length, "|0");
                         if (prerovnaniNeni()) return;
                         this.Refresh();
                         jenCarka(TargetNode);
@@ -880,6 +880,10 @@ public sealed class TabTreeForm : Form
     {
 
         TreeNode selected = treeView.SelectedNode;
+        if (selected == null)
+        {
+            return;
+        }
         TreeNode previous = selected.PrevNode;
         TreeNode next = selected.NextNode;
         TreeNode parent = selected.Parent;
