@@ -44,11 +44,14 @@ public sealed partial class TreePrinter
 		this.printDocument1 = new PrintDocument();
 		this.printDocument1.BeginPrint += new PrintEventHandler(this.PrintDocument_BeginPrint);
 		this.printDocument1.PrintPage += new PrintPageEventHandler(this.PrintDocument_PrintPage);
-		// The captured image is disposed when printing ends, so every print or preview must
-		// capture it again first.
+		// The captured image is disposed when printing to a printer or file ends, so every print
+		// or preview must capture it again first; a preview keeps it for its own print button.
 		this.printDocument1.EndPrint += new PrintEventHandler(delegate(object sender, PrintEventArgs e)
 		{
-			this.image.Dispose();
+			if (e.PrintAction != PrintAction.PrintToPreview)
+			{
+				this.image.Dispose();
+			}
 		});
 	}
 
@@ -132,6 +135,10 @@ public sealed partial class TreePrinter
 		treeView.Width = num2 + this.borderWidth;
 		treeView.BorderStyle = BorderStyle.None;
 		treeView.Dock = DockStyle.None;
+		if (this.image != null)
+		{
+			this.image.Dispose();
+		}
 		this.image = this.CaptureImage(treeView.Handle, treeView.Width, treeView.Height);
 		treeView.BorderStyle = borderStyle;
 		treeView.Width = width;
