@@ -397,17 +397,22 @@ public sealed class ValueRecord
         this.seventhValue = -1;
         this.eighthValue = -1;
         this.ninthValue = -1;
+        this.tenthValue = -1;
         this.fourthOverride = -1;
         this.sixthOverride = -1;
         this.seventhOverride = -1;
         this.eighthOverride = -1;
         this.ninthOverride = -1;
+        this.tenthOverride = -1;
         this.textOne = string.Empty;
+        this.textTwo = string.Empty;
+        this.textThree = string.Empty;
         this.textFour = string.Empty;
         this.textFive = string.Empty;
         this.textSix = string.Empty;
         this.textSeven = string.Empty;
         this.textEight = string.Empty;
         this.textNine = string.Empty;
+        this.textTen = string.Empty;
     }
 }
