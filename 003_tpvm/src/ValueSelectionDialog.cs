@@ -865,9 +865,9 @@ public sealed class ValueSelectionDialog : Form
                 ErrorProvider1.SetError(noteTextBox, Translate.LngM("LtAllBoxError2","Hodnota není vyplněna nebo není typu décimal!"));
                 chyby += 1;
             }
-            // Types 0 and 1 need the value box. Types 6 and 8 need the tolerance box, matching the
+            // Types 0, 1 and 5 to 8 need the value box. Types 6 and 8 need the tolerance box, matching the
             // types for which VIS_GetValueOnly shows it.
-            if (valueTypeCombo.SelectedIndex < 2)
+            if (valueTypeCombo.SelectedIndex < 2 || (valueTypeCombo.SelectedIndex >= 5 && valueTypeCombo.SelectedIndex <= 8))
             {
                 if (!ValueHelpers.IsDouble(valueTextBox.Text))
                 {
@@ -875,7 +875,7 @@ public sealed class ValueSelectionDialog : Form
                     chyby += 1;
                 }
             }
-            else
+            if (valueTypeCombo.SelectedIndex >= 5)
             {
                 if (valueTypeCombo.SelectedIndex == 6 || valueTypeCombo.SelectedIndex == 8)
                 {
