@@ -98,8 +98,8 @@ public sealed partial class ucPostup : System.Windows.Forms.UserControl
                 AdoSQLite adoSQLite = new AdoSQLite();
                 adoSQLite.SetQuery = "SELECT wp FROM _saveid";
                 adoSQLite.ReturnDataTable();
-                adoSQLiteSaveDb.SetQuery = "INSERT INTO UKO_postup (_id,_kop,_dmll,_luzivatel,_pc,_unn,_uzivatel,_timestamp,_sobj,CisloPostupu,NazevPostupu,komponenta,zpracovatel,poznamky,vykonyVRn,PocetKs,c_hm,datVyroby,pozice,poctyKs,_nahled,pom1,pom2,pom3,pom4,zamekUzivatele) VALUES(?1,104,?2,?3,?4,?5,?6,?7,?8,?9,?10,?11,?12,?13,?14,?15,?16,?17,?18,?19,?20,?21,?22,?23,?24,?25,?26);";
-                adoSQLiteSaveDb.AddParameter(1, "LAST_INSERT_ROWID()");
+                adoSQLiteSaveDb.SetQuery = "INSERT INTO UKO_postup (_id,_kop,_dmll,_luzivatel,_pc,_unn,_uzivatel,_timestamp,_sobj,CisloPostupu,NazevPostupu,komponenta,zpracovatel,poznamky,vykonyVRn,PocetKs,c_hm,datVyroby,pozice,poctyKs,_nahled,pom1,pom2,pom3,pom4,zamekUzivatele) VALUES(?1,104,?3,?9,?10,?4,?11,?12,?13,?5,?7,?6,?8,?15,?16,?17,?18,?19,?20,?21,?22,?23,?24,?25,?26,?14);";
+                adoSQLiteSaveDb.AddParameter(1, DBNull.Value);
                 adoSQLiteSaveDb.AddParameter(2, 62);
                 adoSQLiteSaveDb.AddParameter(3, sMena);
                 adoSQLiteSaveDb.AddParameter(4, string.Empty);
@@ -131,12 +131,11 @@ public sealed partial class ucPostup : System.Windows.Forms.UserControl
                 adoSQLiteSaveDb.AddParameter(2, sMena);
                 adoSQLiteSaveDb.AddParameter(5, txtCisVykr.Text.Trim());
                 adoSQLiteSaveDb.AddParameter(7, txtNazev.Text.Trim());
-                adoSQLiteSaveDb.AddParameter(12, string.Empty);
-                adoSQLiteSaveDb.AddParameter(13, DateTime.Now);
-                adoSQLiteSaveDb.AddParameterAsInt(14, txtNazev.BackColor.ToArgb());
+                adoSQLiteSaveDb.AddParameter(12, DateTime.Now);
+                adoSQLiteSaveDb.AddParameterAsInt(13, txtNazev.BackColor.ToArgb());
                 adoSQLiteSaveDb.AddParameter(15, DBNull.Value);
-                adoSQLiteSaveDb.AddParameterAsBoolean(16, chkLockForOwner.Checked);
-                adoSQLiteSaveDb.AddParameter(17, id);
+                adoSQLiteSaveDb.AddParameterAsBoolean(27, chkLockForOwner.Checked);
+                adoSQLiteSaveDb.AddParameter(1, id);
                 adoSQLiteSaveDb.ExcecuteCommandTransaction();
             }
             if (id == -1 || saveAsNew)
@@ -161,6 +160,8 @@ public sealed partial class ucPostup : System.Windows.Forms.UserControl
                 adoSQLiteSaveDb.AddParameter(28, txtPom3.Text);
                 adoSQLiteSaveDb.AddParameter(29, txtPom4.Text);
                 adoSQLiteSaveDb.ExcecuteCommandTransaction();
+                adoSQLiteSaveDb.SetQuery = "UPDATE UKO_kv SET dpm_Kusovnik_Id = _id WHERE _id = (SELECT MAX(_id) FROM UKO_kv)";
+                adoSQLiteSaveDb.ExcecuteCommandTransaction();
                 if (pictureBoxNahledP.Image != null)
                 {
                     adoSQLiteSaveDb.SetQuery = "UPDATE UKO_kv SET _nahled=?1 WHERE _id = (SELECT MAX(_id) FROM UKO_kv)";
@@ -177,7 +178,7 @@ public sealed partial class ucPostup : System.Windows.Forms.UserControl
                 }
                 else
                 {
-                    adoSQLiteSaveDb.SetQuery = "UPDATE UKO_kv SET dpm_Id=?11,obch_Cislo=?13,nazev=?16,zpracovatel=?18,poznamky=?19,vykonyVRn=?20,PocetKs=?21,cas_hm=?22,datzmeny=?23,pozice=?24,poctyKs=?25,_ref_id=?26,Pom1=?27,Pom2=?28,Pom3=?29,Pom4=?30 WHERE dpm_Kusovnik_Id = ?10;";
+                    adoSQLiteSaveDb.SetQuery = "UPDATE UKO_kv SET dpm_Id=?11,obch_Cislo=?13,nazev=?16,zpracovatel=?18,poznamky=?19,vykonyVRn=?20,cas_hm=?22,datzmeny=?23,poctyKs=?25,_ref_id=?26,Pom1=?27,Pom2=?28,Pom3=?29,Pom4=?30 WHERE dpm_Kusovnik_Id = ?10;";
                 }
                 adoSQLiteSaveDb.AddParameter(10, id);
                 adoSQLiteSaveDb.AddParameter(13, txtCisVykr.Text);
@@ -260,7 +261,7 @@ public sealed partial class ucPostup : System.Windows.Forms.UserControl
                     text = "?11";
                     adoSQLiteSaveDb.AddParameter(11, id);
                 }
-                adoSQLiteSaveDb.SetQuery = "INSERT INTO UKO_kv_obv(_kop,_ref_id_hlavicky,dpm_Kusov_operace_Id,dpm_Kusovnik_Id,dpm_Operace_Id,dpm_postup_Id,obch_Cislo,nazev,VykonVRn,cislo_operace,kat_Cislo,PC,tx,Wx,Kod_ukonu_k,Wm,pom1,Ts,pom3,Tk,Td2,pozice,Wev,Tp,Ww,Wd,Tr,Tn,svtm,St,pom2,Sx,Sm,Tcj,gTcj,pom4,Prod,Tz,Podk,RD,km,Alt,pom5,C_str,pom6,Poradi,Ucast,MnA,pom7,KusyUkonu,_ref_id_postupu) VALUES (104," + text + ",-1,?10,-1,-1,?13,?16,?17,?18,?19,?18,-1,?20,?21,?20,?22,?23,?24,?25,?26,?27,?28,?26,?28,?28,?29,?26,?28,?29,?30,?31,0,?32,?33,?34,?35,?36,-1,?37,?38,?39,?40,?41,?42,?43,?44,?45,?46,?47,?48,?49,0);";
+                adoSQLiteSaveDb.SetQuery = "INSERT INTO UKO_kv_obv(_kop,_ref_id_hlavicky,dpm_Kusov_operace_Id,dpm_Kusovnik_Id,dpm_Operace_Id,dpm_postup_Id,obch_Cislo,nazev,VykonVRn,cislo_operace,kat_Cislo,PC,tx,Wx,Kod_ukonu_k,Wm,pom1,Ts,pom3,Tk,Td2,pozice,Wev,Tp,Ww,Wd,Tr,Tn,svtm,St,pom2,Sx,Sm,Tcj,gTcj,pom4,Prod,Tz,Podk,RD,km,Alt,pom5,C_str,pom6,Poradi,Ucast,MnA,pom7,KusyUkonu,_ref_id_postupu) VALUES (104," + text + ",-1," + text + ",-1,-1,?13,?16,?17,?18,?19,?18,-1,?20,?21,?20,?22,?23,?24,?25,?26,?27,?28,?26,?28,?28,?29,?26,?28,?29,?30,?31,0,?32,?33,?34,?35,?36,-1,?37,?38,?39,?40,?41,?42,?43,?44,?45,?46,?47,?48,?49,0);";
                 adoSQLiteSaveDb.ExcecuteCommandTransaction();
             }
             if (id == -1 || saveAsNew)
