@@ -101,9 +101,9 @@ namespace tpv_m.Kalkulace
               }
             }
 
-            // The "Priznaky" column is read here, but the query above never selects it, so this
-            // lookup depends on the DataTable actually carrying that column.
-            string sZkratkyBonusy = dt.Rows[i]["Priznaky"].ToString();
+            // OperaceSubjektu has no "Priznaky" column and the query above does not select one,
+            // so the bonus abbreviations are read only when the result carries that column.
+            string sZkratkyBonusy = dt.Columns.Contains( "Priznaky" ) ? dt.Rows[i]["Priznaky"].ToString() : string.Empty;
 
             if (!string.IsNullOrEmpty( sZkratkyBonusy ))
             {
@@ -217,7 +217,7 @@ namespace tpv_m.Kalkulace
                     up2 = tpv.ValueHelpers.GetControlByName<ucPostup>( stranka, "ucPostup1", false );
                     // Grid change handlers are suppressed while rows are filled, and switched back
                     // on only in the create path.
-                    up2.bDontRunHandler = true;
+                    up2.bDontRunHandler = create;
                     int kus = tpv.ValueHelpers.IsInteger2( worksheet.Cells[i, 3].Value != null ? tpv.ValueHelpers.NullSafeToString( worksheet.Cells[i, 3].Value ) : "0", 0, true );
 
                     //pokud je to nově založená kalkulace, nechám to vložit z výkazu
@@ -246,9 +246,9 @@ namespace tpv_m.Kalkulace
 
                       if ( !string.IsNullOrEmpty( sZkratkyPracovniku ) )
                       {
-                        // The split is on commas; line breaks inside each part are stripped below,
-                        // so codes separated by Enter within one part stay glued together.
-                        string[] zkratkyPracovniku = sZkratkyPracovniku.Split( ',' );
+                        // The split is on commas and line breaks, so codes separated by Enter
+                        // become separate parts.
+                        string[] zkratkyPracovniku = sZkratkyPracovniku.Split( new char[] { ',', '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries );
                         ComboBox comboBox = tpv.ValueHelpers.FindControl<ComboBox>( up2, "comboBox1", false );
 
                         //v jedné buňce mohou být zkratky pracovníků oddělené Enterama
