@@ -79,28 +79,29 @@ namespace tpv_m.Kalkulace
                             sklad_col = ValueHelpers.VLoperaceNaTyp(data["operaceKod", i].Value, data["nazev", i].Value, false); //prohozeni kodu skladu z VL na jeho skutecny kod
                         }
                         bool idx = false;
+                        bool mismatch = false;
                         string s0 = ValueHelpers.NullSafeToString(data["sXkod", i].Value);
                         string s1 = ValueHelpers.NullSafeToString(data["nazev", i].Value);
                         string s2 = ValueHelpers.NullSafeToString(data["sXnazev", i].Value);
-                        // Each non-empty filter box overwrites idx, so the last non-empty box
-                        // (title, then summary, then notes) decides the match. When all three
+                        // Every non-empty filter box (title, summary, notes) must match for the
+                        // row to be included. When all three
                         // boxes are empty, idx stays false and no row from any tab is added.
                         if (dialog.titleBox.Text.Trim().Length > 0)
                         {
                             if (s1.ToUpper().Contains(dialog.titleBox.Text.Trim().ToUpper())) { idx = true; }
-                            else { idx = false; }
+                            else { idx = false; mismatch = true; }
                         }
                         if (dialog.summaryBox.Text.Trim().Length > 0)
                         {
                             if (s0.ToUpper().Contains(dialog.summaryBox.Text.Trim().ToUpper())) { idx = true; }
-                            else { idx = false; }
+                            else { idx = false; mismatch = true; }
                         }
                         if (dialog.notesBox.Text.Trim().Length > 0)
                         {
                             if (s2.ToUpper().Contains(dialog.notesBox.Text.Trim().ToUpper())) { idx = true; }
-                            else { idx = false; }
+                            else { idx = false; mismatch = true; }
                         }
-                        if (idx)//skupina filtru
+                        if (idx && !mismatch)//skupina filtru
                         {
                             dlg.dataGridView1.Rows.Add();
                             // Rows.Add appends at the end, so the new row is always the last
@@ -131,10 +132,9 @@ namespace tpv_m.Kalkulace
                             // The total quantity is pieces × zbozi × mnozO, with 0 for unreadable
                             // values. For example, 3 pieces × 2 × 1.5 gives 9.
                             dlg.dataGridView1["mnozstvi", _rowIndex].Value = (mnozstvi * ValueHelpers.IsDouble2(data["zbozi", i].Value, 0d, false) * ValueHelpers.IsDouble2(data["mnozO", i].Value, 0d, false)).ToString(NumberFormat);
-                            // The price is the total quantity times dostcena. A missing price
-                            // counts as 1, so cenaC then equals the quantity, for example 9 × 10
-                            // gives 90.
-                            dlg.dataGridView1["cenaC", _rowIndex].Value = (mnozstvi * ValueHelpers.IsDouble2(data["zbozi", i].Value, 0d, false) * ValueHelpers.IsDouble2(data["mnozO", i].Value, 0d, false) * ValueHelpers.IsDouble2(data["dostcena", i].Value, 1d, false)).ToString(NumberFormat);
+                            // The price is the total quantity times dostcena, for example 9 × 10
+                            // gives 90. A missing price counts as 0, so cenaC is then 0.
+                            dlg.dataGridView1["cenaC", _rowIndex].Value = (mnozstvi * ValueHelpers.IsDouble2(data["zbozi", i].Value, 0d, false) * ValueHelpers.IsDouble2(data["mnozO", i].Value, 0d, false) * ValueHelpers.IsDouble2(data["dostcena", i].Value, 0d, false)).ToString(NumberFormat);
                             dlg.dataGridView1["datZneM", _rowIndex].Value = data["datZne", i].FormattedValue.ToString();
                         }
                     }
