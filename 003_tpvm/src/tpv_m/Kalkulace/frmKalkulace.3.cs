@@ -216,6 +216,7 @@ namespace tpv_m.Kalkulace
                         }
                         catch
                         {
+                            savedWidths = new List<colWidth>();
                         }
                     }
                 }
@@ -396,8 +397,8 @@ namespace tpv_m.Kalkulace
         private void ClearFilter(ucPostup postup)
         {
             DataGridView grid = postup.Controls.Find("Dgv", true).FirstOrDefault() as DataGridView;
-            // An empty filter list means nothing is hidden, so the row loop is skipped.
-            if (postup.FilterDV.Count > 0)
+            // When no filter is in use and the list is empty, nothing is hidden, so the row loop is skipped.
+            if (postup.FilterDV.Count > 0 || postup.UseFilter)
             {
                 for (int i = 0; i < grid.Rows.Count; i++)
                 {
@@ -679,7 +680,9 @@ namespace tpv_m.Kalkulace
                 // In another form the new tab is built by that form's own AddCalculationTab, so
                 // its checks, widths and handlers apply. The new tab is then taken as that form's
                 // selected tab.
+                int pagesBefore = target.mainTabs.TabPages.Count;
                 target.AddCalculationTab(true, false);
+                if (target.mainTabs.TabPages.Count == pagesBefore) return;
                 newTab = (TabPage)target.mainTabs.SelectedTab;
                 newTab.AccessibleName = sourceTab.AccessibleName;
                 TabControl targetTabs = (TabControl)newTab.Parent;
