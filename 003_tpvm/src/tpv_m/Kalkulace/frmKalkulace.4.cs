@@ -133,6 +133,8 @@ namespace tpv_m.Kalkulace
             dataGrid.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler((s, e) =>
                 {
                 // Only link cells react to a click. The cell text names a calculation tab.
+                if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                    return;
                 if (dataGrid.Rows[e.RowIndex].Cells[e.ColumnIndex] is System.Windows.Forms.DataGridViewLinkCell)
                     {
                     string tabName = ValueHelpers.NullSafeToString(dataGrid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value).ToUpper();
