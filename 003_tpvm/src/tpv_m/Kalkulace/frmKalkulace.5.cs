@@ -163,10 +163,9 @@ namespace tpv_m.Kalkulace
                 // Each root node adds its own rounded quantity with +=, so a route whose tab
                 // appears under several roots gets the sum of all of them.
                 ucPo.PocKsProKusovnik += dKs;
-                // The running total of the tab so far is passed down as the parent factor, not
-                // just this node's quantity, so a tab that appears twice multiplies its children
-                // by the combined total.
-                AccumulateNodeQuantities(uzel, ucPo.PocKsProKusovnik);
+                // This node's own quantity is passed down as the parent factor, so a tab that
+                // appears twice multiplies its children by each path's product, not the total.
+                AccumulateNodeQuantities(uzel, dKs);
             }
         }
 
@@ -188,7 +187,7 @@ namespace tpv_m.Kalkulace
                 // This is an accumulation, so a part reached through several branches sums the
                 // products of all of its paths.
                 ucPo.PocKsProKusovnik += dKsRodic * dKs;
-                AccumulateNodeQuantities(uzel, ucPo.PocKsProKusovnik);
+                AccumulateNodeQuantities(uzel, dKsRodic * dKs);
             }
         }
 
@@ -440,9 +439,10 @@ namespace tpv_m.Kalkulace
                         if (!string.IsNullOrEmpty(sKod) && (sTyp == StringResolver.ResolveString(-1194244866) || sTyp == StringResolver.ResolveString(-1194200854))
                             || (sTyp == StringResolver.ResolveString(-1194261018) || sTyp == StringResolver.ResolveString(-1194200862) || sTyp == StringResolver.ResolveString(-1194200838) || sTyp == StringResolver.ResolveString(-1194200846)))
                         {
-                            // Without profiles, rows whose code is not an integer are skipped,
-                            // because only integer codes can match the rate table.
-                            if (!bProfily && !tpv.ValueHelpers.IsInteger(sKod)) continue;
+                            // Without profiles, rows whose code is not an integer skip the rate
+                            // lookup, because only integer codes can match the rate table.
+                            if (bProfily || tpv.ValueHelpers.IsInteger(sKod))
+                            {
 
                             // Single quotes in the code are doubled so that the DataTable.Select
                             // filter expression still parses.
@@ -510,6 +510,7 @@ namespace tpv_m.Kalkulace
                                     dCena *= 1d + dPrirazka / 100d;
                                     dgvPoz[StringResolver.ResolveString(-1193985388), j].Value = dCena;
                                 }
+                            }
                             }
                         }
 
