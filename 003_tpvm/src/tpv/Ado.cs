@@ -79,5 +79,14 @@ namespace tpv
             transaction = null;
             transConnection = null;
         }
+
+        public void RejectTransaction()
+        {
+            if (transaction == null) return;
+            transaction.Rollback();
+            transConnection.Dispose();
+            transaction = null;
+            transConnection = null;
+        }
     }
 }

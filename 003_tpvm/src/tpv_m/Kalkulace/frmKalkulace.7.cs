@@ -684,7 +684,9 @@ namespace tpv_m.Kalkulace {
                                         _ado.ConfirmTransaction();
                                     }
                                 } catch (Exception ex) {
-                                    ado.RejectTransaction();
+                                    if (_ado != null) {
+                                        _ado.RejectTransaction();
+                                    }
                                     new ErrToLog(StringResolver.ResolveString(-1193950662), ex, this.Name, true, tpv.Program.Nazev_Programu);
                                 }
                             }
