@@ -134,15 +134,14 @@ namespace tpv_m.Kalkulace
                     }
                     else if (bIsSelectedPage)
                     {
-                        // In tree mode the result does not depend on tab. insertToGrid becomes
-                        // true for every tab as soon as any flattened node's Tag equals the Tag of
-                        // any sheet tab, so every sheet is then included.
+                        // In tree mode insertToGrid becomes true for this tab when any flattened
+                        // node's Tag equals the Tag of this sheet tab.
                         for (int j = 0; j < flatNodes.Count; j++)
                         {
                             var node = flatNodes[j];
                             for (int d = 2; d < mainTabs.TabPages.Count; d++)
                             {
-                                if (tpv.ValueHelpers.NullSafeToString(mainTabs.TabPages[d].Tag) ==
+                                if (d == tab && tpv.ValueHelpers.NullSafeToString(mainTabs.TabPages[d].Tag) ==
                                     tpv.ValueHelpers.NullSafeToString(node.Tag))
                                 {
                                     insertToGrid = true;
