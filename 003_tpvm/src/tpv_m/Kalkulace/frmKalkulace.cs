@@ -1830,7 +1830,11 @@ namespace tpv_m.Kalkulace
                                     {
                                         frmTrObro4 frmTrObro = new frmTrObro4(frmLoadFiltered);
                                         frmTrObro.Opacity = 0.0;
-                                        frmTrObro.id_Typ = Int32.Parse(b2);
+                                        Int32 idTypTrObro;
+                                        if (Int32.TryParse(b2, out idTypTrObro))
+                                        {
+                                            frmTrObro.id_Typ = idTypTrObro;
+                                        }
                                         frmTrObro.Id_ForLoad = Int32.Parse(a2);
                                         frmTrObro.ShowInTaskbar = false;
                                         frmTrObro.Show();
@@ -2747,7 +2751,7 @@ namespace tpv_m.Kalkulace
                                 DataGridView dataGridView = this.mainTabs.TabPages[index].Controls.Find("dataGridView", true).FirstOrDefault<Control>() as DataGridView;
                                 for (Int32 i = 0; i < dataGridView.Rows.Count; i++)
                                 {
-                                    if (ValueHelpers.NullSafeToString(dataGridView["colItem_Typ", i].Value).ToUpper() == "To hodiny")
+                                    if (ValueHelpers.NullSafeToString(dataGridView["colItem_Typ", i].Value).ToUpper() == "TO HODINY")
                                     {
                                         Double num = Double.Parse(ValueHelpers.NullSafeToString(dataGridView["colItem_OperCasTHodiny", i].Value)) * 60.0;
                                         dataGridView["colItem_OperCasTHodiny", i].Value = num;
@@ -2767,7 +2771,7 @@ namespace tpv_m.Kalkulace
                                 DataGridView dataGridView = this.mainTabs.TabPages[index].Controls.Find("dataGridView", true).FirstOrDefault<Control>() as DataGridView;
                                 for (Int32 j = 0; j < dataGridView.Rows.Count; j++)
                                 {
-                                    if (ValueHelpers.NullSafeToString(dataGridView["colItem_Typ", j].Value).ToUpper() == "To hodiny")
+                                    if (ValueHelpers.NullSafeToString(dataGridView["colItem_Typ", j].Value).ToUpper() == "TO HODINY")
                                     {
                                         Double num = Double.Parse(ValueHelpers.NullSafeToString(dataGridView["colItem_OperCasTHodiny", j].Value)) / 60.0;
                                         dataGridView["colItem_OperCasTHodiny", j].Value = num;
@@ -2792,7 +2796,7 @@ namespace tpv_m.Kalkulace
                             DataGridView dataGridView = this.mainTabs.TabPages[this.mainTabs.SelectedIndex].Controls.Find("dataGridView", true).FirstOrDefault<Control>() as DataGridView;
                             for (Int32 k = 0; k < dataGridView.Rows.Count; k++)
                             {
-                                if (ValueHelpers.NullSafeToString(dataGridView["colItem_Typ", k].Value).ToUpper() == "To hodiny")
+                                if (ValueHelpers.NullSafeToString(dataGridView["colItem_Typ", k].Value).ToUpper() == "TO HODINY")
                                 {
                                     Double num = Double.Parse(ValueHelpers.NullSafeToString(dataGridView["colItem_OperCasTHodiny", k].Value)) * 60.0;
                                     dataGridView["colItem_OperCasTHodiny", k].Value = num;
@@ -2812,7 +2816,7 @@ namespace tpv_m.Kalkulace
                             DataGridView dataGridView = this.mainTabs.TabPages[this.mainTabs.SelectedIndex].Controls.Find("dataGridView", true).FirstOrDefault<Control>() as DataGridView;
                             for (Int32 l = 0; l < dataGridView.Rows.Count; l++)
                             {
-                                if (ValueHelpers.NullSafeToString(dataGridView["colItem_Typ", l].Value).ToUpper() == "To hodiny")
+                                if (ValueHelpers.NullSafeToString(dataGridView["colItem_Typ", l].Value).ToUpper() == "TO HODINY")
                                 {
                                     Double num = Double.Parse(ValueHelpers.NullSafeToString(dataGridView["colItem_OperCasTHodiny", l].Value)) / 60.0;
                                     dataGridView["colItem_OperCasTHodiny", l].Value = num;
@@ -2930,7 +2934,7 @@ namespace tpv_m.Kalkulace
                     return;
                 }
                 Int32 selectedIndex = this.mainTabs.SelectedIndex;
-                if (selectedIndex == this.mainTabs.TabPages.Count - 1)
+                if (selectedIndex < 2 || selectedIndex == this.mainTabs.TabPages.Count - 1)
                 {
                     return;
                 }
@@ -3116,9 +3120,10 @@ namespace tpv_m.Kalkulace
                     {
                         ucPostup ucPostup = this.mainTabs.TabPages[this.mainTabs.SelectedIndex].Controls.Find("ucPostup", true).FirstOrDefault<Control>() as ucPostup;
                         Int32 num = ucPostup.GetCurrentId();
-                        if (num != -1)
+                        if (num == -1)
                         {
                             MessageBox.Show(Translate.LngF("Typ Operace není vybraný."), "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            return;
                         }
                         if (!this.DataChanged)
                         {
