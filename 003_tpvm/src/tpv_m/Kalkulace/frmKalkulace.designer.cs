@@ -103,7 +103,13 @@ Zavřít aktivní kalkulaci a načíst vybranou?"), "TPV", MessageBoxButtons.Yes
                         int row = tpv.ValueHelpers.SelectedRow(fmFiltered.dataGridView1);
                         //pridano zda uzivatel opravdu vybral radek ze selectu
                         if (row == -1)
+                        {
+                            mainTabs.ResumeLayout(false);
+                            this.ResumeLayout(false);
+                            if (bLoading)
+                                helperForm.Opacity = 1;
                             return;
+                        }
                         idForLoad = int.Parse(fmFiltered.dataGridView1["Id", row].Value.ToString());
                     }
                     else
@@ -146,6 +152,11 @@ Zavřít aktivní kalkulaci a načíst vybranou?"), "TPV", MessageBoxButtons.Yes
 
                         if (dtHlavicky.Rows.Count == 0)
                         {
+                            tpv.SplashScreenTPV.CloseSplashScreen();
+                            mainTabs.ResumeLayout(false);
+                            this.ResumeLayout(false);
+                            if (bLoading)
+                                helperForm.Opacity = 1;
                             MessageBox.Show(string.Format(tpv.Translate.LngF(@"Nelze najít ID ""{0}"" v tabulce Kalkulace_Hlavicka!"), idForLoad), "TPV", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             return;
                         }
@@ -643,6 +654,18 @@ Zavřít aktivní kalkulaci a načíst vybranou?"), "TPV", MessageBoxButtons.Yes
                                 {
                                     decimal maxDervum = decimal.Parse(dtPostup.Rows[i]["KA_ocekovane_obrat"].ToString());
                                     postup.LoadOperation(int.Parse(PT_Cislo), false, maxDervum, dtPostup.Rows[i]["KA_KdMat"].ToString());
+                                    if (dataGridViewPostup != null)
+                                    {
+                                        dataGridViewPostup.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+                                        if (tpv.AppSettings.App_AutoWidthColCalc == 1)
+                                            dataGridViewPostup.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+
+                                        if (tpv.AppSettings.App_AutoWidthColCalc == 2)
+                                            dataGridViewPostup.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+                                    }
+                                    dataGridViewPostup = postup.Controls.Find("dataGridView2", false).FirstOrDefault() as DataGridView;
+                                    dataGridViewPostup.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
+                                    dataGridViewPostup.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
                                 }
                             }
 
