@@ -200,7 +200,8 @@ namespace tpv_m.Kalkulace
                         // The old image is disposed only after the new one decodes, so a bad blob
                         // leaves the current preview in place. The finally closes the stream even
                         // when decoding throws.
-                        Image i = Image.FromStream(strB);
+                        Image i;
+                        using (Image src = Image.FromStream(strB)) i = new Bitmap(src);
                         if (this.pictureBoxNahledP.Image != null) this.pictureBoxNahledP.Image.Dispose();
                         this.pictureBoxNahledP.Image = i;
 
@@ -228,7 +229,7 @@ namespace tpv_m.Kalkulace
             // last three must exist in the table.
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                if (dt.Rows[i]["kcm_id"].ToString() == String.Empty) continue;
+                if (!dt.Columns.Contains("kcm_id") || dt.Rows[i]["kcm_id"].ToString() == String.Empty) continue;
                 dgv.Rows.Add(1);
                 for (int h = 0; h < dgv.Columns.Count - 3; h++)
                 {
