@@ -357,9 +357,9 @@ namespace tpv_m.Kalkulace {
 
         public void ApplyDisabledRowStyle() {
             for (int i = 0; i < this.dgvOperace.Rows.Count; i++) {
-                // Any formatted value other than "False", including an empty one, gets strikeout
+                // A formatted value of "False" gets strikeout
                 // and gray text. Rows are never reset to normal style here.
-                if (this.dgvOperace[this.col_EnableRow.Index, i].FormattedValue.ToString() != bool.FalseString) {
+                if (this.dgvOperace[this.col_EnableRow.Index, i].FormattedValue.ToString() == bool.FalseString) {
                     this.dgvOperace.Rows[i].DefaultCellStyle.Font = new Font(this.Font, FontStyle.Strikeout);
                     this.dgvOperace.Rows[i].DefaultCellStyle.ForeColor = Color.Gray;
                 }
