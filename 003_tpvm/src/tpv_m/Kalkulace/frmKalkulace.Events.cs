@@ -31,12 +31,9 @@ namespace tpv_m.Kalkulace
                 {
                     try
                     {
-                        // The old image is disposed before the new one is built, so repeated drops
-                        // do not hold earlier bitmaps in memory.
-                        if (pb3.Image != null)
-                        {
-                            pb3.Image.Dispose();
-                        }
+                        // The old image is disposed only after the new one is shown, so a failed
+                        // load leaves the box holding its current image.
+                        Image oldImage = pb3.Image;
 
                         Image img = null;
                         PdfGetImage pdfbitmap = new PdfGetImage();
@@ -58,8 +55,7 @@ namespace tpv_m.Kalkulace
 
                             img = dxfc.DrawToImage(sz);
                             // If no DXF preview can be produced, the method returns after the
-                            // warning and DataChanged stays unchanged. The old image has already
-                            // been disposed by this point.
+                            // warning and DataChanged stays unchanged. The old image stays shown.
                             if (img == null)
                             {
                                 MessageBox.Show(Translate.LngF("Chyba: Nepodařilo se vygenerovat náhled souboru."), "tpv", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -79,6 +75,7 @@ namespace tpv_m.Kalkulace
                         var cloned = tpv.ValueHelpers.ScaleImage(img, 700, 700, true);
 
                         pb3.Image = img;
+                        if (oldImage != null && !ReferenceEquals(oldImage, img)) oldImage.Dispose();
                         pb3.Tag = cloned;
 
                         previewBox.Size = new Size(cloned.Width, cloned.Height);

@@ -389,9 +389,9 @@ namespace tpv_m.Kalkulace
                 {
                     try
                     {
-                        // The current image is disposed before the new one is loaded, so a failed
-                        // load leaves the box holding a disposed image.
-                        if (pb.Image != null) pb.Image.Dispose();
+                        // The current image is disposed only after the new one is shown, so a
+                        // failed load leaves the box holding its current image.
+                        Image oldImage = pb.Image;
                         Image image = null;
                         PdfGetImage pdfClass = new PdfGetImage();
 
@@ -427,6 +427,7 @@ namespace tpv_m.Kalkulace
                         }
 
                         pb.Image = image;
+                        if (oldImage != null && !ReferenceEquals(oldImage, image)) oldImage.Dispose();
 
                         Image imgScalle = ValueHelpers.ScaleImage(image, 700, 700, true); ;
                         pb.Tag = imgScalle;
