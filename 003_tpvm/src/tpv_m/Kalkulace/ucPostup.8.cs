@@ -96,9 +96,8 @@ namespace tpv_m.Kalkulace
             }
             //11
             if (type == "JEN" | type == "JEN-SESTAVA") {
-                // Only JEN types set the surcharge column, and EKODela must hold a parseable
-                // number here or double.Parse throws.
-                dgvOperace[col_Pom4.Name, rowIndex].Value = double.Parse(operation.Rows[0]["EKODela"].ToString());
+                // Only JEN types set the surcharge column from EKODela.
+                dgvOperace[col_Pom4.Name, rowIndex].Value = ValueHelpers.IsDouble2(operation.Rows[0]["EKODela"].ToString());
             }
             if ((type == "JEN" | (type == "SUB" && ValueHelpers.VLoperaceNaTyp(dgvOperace[col_Id2.Name, rowIndex].Value, dgvOperace[col_textOp.Name, rowIndex].Value) == "JEN"))) {
                 // Wage-type rows, and SUB rows whose linked operation resolves to JEN, are costed
@@ -162,7 +161,7 @@ namespace tpv_m.Kalkulace
             query.SetQuery = sql;
             DataTable operation = query.ReturnDataTable();
             if (operation.Rows.Count > 0) {
-                string value = operation.Rows[0]["HrubkyPrumer"].ToString();
+                string value = operation.Rows[0]["Prep"].ToString();
                 dgvOperace["col_textOp", targetRow].Value = operation.Rows[0]["Text"].ToString();
                 if (!string.IsNullOrEmpty(value)) {
                     dgvOperace["col_sazba", targetRow].Value = ValueHelpers.IsDouble2(value);
