@@ -773,7 +773,7 @@ using tpv_m;
         System.Windows.Forms.DialogResult result = frm.ShowDialog();
         if (result == System.Windows.Forms.DialogResult.OK && frm.GetYield() != -1f)
         {
-          ThicknessText.Text = frm.GetYield().ToString("N[2]");
+          ThicknessText.Text = frm.GetYield().ToString("N2");
         }
       });
       // 
@@ -1953,7 +1953,7 @@ using tpv_m;
         System.Windows.Forms.DialogResult result = frm.ShowDialog();
         if (result == System.Windows.Forms.DialogResult.OK && frm.GetYield() != -1f)
         {
-          lookupBox.Text = frm.GetYield().ToString("N[2]");
+          lookupBox.Text = frm.GetYield().ToString("N2");
         }
       });
       // 
