@@ -83,7 +83,7 @@ namespace tpv_m
                 // this tab.
                 if ((angle != 90.0) && (angle > 90.0))
                 {
-                    if (MessageBox.Show("10180", "3070", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                    if (MessageBox.Show(Translate.LngM("10180", "10180"), "3070", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
                         this.Tab6Input4.Text = this.Tab5Input4.Text;
                         this.Tab6Input5.Text = this.Tab5Input5.Text;
