@@ -219,6 +219,14 @@ namespace tpv_m
                     data.AddParameterAsBoolean("Zamek", save.chkLockForOwner.Checked);
                     data.ExcecuteCommandTransaction();
                     int recordId = currentRecord.Id;
+                    if (currentRecord.Id == -1)
+                    {
+                        // last_insert_rowid is per SQLite connection. It only finds the new row
+                        // while the insert and this query share one connection and no other insert
+                        // runs between them.
+                        data.SetQuery = "SELECT ID FROM Optika WHERE ID = last_insert_rowid()";
+                        recordId = int.Parse(data.ReturnDataTableTransaction().Rows[0][0].ToString());
+                    }
                     // lastchar prefixes the column and table names in the statements that follow.
                     // It is "d" for an inserted record and "u" for an updated one, so both name
                     // sets must exist in the schema.
@@ -493,14 +501,6 @@ namespace tpv_m
                     // Commits all statements above. Nothing before this point is persisted if an
                     // exception reaches the catch.
                     data.ConfirmTransaction();
-                    if (currentRecord.Id == -1)
-                    {
-                        // last_insert_rowid is per SQLite connection. It only finds the new row
-                        // while the insert and this query share one connection and no other insert
-                        // runs between them.
-                        data.SetQuery = "SELECT ID FROM Optika WHERE ID = last_insert_rowid()";
-                        recordId = int.Parse(data.ReturnOneValue());
-                    }
                     // The values the user confirmed in frmSave are copied back into currentRecord
                     // and into the form fields, so both match what was stored.
                     currentRecord.Cis_Vykr = save.txtCisVykr.Text;
