@@ -66,6 +66,9 @@ namespace tpv_m
                         ado.SetQuery = @"delete from tabulka_u_header where tablename = @1";
                         ado.AddParameter("@1", currentRecord.Id);
                         ado.ExecuteCommand();
+                        ado.SetQuery = @"delete from tabulka_u_data where tablename = @1";
+                        ado.AddParameter("@1", currentRecord.Id);
+                        ado.ExecuteCommand();
                         ado.SetQuery = @"insert into tabulka_u_header(tablename, tablenumber, extract_date, cis_zak, cis_vykr, cis_op, nazev, poznamka, machine_name, user_name, login_name, update_date, single_tool, location) values (@1,@2,@3,@4,@5,@6,@7,@8,@9,@10,@11,@12,@13,@14)";
                         ado.AddParameter("@1", currentRecord.Id);
                         ado.AddParameter("@2", moduleId);
@@ -108,25 +111,25 @@ namespace tpv_m
                             ado.SetConnStringToSaveDb(false, false);
                         }
                         ado.SetQuery = @"insert into tabulka_u_header(extract_date, tablenumber, cis_zak, cis_vykr, cis_op, nazev, poznamka, machine_name, user_name, login_name, update_date, single_tool, location) values (@3,@2,@4,@5,@6,@7,@8,@9,@10,@11,@12,@13,@14)";
+                        // These values fill the insert statement prepared just above. Its placeholders
+                        // are bound by name, so the order they are added in does not matter.
+                        ado.AddParameter("@3", "");
+                        ado.AddParameter("@2", moduleId);
+                        ado.AddParameter("@4", saveForm.txtCisZak.Text);
+                        ado.AddParameter("@5", saveForm.txtCisVykr.Text);
+                        ado.AddParameter("@6", saveForm.txtCisOp.Text);
+                        ado.AddParameter("@7", saveForm.txtNazev.Text);
+                        ado.AddParameter("@8", saveForm.txtPozn.Text);
+                        ado.AddParameter("@9", Environment.MachineName);
+                        ado.AddParameter("@10", Environment.UserName);
+                        ado.AddParameter("@11", App.LogonName);
+                        ado.AddParameter("@12", DateTime.Now);
+                        ado.AddParameter("@13", optionRadio.Checked.ToString());
+                        ado.AddParameter("@14", radioModeTwo.Checked.ToString());
+                        ado.AddParameterAsDouble("@15", countBox.Text);
+                        ado.AddParameterAsDouble("@16", limitBox.Text);
+                        ado.ExecuteCommand();
                     }
-                    // These values fill the insert statement prepared just above. Its placeholders
-                    // are bound by name, so the order they are added in does not matter.
-                    ado.AddParameter("@3", "");
-                    ado.AddParameter("@2", moduleId);
-                    ado.AddParameter("@4", saveForm.txtCisZak.Text);
-                    ado.AddParameter("@5", saveForm.txtCisVykr.Text);
-                    ado.AddParameter("@6", saveForm.txtCisOp.Text);
-                    ado.AddParameter("@7", saveForm.txtNazev.Text);
-                    ado.AddParameter("@8", saveForm.txtPozn.Text);
-                    ado.AddParameter("@9", Environment.MachineName);
-                    ado.AddParameter("@10", Environment.UserName);
-                    ado.AddParameter("@11", App.LogonName);
-                    ado.AddParameter("@12", DateTime.Now);
-                    ado.AddParameter("@13", optionRadio.Checked.ToString());
-                    ado.AddParameter("@14", radioModeTwo.Checked.ToString());
-                    ado.AddParameterAsDouble("@15", countBox.Text);
-                    ado.AddParameterAsDouble("@16", limitBox.Text);
-                    ado.ExecuteCommand();
                     int recordId;
                     if (currentRecord.Id == -1)
                     {
@@ -166,10 +169,10 @@ namespace tpv_m
                                 // number is the column position plus one.
                                 ado.AddParameter("@" + paramIndex.ToString(), gridFirst.Columns[k].Name + "|" + gridFirst[k, i].FormattedValue.ToString());
                             }
-                            // @19 links the row to its header, and @20 records which grid it came
+                            // @22 links the row to its header, and @23 records which grid it came
                             // from: 1, 2 or 3.
-                            ado.AddParameter("@19", recordId);
-                            ado.AddParameter("@20", 1);
+                            ado.AddParameter("@22", recordId);
+                            ado.AddParameter("@23", 1);
                             ado.SetQuery = @"insert into tabulka_u_data (Column1, Column2, Column3, Column4, Column5, Column6, Column7, Column8, Column9, Column10, Column11, Column12, Column13, Column14, Column15, Column16, Column17, Column18, Column19, Column20, Column21, tablename, sloupec2) values (@1, @2, @3, @4, @5, @6, @7, @8, @9, @10, @11, @12, @13, @14, @15, @16, @17, @18, @19, @20, @21, @22, @23)";
                             ado.ExcecuteCommandTransaction();
                         }
@@ -189,8 +192,8 @@ namespace tpv_m
                                 secondParamIndex = k + 1;
                                 ado.AddParameter("@" + secondParamIndex.ToString(), gridSecond.Columns[k].Name + "|" + gridSecond[k, i].FormattedValue.ToString());
                             }
-                            ado.AddParameter("@19", recordId);
-                            ado.AddParameter("@20", 2);
+                            ado.AddParameter("@22", recordId);
+                            ado.AddParameter("@23", 2);
                             ado.SetQuery = @"insert into tabulka_u_data (Column1, Column2, Column3, Column4, Column5, Column6, Column7, Column8, Column9, Column10, Column11, Column12, Column13, Column14, Column15, Column16, Column17, Column18, Column19, Column20, Column21, tablename, sloupec2) values (@1, @2, @3, @4, @5, @6, @7, @8, @9, @10, @11, @12, @13, @14, @15, @16, @17, @18, @19, @20, @21, @22, @23)";
                             ado.ExcecuteCommandTransaction();
                         }
@@ -203,8 +206,8 @@ namespace tpv_m
                             thirdParamIndex = k + 1;
                             ado.AddParameter("@" + thirdParamIndex.ToString(), columnGrid.Columns[k].Name + "|" + columnGrid[k, i].FormattedValue.ToString());
                         }
-                        ado.AddParameter("@19", recordId);
-                        ado.AddParameter("@20", 3);
+                        ado.AddParameter("@22", recordId);
+                        ado.AddParameter("@23", 3);
                         ado.SetQuery = @"insert into tabulka_u_data (Column1, Column2, Column3, Column4, Column5, Column6, Column7, Column8, Column9, Column10, Column11, Column12, Column13, Column14, Column15, Column16, Column17, Column18, Column19, Column20, Column21, tablename, sloupec2) values (@1, @2, @3, @4, @5, @6, @7, @8, @9, @10, @11, @12, @13, @14, @15, @16, @17, @18, @19, @20, @21, @22, @23)";
                         ado.ExcecuteCommandTransaction();
                     }
@@ -298,7 +301,7 @@ namespace tpv_m
                 else
                 {
                     query = "select * from indexable_insert_solid_type a inner join  indexable_insert_solid_size b on a.id = b.type_id inner join indexable_plates_position c on a.id = c.type_id inner join indexable_plates_usage d on c.id = d.indexable_plates_position_id join indexable_insert_solid_model e on b.model_id = e.id inner join indexable_insert_solid_material f on f.id = a.material_id where a.type_id = @1 and e.id = @2 and a.corner = @3 ";
-                    ado.AddParameter("@1", int.Parse(parts[3]) + 1);
+                    ado.AddParameter("@1", ValueHelpers.IsInteger2(parts[3], 0, true) + 1);
                     // Dimensions are stored in hundredths. For example, "2500" becomes 25.
                     diameter = double.Parse(parts[4]) / 100;
                     if (parts[3] == "Ro")
