@@ -569,13 +569,11 @@ namespace tpv_m
                         bool bJeTo_Moje_Bylo = bReadOnly;
                         if (!bReadOnly && this.lockedCheck.Checked)
                         {
-                            // dtbl now points at the settings table (Tables[3]), not at the
-                            // header, so LockWho and UserEdit are read from the first settings
-                            // row. With no settings rows, this throws.
-                            string mstr10 = dtbl.Rows[0]["LockWho"].ToString();
+                            // LockWho and UserEdit are read from the header row (Tables[0]).
+                            string mstr10 = ds.Tables[0].Rows[0]["LockWho"].ToString();
                             if (string.IsNullOrEmpty(mstr10))
                             {
-                                mstr10 = dtbl.Rows[0]["UserEdit"].ToString();
+                                mstr10 = ds.Tables[0].Rows[0]["UserEdit"].ToString();
                             }
                             string mPocUser = App.LogonName;
                             if (string.IsNullOrEmpty(mPocUser))
@@ -591,6 +589,12 @@ namespace tpv_m
                         }
                         if (bReadOnly)
                         {
+                            if (this.editLock.id_Record != -1)
+                            {
+                                this.editLock.CloseRecord();
+                                this.refreshTimer.Tick -= new EventHandler(this.OnLockTimerTick);
+                                this.editLock.id_Record = -1;
+                            }
                             this.editLock.ReadOnly = true;
                             this.addMenuItem.Enabled = false;
                             this.copyMenuItem.Enabled = false;
