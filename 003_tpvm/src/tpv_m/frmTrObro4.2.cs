@@ -192,7 +192,7 @@ namespace tpv_m
             for (int i = 0; i < dgvOperace.Rows.Count; i++)
             {
                 // Comment rows have no time to compute.
-                if (dgvOperace[OperationNumberColumn.Name, i].Value.ToString() != "Comment")
+                if (ValueHelpers.NullSafeToString(dgvOperace[OperationNumberColumn.Name, i].Value) != "Comment")
                 {
                     VypoctiCas(i);
                 }
