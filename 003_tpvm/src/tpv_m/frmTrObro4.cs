@@ -272,7 +272,7 @@ namespace tpv_m
           // The description template depends on whether InputBox4 is filled. With an empty
           // InputBox4 the third speed is left out of the text.
           if (form.InputBox4.Text.Length == 0) this.dgvOperace[DescriptionColumn.Index, selected].Value = String.Format(Translate.LngM("Sada robotu {0} RPM, odkládací pozice {1} poslání skeneru {2}", "Robot set {0} RPM, storage position {1} scanner send {2}"), form.InputBox6.Hodnota, form.InputBox5.Hodnota, form.SelectionBox9.Text);
-          else this.dgvOperace[DescriptionColumn.Index, selected].Value = String.Format(Translate.LngM("Sada robotu {0} RPM, odkládací pozice {1} RPM {2} poslání skeneru {3}", "Robot set {0} RPM, storage position {1} RPM {2} scanner send {3}"), form.InputBox6.Hodnota, form.InputBox4.Hodnota, form.InputBox5.Hodnota, form.SelectionBox9.Text);
+          else this.dgvOperace[DescriptionColumn.Index, selected].Value = String.Format(Translate.LngM("Sada robotu {0} RPM, odkládací pozice {1} RPM {2} poslání skeneru {3}", "Robot set {0} RPM, storage position {1} RPM {2} scanner send {3}"), form.InputBox6.Hodnota, form.InputBox5.Hodnota, form.InputBox4.Hodnota, form.SelectionBox9.Text);
           this.dgvOperace[NoteColumn.Index, selected].Value = form.InputBox76.Text;
           this.dgvOperace[ChecklistColumn.Index, selected].Value = tpv.CheckBoxCbo.ReturnIdFromCheckBoxComboBox(form.MultiSelectBox3);
           this.dgvOperace[DescriptionColumn.Index, selected].Value += tpv.CheckBoxCbo.ReturnText(form.MultiSelectBox3);
@@ -673,9 +673,8 @@ namespace tpv_m
           this.dgvOperace[Param2Column.Index, selected].Value = form.InputBox120.Text;
           this.dgvOperace[Param3Column.Index, selected].Value = form.InputBox119.Text;
           this.dgvOperace[TaskTypeColumn.Index, selected].Value = form.ItemMirrorCombo.SelectedValue;
-          // The task type name is read from ItemCombo, while the task type id comes from
-          // ItemMirrorCombo.
-          this.dgvOperace[this.TaskTypeNameColumn.Index, selected].Value = form.ItemCombo.Text;
+          // The task type name and the task type id both come from ItemMirrorCombo.
+          this.dgvOperace[this.TaskTypeNameColumn.Index, selected].Value = form.ItemMirrorCombo.Text;
           this.dgvOperace[SecondaryValueColumn.Index, selected].Value = form.SelectionBox58.SelectedValue;
           this.dgvOperace[PositionColumn.Index, selected].Value = form.OptionComboF.SelectedIndex;
           this.dgvOperace[this.DescriptionColumn.Index, selected].Value = String.Format(Translate.LngM("Sada robotu {0} RPM poloha {1} Y {2} X {3}", "Robot set {0} RPM position {1} Y {2} X {3}"), form.InputBox121.Text, form.InputBox120.Text, form.InputBox119.Text, form.OptionComboF.Text);
