@@ -262,9 +262,9 @@ namespace tpv_m
 				double profileWeight = 0.0;
 				if (profileTable.Rows.Count > 0)
 				{
-					profileValue = double.Parse(profileTable.Rows[0][0].ToString());
+					profileValue = double.Parse(profileTable.Rows[0]["hodnota"].ToString());
 					outerValue = ValueHelpers.IsDouble2(profileTable.Rows[0]["vnejsi"].ToString(), profileValue);
-					profileWeight = double.Parse(profileTable.Rows[0][1].ToString());
+					profileWeight = double.Parse(profileTable.Rows[0]["hmotnost"].ToString());
 				}
 				double bottomThickness = 0.0;
 				if (SurchargeCheckBox.Checked)
