@@ -67,7 +67,7 @@ namespace tpv_m
                     Double l = Double.Parse(s.ReturnOneValue());
 
                     s = new AdoSQLite();
-                    s.SetQuery = "SELECT ssklad.SSKLAD,sklad.hutnimaterial FROM `tsklad` inner join sklad on " +
+                    s.SetQuery = "SELECT tsklad.SSKLAD,sklad.hutnimaterial FROM `tsklad` inner join sklad on " +
                                                     "(( Not tsklad.ROWID Is null) And sklad.ROWID = tsklad.TVYROBNIKY_ID) where tsklad.rowid=:k";
                     s.AddParameter("k", ProfileTypeComboBox.SelectedValue);
                     System.Data.DataTable Datovo = s.ReturnDataTable();
