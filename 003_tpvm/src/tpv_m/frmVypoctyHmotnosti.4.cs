@@ -489,10 +489,10 @@ namespace tpv_m
                             Qp = pomPro;
                         }
 
-                        // In the area mode Qp was rescaled to a per-unit fraction, and in the size
+                        // In the area mode Qp is rescaled to a per-unit fraction, and in the size
                         // mode it was set to pomPro, so after this line pomPro holds the value
                         // used for cutting time and removed weight in both modes.
-                        pomPro = Qp;
+                        pomPro = HoleAreaOption.Checked ? Qp / 100 : Qp;
                         // The query is run only here, after pomPro is final. The parameter set
                         // above already holds the average of both outer dimensions.
                         tab = ado.ReturnDataTable();
@@ -587,7 +587,7 @@ namespace tpv_m
                             Qp = pomPro;
                         }
 
-                        pomPro = Qp;
+                        pomPro = HoleAreaOption.Checked ? Qp / 100 : Qp;
                         tab = ado.ReturnDataTable();
 
                         if (tab.Rows.Count == 0)
