@@ -135,8 +135,8 @@ namespace tpv_m
 
         private void OnWindowStateChanged(object a, EventArgs k)
         {
-            WindowMaximizeItem.Visible = WindowState == FormWindowState.Maximized;
-            // Both items follow the same condition, so they are always shown or hidden together.
+            WindowMaximizeItem.Visible = WindowState != FormWindowState.Maximized;
+            // The items follow opposite conditions, so exactly one of them is shown at a time.
             WindowRestoreItem.Visible = WindowState == FormWindowState.Maximized;
         }
 
