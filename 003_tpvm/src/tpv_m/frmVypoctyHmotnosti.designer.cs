@@ -629,7 +629,7 @@ namespace tpv_m
 
         void ShowHelpTopic(object sender, EventArgs e)
         {
-            System.Windows.Forms.Help.ShowHelp(null, "odkazy\\TPV_NASOBENI.chm", System.Windows.Forms.HelpNavigator.TopicId, @"applications\vypocty_hmotnosti.htm");
+            System.Windows.Forms.Help.ShowHelp(null, "odkazy\\TPV_NASOBENI.chm", System.Windows.Forms.HelpNavigator.Topic, @"applications\vypocty_hmotnosti.htm");
         }
 
         void PrintReportClick(object sender, EventArgs e)
