@@ -272,7 +272,7 @@ namespace tpv_m
                     }
                 }
 
-                if (vzorec3p.Contains(" PI"))
+                if (vzorec4p.Contains(" PI"))
                 {
                     double pi = Math.PI;
                     vzorec.Parameters["PI"] = pi;
