@@ -208,7 +208,7 @@ public class frmNormativyPomocne : frmBaseEdit
 			this.btnPridat.Size = new System.Drawing.Size(101, 23);
 			this.btnPridat.TabIndex = 7;
 			this.btnPridat.Text = "   Nový      ";
-			this.btnPridat.Click += new System.EventHandler(this.btnOdstranit_Click);
+			this.btnPridat.Click += new System.EventHandler(this.btnKopirovat_Click);
 			this.btnKopirovat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.btnKopirovat.BackColor = System.Drawing.Color.Gainsboro;
 			this.btnKopirovat.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -232,7 +232,7 @@ public class frmNormativyPomocne : frmBaseEdit
 			this.btnOdstranit.Size = new System.Drawing.Size(101, 23);
 			this.btnOdstranit.TabIndex = 6;
 			this.btnOdstranit.Text = "Odstranit  ";
-			this.btnOdstranit.Click += new System.EventHandler(this.btnPridat_Click);
+			this.btnOdstranit.Click += new System.EventHandler(this.btnOdstranit_Click);
 			this.lblGradient1.Barva1 = System.Drawing.Color.DimGray;
 			this.lblGradient1.Barva2 = System.Drawing.Color.Black;
 			this.lblGradient1.BarvaPera = System.Drawing.Color.Black;

@@ -62,7 +62,7 @@ namespace TpvEdit
             this.mBtnPridat.Size = new System.Drawing.Size(101, 23);
             this.mBtnPridat.TabIndex = 23;
             this.mBtnPridat.Text = "Přidat";
-            this.mBtnPridat.Click += new System.EventHandler(this.btnStorno_Click);
+            this.mBtnPridat.Click += new System.EventHandler(this.btnPridat_Click);
             // 
             // ilSmall
             // 
@@ -87,7 +87,7 @@ namespace TpvEdit
             this.mBtnStorno.Size = new System.Drawing.Size(101, 23);
             this.mBtnStorno.TabIndex = 24;
             this.mBtnStorno.Text = "Storno";
-            this.mBtnStorno.Click += new System.EventHandler(this.btnPridat_Click);
+            this.mBtnStorno.Click += new System.EventHandler(this.btnStorno_Click);
             // 
             // mBtnUpravit
             // 
