@@ -132,7 +132,7 @@ namespace TpvEdit
             // btnUloz
             // 
             this.btnUloz.BackColor = System.Drawing.Color.Gainsboro;
-            this.btnUloz.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnUloz.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnUloz.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnUloz.ImageIndex = 0;
             this.btnUloz.ImageList = this.imgLst20;

@@ -207,7 +207,7 @@ namespace TpvEdit
                     "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 // Setting DialogResult to OK before Close lets the caller tell a real save apart
-                // from Storno. The save button itself carries DialogResult.Cancel, so only this
+                // from Storno. The save button itself carries no DialogResult, so only this
                 // line marks success.
                 DialogResult = DialogResult.OK;
                 Close();

@@ -142,7 +142,7 @@ namespace TpvEdit
             // 
             this.btOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btOK.BackColor = System.Drawing.Color.Gainsboro;
-            this.btOK.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btOK.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btOK.ImageIndex = 0;
             this.btOK.ImageList = this.imgList;

@@ -166,7 +166,7 @@ namespace TpvEdit
             // btnOK
             // 
             this.btnOK.BackColor = System.Drawing.Color.Gainsboro;
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOK.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnOK.ImageIndex = 0;
             this.btnOK.ImageList = this.hlImage;
@@ -363,7 +363,7 @@ namespace TpvEdit
                     // throws, no log is written and control goes to the catch block.
                     log log = new log(Text, -1, 6, id);
                     log.UlozitLog();
-                    // The designer sets btnOK.DialogResult to Cancel, so OK is assigned here
+                    // btnOK carries no DialogResult, so OK is assigned here
                     // explicitly and only after the insert and the audit entry have succeeded. The
                     // caller sees OK only when the record was saved.
                     this.DialogResult = DialogResult.OK;

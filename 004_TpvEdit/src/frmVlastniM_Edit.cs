@@ -200,7 +200,7 @@ namespace TpvEdit
             // btnOk
             // 
             this.btnOk.BackColor = System.Drawing.Color.Gainsboro;
-            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnOk.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnOk.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnOk.ImageIndex = 0;
             this.btnOk.ImageList = this.imageList1;

@@ -195,7 +195,7 @@ namespace TpvEdit
             this.myImageList1.Images.SetKeyName(2, c.al(2020141347));
             this.myImageList1.Images.SetKeyName(3, c.al(2020133037));
             this.myBtnSave.BackColor = Color.Gainsboro;
-            this.myBtnSave.DialogResult = DialogResult.Cancel;
+            this.myBtnSave.DialogResult = DialogResult.None;
             this.myBtnSave.ImageAlign = ContentAlignment.MiddleLeft;
             this.myBtnSave.ImageIndex = 0;
             this.myBtnSave.ImageList = this.myImageList1;
