@@ -142,12 +142,13 @@ namespace TpvEdit
                 fSaveADODotaz.AddParameter("ID", Id);
                 fSaveADODotaz.ExcecuteCommandTransaction();
 
-                // Checking the box first resets isOld to 0 for every record of this Typ, then the
+                // Checking the box first resets isOld to 0 for this record only, then the
                 // update below sets this record's own flag from the checkbox.
                 if (chbVyrazeno.Checked == true)
                 {
-                    fSaveADODotaz.SetQuery = "Update BRUSKY set isOld = 0 where Typ = @Typ";
+                    fSaveADODotaz.SetQuery = "Update BRUSKY set isOld = 0 where Typ = @Typ AND ID = @ID";
                     fSaveADODotaz.AddParameter("@Typ", TypVeci);
+                    fSaveADODotaz.AddParameter("ID", Id);
                     fSaveADODotaz.ExcecuteCommandTransaction();
                 }
 
@@ -224,7 +225,7 @@ namespace TpvEdit
 
         /// <summary>
         /// Inserts a new record when Id is -1. Unlike fSave there is no duplicate-name check and no
-        /// history copy. The same isOld reset for the whole Typ runs first when the box is checked.
+        /// history copy. The same isOld reset, limited to this Id, runs first when the box is checked.
         /// </summary>
         private void fNewSave()
         {
@@ -233,8 +234,9 @@ namespace TpvEdit
             {
                 if (chbVyrazeno.Checked == true)
                 {
-                    fSaveADODotaz.SetQuery = "Update BRUSKY set isOld = 0 where Typ = @Typ";
+                    fSaveADODotaz.SetQuery = "Update BRUSKY set isOld = 0 where Typ = @Typ AND ID = @ID";
                     fSaveADODotaz.AddParameter("@Typ", TypVeci);
+                    fSaveADODotaz.AddParameter("ID", Id);
                     fSaveADODotaz.ExcecuteCommandTransaction();
                 }
 
