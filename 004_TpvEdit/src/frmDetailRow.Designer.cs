@@ -253,7 +253,12 @@ namespace TpvEdit
                     prvni = false;
                 }
 
-                iterace++;
+                Type typSloupce = cell.DataGridView.Columns[cell.ColumnIndex].GetType();
+                if (typSloupce == typeof(DataGridViewTextBoxColumn) || typSloupce == typeof(MyDataGridViewTextBoxColumn)
+                    || (typSloupce == typeof(DataGridViewCheckBoxColumn) && fce.IsBoolean(cell.FormattedValue.ToString())))
+                {
+                    iterace++;
+                }
 
                 if (cell.DataGridView.Columns[cell.ColumnIndex].GetType() == typeof(DataGridViewTextBoxColumn))
                 {
