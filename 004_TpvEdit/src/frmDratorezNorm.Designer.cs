@@ -195,7 +195,7 @@ namespace TpvEdit {
       // 
       // Norma
       // 
-      this.Norma.DataPropertyName = "Norma";
+      this.Norma.DataPropertyName = "NormaValue";
       dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
       dataGridViewCellStyle4.Format = "n2";
       dataGridViewCellStyle4.NullValue = null;
@@ -583,6 +583,9 @@ namespace TpvEdit {
         }
         
         Edited1 = false;
+        for (int i_row = 0; i_row < this.grdData.Rows.Count; i_row++) {
+          this.grdData[this.Edited.Name, i_row].Value = null;
+        }
         this.btnSave.Visible = false;
       }
       catch (Exception ex) {
