@@ -114,7 +114,7 @@ namespace TpvEdit
         {
             dgvValues.Rows.Clear();
             AdoSQLite msq2 = new AdoSQLite();
-            string dotaz = "SELECT ID,DRAT_MM FROM DRATOREZBRUSHODNOTY WHERE ";
+            string dotaz = "SELECT ID,DRAT_MM,POCITADLO,HODNOTA FROM DRATOREZBRUSHODNOTY WHERE ";
 
             // The value "-1" means no selection, so the BRUS_ID filter is dropped and only the
             // remaining conditions apply.
@@ -218,7 +218,7 @@ namespace TpvEdit
                     dotaz += "TECHNOL_ID=@TECHNOL_ID AND ";
                     msq.AddParameter("@TECHNOL_ID", cmbNastrojDrat.SelectedValue);
                 }
-                dotaz += "DRAT_MM=@DRAT_MM";
+                dotaz += "POCITADLO=@POCITADLO AND DRAT_MM=@DRAT_MM";
 
                 msq.AddParameter("@DRAT_MM", dgvValues[Průměr.Name, e.RowIndex].Value);
                 // POCITADLO is the value column's index in the grid minus one, the same mapping
@@ -231,13 +231,13 @@ namespace TpvEdit
                 if (dt.Rows.Count == 0)
                 {
                     /// nevytvořeno, přidá se
-                    msq.SetQuery = "INSERT INTO DRATOREZBRUSHODNOTY(MAT_ID,BRUS_ID,TECHNOL_ID,DRAT_MM,POCITADLO) VALUES (@MAT_ID,@BRUS_ID,@TECHNOL_ID,@DRAT_MM,@POCITADLO)";
+                    msq.SetQuery = "INSERT INTO DRATOREZBRUSHODNOTY(MAT_ID,BRUS_ID,TECHNOL_ID,DRAT_MM,POCITADLO,HODNOTA) VALUES (@MAT_ID,@BRUS_ID,@TECHNOL_ID,@DRAT_MM,@POCITADLO,@HODNOTA)";
                 }
                 else
                 {
                     /// existuje - aktualizuje se
-                    msq.SetQuery = "UPDATE DRATOREZBRUSHODNOTY SET VARIABLE=@VARIABLE WHERE ID=@ID";
-                    msq.AddParameter("@ID", ID);
+                    msq.SetQuery = "UPDATE DRATOREZBRUSHODNOTY SET HODNOTA=@HODNOTA WHERE ID=@ID";
+                    msq.AddParameter("@ID", dt.Rows[0]["ID"]);
                 }
                 msq.AddParameter("@MAT_ID", cmbMateriál.SelectedValue);
                 msq.AddParameter("@BRUS_ID", cmbDrat.SelectedValue);
