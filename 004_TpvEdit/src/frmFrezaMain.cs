@@ -218,7 +218,7 @@ namespace TpvEdit
             adoSql.AddParameter("@nazev", txtNazFrezy.Text); //název
             adoSql.AddParameter("@typ", idTyp);
             adoSql.AddParameter("@id", IDUpravFrezy);
-            adoSql.AddParameter("@fr_druh_frezy_mne_id_frFrezy", IDfr_druh_frezy);
+            adoSql.AddParameter("@fr_druh_frezy_mne_id_frFrezy", cbo_TypFr.SelectedIndex + 1);
             int isCountName = adoSql.ReturnIntOneValue();
             if (isCountName > 0)
             {
@@ -287,10 +287,10 @@ namespace TpvEdit
 
                     SQLinsert += " WHERE id = last_insert_rowid()";
 
-                    zapis = "INSERT INTO uprava_frezy(fr_druh_frezy_mne_id_frFrezy, nazev, rrHrub, rrHlaz, prebehHrub, prebehHlaz, vypDle, instime, NameMC, nameLogOn, KODTR, mne_id_fr_typ,img,vychozi,vychoziProCnc) VALUES (@fr_druh_frezy_mne_id_frFrezy, @nazev, @rrHrub, @rrHlaz, @prebehHrub, @prebehHlaz, @vypDle, @instime, @NameMC, @nameLogOn, @KODTR,@mne_id_fr_typ,@img, @vychozi,@vychoziProCnc)" + SQLinsert;
+                    zapis = "INSERT INTO uprava_frezy(fr_druh_frezy_mne_id_frFrezy, nazev, rrHrub, rrHlaz, prebehHrub, prebehHlaz, vypDle, instime, NameMC, nameLogOn, KODTR, mne_id_fr_typ,img,vychozi,vychoziProCnc) VALUES (@fr_druh_frezy_mne_id_frFrezy, @nazev, @rrHrub, @rrHlaz, @prebehHrub, @prebehHlaz, @vypDle, @instime, @NameMC, @nameLogOn, @KODTR,@mne_id_fr_typ,@img, @vychozi,@vychoziProCnc)";
 
-                    // The flags are passed as parameters and also written through the appended SET
-                    // text, depending on which boxes are checked.
+                    // The flags are passed as parameters, taken from the checked state of the
+                    // two boxes.
                     adoSql.AddParameterAsBoolean("@vychozi", cbVychKL.Checked);
                     adoSql.AddParameterAsBoolean("@vychoziProCnc", cb_VychCNC.Checked);
                     adoSql.SetQuery = zapis;
@@ -313,12 +313,11 @@ namespace TpvEdit
                     adoSql.SetQuery = fce.GetQueryForSaveHistory("uprava_frezy");
                     adoSql.AddParameter("@Id", IDUpravFrezy); //id upravované frézy
                     adoSql.ExcecuteCommandTransaction();
-                    // This UPDATE leaves out vychozi and vychoziProCnc, so the edited row keeps
-                    // its stored flags. The statement below writes the flags to the other rows of
-                    // the same idTyp.
+                    // This UPDATE also writes vychozi and vychoziProCnc for the edited row. The
+                    // statement below clears the flags on the other rows of the same idTyp.
                     adoSql.SetQuery = "UPDATE uprava_frezy SET " +
                         " fr_druh_frezy_mne_id_frFrezy = " +
-                        "@fr_druh_frezy_mne_id_frFrezy, nazev=@nazev, rrHrub=@rrHrub, rrHlaz=@rrHlaz, prebehHrub=@prebehHrub, prebehHlaz=@prebehHlaz, vypDle=@vypDle, instime=@instime, NameMC=@NameMC, nameLogOn=@nameLogOn, KODTR=@KODTR,mne_id_fr_typ=@mne_id_fr_typ,img=@img WHERE id = @Id";
+                        "@fr_druh_frezy_mne_id_frFrezy, nazev=@nazev, rrHrub=@rrHrub, rrHlaz=@rrHlaz, prebehHrub=@prebehHrub, prebehHlaz=@prebehHlaz, vypDle=@vypDle, instime=@instime, NameMC=@NameMC, nameLogOn=@nameLogOn, KODTR=@KODTR,mne_id_fr_typ=@mne_id_fr_typ,img=@img,vychozi=@vychozi,vychoziProCnc=@vychoziProCnc WHERE id = @Id";
                     adoSql.AddParameter("@fr_druh_frezy_mne_id_frFrezy", cbo_TypFr.SelectedIndex + 1);
                     adoSql.AddParameter("@nazev", txtNazFrezy.Text);
                     adoSql.AddParameterAsDouble("@rrHrub", txt_rrHrub.Text);
@@ -331,6 +330,8 @@ namespace TpvEdit
                     adoSql.AddParameter("@nameLogOn", System.Environment.UserName);
                     adoSql.AddParameter("@KODTR", App.LogonName);
                     adoSql.AddParameter("@mne_id_fr_typ", idTyp);
+                    adoSql.AddParameterAsBoolean("@vychozi", cbVychKL.Checked);
+                    adoSql.AddParameterAsBoolean("@vychoziProCnc", cb_VychCNC.Checked);
 
 
                     adoSql.AddParameter("@Id", IDUpravFrezy); //id upravované frézy
@@ -361,22 +362,21 @@ namespace TpvEdit
                     }
                     adoSql.ExcecuteCommandTransaction();
 
-                    // Sets vychozi and vychoziProCnc on every other row of this idTyp to the
-                    // checked state of the two boxes. With a box unchecked, that flag is cleared
-                    // on all of those rows.
+                    // Clears vychozi and vychoziProCnc on every other row of this idTyp, so
+                    // only the edited row can carry a ticked flag.
                     string zapisK_l_cnc = String.Empty;
 
                     if (cbVychKL.Checked == false)
                     {
                         zapisK_l_cnc = "UPDATE uprava_frezy SET vychozi = 0";
                     }
-                    else { zapisK_l_cnc = "UPDATE uprava_frezy SET vychozi = 1"; }
+                    else { zapisK_l_cnc = "UPDATE uprava_frezy SET vychozi = 0"; }
 
                     if (cb_VychCNC.Checked == false)
                     {
                         zapisK_l_cnc += ", vychoziProCnc = 0 WHERE mne_id_fr_typ = @mne_id_fr_typ AND id <> @Id";
                     }
-                    else { zapisK_l_cnc += ", vychoziProCnc = 1 WHERE mne_id_fr_typ = @mne_id_fr_typ AND id <> @Id"; }
+                    else { zapisK_l_cnc += ", vychoziProCnc = 0 WHERE mne_id_fr_typ = @mne_id_fr_typ AND id <> @Id"; }
 
                     //určení typu frézy
                     adoSql.AddParameter("@mne_id_fr_typ", idTyp);
@@ -491,8 +491,8 @@ namespace TpvEdit
                 openFileDialog1.InitialDirectory = @"C:\Data";
                 openFileDialog1.Title = Translate.LngM("Vyber obrázek pro nastavevní fréza",
                     "Select the picture to be setting cutter");
-                openFileDialog1.Filter = Translate.LngM("obrázek jpg (*.jpg)|*.jpg|obrázek gif (*.gif)|*.gif|Pdf (*.pdf)|*.pdf|", 
-                    "picture jpg (* jpg) | * jpg | picture gif (* gif) | * gif | Pdf (* pdf) | * pdf |");
+                openFileDialog1.Filter = Translate.LngM("obrázek jpg (*.jpg)|*.jpg|obrázek gif (*.gif)|*.gif|Pdf (*.pdf)|*.pdf", 
+                    "picture jpg (* jpg) | * jpg | picture gif (* gif) | * gif | Pdf (* pdf) | * pdf");
 
 
                 DialogResult DialogResult = openFileDialog1.ShowDialog();
@@ -894,7 +894,7 @@ namespace TpvEdit
             // btKomprimovat
             // 
             this.btKomprimovat.BackColor = Color.Gainsboro;
-            this.btKomprimovat.DialogResult = DialogResult.Cancel;
+            this.btKomprimovat.DialogResult = DialogResult.None;
             this.btKomprimovat.ImageAlign = ContentAlignment.MiddleLeft;
             this.btKomprimovat.ImageIndex = 1;
             this.btKomprimovat.ImageList = this.imlBig;
@@ -909,7 +909,7 @@ namespace TpvEdit
             // btInsertImage
             // 
             this.btInsertImage.BackColor = Color.Gainsboro;
-            this.btInsertImage.DialogResult = DialogResult.Cancel;
+            this.btInsertImage.DialogResult = DialogResult.None;
             this.btInsertImage.ImageAlign = ContentAlignment.MiddleLeft;
             this.btInsertImage.ImageIndex = 4;
             this.btInsertImage.ImageList = this.imlBig;
