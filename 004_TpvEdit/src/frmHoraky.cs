@@ -105,7 +105,7 @@ namespace TpvEdit
             this.cmdUpravit.Size = new System.Drawing.Size(101, 23);
             this.cmdUpravit.TabIndex = 7;
             this.cmdUpravit.Text = "Upravit nový";
-            this.cmdUpravit.Click += new System.EventHandler(this.cmdOdstranit_Click);
+            this.cmdUpravit.Click += new System.EventHandler(this.cmdUpravit_Click);
             // 
             // cmdNovy
             // 
@@ -137,7 +137,7 @@ namespace TpvEdit
             this.cmdOdstranit.Size = new System.Drawing.Size(101, 23);
             this.cmdOdstranit.TabIndex = 6;
             this.cmdOdstranit.Text = "Odstranit";
-            this.cmdOdstranit.Click += new System.EventHandler(this.cmdUpravit_Click);
+            this.cmdOdstranit.Click += new System.EventHandler(this.cmdOdstranit_Click);
             // 
             // lblNazev
             // 
