@@ -263,7 +263,7 @@ namespace TpvEdit
             // The context menu items are routed to the same handlers as the buttons, so they pass
             // through the same edition check.
             this.dataGridView1.ContextMenuStrip = this.contextMenuStrip1;
-            if (this.query.Contains("Id"))
+            if (this.queryForHistory.Contains("Id"))
             {
                 InsertColForHistory(this.dataGridView1);
             }
