@@ -196,6 +196,7 @@ namespace TpvEdit
                 // The Ciselniky list is filtered by the stored Typ, so the type combo box offers
                 // only that type when editing.
                 FillDefaultValue(dataTable.Rows[0]["Typ"].ToString());
+                dtgMaterial.Rows.Clear();
                 for (int i = 0; i < dataTable2.Rows.Count; i++)
                 {
                     dtgMaterial.Rows.Add();
