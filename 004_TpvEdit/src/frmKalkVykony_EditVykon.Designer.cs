@@ -949,7 +949,7 @@ namespace TpvEdit
                     sqlSel.AddParameter("id", this.id);
                     DataSet ds = sqlSel.ReturnDataSet();
                     DataTable dt = ds.Tables[0];
-                    DataTable dt2 = ds.Tables[1];
+                    DataTable dt2 = ds.Tables.Count > 1 ? ds.Tables[1] : new DataTable();
                     this.txtKalkKodNk.Text = dt.Rows[0]["kalk_kod_nk"].ToString();
                     this.cmbKalkKodNk.Items.Add(dt.Rows[0]["kalk_kod_nk"].ToString());
                     this.cmbKalkKodNk.Text = dt.Rows[0]["kalk_kod_nk"].ToString();
