@@ -77,6 +77,7 @@ namespace TpvEdit
               adoSQLite.ExcecuteCommandTransaction();
 
               adoSQLite.SetQuery = "update Kalk_Vypocty set ZobrzPlnitPomocniUzivatel = @ZobrzPlnitPomocniUzivatel, " +
+                                    "                       popis = @popis, " +
                                     "                       ZobrzPlnitPomocniMistokalkulace = @ZobrzPlnitPomocniMistokalkulace, " +
                                     "                       ZmenilKdo = @ZmenilKdo, " +
                                     "                       ZmenilKde = @ZmenilKde, " +
