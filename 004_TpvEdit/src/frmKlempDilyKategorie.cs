@@ -127,10 +127,9 @@ namespace TpvEdit
             if (this.dataGridView1.Rows[selectedRow].Cells[this.clmImageMini.Name].Value != DBNull.Value)
             {
                 byte[] bits = (byte[])this.dataGridView1.Rows[selectedRow].Cells[this.clmImageMini.Name].Value;
-                using (MemoryStream ms = new MemoryStream(bits))
-                {
-                    img = Image.FromStream(ms);
-                }
+                // The stream stays open for the lifetime of the image, as the decoder requires.
+                MemoryStream ms = new MemoryStream(bits);
+                img = Image.FromStream(ms);
             }
 
             frmKlempDilyKategorie_Edit frm = new frmKlempDilyKategorie_Edit(id, kod, skupdii, prefix, jcenaschlaz, jcenabezschlaz, img);
@@ -352,7 +351,7 @@ namespace TpvEdit
             this.cmdEdit.Size = new System.Drawing.Size(101, 23);
             this.cmdEdit.TabIndex = 8;
             this.cmdEdit.Text = "Editace";
-            this.cmdEdit.Click += new System.EventHandler(this.NewRecord);
+            this.cmdEdit.Click += new System.EventHandler(this.EditInDataGridView);
             // 
             // cmdNovy
             // 
@@ -369,7 +368,7 @@ namespace TpvEdit
             this.cmdNovy.Size = new System.Drawing.Size(101, 23);
             this.cmdNovy.TabIndex = 6;
             this.cmdNovy.Text = "Nový";
-            this.cmdNovy.Click += new System.EventHandler(this.EditInDataGridView);
+            this.cmdNovy.Click += new System.EventHandler(this.NewRecord);
             // 
             // lblPlatby
             // 
