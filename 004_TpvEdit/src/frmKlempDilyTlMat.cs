@@ -36,8 +36,7 @@ namespace TpvEdit
             myDataGridView1.ContextMenuStrip = contextMenuStrip1;
             // The history column is added before the first load, so it exists when the data is
             // bound.
-            if (query.Contains(Config.PokladnaDatabaseFile + "24"))
-                InsertColForHistory(myDataGridView1);
+            InsertColForHistory(myDataGridView1);
 
             NactiGrid();
         }
