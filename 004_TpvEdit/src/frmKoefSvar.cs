@@ -102,7 +102,7 @@ namespace TpvEdit
             // lblE
             // 
             this.lblE.AutoSize = true;
-            this.lblE.Location = new System.Drawing.Point(13, 145);
+            this.lblE.Location = new System.Drawing.Point(13, 171);
             this.lblE.Name = "lblE";
             this.lblE.Size = new System.Drawing.Size(69, 13);
             this.lblE.TabIndex = 7;
@@ -115,7 +115,7 @@ namespace TpvEdit
             // lblT
             // 
             this.lblT.AutoSize = true;
-            this.lblT.Location = new System.Drawing.Point(13, 171);
+            this.lblT.Location = new System.Drawing.Point(13, 145);
             this.lblT.Name = "lblT";
             this.lblT.Size = new System.Drawing.Size(66, 13);
             this.lblT.TabIndex = 7;
