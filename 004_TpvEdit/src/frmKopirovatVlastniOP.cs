@@ -246,6 +246,8 @@ namespace TpvEdit
                 // Runs inside the transaction that ConfirmTransaction or RejectTransaction ends
                 // later, so none of the copy is committed until every step has succeeded.
                 adoSql.ExcecuteCommandTransaction();
+                adoSql.SetQuery = "SELECT last_insert_rowid()";
+                int idNew = Convert.ToInt32(adoSql.ReturnDataSetTransaction().Tables[0].Rows[0][0]);
 
 				if (checkBox1.Checked)
 				{
@@ -266,13 +268,15 @@ namespace TpvEdit
 					{
 						adoSql.SetQuery = "INSERT INTO OP_vs (idParent	, noDesignCena, logInsertDate, logInsertComputer, logInsertWinLogon, logInsertAppLogon )" +
                                 "VALUES (@pIdParent, @pNoDesignCena, @pLogInsertDate, @pLogInsertComputer, @pLogInsertWinLogon, @pLogInsertAppLogon)";
-						adoSql.AddParameter("@pIdParent", idO);
+						adoSql.AddParameter("@pIdParent", idNew);
 						adoSql.AddParameterAsDouble("@pNoDesignCena", dtOPVs.Rows[i]["noDesignCena"].ToString());
 						adoSql.AddParameter("@pLogInsertDate", DateTime.Now);
 						adoSql.AddParameter("@pLogInsertComputer", Environment.MachineName);
 						adoSql.AddParameter("@pLogInsertWinLogon", Environment.UserName);
 						adoSql.AddParameter("@pLogInsertAppLogon", App.LogonName);
 						adoSql.ExcecuteCommandTransaction();
+						adoSql.SetQuery = "SELECT last_insert_rowid()";
+						int idNewVs = Convert.ToInt32(adoSql.ReturnDataSetTransaction().Tables[0].Rows[0][0]);
 						if (rowsCount)
 						{
 							for (int j = 0; j < dtOPLevel.Rows.Count; j++)
@@ -284,7 +288,7 @@ namespace TpvEdit
 								{
 									adoSql.SetQuery = "INSERT INTO OP_opLevel ( idOpMaster, [Level], logInsertDate, logInsertComputer, logInsertWinLogon, logInsertAppLogon )" +
                                             "VALUES( @pIdParent, @pLevel, @pLogInsertDate, @pLogInsertComputer, @pLogInsertWinLogon, @pLogInsertAppLogon)";
-									adoSql.AddParameter("@pIdParent", idO);
+									adoSql.AddParameter("@pIdParent", idNew);
 									adoSql.AddParameterAsDouble("@pLevel", dtOPLevel.Rows[j]["Level"].ToString());
 									adoSql.AddParameter("@pLogInsertDate", DateTime.Now);
 									adoSql.AddParameter("@pLogInsertComputer", Environment.MachineName);
@@ -292,8 +296,8 @@ namespace TpvEdit
 									adoSql.AddParameter("@pLogInsertAppLogon", App.LogonName);
 									adoSql.ExcecuteCommandTransaction();
 								}
-								adoSql.SetQuery = "INSERT INTO OP_OPEetModel ";
-								adoSql.SetQuery = "(OPVs_id, OPLevel_id, ParetModelOp_id, logInsertDate, logInsertComputer, logInsertWinLogon, logInsertAppLogon)" +
+								adoSql.SetQuery = "INSERT INTO OP_OPEetModel " +
+									"(OPVs_id, OPLevel_id, ParetModelOp_id, logInsertDate, logInsertComputer, logInsertWinLogon, logInsertAppLogon)" +
 									" VALUES (@pOPVs_id, @pOPLevel_id, @pCena, @pLogInsertDate, @pLogInsertComputer, @pLogInsertWinLogon, @pLogInsertAppLogon)";
 								// The filter is built by concatenating the ids as text, so they
 								// must be numeric. For example, variant id 5 and level id 2 give
@@ -305,6 +309,7 @@ namespace TpvEdit
 									DataRow dr = dataRow[0];
 									string parentModelOpId = dr["Cena"].ToString();
 									adoSql.AddParameterAsDouble("@pCena", parentModelOpId);
+									adoSql.AddParameter("@pOPVs_id", idNewVs);
 									adoSql.AddParameterAsDouble("@pOPLevel_id", dtOPLevel.Rows[j]["Level"].ToString());
 									adoSql.AddParameter("@pLogInsertDate", DateTime.Now);
 									adoSql.AddParameter("@pLogInsertComputer", Environment.MachineName);
@@ -317,12 +322,14 @@ namespace TpvEdit
 						else
 						{
 							DataRow[] drModel = dtOPEetModel.Select("id=" + dtOPVs.Rows[i]["noDesignCena"].ToString());
-							adoSql.SetQuery = "INSERT INTO OP_OPEetModel (OPVs_id , ParetModelOp_id, logInsertDate, logInsertComputer, logInsertWinLogon, logInsertAppLogon)";
+							adoSql.SetQuery = "INSERT INTO OP_OPEetModel (OPVs_id , ParetModelOp_id, logInsertDate, logInsertComputer, logInsertWinLogon, logInsertAppLogon)" +
+								" VALUES (@pOPVs_id, @pCena, @pLogInsertDate, @pLogInsertComputer, @pLogInsertWinLogon, @pLogInsertAppLogon)";
 							if (drModel.Length > 0)
 							{
 								DataRow dr = drModel[0];
 								string ParentModelOpId = dr["ParetModelOp_id"].ToString();
 								adoSql.AddParameterAsDouble("@pCena", ParentModelOpId);
+								adoSql.AddParameter("@pOPVs_id", idNewVs);
 								adoSql.AddParameter("@pLogInsertDate", DateTime.Now);
 								adoSql.AddParameter("@pLogInsertComputer", Environment.MachineName);
 								adoSql.AddParameter("@pLogInsertWinLogon", Environment.UserName);
@@ -337,7 +344,7 @@ namespace TpvEdit
 					{
 						adoSql.SetQuery = "INSERT INTO OP_ceny (idOpMaster , Level_kod, Cena, Popis, logInsertDate, logInsertComputer, logInsertWinLogon, logInsertAppLogon)" +
 							"VALUES (@pIdOpMaster, @pLevelKod, @pCena, @pPopis, @pLogInsertDate, @pLogInsertComputer, @pLogInsertWinLogon, @pLogInsertAppLogon)";
-						adoSql.AddParameter("@pIdOpMaster", idO);
+						adoSql.AddParameter("@pIdOpMaster", idNew);
 						adoSql.AddParameter("@pLevelKod", dtOPCeny.Rows[i]["Level_kod"].ToString());
 						adoSql.AddParameterAsDouble("@pCena", dtOPCeny.Rows[i]["Cena"].ToString());
 						adoSql.AddParameter("@pPopis", dtOPCeny.Rows[i]["Popis"].ToString());
