@@ -133,7 +133,7 @@ namespace TpvEdit
             this.MyButtonUpravit.Size = new System.Drawing.Size(101, 23);
             this.MyButtonUpravit.TabIndex = 26;
             this.MyButtonUpravit.Text = "Upravit";
-            this.MyButtonUpravit.Click += new System.EventHandler(this.MyButtonNova_Click);
+            this.MyButtonUpravit.Click += new System.EventHandler(this.MyButtonUpravit_Click);
             // 
             // mylblGradient1
             // 
@@ -210,7 +210,7 @@ namespace TpvEdit
             this.MyButton2Smazat.Size = new System.Drawing.Size(101, 23);
             this.MyButton2Smazat.TabIndex = 24;
             this.MyButton2Smazat.Text = "Nový";
-            this.MyButton2Smazat.Click += new System.EventHandler(this.MyButtonUpravit_Click);
+            this.MyButton2Smazat.Click += new System.EventHandler(this.MyButtonNova_Click);
             // 
             // id
             // 
@@ -306,7 +306,7 @@ namespace TpvEdit
         /// </summary>
         public void Bazove()
         {
-            normativyTb = "Lis_Manipulace";
+            normativyTb = "layers_maniplution";
             normativyColCas = "cas_Odeber";
 		
 			id_Typ = id_Typ;
@@ -385,9 +385,9 @@ namespace TpvEdit
 
                 if (dr == System.Windows.Forms.DialogResult.OK) {
                     NactiGrid();
-                    // The new entry is found by the last inserted id in Lis_Manipulace, not by its
+                    // The new entry is found by the last inserted id in layers_maniplution, not by its
                     // grid position.
-                    fce.SelectRowByLastId(myDataGridView, "Lis_Manipulace");
+                    fce.SelectRowByLastId(myDataGridView, "layers_maniplution");
                 }
             }
             catch( Exception ex) { new tpv.ErrToLog (ex, this.Text, true, ""); }
