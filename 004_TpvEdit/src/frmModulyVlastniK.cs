@@ -155,7 +155,7 @@ namespace TpvEdit
                     // match a module 12 or 21 inside the same formula.
                     foreach (string modul in vzorec.Split(',')) // musí se používat takto, delimiter je , jinak chybná složitější rozdělení
                     {
-                        if (modul.Trim() == id.ToString())
+                        if (modul.Trim() == "[" + id.ToString() + "]")
                         {
                             db_problem = true;
                             break;
