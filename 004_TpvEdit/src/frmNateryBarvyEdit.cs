@@ -42,6 +42,10 @@ namespace TpvEdit
 		{
 			this.InitializeComponent();
 			this._id = id;
+			tpv.AdoSQLite adoSQLite = new tpv.AdoSQLite();
+			adoSQLite.SetQuery = "SELECT NaturyDataSetData_id FROM NR_Povlaky WHERE id=@id";
+			adoSQLite.AddParameter("@id", id);
+			this._idZpusob = adoSQLite.ReturnIntOneValue();
 			this.lblTitle.Text = "Editace nátěru";
 			this.txtNazev.Text = NazevB;
 			this.txtVydatnost.Text = VydatnostM2.ToString();
