@@ -103,11 +103,11 @@ namespace TpvEdit
                     ado.ExcecuteCommandTransaction();
 
                     ado.SetQuery =
-                        @"REPLACE INTO NormativyBrouseni (TlakDo, CasDo, NmodDatum, NmodJmeno, NmodStanice, NmodUzivatel, NmodCentrala) 
-                        VALUES (@TlakDo,@CasDo,@ZmodDatum,@ZmodJmeno,@ZmodStanice,@ZmodUzivatel,0)";
+                        @"REPLACE INTO NormativyBrouseni (rowid, TlakDo, CasDo, NmodDatum, NmodJmeno, NmodStanice, NmodUzivatel, NmodCentrala) 
+                        VALUES (@ZpiNormativVy,@TlakDo,@CasDo,@ZmodDatum,@ZmodJmeno,@ZmodStanice,@ZmodUzivatel,0)";
 
-                    // The REPLACE statement does not use ZpiNormativVy; the parameter is only
-                    // bound.
+                    // The REPLACE statement uses ZpiNormativVy as the row key (rowid, as the history step
+                    // finds the row), so the existing row is replaced.
                     ado.AddParameter("ZpiNormativVy", id);
                     ado.AddParameterAsDouble("TlakDo", txtTl.Text);
                     ado.AddParameterAsDouble("CasDo", txtCas.Text);
