@@ -60,7 +60,7 @@ namespace TpvEdit
                                 where L.n_id_ref_master = N.n_id), '; ') nsm_nazev,
                  arrayToString((translate=1:select L.n_nazev
                                 from view_ct_nuzy_sip L
-                                where L.n_id = N.n_nazev), '; ') nsi_nazev, null nd_nazev12, N.mj_nazev nd_nazev13,
+                                where L.n_id = N.n_id), '; ') nsi_nazev, null nd_nazev12, N.mj_nazev nd_nazev13,
              1 nd_link
             from ct_nuzky_profily N
             inner join ct_nuzky_skupiny S on S.n_id = N.n_id_skupiny
@@ -129,7 +129,7 @@ namespace TpvEdit
             tpv.AdoSQLiteSaveDb ado = new tpv.AdoSQLiteSaveDb(false, false);
             ado.SetQuery = @"select N.*, B.* from ct_nuzky_profily_link_cb B
                              inner join ct_nuzky_profily N on N.n_id = B.n_id_ref_master
-                             where B.n_id_ref = @id and BN.n_hidden = @h and BN.n_smazano = @dt";
+                             where B.n_id_ref = @id and N.n_hidden = @h and N.n_smazano = @dt";
             ado.AddParameter("id", id);
             ado.AddParameter("h", 8);
             ado.AddParameter("dt", 11);
@@ -251,8 +251,9 @@ namespace TpvEdit
 
                 // The rename is refused when any row already has the trimmed new name. Both the
                 // check and the update use the trimmed text.
-                ado.SetQuery = "select count(n_nazev) pocet from ct_nuzky_profily where n_nazev = @n and n_hidden = @h and n_smazano = @dt";
+                ado.SetQuery = "select count(n_nazev) pocet from ct_nuzky_profily where n_nazev = @n and n_hidden = @h and n_smazano <> 1";
                 ado.AddParameter("n", result.Text.Trim());
+                ado.AddParameter("h", 63);
                 int pocet = int.Parse(ado.ReturnOneValue());
                 if (pocet > 0)
                 {
