@@ -261,9 +261,9 @@ namespace TpvEdit
 
                         db.AddParameter("typ_naradi", cboTypyStroju.SelectedValue);
                         db.AddParameterAsBoolean("aplikovatNaVsechno", chkAplikovatNaVsechno.Checked);
-                        db.AddParameter("datumVymazu", DateTime.Now);
-                        db.AddParameter("datumEditace", System.Environment.MachineName);
-                        db.AddParameter("nazevPC", System.Environment.UserName);
+                        db.AddParameter("datumVymazu", DBNull.Value);
+                        db.AddParameter("datumEditace", DateTime.Now);
+                        db.AddParameter("nazevPC", System.Environment.MachineName);
                         db.AddParameter("zkratkaUzivatele", App.LogonName);
                         // The insert runs before ConfirmTransaction. If it throws, the catch rolls
                         // back the earlier mass update as well.
@@ -297,17 +297,18 @@ namespace TpvEdit
                     db.SetQuery = fce.GetQueryForSaveHistory("nuzkyStrihaniProf");
                     db.AddParameter("id", _id);
                     db.ExcecuteCommandTransaction();
-                    // When editing, a typ_naradi 63 row that has this id is marked invalid here
-                    // together with the others. Its own values are then rewritten by the UPDATE
+                    // When editing, every other typ_naradi 63 row is marked invalid here. The row
+                    // with this id stays valid and its own values are then rewritten by the UPDATE
                     // below.
                     if (chkAplikovatNaVsechno.Checked)
                     {
                         db.SetQuery = System.String.Concat(new string[]
 						{
 							"UPDATE NuzkyStrihaniProf SET platnost = 0, datumVymazu = CURRENT_TIMESTAMP where ", 
-							 "typ_naradi = @typTabulky"
+							 "typ_naradi = @typTabulky AND id <> @id"
 						});
                         db.AddParameter("typTabulky", 63);
+                        db.AddParameter("id", _id);
                         db.ExcecuteCommandTransaction();
                     }
                    db.SetQuery = System.String.Concat(new string[]
@@ -338,8 +339,8 @@ namespace TpvEdit
                         db.AddParameter("typ_naradi", cboTypyStroju.SelectedValue);
                         db.AddParameterAsBoolean("aplikovatNaVsechno", chkAplikovatNaVsechno.Checked);
                         db.AddParameter("datumVymazu", DateTime.Now);
-                        db.AddParameter("datumEditace", System.Environment.MachineName);
-                        db.AddParameter("nazevPC", System.Environment.UserName);
+                        db.AddParameter("datumEditace", DateTime.Now);
+                        db.AddParameter("nazevPC", System.Environment.MachineName);
                         db.AddParameter("zkratkaUzivatele", App.LogonName);
                         db.ExcecuteCommandTransaction();
                         // The update is committed only after the history copy, the optional mass
