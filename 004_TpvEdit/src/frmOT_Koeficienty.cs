@@ -68,6 +68,8 @@ namespace TpvEdit
         private void frmStrediska_Load(object sender, EventArgs e)
         {
 
+            this.m_firstDisplay = true;
+
             // A/ Get data.
             AdoSQLite dta = new AdoSQLite();
             dta.SetQuery = c.al(2020248236);
