@@ -86,7 +86,7 @@ namespace TpvEdit
             // 
             this.bUpravit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.bUpravit.BackColor = System.Drawing.Color.Gainsboro;
-            this.bUpravit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.bUpravit.DialogResult = System.Windows.Forms.DialogResult.None;
             this.bUpravit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.bUpravit.ImageIndex = 2;
             this.bUpravit.ImageList = this.miImage;
@@ -104,7 +104,7 @@ namespace TpvEdit
             // 
             this.bOdstranit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.bOdstranit.BackColor = System.Drawing.Color.Gainsboro;
-            this.bOdstranit.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.bOdstranit.DialogResult = System.Windows.Forms.DialogResult.None;
             this.bOdstranit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.bOdstranit.ImageIndex = 4;
             this.bOdstranit.ImageList = this.miImage;
