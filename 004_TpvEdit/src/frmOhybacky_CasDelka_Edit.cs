@@ -77,7 +77,7 @@ namespace TpvEdit
 
             // The length is only validated when the dialog is new ("N/A") or was opened for a
             // numeric length; for an out-of-row entry the box holds the name and is not checked.
-            if (fce.IsDouble(this.HodnotaOj))
+            if (this.Id == -1 || fce.IsDouble(this.HodnotaOj))
             {
                 if (!fce.IsDouble(myTextBox5.Text))
                 {
