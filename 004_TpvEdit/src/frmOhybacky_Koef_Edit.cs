@@ -231,7 +231,7 @@ namespace TpvEdit
                 this.cboTypNariadenia.SelectedValue = dt.Rows[0]["id_TypNariadenia"].ToString();
                 this.txtPoolHodFix.Text = dt.Rows[0]["PoolHodFix"].ToString();
                 this.txtPoolMesFix.Text = dt.Rows[0]["PoolMesFix"].ToString();
-                SQL.AddParameterAsBoolean("@General", this.chkVseobecny.Checked);
+                this.chkVseobecny.Checked = dt.Rows[0]["General"] != DBNull.Value && Convert.ToBoolean(dt.Rows[0]["General"]);
                      
             }
         }
