@@ -122,7 +122,7 @@ namespace TpvEdit
                 err++;
             }
             
-			if (!fce.IsDouble(txtVzdalenost.Text))
+			if (txtVzdalenost.Text.Length > 0 && !fce.IsDouble(txtVzdalenost.Text))
 			{
 				this.errorProvider1.SetError(this.txtVzdalenost,Translate.LngM("4D2F253A234F592930624B1C736A66346E2933","4EA44044B057BD6F899A65BA6FCC7981D3B3"));
 				err++;
@@ -134,7 +134,7 @@ namespace TpvEdit
                 err++;
             }
             
-            // This time field may be left empty; every other numeric field must parse.
+            // This time field and the distance field may be left empty; every other numeric field must parse.
             if (txtCasVypaleni.Text.Length > 0 && !fce.IsDouble(txtCasVypaleni.Text))
             {
                 this.errorProvider1.SetError(this.txtCasVypaleni, Translate.LngM("4D2F253A234F592930624B1C736A66346E2933", "4EA44044B057BD6F899A65BA6FCC7981D3B3"));
