@@ -453,7 +453,7 @@ namespace TpvEdit
             lblKoefKWb.Name = "lblKoefKWb";
             lblKoefKWb.Size = new Size(119, 13);
             lblKoefKWb.TabIndex = 121;
-            lblKoefKWb.Text = "Koef. výpočtu KWb(%)";
+            lblKoefKWb.Text = "Koeficient pole m2(%)";
             // 
             // textBoxKoefKWb
             // 
@@ -480,7 +480,7 @@ namespace TpvEdit
             lblNazPolKWh.Name = "lblNazPolKWh";
             lblNazPolKWh.Size = new Size(121, 13);
             lblNazPolKWh.TabIndex = 122;
-            lblNazPolKWh.Text = "Koeficient pole KWh(%)";
+            lblNazPolKWh.Text = "Koeficient pole M3(%)";
             // 
             // textBoxNazevKoef
             // 
@@ -525,7 +525,7 @@ namespace TpvEdit
             lblNP2.Name = "lblNP2";
             lblNP2.Size = new Size(138, 13);
             lblNP2.TabIndex = 123;
-            lblNP2.Text = "Koeficient rkoef_Pouze_Cena";
+            lblNP2.Text = "Koeficient pole KWh(%)";
             // 
             // lblND2
             // 
@@ -668,12 +668,12 @@ namespace TpvEdit
                 
                 DataSet ds = adosql.ReturnDataSet();
                 
-                cboTypHodnotyKoefM2.DataSource = ds.Tables[0];
+                cboTypHodnotyKoefM2.DataSource = ds.Tables[2];
                 cboTypHodnotyKoefM2.DisplayMember = "znazev";
                 cboTypHodnotyKoefM2.ValueMember = "id";
                 cboTypHodnotyKoefM2.SelectedIndex = 0;
                 
-                conComboBox.DataSource = ds.Tables[2];
+                conComboBox.DataSource = ds.Tables[3];
                 conComboBox.DisplayMember = "znazev";
                 conComboBox.ValueMember = "id";
                 conComboBox.SelectedIndex = 0;
