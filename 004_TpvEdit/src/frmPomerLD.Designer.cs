@@ -207,7 +207,7 @@ namespace TpvEdit
             this.col_Nazev.HeaderText = "Název";
             this.col_Nazev.Name = "col_Nazev";
             this.col_Nazev.ReadOnly = true;
-            this.col_Nazev.Visible = false;
+            this.col_Nazev.Visible = true;
             // 
             // col_Jednotka
             // 
