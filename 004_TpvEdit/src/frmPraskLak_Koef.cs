@@ -269,7 +269,7 @@ namespace TpvEdit
             // 
             // cO
             // 
-            this.cO.DataPropertyName = "Barva";
+            this.cO.DataPropertyName = "CO";
             this.cO.HeaderText = "Barva";
             this.cO.Name = "cO";
             this.cO.ReadOnly = true;
@@ -537,7 +537,7 @@ namespace TpvEdit
             tpv.AdoSQLiteSaveDb adoDel = new tpv.AdoSQLiteSaveDb(false, false);
             // Cancellation is refused while any economics standard fee references this item
             // through ID_PraskLaky.
-            adoDel.SetQuery = @"SELECT count(*) FROM tid_EKO_StandardPoplatky "
+            adoDel.SetQuery = @"SELECT 1 FROM tid_EKO_StandardPoplatky "
             + @" WHERE ID_PraskLaky=@ID;";
             adoDel.AddParameter(tpv.TypDb.ID, id);
             adoDel.AddParameter(tpv.TypDb.ID_UcetJednotky, 45);
