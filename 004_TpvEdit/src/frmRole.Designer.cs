@@ -220,6 +220,7 @@ namespace TpvEdit
             // 
             // name
             // 
+            this.name.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.name.DataPropertyName = "name";
             this.name.FillWeight = 150F;
             this.name.HeaderText = "Role";
