@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Linq;
+using LorveLia;
+using LorveLia.Entities;
+using Xunit;
+
+namespace tpv.Tests
+{
+    [Collection("LorveLia")]
+    public class LorveLiaControlTests
+    {
+        [Fact]
+        public void AddRectangleDrawsAThinOutline()
+        {
+            var control = new LorveLiaControl();
+            var rect = (LwPolyline)control.AddRectangle(new Vector2(0, 0), new Vector2(20, 10));
+
+            Assert.Equal(0, rect.StartWidth);
+            Assert.Equal(0, rect.EndWidth);
+        }
+
+        [Fact]
+        public void CoincidentEntitiesFindsADuplicateOfTheLastLine()
+        {
+            var control = new LorveLiaControl();
+            EntityObject first = control.AddLine(new Vector3(0, 0, 0), new Vector3(10, 0, 0));
+            control.AddLine(new Vector3(0, 5, 0), new Vector3(10, 5, 0));
+            control.AddLine(new Vector3(0, 0, 0), new Vector3(10, 0, 0));
+
+            // The pair is reported through its earlier line.
+            Assert.Contains(first, MathHelper.CoincidentEntities());
+        }
+
+        [Fact]
+        public void RecoverReadsAFileWithoutTablesSection()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "lorvelia-" + Guid.NewGuid().ToString("N") + ".dxf");
+            File.WriteAllLines(file, new[] { "0", "SECTION", "2", "ENTITIES",
+                "0", "LINE", "8", "0", "10", "0", "20", "0", "30", "0", "11", "10", "21", "0", "31", "0",
+                "0", "ENDSEC", "0", "EOF" });
+            var control = new LorveLiaControl();
+
+            Assert.True(control.RecoverDXFFile(file, false));
+            File.Delete(file);
+            Assert.Single(control.DXF.Lines);
+        }
+
+        [Fact]
+        public void CircleAndEllipseIntersectInEitherOrder()
+        {
+            var control = new LorveLiaControl();
+            var circle = new Circle(new Vector3(0, 0, 0), 5);
+            var ellipse = new Ellipse(new Vector3(0, 0, 0), 16, 6);
+
+            var circleFirst = MathHelper.FindIntersections(circle, ellipse);
+            var ellipseFirst = MathHelper.FindIntersections(ellipse, circle);
+
+            Assert.Equal(4, ellipseFirst.Count);
+            Assert.Equal(ellipseFirst.Count, circleFirst.Count);
+        }
+    }
+}
