@@ -260,22 +260,25 @@ namespace tpv.Tests
         }
 
         [Fact]
-        public void AddToStartup_WritesTheShortcutWhereTheDesktopFolderIsMissing()
+        public void AddToStartup_WritesTheShortcutWhereTheStartupFolderIsMissing()
         {
-            string plocha = Path.Combine(Path.GetTempPath(), "plocha-" + Guid.NewGuid().ToString("N"));
-            string puvodni = Environment.GetEnvironmentVariable("XDG_DESKTOP_DIR");
-            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", plocha);
+            // Mono has no Startup folder: the shortcut goes to the autostart folder under the config folder
+            string nastaveni = Path.Combine(Path.GetTempPath(), "nastaveni-" + Guid.NewGuid().ToString("N"));
+            string puvodni = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", nastaveni);
             try
             {
                 using (MainForm f = NoveOkno())
                     Zpravy(() => TpvEditDb.Volej(f, "OnAddToStartupClick", null, EventArgs.Empty));
-                Assert.Single(Directory.GetFiles(plocha));
-                Assert.StartsWith("[Desktop Entry]", File.ReadAllText(Directory.GetFiles(plocha)[0]));
+                string[] soubory = Directory.GetFiles(Path.Combine(nastaveni, "autostart"));
+                Assert.Single(soubory);
+                Assert.EndsWith(".desktop", soubory[0]);
+                Assert.StartsWith("[Desktop Entry]", File.ReadAllText(soubory[0]));
             }
             finally
             {
-                Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", puvodni);
-                if (Directory.Exists(plocha)) Directory.Delete(plocha, true);
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", puvodni);
+                if (Directory.Exists(nastaveni)) Directory.Delete(nastaveni, true);
             }
         }
     }
