@@ -132,6 +132,55 @@ namespace tpv.Tests
             Assert.Equal(0, (int)TpvEditDb.Volej(f, "CountValidPairs"));
         }
 
+        // Práce: OK u kódu práce, který v ceníku 8 nemá žádnou cenu, nespadne; strop ceny chybí,
+        // takže zadání projde.
+        [Fact]
+        public void SvarovaniOK_PraceBezCeny_Projde()
+        {
+            ItemEditForm2 f = new ItemEditForm2();
+            f.TabMain.SelectedTab = P<TabPage>(f, "TabPageWork");
+            Vyber(f.CmbUnit, 9201);
+            f.TxtAmount.Text = "100";
+
+            Assert.True((bool)TpvEditDb.Volej(f, "ValidateInput"));
+        }
+
+        // Pauza: výstupní vteřina větší než vstupní je běžný záznam a uloží se.
+        [Fact]
+        public void Pauza_VystupVetsiNezVstup_Projde()
+        {
+            ParameterEditForm f = new ParameterEditForm(new System.Collections.Generic.List<string>());
+            f.MainTabControl.SelectedTab = P<TabPage>(f, "septenaryTab");
+            f.SeptenaryCodeTextBox.Text = "1";
+            f.SeptenaryMinTextBox.Text = "10";
+            f.SeptenaryMaxTextBox.Text = "30";
+
+            Assert.True((bool)TpvEditDb.Volej(f, "ValidateInput"));
+        }
+
+        // Výběr záložek: orientace, šířka a výška okna záložky stojí každá ve svém sloupci.
+        [Fact]
+        public void VyberZalozek_OrientaceSirkaVyska_VeSvychSloupcich()
+        {
+            TabControl tabs = new TabControl();
+            tabs.TabPages.Add("a");
+            tabs.TabPages.Add("b");
+            tabs.TabPages.Add("Okno");
+            tabs.TabPages[2].Controls.Add(new TextBox { Name = "TbOrientaceOkna", Text = "Na výšku" });
+            tabs.TabPages[2].Controls.Add(new TextBox { Name = "TbSirkaOkna", Text = "1200" });
+            tabs.TabPages[2].Controls.Add(new NumericUpDown { Name = "nudVyskaOkna", Maximum = 5000, Value = 800 });
+            DataGridView kalkulace = new DataGridView();
+            kalkulace.Columns.Add("Appi", "Appi");
+            PageSelectionForm3 f = new PageSelectionForm3(tabs, false, kalkulace, false, false, false, "x", string.Empty, false);
+
+            TpvEditDb.Volej(f, "f_MHKApp_Nastav_Load", null, EventArgs.Empty);
+
+            DataGridView g = P<DataGridView>(f, "PageGrid");
+            Assert.Equal("Na výšku", Convert.ToString(g["Column3", 0].Value));
+            Assert.Equal("1200", Convert.ToString(g["Column4", 0].Value));
+            Assert.Equal(800d, Convert.ToDouble(g["Column5", 0].Value));
+        }
+
         // Kalkulace: cena podle množství z pásem (hranice a hodnoty oddělené čárkou).
         [Fact]
         public void Kalkulace_CenaPodlePasma()
