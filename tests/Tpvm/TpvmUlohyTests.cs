@@ -46,21 +46,39 @@ namespace tpv.Tests
         [Fact]
         public void Hmotnosti_Hranol_SpocitaObjem()
         {
-            Sql("INSERT INTO tb_vyplne (hodnota, guid) VALUES (7.85, 9101)");
-            Sql("INSERT INTO tb_vat (koeficient, guid) VALUES (0.21, 9102)");
-            Sql("INSERT INTO tb_material (hodnota, guid, hmotnost) VALUES (0, 9103, 1)");
-            Sql("INSERT INTO tb_tzb (zkratka, guid) VALUES ('kg', 9104)");
-            Sql("INSERT INTO tb_profil (vnejsi, hodnota, hmotnost, guid, vypocitavat, nasobek) VALUES (1, 1, 0, 9105, 'False', 0)");
+            tpv_m.frmVypoctyHmotnosti f = Hranol(9101, "1, 1, 0", "'False'");
+            Assert.Equal(string.Format("{0:0.00### kg }", 2.0 * 1.0 * 0.5 * 7.85), P<TextBox>(f, "VolumeTextBox").Text);
+        }
+
+        // Výpočet hmotnosti, hranolová součást: z řádku profilu se hodnota profilu bere ze sloupce
+        // hodnota a hmotnost kusu ze sloupce hmotnost (vnejsi je vnější hodnota).
+        [Fact]
+        public void Hmotnosti_Hranol_ProfilPodleSloupcu()
+        {
+            tpv_m.frmVypoctyHmotnosti f = Hranol(9111, "3, 2, 1", "'True'");
+            // Hodnota profilu 2 a hmotnost 1, obě násobené koeficienty řádku (2 × 1): 4 a 2.
+            Assert.Equal(string.Format("{0:0.00### kg }", (1.0 + 0.5) * 2.0 / 10.0 * 4.0 * 1.0 + 2.0), P<TextBox>(f, "TotalWeightTextBox").Text);
+        }
+
+        // Hranol 50 × 200 × 100, jeden kus; číselníky dostanou řádky guid .. guid + 4, řádek profilu
+        // (vnejsi, hodnota, hmotnost) a vypocitavat podle testu.
+        private static tpv_m.frmVypoctyHmotnosti Hranol(int guid, string profil, string vypocitavat)
+        {
+            Sql("INSERT INTO tb_vyplne (hodnota, guid) VALUES (7.85, " + guid + ")");
+            Sql("INSERT INTO tb_vat (koeficient, guid) VALUES (0.21, " + (guid + 1) + ")");
+            Sql("INSERT INTO tb_material (hodnota, guid, hmotnost) VALUES (0, " + (guid + 2) + ", 1)");
+            Sql("INSERT INTO tb_tzb (zkratka, guid) VALUES ('kg', " + (guid + 3) + ")");
+            Sql("INSERT INTO tb_profil (vnejsi, hodnota, hmotnost, guid, vypocitavat, nasobek) VALUES (" + profil + ", " + (guid + 4) + ", " + vypocitavat + ", 0)");
 
             tpv_m.frmVypoctyHmotnosti f = new tpv_m.frmVypoctyHmotnosti();
             // Výběr v číselnících hlásí neregistrovaný modul (brána zůstává); hlášení se zavírají.
             TpvEditDb.Hlaseni(() =>
             {
-                Vyber(P<ComboBox>(f, "ReferenceComboBox"), 9101);
-                Vyber(P<ComboBox>(f, "ProfileComboBox"), 9102);
-                Vyber(P<ComboBox>(f, "DependentComboBox"), 9103);
-                Vyber(P<ComboBox>(f, "MaterialComboBox"), 9104);
-                Vyber(P<ComboBox>(f, "ProductComboBox"), "9105|x");
+                Vyber(P<ComboBox>(f, "ReferenceComboBox"), guid);
+                Vyber(P<ComboBox>(f, "ProfileComboBox"), guid + 1);
+                Vyber(P<ComboBox>(f, "DependentComboBox"), guid + 2);
+                Vyber(P<ComboBox>(f, "MaterialComboBox"), guid + 3);
+                Vyber(P<ComboBox>(f, "ProductComboBox"), (guid + 4) + "|x");
                 P<CheckBox>(f, "HollowCheckBox").Checked = false;
                 P<CheckBox>(f, "SurchargeCheckBox").Checked = false;
                 P<CheckBox>(f, "InsulationCheckBox").Checked = false;
@@ -70,8 +88,7 @@ namespace tpv.Tests
                 P<NumericUpDown>(f, "QuantityNumericUpDown").Value = 1;
                 TpvEditDb.Volej(f, "CalculateWeights");
             });
-
-            Assert.Equal(string.Format("{0:0.00### kg }", 2.0 * 1.0 * 0.5 * 7.85), P<TextBox>(f, "VolumeTextBox").Text);
+            return f;
         }
 
         // Tolerance: bez vstupních hodnot se výpočet tolerančního pole nespustí a každé prázdné pole
