@@ -458,48 +458,7 @@ public sealed class DateFilteredListForm : frmBaseFiltered
         this.arrRect = new System.Drawing.Rectangle[this.dataGridView1.Columns.Count];
         this.AktualizujToolsStrip();
 
-        {
-            // Enter in a filter popup closes it. In the combo-box filter, Enter first turns the
-            // filter on, which the text-box filter does not do here.
-            for (int i = 0; i < dataGridView1.Columns.Count; i++)
-            {
-                if (this.dataGridView1.Columns[i].Visible && this.dataGridView1.Columns[i].GetType() == typeof(DataGridViewTextBoxColumn))
-                {
-                    // Only filters whose exact type is text box or combo box get the Enter
-                    // handler. Subclasses and other filter types such as the date filter are
-                    // skipped.
-                    if (this.fm[this.dataGridView1.Columns[i].Name].GetType() == typeof(DgvFilterPopup.DgvTextBoxColumnFilter))
-                    {
-                        DgvTextBoxColumnFilter MyTextBoxColumn = (DgvTextBoxColumnFilter)this.fm[this.dataGridView1.Columns[i].Name];
-                        MyTextBoxColumn.TextBoxValue.KeyPress
-                          += delegate(object s1, KeyPressEventArgs e1)
-                          {
-
-                              if (e1.KeyChar == 13)
-                              {
-                                  fm.FilterHost.Popup.Close(); //změna dafult chování (tj. uzavření popup)
-                                  return;
-                              }
-
-                          };
-                    }
-                    else if (this.fm[this.dataGridView1.Columns[i].Name].GetType() == typeof(DgvFilterPopup.DgvComboBoxColumnFilter))
-                    {
-                        DgvComboBoxColumnFilter MyTextBoxColumn = (DgvComboBoxColumnFilter)this.fm[this.dataGridView1.Columns[i].Name];
-                        MyTextBoxColumn.ComboBoxValue.KeyPress
-                            += delegate(object s1, KeyPressEventArgs e1)
-                            {
-                                if (e1.KeyChar == 13)
-                                {
-                                    fm.ActivateFilter(true); //zpusobi že filtr se aktivuje
-                                    fm.FilterHost.Popup.Close(); //změna dafult chování (tj. uzavření popup)
-                                    return;
-                                }
-                            };
-                    }
-                }
-            }
-        }
+        this.PripojEnterHandlery();
         this.nazevModuluToolStripMenuItem.Text = Translate.LngM(StringResolver.ResolveString(-1194230529), StringResolver.ResolveString(-1194231314));
     }
 
@@ -527,6 +486,8 @@ public sealed class DateFilteredListForm : frmBaseFiltered
         }
     }
 
+    // Enter in a filter popup closes it. In the combo-box filter, Enter first turns the
+    // filter on, which the text-box filter does not do here.
     private void PripojEnterHandlery()
     {
         for (int i = 0; i < this.dataGridView1.Columns.Count; i++)
@@ -536,6 +497,9 @@ public sealed class DateFilteredListForm : frmBaseFiltered
             {
                 continue;
             }
+            // Only filters whose exact type is text box or combo box get the Enter
+            // handler. Subclasses and other filter types such as the date filter are
+            // skipped.
             object f = this.fm[col.Name];
             if (f.GetType() == typeof(DgvFilterPopup.DgvTextBoxColumnFilter))
             {

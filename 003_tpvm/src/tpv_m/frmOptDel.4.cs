@@ -71,22 +71,6 @@ namespace tpv_m
                         ado.ExecuteCommand();
                         ado.SetQuery = @"insert into tabulka_u_header(tablename, tablenumber, extract_date, cis_zak, cis_vykr, cis_op, nazev, poznamka, machine_name, user_name, login_name, update_date, single_tool, location) values (@1,@2,@3,@4,@5,@6,@7,@8,@9,@10,@11,@12,@13,@14)";
                         ado.AddParameter("@1", currentRecord.Id);
-                        ado.AddParameter("@2", moduleId);
-                        ado.AddParameter("@3", "");
-                        ado.AddParameter("@4", saveForm.txtCisZak.Text);
-                        ado.AddParameter("@5", saveForm.txtCisVykr.Text);
-                        ado.AddParameter("@6", saveForm.txtCisOp.Text);
-                        ado.AddParameter("@7", saveForm.txtNazev.Text);
-                        ado.AddParameter("@8", saveForm.txtPozn.Text);
-                        ado.AddParameter("@9", Environment.MachineName);
-                        ado.AddParameter("@10", Environment.UserName);
-                        ado.AddParameter("@11", App.LogonName);
-                        ado.AddParameter("@12", DateTime.Now);
-                        ado.AddParameter("@13", optionRadio.Checked.ToString());
-                        ado.AddParameter("@14", radioModeTwo.Checked.ToString());
-                        ado.AddParameterAsDouble("@15", countBox.Text);
-                        ado.AddParameterAsDouble("@16", limitBox.Text);
-                        ado.ExecuteCommand();
                     }
                     else
                     {
@@ -111,25 +95,25 @@ namespace tpv_m
                             ado.SetConnStringToSaveDb(false, false);
                         }
                         ado.SetQuery = @"insert into tabulka_u_header(extract_date, tablenumber, cis_zak, cis_vykr, cis_op, nazev, poznamka, machine_name, user_name, login_name, update_date, single_tool, location) values (@3,@2,@4,@5,@6,@7,@8,@9,@10,@11,@12,@13,@14)";
-                        // These values fill the insert statement prepared just above. Its placeholders
-                        // are bound by name, so the order they are added in does not matter.
-                        ado.AddParameter("@3", "");
-                        ado.AddParameter("@2", moduleId);
-                        ado.AddParameter("@4", saveForm.txtCisZak.Text);
-                        ado.AddParameter("@5", saveForm.txtCisVykr.Text);
-                        ado.AddParameter("@6", saveForm.txtCisOp.Text);
-                        ado.AddParameter("@7", saveForm.txtNazev.Text);
-                        ado.AddParameter("@8", saveForm.txtPozn.Text);
-                        ado.AddParameter("@9", Environment.MachineName);
-                        ado.AddParameter("@10", Environment.UserName);
-                        ado.AddParameter("@11", App.LogonName);
-                        ado.AddParameter("@12", DateTime.Now);
-                        ado.AddParameter("@13", optionRadio.Checked.ToString());
-                        ado.AddParameter("@14", radioModeTwo.Checked.ToString());
-                        ado.AddParameterAsDouble("@15", countBox.Text);
-                        ado.AddParameterAsDouble("@16", limitBox.Text);
-                        ado.ExecuteCommand();
                     }
+                    // These values fill the insert statement prepared just above. Its placeholders
+                    // are bound by name, so the order they are added in does not matter.
+                    ado.AddParameter("@3", "");
+                    ado.AddParameter("@2", moduleId);
+                    ado.AddParameter("@4", saveForm.txtCisZak.Text);
+                    ado.AddParameter("@5", saveForm.txtCisVykr.Text);
+                    ado.AddParameter("@6", saveForm.txtCisOp.Text);
+                    ado.AddParameter("@7", saveForm.txtNazev.Text);
+                    ado.AddParameter("@8", saveForm.txtPozn.Text);
+                    ado.AddParameter("@9", Environment.MachineName);
+                    ado.AddParameter("@10", Environment.UserName);
+                    ado.AddParameter("@11", App.LogonName);
+                    ado.AddParameter("@12", DateTime.Now);
+                    ado.AddParameter("@13", optionRadio.Checked.ToString());
+                    ado.AddParameter("@14", radioModeTwo.Checked.ToString());
+                    ado.AddParameterAsDouble("@15", countBox.Text);
+                    ado.AddParameterAsDouble("@16", limitBox.Text);
+                    ado.ExecuteCommand();
                     int recordId;
                     if (currentRecord.Id == -1)
                     {

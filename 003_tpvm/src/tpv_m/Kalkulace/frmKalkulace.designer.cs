@@ -629,21 +629,6 @@ Zavřít aktivní kalkulaci a načíst vybranou?"), "TPV", MessageBoxButtons.Yes
                                                 }
                                             }
                                         }
-
-                                        if (dataGridViewPostup != null)
-                                        {
-                                            dataGridViewPostup.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
-                                            if (tpv.AppSettings.App_AutoWidthColCalc == 1)
-                                                dataGridViewPostup.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-
-                                            if (tpv.AppSettings.App_AutoWidthColCalc == 2)
-                                                dataGridViewPostup.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
-                                        }
-
-                                        dataGridViewPostup = postup.Controls.Find("dataGridView2", false).FirstOrDefault() as DataGridView;
-                                        dataGridViewPostup.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
-                                        dataGridViewPostup.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
-
                                     }
                                     else
                                     {
@@ -654,19 +639,19 @@ Zavřít aktivní kalkulaci a načíst vybranou?"), "TPV", MessageBoxButtons.Yes
                                 {
                                     decimal maxDervum = decimal.Parse(dtPostup.Rows[i]["KA_ocekovane_obrat"].ToString());
                                     postup.LoadOperation(int.Parse(PT_Cislo), false, maxDervum, dtPostup.Rows[i]["KA_KdMat"].ToString());
-                                    if (dataGridViewPostup != null)
-                                    {
-                                        dataGridViewPostup.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
-                                        if (tpv.AppSettings.App_AutoWidthColCalc == 1)
-                                            dataGridViewPostup.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-
-                                        if (tpv.AppSettings.App_AutoWidthColCalc == 2)
-                                            dataGridViewPostup.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
-                                    }
-                                    dataGridViewPostup = postup.Controls.Find("dataGridView2", false).FirstOrDefault() as DataGridView;
-                                    dataGridViewPostup.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
-                                    dataGridViewPostup.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
                                 }
+                                if (dataGridViewPostup != null)
+                                {
+                                    dataGridViewPostup.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.AllCells;
+                                    if (tpv.AppSettings.App_AutoWidthColCalc == 1)
+                                        dataGridViewPostup.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+
+                                    if (tpv.AppSettings.App_AutoWidthColCalc == 2)
+                                        dataGridViewPostup.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+                                }
+                                dataGridViewPostup = postup.Controls.Find("dataGridView2", false).FirstOrDefault() as DataGridView;
+                                dataGridViewPostup.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
+                                dataGridViewPostup.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
                             }
 
                             if (!string.IsNullOrEmpty(dtPostup.Rows[i]["KAS_Cislo_Zkratky"].ToString() + ""))
