@@ -253,7 +253,7 @@ namespace TpvEdit
 			});
 			// Both spellings are excluded because the <> comparison is case-sensitive for
 			// non-ASCII letters such as Ř in SQLite.
-			string str4 = "\r\n WHERE TORRORIO_Material.cMat <> 'ŘEZ' AND TORRORIO_Material.cMat <> 'řez' ";
+			string str4 = "\r\n WHERE (TORRORIO_Material.cMat IS NULL OR (TORRORIO_Material.cMat <> 'ŘEZ' AND TORRORIO_Material.cMat <> 'řez')) ";
 			base.query = "\r\n" + text + str4;
 			base.queryForHistory = "SELECT * FROM Historie WHERE iTable = '" + b + "' ORDER BY ID Desc; ";
 			base.queryForInfo = "SELECT * FROM Info WHERE iTable = '" + b + "' ORDER BY ID Desc; ";
