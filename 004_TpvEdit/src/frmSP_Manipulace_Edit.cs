@@ -129,9 +129,9 @@ namespace TpvEdit
                     //Save Data
                     ado.SetQuery ="update SP_Manipulace set "+
                                   "TlakDo=?,Cas=? ,"+
-                                  "ModifytimeUTC=?, ModifytimeHost=?,ModifytimeUser=?,ModifytimeLogon=? ";
+                                  "ModifytimeUTC=?, ModifytimeHost=?,ModifytimeUser=?,ModifytimeLogon=? " +
+                                  "where rowid=?";
 
-                    ado.AddParameter("@ID", currentEditID);
                     ado.AddParameterAsDouble("@TlakDo", txtTlakDo.Text);
                     ado.AddParameterAsDouble("@Cas", txtCas.Text);
 
@@ -139,6 +139,7 @@ namespace TpvEdit
                     ado.AddParameter("@ModifytimeHost", Environment.MachineName);
                     ado.AddParameter("@ModifytimeUser", Environment.UserName);
                     ado.AddParameter("@ModifytimeLogon", App.LogonName);
+                    ado.AddParameter("@ID", currentEditID);
 
                     ado.ExcecuteCommandTransaction();
 
