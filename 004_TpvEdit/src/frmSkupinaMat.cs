@@ -368,7 +368,7 @@ namespace TpvEdit
                     }
                     // The duplicate check leaves out the row being renamed, so a group never
                     // collides with itself. It only counts rows whose TsTicks is non-zero.
-                    ado.SetQuery = "select count(*) from SkupinaMat where (case when TsTicks = 0 then 0 else 1 end) = 1 and Text = lower(rtrim(ltrim(@Text))) and ID != @ID";
+                    ado.SetQuery = "select count(*) from SkupinaMat where (case when TsTicks = 0 then 0 else 1 end) = 1 and lower(rtrim(ltrim(Text))) = lower(rtrim(ltrim(@Text))) and ID != @ID";
                     ado.AddParameter("@Text", input.Text);
                     ado.AddParameter("@ID", id);
                     int count = int.Parse(ado.ReturnOneValue());
@@ -390,6 +390,7 @@ namespace TpvEdit
                     ado.AddParameter("@TsMachine", Environment.MachineName);
                     ado.AddParameter("@TsUser", Environment.UserName);
                     ado.AddParameter("@TsApp", App.LogonName);
+                    ado.AddParameter("@TsAppDesc", this.cmbFrm.SelectedValue.ToString());
                     ado.ExcecuteCommandTransaction();
 
                     ado.ConfirmTransaction();
@@ -418,7 +419,7 @@ namespace TpvEdit
                 AdoSQLite ado = new AdoSQLite();
                 // Same duplicate rule as a rename, but no ID is excluded because the row does not
                 // exist yet.
-                ado.SetQuery = "select count(*) from SkupinaMat where (case when TsTicks = 0 then 0 else 1 end) = 1 and Text = lower(rtrim(ltrim(@Text)))";
+                ado.SetQuery = "select count(*) from SkupinaMat where (case when TsTicks = 0 then 0 else 1 end) = 1 and lower(rtrim(ltrim(Text))) = lower(rtrim(ltrim(@Text)))";
                 ado.AddParameter("@Text", input.Text);
                 int count = ado.ReturnIntOneValue();
                 if (count != 0)
