@@ -135,11 +135,16 @@ namespace TpvEdit
             try
             {
                 adoSQLite.SetQuery = "UPDATE LogikaSoustr SET "+ 
-                    "Vzorec	= @pVzorecIZNE " +
-                    "Where Id_Typ = 1 and IdVzor= 1";       //IZNE
+                    "Vzorec = CASE (Select Count(*) From LogikaSoustr s Where s.Id_Typ = LogikaSoustr.Id_Typ And s.IdVzor < LogikaSoustr.IdVzor) " +
+                    "When 0 Then @pVzorecIZNE When 1 Then @pVzorecAE When 2 Then @pVzorecSE When 3 Then @pVzorecMEL " +
+                    "When 4 Then @pVzorecJME When 5 Then @pVzorecIMEL When 6 Then @pVzorecSAE When 7 Then @pVzorecDAE " +
+                    "When 8 Then @pVzorecOME When 9 Then @pVzorecAHD When 10 Then @pVzorecRTJE When 11 Then @pVzorecDA500 " +
+                    "Else Vzorec End " +
+                    "Where Id_Typ = @pId_Typ";       //row position in IdVzor order, as in Load
 
                 // Parameters are added from already validated text, so conversion to double should
                 // not fail here.
+                adoSQLite.AddParameter("@pId_Typ", (object)intIdTyp);
                 adoSQLite.AddParameterAsDouble("@pVzorecIZNE", tbPIZNE.Text);
                 adoSQLite.AddParameterAsDouble("@pVzorecAE", tbPAE.Text);
                 adoSQLite.AddParameterAsDouble("@pVzorecSE", tbPSE.Text);
