@@ -102,7 +102,8 @@ namespace TpvEdit
                     db.SetQuery = "UPDATE Podil_vykaz SET " +
                         "      PomerZobrazeni = @PomerZobrazeni, PocetCellKZobrazeni = @PocetCellKZobrazeni, Zmenil_Datum = @Zmenil_Datum,  [Zmenil_Nazev_PC] = @Zmenil_Nazev_PC,  [Zmenil_Jmeno_Uziv] = @Zmenil_Jmeno_Uziv,  [Zmenil_UPN] = @Zmenil_UPN " +
                         " WHERE ID = @ID ";
-                    db.AddParameterAsDouble("@PomerZobrazeni", this.MyVybranaSS[this.PocetCellKTisku.Index, i].FormattedValue.ToString());
+                    db.AddParameterAsDouble("@PomerZobrazeni", this.MyVybranaSS[this.PomerZobrazeni.Index, i].FormattedValue.ToString());
+                    db.AddParameterAsDouble("@PocetCellKZobrazeni", this.MyVybranaSS[this.PocetCellKTisku.Index, i].FormattedValue.ToString());
                     db.AddParameter("@ID", this.MyVybranaSS[this.MyVybranaSS_ID_Podil.Index, i].Value);
                     // DateTime.Now is read per statement in local time, so the two records of a
                     // row may get slightly different timestamps.
@@ -115,6 +116,7 @@ namespace TpvEdit
                         "      PomerZobrazeni = @PomerZobrazeni, PocetCellKZobrazeni = @PocetCellKZobrazeni, Zmenil_Datum = @Zmenil_Datum,  [Zmenil_Nazev_PC] = @Zmenil_Nazev_PC,  [Zmenil_Jmeno_Uziv] = @Zmenil_Jmeno_Uziv,  [Zmenil_UPN] = @Zmenil_UPN " +
                         " WHERE ID = @ID ";
                     db.AddParameterAsDouble("@PomerZobrazeni", this.MyVybranaSS[this.PomerZobrazeni.Index, i].FormattedValue.ToString());
+                    db.AddParameterAsDouble("@PocetCellKZobrazeni", this.MyVybranaSS[this.PocetCellKTisku.Index, i].FormattedValue.ToString());
                     db.AddParameter("@ID", this.MyVybranaSS[this.MyVybranaSS_ID_PodilTW.Index, i].Value);
                     db.AddParameter("@Zmenil_Datum", DateTime.Now);
                     db.AddParameter("@Zmenil_Nazev_PC", Environment.MachineName);
@@ -124,6 +126,7 @@ namespace TpvEdit
                 }
                 db.ConfirmTransaction();
                 MessageBox.Show(Translate.LngM("Aktualizovaný subsystémy byly uloženy.", "Updated subsystems were saved."), "Akce nebyla ukončena", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                this.Close();
             }
             catch (Exception ex)
             {
@@ -195,7 +198,7 @@ namespace TpvEdit
             // MyButtonOk
             //
             this.MyButtonOk.BackColor = Color.Gainsboro;
-            this.MyButtonOk.DialogResult = DialogResult.Cancel;
+            this.MyButtonOk.DialogResult = DialogResult.None;
             this.MyButtonOk.ImageAlign = ContentAlignment.MiddleLeft;
             this.MyButtonOk.ImageIndex = 0;
             this.MyButtonOk.ImageList = this.ImageListButtons;
