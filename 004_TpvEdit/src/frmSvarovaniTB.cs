@@ -35,12 +35,12 @@ namespace TpvEdit
             // The date expression turns zmena_kdy into "yyyy.MM.dd HH:mm" by slicing fixed
             // character positions, so it relies on the stored text having an ISO-style layout;
             // e.g. "2020-03-15 14:30:00" becomes "2020.03.15 14:30".
-            query = "select z.id,z.auto_id,z.nazev, c.zkr, f.nazev as zdroj, z.koef, z.pomocna, substr(z.zmena_kdy,1,4) || '." +
+            query = "select distinct z.id,z.auto_id,z.nazev, c.zkr, f.nazev as zdroj, z.koef, z.pomocna, substr(z.zmena_kdy,1,4) || '." +
                       "' || substr(z.zmena_kdy,6,2) || '." + "' || substr(z.zmena_kdy,9,2) || ' ' || substr(z.zmena_kdy,12,5) as zmena_kdy23, z.zmena_stroj, z.zmena_uzivatel, z.zmena_jmeno as zmena_jmeno " +
                         textFrom + " where z.id_system < 999999  order by z.nazev";
             // Same columns and joins as the main query but without the id_system filter, so rows
             // hidden from the normal list are included here.
-            queryForHistory = "select z.id,z.auto_id,z.nazev, c.zkr, f.nazev as zdroj, z.koef, z.pomocna, substr(z.zmena_kdy,1,4) || '." +
+            queryForHistory = "select distinct z.id,z.auto_id,z.nazev, c.zkr, f.nazev as zdroj, z.koef, z.pomocna, substr(z.zmena_kdy,1,4) || '." +
                       "' || substr(z.zmena_kdy,6,2) || '." + "' || substr(z.zmena_kdy,9,2) || ' ' || substr(z.zmena_kdy,12,5) as zmena_kdy23, z.zmena_stroj, z.zmena_uzivatel, z.zmena_jmeno as zmena_jmeno " +
                         textFrom + " order by z.nazev";
             queryForInfo = "select nazev from " + tableName + " where id = $index";
