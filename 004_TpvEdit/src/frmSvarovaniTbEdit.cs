@@ -170,7 +170,7 @@ namespace TpvEdit
             // btnAccept
             //
             this.btnAccept.BackColor = System.Drawing.Color.Gainsboro;
-            this.btnAccept.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnAccept.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnAccept.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnAccept.ImageIndex = 0;
             this.btnAccept.ImageList = this.imgSmall;
