@@ -246,7 +246,7 @@ namespace TpvEdit
             // 
             // dgvWColumnOd
             // 
-            this.dgvWColumnOd.DataPropertyName = "Od [m2]";
+            this.dgvWColumnOd.DataPropertyName = "Od [mm]";
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.dgvWColumnOd.DefaultCellStyle = dataGridViewCellStyle6;
             this.dgvWColumnOd.HeaderText = "Od [mm]";
@@ -326,7 +326,7 @@ namespace TpvEdit
         private DataGridViewTextBoxColumn dgvWColumnTeritorialniCelekName;
         private DataGridViewTextBoxColumn dgvWColumnKoeficient;
         /// <summary>
-        /// Bound to "Od [m2]", while the query returns the alias "Od [mm]".
+        /// Bound to "Od [mm]", the alias the query returns.
         /// </summary>
         private DataGridViewTextBoxColumn dgvWColumnOd;
         private DataGridViewTextBoxColumn dgvWColumnDo;
