@@ -80,7 +80,7 @@ namespace TpvEdit
                  AS " + cc + "InfoZkratkaUzivatele" + cc + @"
                 ,strftime('%d/%m/%Y %H:%M:%S', TypZbozi.DatumZmeny) AS " + cc + "InfoDatumZmeny" + cc + @" 
             FROM TypZbozi
-                LEFT JOIN " + tbl + @" as chto ON chto.Id = TypZbozi.Id
+                LEFT JOIN " + tbl + @" as chto ON chto.IdTypZbozi = TypZbozi.Id
                 LEFT JOIN TeritorialnimCelky ON TeritorialnimCelky.Id = IdTeritorialnihoCelku
                 WHERE TypZbozi.Id = @idTypZbozi
                 ORDER BY TeritorialnimCelkyName";
