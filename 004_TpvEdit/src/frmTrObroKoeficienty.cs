@@ -126,7 +126,7 @@ namespace TpvEdit
             // named document types, using the same label rule as above.
             adosql.SetQuery = "select tp.kod,  iif(left(ndescr,1)='[',right(ndescr,len(ndescr)-5),(ndescr + ifnull((' ,' || rtrim(ltrim(umisteni))), ''))) popis from tpv_tiskopisdr_pasova tpvSouvisl, tpv_tiskmisto tp"+
                                 " where tp.druhtiskopisu = tpvSouvisl.vazanytpv"+
-                                " and nstr = (select kod from tpv_tiskopisdruh where druh in ('Doklad příjemky','FAV pěnička'))"+
+                                " and nstr in (select kod from tpv_tiskopisdruh where druh in ('Doklad příjemky','FAV pěnička'))"+
                                 " order by tp.kod";
             System.Data.DataTable dtaTiskXml = adosql.ReturnDataTable();
             this.gfb.DataSource = dtaTiskXml;
