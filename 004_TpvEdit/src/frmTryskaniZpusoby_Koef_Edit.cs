@@ -539,8 +539,8 @@ WHERE Id = @id;";
                 if (dt.Rows.Count == 1)
                 {
                     txtOznaceni.Text = dt.Rows[0]["Oznaceni"].ToString();
-                    txtDo.Text = dt.Rows[0]["KmOd"].ToString();
-                    txtOd.Text = dt.Rows[0]["KmDo"].ToString();
+                    txtDo.Text = dt.Rows[0]["KmDo"].ToString();
+                    txtOd.Text = dt.Rows[0]["KmOd"].ToString();
                     txtKoef_Slabost.Text = dt.Rows[0]["Ks"].ToString();
                     cmbVrsvost.SelectedValue = dt.Rows[0]["Id_TryskaniZpusob_Vrsvost"].ToString();
                     txtKoef_Prostor.Text = dt.Rows[0]["KProstor"].ToString();
