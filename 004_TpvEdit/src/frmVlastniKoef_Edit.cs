@@ -149,10 +149,12 @@ namespace TpvEdit
                 {
                     // archivace zaznumu
                     ado.SetQuery = fce.GetQueryForSaveHistory("Vlastni_koeficient");
-                    // This parameter belongs to the history query, which is replaced by the UPDATE
-                    // below; the same @id is added again for the UPDATE.
+                    // This parameter belongs to the history query, which runs first; the UPDATE
+                    // below uses a new command with its own @id.
                     ado.AddParameter("@id", this.id);
+                    ado.ExecuteCommand();
                     // update
+                    ado = new AdoSQLite();
                     ado.SetQuery = "UPDATE [Vlastni_koeficient] SET oznaceni = @oznaceni, hodnota = @hodnota, posledni_prirazeny_material = @posledni_prirazeny_material, " +
                                    "otevrenyM3Box = @otevrenyM3Box, " +
                                    "[time] = @time, [machine] = @machine, [user] = @user, userProfile = @userProfile WHERE id = @id";
