@@ -298,9 +298,9 @@ namespace TpvEdit
                 AdoSQLite ado = new AdoSQLite();
                 try
                 {
-                    // For method 1 a new record is inserted for every row and value column. For
-                    // example, 3 rows and 4 value columns give 12 inserts, all of them holding the
-                    // entered value itself, not the old value times it.
+                    // For method 1 the stored record for every row and value column is updated. For
+                    // example, 3 rows and 4 value columns give 12 updates, each holding the old value
+                    // times the entered value.
                     if (id_Typ == 1)        //metoda KPM
                     {
                         for (Int32 i = 0; i < myDataGridView.Rows.Count; i++)
@@ -309,8 +309,8 @@ namespace TpvEdit
                             for (Int32 j = 2; j < myDataGridView.Columns.Count; j++)
                             {
                                 String nazev_os = myDataGridView.Columns[j].Name.Replace("colId_", String.Empty); //nazev_os je ID sloupce v Normativech
-                                ado.SetQuery = @"insert into UzivatelskeNormativy(fk_OsoId_TypOsoby,fk_OsoNazev,NormativHodnota,Datum_Zaznamu,Windows_PC,Windows_Uzivatel,Aplikace_Uzivatel) "
-                                    + " values (@osoid,@colOsoId,@normhodnota,@datz,@winpc,@winuser,@lognam);";
+                                ado.SetQuery = @"update UzivatelskeNormativy set NormativHodnota=NormativHodnota*@normhodnota "
+                                    + " where fk_OsoId_TypOsoby=@osoid and fk_OsoNazev=@colOsoId;";
 
                                 ado.AddParameter("@osoid", id_os_typOsoby);
                                 ado.AddParameter("@colOsoId", nazev_os);
@@ -331,10 +331,10 @@ namespace TpvEdit
                         for (Int32 i = 0; i < myDataGridView.Rows.Count; i++)
                         {
                             int id_vz_operace = int.Parse(myDataGridView[0, i].FormattedValue.ToString());
-                            // For method 2 or 3 every record with that operation id is overwritten
-                            // with the entered value. Only @osoid and @normhodnota appear in the
+                            // For method 2 or 3 every record with that operation id is multiplied
+                            // by the entered value. Only @osoid and @normhodnota appear in the
                             // statement, and the other parameters are not referenced by it.
-                            ado.SetQuery = "update UzivatelskeNormativy set NormativHodnota=@normhodnota where fk_VzOpeId_TypOperace=@osoid;";
+                            ado.SetQuery = "update UzivatelskeNormativy set NormativHodnota=NormativHodnota*@normhodnota where fk_VzOpeId_TypOperace=@osoid;";
                             ado.AddParameter("@osoid", id_vz_operace);
                             ado.AddParameterAsDouble("@normhodnota", multipleValue);
                             ado.AddParameter("@datz", System.DateTime.Now);
@@ -387,16 +387,22 @@ namespace TpvEdit
                     ado.AddParameter("@fkid_vo", kod_vo);
                     DataTable dt = ado.ReturnDataTable();
 
-                    // The delete is built as a chain of "id = n or" terms and ends with "2=1",
+                    // The delete is built as a chain of "id = n or" terms, then one "key = @kN or"
+                    // term per grid row (grid edits store only the row key), and ends with "2=1",
                     // which is always false. The trailing "or" stays valid that way, and an empty
                     // result deletes nothing. The ids come from Convert.ToInt64, so only numbers
-                    // go into the text. For example, ids 5 and 9 give "delete ... where [..] = 5
-                    // or [..] = 9 or 2=1".
+                    // go into the text. For example, ids 5 and 9 and one grid row give "delete ... where [..] = 5
+                    // or [..] = 9 or [..] = @k0 or 2=1".
                     string qry = @"delete from UzivatelskeNormativy where";
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
                         qry = qry + @" [UzivatelskeNormativyId] = " + Convert.ToInt64(dt.Rows[i][0]) + @" or";
 
+                    }
+                    for (int i = 0; i < myDataGridView.Rows.Count; i++)
+                    {
+                        qry = qry + (id_Typ == 1 ? @" [fk_OsoId_TypOsoby] = @k" : @" [fk_VzOpeId_TypOperace] = @k") + i + @" or";
+                        ado.AddParameter("@k" + i, int.Parse(myDataGridView[0, i].FormattedValue.ToString()));
                     }
                     qry = qry + @" 2=1";
                     ado.SetQuery = qry;
@@ -745,10 +751,11 @@ namespace TpvEdit
             DialogResult dr = MessageBox.Show(string.Format(Translate.LngM("Opravdu chcete smazat {0} u {1}?", "Opravdu chcete smazat {0} u {1}?"), nazev_kz, myDataGridView["Nazev_kz", rowindex].FormattedValue.ToString()), "Úprava uživatelského normativu", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr == DialogResult.Yes)
             {
-                // All records with this operation id are removed, whatever column was selected.
+                // All records with this row key are removed, whatever column was selected; method 1
+                // keys them by person type, methods 2 and 3 by operation.
                 int idOs = int.Parse(myDataGridView[0, rowindex].FormattedValue.ToString());
                 AdoSQLite ado = new AdoSQLite();
-                ado.SetQuery = "delete from UzivatelskeNormativy where fk_VzOpeId_TypOperace=@idOs;";
+                ado.SetQuery = "delete from UzivatelskeNormativy where " + (id_Typ == 1 ? "fk_OsoId_TypOsoby" : "fk_VzOpeId_TypOperace") + "=@idOs;";
                 ado.AddParameter("@idOs", idOs);
                 ado.ExecuteCommand();
                 NactiGrid();
@@ -770,10 +777,10 @@ namespace TpvEdit
             if (dr == DialogResult.Yes)
             {
                 // The column id comes from the column name with the "colId_" prefix removed, and
-                // it is matched against the operation field.
+                // it is matched against the column name field.
                 String idOs = myDataGridView.Columns[colindex].Name.Replace("colId_", String.Empty);
                 AdoSQLite ado = new AdoSQLite();
-                ado.SetQuery = "delete from UzivatelskeNormativy where fk_VzOpeId_TypOperace=@idOs;";
+                ado.SetQuery = "delete from UzivatelskeNormativy where fk_OsoNazev=@idOs;";
                 ado.AddParameter("@idOs", idOs);
                 ado.ExecuteCommand();
                 NactiGrid();
@@ -873,10 +880,10 @@ namespace TpvEdit
                     if (cnt == 0)
                     {
                         ado.SetQuery = "insert into [UzivatelskeNormativy]([fk_OsoId_TypOsoby],[fk_OsoNazev],[NormativHodnota],[Datum_zaznamu],[Windows_PC],[Windows_Uzivatel],[Aplikace_Uzivatel],[fk_VzOpeId_TypOperace]) "
-                            + " values (@osoid,@colOsoId,@hodnota,@datz,@winpc,@winuser,@lognam,null);";
+                            + " values (null,@colOsoId,@hodnota,@datz,@winpc,@winuser,@lognam,@osoid);";
                         ado.AddParameter("@osoid", osoId);
                         // Method 2 or 3 records store no column name. The row key goes into
-                        // fk_OsoId_TypOsoby, and the operation field is written as null.
+                        // fk_VzOpeId_TypOperace, and the person type field is written as null.
                         ado.AddParameter("@colOsoId", System.DBNull.Value);
                         ado.AddParameterAsDouble("@hodnota", newCell);
                         ado.AddParameter("@datz", System.DateTime.Now);
