@@ -417,6 +417,7 @@ CREATE TABLE SP_Ustaveni_history (SP_PlochaDo DOUBLE, SP_NaStul DOUBLE, SP_NaRys
 CREATE TABLE spTlMat_history (id INTEGER, tlDo DOUBLE, koef DOUBLE, datumZ DATETIME, strojZ TEXT, userZ TEXT, loginDbZ TEXT, datumP DATETIME, userP TEXT, strojP TEXT, loginDbP TEXT);
 CREATE TABLE STO_RozdeleniMat_history (ItemID INTEGER, Nazev TEXT, IdSklad TEXT, Zmeneno DATETIME, Pocitac TEXT, Uzivatel TEXT, Prihlaseni TEXT);
 CREATE TABLE STRIHANI_PROFILOVYCH_SIREK_MATERIAL_history (ID INTEGER, TLOUSTKA_DO DOUBLE, KOEFICIENT DOUBLE, DATUM_PLATNOSTI DATETIME, POCITAC TEXT, UZIVATEL TEXT, LOGON TEXT);
+CREATE TABLE tpv_L0_2xy_history (L0N_2_klic, L0N_41_text TEXT, L0N_49_cislo DOUBLE, L0N_210_operator TEXT, L0N_26_date DATETIME, MachineName TEXT, UserID TEXT, UserName TEXT, L0N_2_L1_2xy_id INTEGER);
 CREATE TABLE uprava_frezy_history (id INTEGER, nazev TEXT, mne_id_fr_typ, fr_druh_frezy_mne_id_frFrezy INTEGER, rrHrub DOUBLE, rrHlaz DOUBLE, prebehHrub DOUBLE, prebehHlaz DOUBLE, vypDle INTEGER, instime DATETIME, NameMC TEXT, nameLogOn TEXT, KODTR TEXT, img, vychozi INTEGER, vychoziProCnc BOOLEAN);
 CREATE TABLE Vlastni_koeficient_history (id INTEGER, oznaceni TEXT, hodnota DOUBLE, otevrenyM3Box BOOLEAN, volitelny, posledni_prirazeny_material DOUBLE, id_kalkulSkupina INTEGER, time DATETIME, machine TEXT, user TEXT, userProfile TEXT);
 CREATE TABLE VlastniM_history (ID INTEGER, Polozka TEXT, parent, Mzda DOUBLE, AktualniMnozstvi DOUBLE, MaterialZaMj DOUBLE, Jednotka TEXT, Poznamka TEXT, TiK DATETIME, NMasina TEXT, UzivJmeno TEXT, UzivJmenoPlne TEXT);

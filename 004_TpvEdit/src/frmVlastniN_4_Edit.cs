@@ -146,7 +146,7 @@ namespace TpvEdit
             // myButton1
             // 
             this.myButton1.BackColor = Color.Gainsboro;
-            this.myButton1.DialogResult = DialogResult.Cancel;
+            this.myButton1.DialogResult = DialogResult.None;
             this.myButton1.ImageAlign = ContentAlignment.MiddleLeft;
             this.myButton1.ImageIndex = 0;
             this.myButton1.ImageList = this.imageList1;
@@ -297,7 +297,7 @@ namespace TpvEdit
             tpv.AdoSQLite pp = new tpv.AdoSQLite();
             // IS NOT leaves out the row with key m_id, so an edited record is not counted as a
             // duplicate of itself. It also compares correctly when the key is NULL.
-            pp.SetQuery ="SELECT COUNT(*) FROM " + tpv.s.C6N + "tpv_L0_1xy WHERE L0N_41_text=@L0N_41_text AND L0N_4_klic = @L0N_42_L0_klic AND L0N_40_klic IS NOT @L0N_40_klic;";
+            pp.SetQuery ="SELECT COUNT(*) FROM " + tpv.s.C6N + "tpv_L0_2xy WHERE L0N_41_text=@L0N_41_text AND L0N_2_klic = @L0N_42_L0_klic AND L0N_2_L1_2xy_id IS NOT @L0N_40_klic;";
             pp.AddParameter("@L0N_41_text", txtVstupText.Text);
             pp.AddParameter("@L0N_42_L0_klic", m_idO);
             pp.AddParameter("@L0N_40_klic", m_id);
@@ -357,6 +357,8 @@ namespace TpvEdit
                     // before it changes.
                     pp.SetQuery = fce.GetQueryForSaveHistory("SELECT * FROM " + tpv.s.C6N + "tpv_L0_2xy WHERE L0N_2_L1_2xy_id = @L0N_2_L1_2xy_id");
                     pp.AddParameter("@L0N_2_L1_2xy_id", this.m_id);
+                    pp.ExecuteCommand();
+                    pp = new tpv.AdoSQLite();
                     pp.SetQuery = "UPDATE " + tpv.s.C6N + "tpv_L0_2xy SET L0N_41_text = @L0N_41_text, L0N_49_cislo = @L0N_49_cislo,"
                                 + " L0N_210_operator = @L0N_210_operator, L0N_26_date = @L0N_26_date, MachineName = @MachineName, UserID = @UserID, UserName = @UserName"
                                 + " WHERE L0N_2_L1_2xy_id = @L0N_2_L1_2xy_id";
