@@ -295,6 +295,7 @@ namespace TpvEdit
                           "UserName,LogonUserName) " +
                           "VALUES (@i_parId,@dt_datumOd,@dt_hodnota,@datum,@TplDmIp,@UserSys,@logUser)";
                         myquery.AddParameter("i_parId", id);
+                        myquery.AddParameter("dt_datumOd", DateTime.Now);
                         myquery.AddParameterAsDouble("dt_hodnota", result.Text);
                         myquery.AddParameter("datum", DateTime.Now);
                         myquery.AddParameter("TplDmIp", Environment.MachineName);
