@@ -382,6 +382,8 @@ namespace TpvEdit
                 {
                     ado.SetQuery = fce.GetQueryForSaveHistory("OrkaKoeficientDodatku");
                     ado.AddParameter("@id", id);
+                    ado.ExecuteCommand();
+                    ado = new AdoSQLite();
                     ado.SetQuery = "Update OrkaKoeficientDodatku set " +
                         " KoeficientDodatky_DPH = @DPH, " +
                         " KoeficientDodatky_Nazev = @Nazev, " +
