@@ -378,8 +378,8 @@ namespace TpvEdit
             }
             // přidám data do cb
             AdoSQLite ado = new AdoSQLite();
-            // Filtered by this.id, so in insert mode the query uses -1.
-            ado.SetQuery = "select * from VlastniMJ where ID = @parID order by Nazev";
+            // The unit list is not filtered. The item row is filtered by this.id, so in insert mode it uses -1.
+            ado.SetQuery = "select * from VlastniMJ order by Nazev; select * from VlastniM where ID = @parID";
             ado.AddParameter("@parID", this.id);
             DataSet ds = ado.ReturnDataSet();
             this.cbJednotka.DataSource = ds.Tables[0];
@@ -513,10 +513,12 @@ namespace TpvEdit
                 // editujeme stávající záznam
                 try
                 {
-                    // The history query for this table is bound to the same row id before the
-                    // update statement is set.
+                    // The history query for this table is bound to the same row id and runs
+                    // before the update, which uses a new command.
                     ado.SetQuery = fce.GetQueryForSaveHistory("VlastniM");
                     ado.AddParameter("@parID", this.id);
+                    ado.ExecuteCommand();
+                    ado = new AdoSQLite();
                     ado.SetQuery = "Update VlastniM SET [Polozka] = @parPolozka, [Mzda] = @parMzda, [AktualniMnozstvi] = @parAktualniMnozstvi, " +
                         "[MaterialZaMj] = @parMaterialZaMj, [Jednotka] = @parJednotka, [Poznamka] = @parPoznamka, [TiK] = @parTik, [NMasina] = @parNMasina, " +
                         "[UzivJmeno] = @parUzivJmeno, [UzivJmenoPlne] = @parUzivJmenoPlne WHERE (([ID]=@parID))";
