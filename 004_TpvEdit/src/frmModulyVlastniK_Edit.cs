@@ -266,6 +266,7 @@ namespace TpvEdit
                 {
                     ado.SetQuery = fce.GetQueryForSaveHistory("ModifierKoef");
                     ado.AddParameter("@ModifId", EditModifierId);
+                    ado.ExcecuteCommandTransaction();
 
                     // The Create* columns are overwritten on every edit, so they hold the time,
                     // machine and users of the last save.
