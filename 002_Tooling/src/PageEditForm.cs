@@ -111,7 +111,7 @@ public sealed class PageEditForm : Form
         this.imageIcons.Images.SetKeyName(2, "Trash.png");
         // b_send_cancel
         this.btnSave.BackColor = System.Drawing.Color.Gainsboro;
-        this.btnSave.DialogResult = DialogResult.Cancel;
+        this.btnSave.DialogResult = DialogResult.None;
         this.btnSave.ImageAlign = ContentAlignment.MiddleLeft;
         this.btnSave.ImageIndex = 0;
         this.btnSave.ImageList = this.imageIcons;
