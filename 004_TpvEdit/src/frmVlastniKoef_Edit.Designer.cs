@@ -79,7 +79,7 @@ namespace TpvEdit
             // myButton3
             // 
             this.myButton3.BackColor = System.Drawing.Color.Gainsboro;
-            this.myButton3.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.myButton3.DialogResult = System.Windows.Forms.DialogResult.None;
             this.myButton3.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.myButton3.ImageIndex = 0;
             this.myButton3.ImageList = this.imageList1;
