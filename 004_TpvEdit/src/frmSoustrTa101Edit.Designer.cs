@@ -148,7 +148,7 @@ namespace TpvEdit
             // m_btnOK
             // 
             this.m_btnOK.BackColor = System.Drawing.Color.Gainsboro;
-            this.m_btnOK.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.m_btnOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.m_btnOK.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.m_btnOK.ImageIndex = 0;
             this.m_btnOK.ImageList = this.m_imageList1;
