@@ -157,9 +157,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
 
             // Texts are translated on the UI thread once loading has finished, so the ribbon may
             // show untranslated text until then.
-            Thread g = new Thread(new ThreadStart(delegate
-            {
-                this.BeginInvoke((MethodInvoker)delegate
+            this.BeginInvoke((MethodInvoker)delegate
             {
 
                 DateTime dt1 = System.DateTime.Now;
@@ -285,8 +283,6 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
                 mainRibbon.Invalidate();
 
             });
-            }));
-            g.Start();
 
             // Window size is restored from editorLocation.xml in the pathToFile() folder.
             SaveSettingsToXML settings = new SaveSettingsToXML(Path.Combine(AppHelpers.pathToFile(), "editorLocation.xml"));
