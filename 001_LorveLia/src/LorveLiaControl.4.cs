@@ -628,9 +628,9 @@ namespace LorveLia
             // arc-arc extend------------------------
             if (!(result) && Entity1.Type == EntityType.Arc && Entity2.Type == EntityType.Arc)
             {
-                if (JoinArcs((Arc)Entity1, (Arc)Entity2, Position)) result = true;
-                // Extend is tried only after JoinArcs has failed.
-                else if (Extend(Entity2, Entity1, Position, true)) result = true;
+                // Extend is tried only after JoinArcs above has failed; a failed JoinArcs
+                // changes nothing, so it is not tried again.
+                if (Extend(Entity2, Entity1, Position, true)) result = true;
             }
             // Ellipse pairs are never joined.
             if (Entity1.Type == EntityType.Ellipse && Entity2.Type == EntityType.Ellipse)
