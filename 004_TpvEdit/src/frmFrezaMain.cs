@@ -249,7 +249,6 @@ namespace TpvEdit
                     //přidáním typu do db
                     adoSql.AddParameter("@mne_id_fr_typ", idTyp);
 
-                    String SQLinsert = "";
                     if (pbPicture.Image == null)
                     {
                         adoSql.AddParameter("@img", DBNull.Value);
@@ -274,18 +273,6 @@ namespace TpvEdit
 
                         adoSql.AddParameter("@img", bImg);
                     }
-
-                    if (cbVychKL.Checked)
-                    {
-                        SQLinsert += ", vychozi = 1";
-                    }
-                    if (cb_VychCNC.Checked)
-                    {
-                        SQLinsert += ", vychoziProCnc = 1";
-                    }
-
-
-                    SQLinsert += " WHERE id = last_insert_rowid()";
 
                     zapis = "INSERT INTO uprava_frezy(fr_druh_frezy_mne_id_frFrezy, nazev, rrHrub, rrHlaz, prebehHrub, prebehHlaz, vypDle, instime, NameMC, nameLogOn, KODTR, mne_id_fr_typ,img,vychozi,vychoziProCnc) VALUES (@fr_druh_frezy_mne_id_frFrezy, @nazev, @rrHrub, @rrHlaz, @prebehHrub, @prebehHlaz, @vypDle, @instime, @NameMC, @nameLogOn, @KODTR,@mne_id_fr_typ,@img, @vychozi,@vychoziProCnc)";
 
