@@ -127,9 +127,11 @@ namespace TpvEdit
             if (this.dataGridView1.Rows[selectedRow].Cells[this.clmImageMini.Name].Value != DBNull.Value)
             {
                 byte[] bits = (byte[])this.dataGridView1.Rows[selectedRow].Cells[this.clmImageMini.Name].Value;
-                // The stream stays open for the lifetime of the image, as the decoder requires.
-                MemoryStream ms = new MemoryStream(bits);
-                img = Image.FromStream(ms);
+                using (MemoryStream ms = new MemoryStream(bits))
+                {
+                    // The decoded image is copied into a new bitmap, so it outlives the stream.
+                    using (Image src = Image.FromStream(ms)) img = new Bitmap(src);
+                }
             }
 
             frmKlempDilyKategorie_Edit frm = new frmKlempDilyKategorie_Edit(id, kod, skupdii, prefix, jcenaschlaz, jcenabezschlaz, img);
