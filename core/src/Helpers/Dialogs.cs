@@ -108,15 +108,18 @@ namespace tpv
     {
         static SplashScreenFormTPV okno;
         static readonly ManualResetEvent pripraveno = new ManualResetEvent(false);
+        static readonly ManualResetEvent skonceno = new ManualResetEvent(true);
 
         /// <summary>Ukáže úvodní okno a běží jeho smyčka zpráv (volá se jako vlákno).</summary>
         public static void ShowSplashScreen()
         {
+            skonceno.Reset();
             okno = new SplashScreenFormTPV();
             okno.Shown += (o, e) => pripraveno.Set();
             Application.Run(okno);
             okno = null;
             pripraveno.Reset();
+            skonceno.Set();
         }
 
         static void Proved(Action<SplashScreenFormTPV> akce)
@@ -141,6 +144,9 @@ namespace tpv
         public static void CloseSplashScreen()
         {
             Proved(f => f.Close());
+            // Vrací se až po konci smyčky úvodního okna: pod Mono (X11) nesmí jeho rušení běžet
+            // souběžně s dalšími okny volajícího.
+            skonceno.WaitOne(3000);
         }
 
         public static void SetOpacityToZero()
