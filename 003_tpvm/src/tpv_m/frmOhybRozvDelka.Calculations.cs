@@ -13,7 +13,7 @@ namespace tpv_m
         /// Validates the first tab (bend up to 90 degrees) and writes its developed length; angles
         /// over 90 instead offer to move the values to the "tabPrevrazene" tab.
         /// </summary>
-        private void CalculateOutput(object a, EventArgs k)
+        private void CalculateOutput(object sender, EventArgs e)
         {
             double x = 0.0;
             double y = 0.0;
@@ -170,7 +170,7 @@ namespace tpv_m
         /// 90, offers to move angles below 90 to "tabRovne", and angles of exactly 90 to the first
         /// tab's fields.
         /// </summary>
-        private void CalculateInverse(object a, EventArgs k)
+        private void CalculateInverse(object sender, EventArgs e)
         {
             double x = 0.0;
             double y = 0.0;
@@ -341,7 +341,7 @@ namespace tpv_m
         /// "-1" marks the result as stale after an input edit; programmatic updates set IsUpdating
         /// to keep the shown value.
         /// </summary>
-        private void ClearFirstResult(object a, EventArgs k)
+        private void ClearFirstResult(object sender, EventArgs e)
         {
             if (!this.IsUpdating)
             {
@@ -349,7 +349,7 @@ namespace tpv_m
             }
         }
 
-        private void ClearSecondResult(object a, EventArgs k)
+        private void ClearSecondResult(object sender, EventArgs e)
         {
             if (!this.IsUpdating)
             {
@@ -369,11 +369,11 @@ namespace tpv_m
             }
         }
 
-        private void HookNumericBoxesIn(Control a)
+        private void HookNumericBoxesIn(Control parent)
         {
-            if (a is MyTextBox)
+            if (parent is MyTextBox)
             {
-                MyTextBox box = (MyTextBox)a;
+                MyTextBox box = (MyTextBox)parent;
                 // Only boxes flagged as numeric get the calculator button.
                 if (box.UseAsNumericTextBox)
                 {
@@ -381,16 +381,16 @@ namespace tpv_m
                     box.Leave += new EventHandler(this.RemoveCalcButtons);
                 }
             }
-            else if (a is MyTextBoxTol)
+            else if (parent is MyTextBoxTol)
             {
-                MyTextBoxTol tol = (MyTextBoxTol)a;
+                MyTextBoxTol tol = (MyTextBoxTol)parent;
                 if (tol.UseAsNumericTextBox)
                 {
                     tol.Enter += new EventHandler(this.ShowCalcButton);
                     tol.Leave += new EventHandler(this.RemoveCalcButtons);
                 }
             }
-            foreach (Control control in a.Controls)
+            foreach (Control control in parent.Controls)
             {
                 this.HookNumericBoxesIn(control);
             }
@@ -400,9 +400,9 @@ namespace tpv_m
         /// Disposing a child removes it from the parent's collection while this loop walks that
         /// collection, so with more than one button some may be skipped.
         /// </summary>
-        private void RemoveCalcButtons(object a, EventArgs k)
+        private void RemoveCalcButtons(object sender, EventArgs e)
         {
-            foreach (Control control in ((Control)a).Controls)
+            foreach (Control control in ((Control)sender).Controls)
             {
                 if (control is Button)
                 {
@@ -411,16 +411,16 @@ namespace tpv_m
             }
         }
 
-        private void ShowCalcButton(object a, EventArgs k)
+        private void ShowCalcButton(object sender, EventArgs e)
         {
-            this.AddCalcButton((Control)a);
+            this.AddCalcButton((Control)sender);
         }
 
         /// <summary>
         /// An 18 by 18 button placed at the box's top-left corner, added as a child of the box
         /// itself so it moves with the box and is found again on Leave.
         /// </summary>
-        private void AddCalcButton(Control a)
+        private void AddCalcButton(Control box)
         {
             Button button = new Button();
             button.Size = new Size(0x12, 0x12);
@@ -430,14 +430,14 @@ namespace tpv_m
             button.ImageList = this.calcButtonImages;
             // Kept out of the tab order so tabbing between boxes does not stop on the button.
             button.TabStop = false;
-            a.Controls.Add(button);
+            box.Controls.Add(button);
             button.Click += new EventHandler(this.OpenCalculator);
         }
 
-        private void OpenCalculator(object a, EventArgs k)
+        private void OpenCalculator(object sender, EventArgs e)
         {
             uc_Calculator calculator = new uc_Calculator();
-            Button button = (Button)a;
+            Button button = (Button)sender;
             // The button's parent is the box that hosts it, so the popup attaches to that box.
             Control parent = button.Parent;
             if (parent is MyTextBox)
