@@ -173,9 +173,9 @@ namespace tpv_m
             };
         }
 
-        private void dgvOpciones_Factor_cell_KeyDown(object _object, KeyEventArgs _eventArgs)
+        private void dgvOpciones_Factor_cell_KeyDown(object sender, KeyEventArgs e)
         {
-            if (_eventArgs.Control == true && _eventArgs.KeyCode == Keys.V)
+            if (e.Control == true && e.KeyCode == Keys.V)
             {
                 dgvOpciones_Factor_Pegar(null, null);
                 // Clearing the clipboard after the grid paste leaves nothing for a repeated Ctrl+V
@@ -193,9 +193,9 @@ namespace tpv_m
 
         }
 
-        private void dgvOpciones_Grupo_MDO_cell_KeyDown(object _object, KeyEventArgs _eventArgs)
+        private void dgvOpciones_Grupo_MDO_cell_KeyDown(object sender, KeyEventArgs e)
         {
-            if (_eventArgs.Control == true && _eventArgs.KeyCode == Keys.V)
+            if (e.Control == true && e.KeyCode == Keys.V)
             {
                 OnPasteClick(null, null);
                 Clipboard.Clear();

@@ -276,10 +276,10 @@ namespace tpv_m
                         dXF_Canvas.pictureBox1.Size = new System.Drawing.Size(608, 608);
                         dXF_Canvas.ReadFromFile(openFileDialog.FileName);
 
-                        double num = dXF_Canvas.mainScale;
-                        double num2 = System.Math.Max(dXF_Canvas.RozmerA(), dXF_Canvas.RozmerB());
-                        num2 *= num;
-                        image = dXF_Canvas.DrawToImage(num2);
+                        double scale = dXF_Canvas.mainScale;
+                        double imageSize = System.Math.Max(dXF_Canvas.RozmerA(), dXF_Canvas.RozmerB());
+                        imageSize *= scale;
+                        image = dXF_Canvas.DrawToImage(imageSize);
                     } else {
                         image = new Bitmap(openFileDialog.FileName);
                     }
@@ -563,19 +563,19 @@ namespace tpv_m
         /// 3 and 4 are empty, it returns 3. An empty grid gives -1, and a grid with no content at
         /// all gives 0.
         /// </summary>
-        private int FindLastFilledRow( DataGridView x ) {
-            int num = x.Rows.Count - 1;
-            for (int num2 = x.Rows.Count - 1; num2 >= 0; num2--) {
+        private int FindLastFilledRow( DataGridView grid ) {
+            int result = grid.Rows.Count - 1;
+            for (int row = grid.Rows.Count - 1; row >= 0; row--) {
                 string text = string.Empty;
-                for (int i = 0; i < x.Columns.Count; i++) {
-                    text += x[i, num2].FormattedValue.ToString();
+                for (int i = 0; i < grid.Columns.Count; i++) {
+                    text += grid[i, row].FormattedValue.ToString();
                 }
                 if (text.Length != 0) {
                     break;
                 }
-                num = num2;
+                result = row;
             }
-            return num;
+            return result;
         }
         #endregion Metody
     }

@@ -15,7 +15,7 @@ namespace tpv_m
 
     public sealed partial class frmOptDel : Form
     {
-        private void OnCalculateClick(object a, EventArgs k)
+        private void OnCalculateClick(object sender, EventArgs e)
         {
             if (!ValueHelpers.CheckPermission(App.TypOpravneni.Editace, 9))
             {
@@ -128,7 +128,7 @@ namespace tpv_m
             }
         }
 
-        private void OnPasteClick(object a, EventArgs k)
+        private void OnPasteClick(object sender, EventArgs e)
         {
             // pasteCounter is never reset in this method, so after the first attempt every later
             // paste click returns at once, even when that first attempt stopped on the permission
@@ -146,12 +146,11 @@ namespace tpv_m
             {
                 return;
             }
-            Dictionary<int, int> dictionary = new Dictionary<int, int>();
-            dictionary = this.ReadClipboardGrid();
+            Dictionary<int, int> dictionary = this.ReadClipboardGrid();
             // When the clipboard items are not found in gridSecond, the user can still choose Yes
             // and paste anyway; No cancels the paste.
-            bool flag = this.ContainsClipboardItems(gridSecond, dictionary);
-            if (!flag)
+            bool itemsFound = this.ContainsClipboardItems(gridSecond, dictionary);
+            if (!itemsFound)
             {
                 DialogResult r = MessageBox.Show(Translate.LngM("Produkt není v karkulaci, vyhledat dle čísla položky nebo názvu produktu ? ", "frmOptimDelec.butSearch_Click.MsgBox.Body"), Translate.LngM("produkt nenalezen", "frmOptimDelec.butSearch_Click.MsgBox.Caption"), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (r == DialogResult.No)
@@ -163,7 +162,7 @@ namespace tpv_m
             this.UpdateSummary();
         }
 
-        private void OnClearClick(object a, EventArgs k)
+        private void OnClearClick(object sender, EventArgs e)
         {
             if (!ValueHelpers.CheckPermission(App.TypOpravneni.Editace, 9))
             {
@@ -186,47 +185,47 @@ namespace tpv_m
             this.UpdateSummary();
         }
 
-        private void OnCloseClick(object a, EventArgs k)
+        private void OnCloseClick(object sender, EventArgs e)
         {
             this.Close();
         }
 
-        private void OnCancelClick(object a, EventArgs k)
+        private void OnCancelClick(object sender, EventArgs e)
         {
             this.Close();
         }
 
-        private void OnRefreshClick(object a, EventArgs k)
+        private void OnRefreshClick(object sender, EventArgs e)
         {
             this.ReloadData();
         }
 
-        private void OnPreviousRecordClick(object a, EventArgs k)
+        private void OnPrintClick(object sender, EventArgs e)
         {
             this.PrintOrPreview(false);
         }
 
-        private void OnNextRecordClick(object a, EventArgs k)
+        private void OnPrintPreviewClick(object sender, EventArgs e)
         {
             this.PrintOrPreview(true);
         }
 
-        private void OnPreviousItemClick(object a, EventArgs k)
+        private void OnSaveClick(object sender, EventArgs e)
         {
             this.SaveRecord(false);
         }
 
-        private void OnNextItemClick(object a, EventArgs k)
+        private void OnSaveAsNewClick(object sender, EventArgs e)
         {
             this.SaveRecord(true);
         }
 
-        private void OnLoadLastRecordClick(object a, EventArgs k)
+        private void OnLoadLastRecordClick(object sender, EventArgs e)
         {
             this.LoadRecord(-1);
         }
 
-        private void LoadRecord(int a)
+        private void LoadRecord(int recordId)
         {
             // The id is reset first, so a stale id from an earlier new-window load can never be
             // picked up again.
@@ -234,17 +233,17 @@ namespace tpv_m
             try
             {
                 DialogResult result;
-                // The overwrite prompt appears only for a direct load (a != -1) when the form
+                // The overwrite prompt appears only for a direct load (recordId != -1) when the form
                 // already holds data: setting rows, or any of the four totals parsed above zero.
                 // Choosing No leaves the current job untouched.
-                if ((a != -1) && (((((this.columnGrid.Rows.Count + ValueHelpers.IsDouble2(this.weightedTotalLabel.Text)) + ValueHelpers.IsDouble2(this.totalLabel.Text)) + ValueHelpers.IsDouble2(this.weightedSumLabel.Text)) + ValueHelpers.IsDouble2(this.sumLabel.Text)) > 0.0) && (MessageBox.Show(Translate.LngM("Původní uložený výřez bude smazán.\r\nPokračovat ?", "frmOptimDelec.msKNew_Click.MsgBox.Body"), ValueHelpers.MessageBoxTitle(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No))
+                if ((recordId != -1) && (((((this.columnGrid.Rows.Count + ValueHelpers.IsDouble2(this.weightedTotalLabel.Text)) + ValueHelpers.IsDouble2(this.totalLabel.Text)) + ValueHelpers.IsDouble2(this.weightedSumLabel.Text)) + ValueHelpers.IsDouble2(this.sumLabel.Text)) > 0.0) && (MessageBox.Show(Translate.LngM("Původní uložený výřez bude smazán.\r\nPokračovat ?", "frmOptimDelec.msKNew_Click.MsgBox.Body"), ValueHelpers.MessageBoxTitle(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No))
                 {
                     return;
                 }
                 frmBaseFiltered filterForm = new frmBaseFiltered();
-                // a == -1 opens the pick list; a reused baseFilterForm counts as already confirmed
+                // recordId == -1 opens the pick list; a reused baseFilterForm counts as already confirmed
                 // and is not shown again.
-                if (a == -1)
+                if (recordId == -1)
                 {
                     if (this.baseFilterForm != null)
                     {
@@ -269,7 +268,7 @@ namespace tpv_m
                 if (result == DialogResult.OK)
                 {
                     int index;
-                    if (a == -1)
+                    if (recordId == -1)
                     {
                         // When no row is selected the method returns with nothing loaded, and the
                         // current record id stays unchanged.
@@ -282,7 +281,7 @@ namespace tpv_m
                     }
                     else
                     {
-                        index = a;
+                        index = recordId;
                     }
                     // When a job is opened in a new window, only App.IdForLoad passes the id
                     // along; this form's own data and lock stay as they were.
@@ -650,17 +649,17 @@ namespace tpv_m
             }
         }
 
-        private void OnLockTimerTick(object a, EventArgs k)
+        private void OnLockTimerTick(object sender, EventArgs e)
         {
             this.editLock.UpdateRecord();
         }
 
-        private void OnHelpClick(object a, EventArgs k)
+        private void OnHelpClick(object sender, EventArgs e)
         {
             new Napoveda("Pos9");
         }
 
-        private void OnMaximizeToggleClick(object a, EventArgs k)
+        private void OnMaximizeToggleClick(object sender, EventArgs e)
         {
             if (base.WindowState == FormWindowState.Maximized)
             {
@@ -684,7 +683,7 @@ namespace tpv_m
             return null;
         }
 
-        private void OnNoOpClick(object a, EventArgs k)
+        private void OnNoOpClick(object sender, EventArgs e)
         {
         }
 
