@@ -36,7 +36,7 @@ namespace tpv_m.Kalkulace
             // row is complete.
             dgvOperace.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
             //0
-            dgvOperace[col_cOp.Name, rowIndex].Value = GetMaxCostUpToRow(rowIndex).ToString();
+            dgvOperace[col_cOp.Name, rowIndex].Value = GetNextOperationNumberUpToRow(rowIndex).ToString();
             // Rows[0] is read without a count check, so a key that matches no operation throws
             // here after the grid row has already been added.
             string type = operation.Rows[0]["Typ"].ToString();

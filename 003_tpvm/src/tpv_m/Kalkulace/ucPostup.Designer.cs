@@ -225,7 +225,7 @@ namespace tpv_m.Kalkulace
 						TypProfiluTRY.Add(profileKey);
 					}
 				}
-				dgvOperace[col_cOp.Name, insertIndex].Value = GetMaxCostUpToRow(insertIndex).ToString();
+				dgvOperace[col_cOp.Name, insertIndex].Value = GetNextOperationNumberUpToRow(insertIndex).ToString();
 				dgvOperace[col_textOp.Name, insertIndex].Value = ValueHelpers.RemoveLastString(description, StringResolver.ResolveString(-1194241796));
 				dgvOperace[col_VykonyTAC.Name, insertIndex].Value = unitTime;
 				dgvOperace[col_ks_sestava.Name, insertIndex].Value = ValueHelpers.NullSafeToString(sourceRow.Cells[StringResolver.ResolveString(-1194235124)].Value);

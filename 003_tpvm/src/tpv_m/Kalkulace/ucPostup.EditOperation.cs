@@ -56,27 +56,27 @@ namespace tpv_m.Kalkulace
 					{
 						return;
 					}
-					// With no selected row, the last row is used as the reference for the cost
-					// ceiling. In an empty grid this gives -1, so GetMaxCostUpToRow receives 0.
+					// With no selected row, the last row is used as the reference for the next
+					// operation number. In an empty grid this gives -1, so GetNextOperationNumberUpToRow receives 0.
 					int selectedRow = ValueHelpers.SelectedRow(dgvOperace);
 					if (selectedRow == -1)
 					{
 						selectedRow = dgvOperace.Rows.Count - 1;
 					}
-					// The ceiling passed to the edit form covers rows up to and including the
+					// The number passed to the edit form covers rows up to and including the
 					// reference row, which is why one is added to the index.
-					double maxCost = GetMaxCostUpToRow(selectedRow + 1);
+					double nextOperationNumber = GetNextOperationNumberUpToRow(selectedRow + 1);
 					// dalsi is a one-shot flag. The first form opened after it is set receives
 					// idx, x and y. The flag is then cleared so that later edits use the plain
 					// constructor.
 					if (dalsi)
 					{
-						editForm = new CalcEditForm(PerformanceUnitBox, idx, x, y, sMena, maxCost, showExtraItems);
+						editForm = new CalcEditForm(PerformanceUnitBox, idx, x, y, sMena, nextOperationNumber, showExtraItems);
 						dalsi = false;
 					}
 					else
 					{
-						editForm = new CalcEditForm(PerformanceUnitBox, sMena, maxCost, showExtraItems);
+						editForm = new CalcEditForm(PerformanceUnitBox, sMena, nextOperationNumber, showExtraItems);
 					}
 				}
 				else
@@ -100,18 +100,18 @@ namespace tpv_m.Kalkulace
 						}
 						// The second option turns a calculator row into a new step in the general
 						// form. It takes the same path as adding a step, including the one-shot
-						// dalsi use, with the ceiling taken from the selected row.
+						// dalsi use, with the number taken from the selected row.
 						if (modeForm.SecondOptionRadio.Checked)
 						{
-							double maxCost = GetMaxCostUpToRow(ValueHelpers.SelectedRow(dgvOperace) + 1);
+							double nextOperationNumber = GetNextOperationNumberUpToRow(ValueHelpers.SelectedRow(dgvOperace) + 1);
 							if (dalsi)
 							{
-								editForm = new CalcEditForm(PerformanceUnitBox, idx, x, y, sMena, maxCost, showExtraItems);
+								editForm = new CalcEditForm(PerformanceUnitBox, idx, x, y, sMena, nextOperationNumber, showExtraItems);
 								dalsi = false;
 							}
 							else
 							{
-								editForm = new CalcEditForm(PerformanceUnitBox, sMena, maxCost, showExtraItems);
+								editForm = new CalcEditForm(PerformanceUnitBox, sMena, nextOperationNumber, showExtraItems);
 							}
 						}
 						else

@@ -257,7 +257,7 @@ namespace tpv_m.Kalkulace
                                 HasChanges = true;
                             }
 
-                            ((DataGridView)dgvOperace)[col_cOp.Name, k].Value = (GetMaxCostUpToRow(k).ToString());
+                            ((DataGridView)dgvOperace)[col_cOp.Name, k].Value = (GetNextOperationNumberUpToRow(k).ToString());
                             ((DataGridView)dgvOperace)[col_textOp.Name, k].Value = (ValueHelpers.RemoveLastString(Adh.Value.TextThree, StringLookup.ResolveString(-1194241796)));
                             ((DataGridView)dgvOperace)[col_VykonyTAC.Name, k].Value = (Adh.Value.ValueOne);
                             if (Adh.Value.TextOne == StringLookup.ResolveString(-1194244866))
@@ -535,7 +535,7 @@ namespace tpv_m.Kalkulace
                                 ((DataGridView)dgvOperace).Rows.Insert(k);
                                 HasChanges = true;
                             }
-                            ((DataGridView)dgvOperace)[col_cOp.Name, k].Value = (GetMaxCostUpToRow(k).ToString());
+                            ((DataGridView)dgvOperace)[col_cOp.Name, k].Value = (GetNextOperationNumberUpToRow(k).ToString());
                             ((DataGridView)dgvOperace)[col_textOp.Name, k].Value = (ValueHelpers.RemoveLastString(Adh.Value.TextThree, StringLookup.ResolveString(-1194241796)));
                             ((DataGridView)dgvOperace)[col_VykonyTAC.Name, k].Value = (Adh.Value.ValueOne);
                             if (Adh.Value.TextOne == StringLookup.ResolveString(-1194244866))
@@ -774,7 +774,7 @@ namespace tpv_m.Kalkulace
                 }
                 else if (typVyk == 2)
                 {
-                    ((DataGridView)dgvOperace)[col_cOp.Name, k].Value = (GetMaxCostUpToRow(k).ToString());
+                    ((DataGridView)dgvOperace)[col_cOp.Name, k].Value = (GetNextOperationNumberUpToRow(k).ToString());
                     ((DataGridView)dgvOperace)[col_ks_sestava.Name, k].Value = (mappso.PocKs);
                     ((DataGridView)dgvOperace)[col_textOp.Name, k].Value = (ValueHelpers.RemoveLastString(mappso.TextOperace, StringLookup.ResolveString(-1194241796)));
                     ((DataGridView)dgvOperace)[col_VykonyTAC.Name, k].Value = (Math.Round(mappso.TAC, mappso.jednotka == StringLookup.ResolveString(-1193995152) ? 4 : 3));
@@ -821,7 +821,7 @@ namespace tpv_m.Kalkulace
                 else if (typVyk == 3)
                 {
                     ((DataGridView)dgvOperace).AutoSizeRowsMode = (DataGridViewAutoSizeRowsMode.None);
-                    ((DataGridView)dgvOperace)[col_cOp.Name, k].Value = (GetMaxCostUpToRow(k).ToString());
+                    ((DataGridView)dgvOperace)[col_cOp.Name, k].Value = (GetNextOperationNumberUpToRow(k).ToString());
                     ((DataGridView)dgvOperace)[col_ks_sestava.Name, k].Value = (mappso.PocKs);
                     ((DataGridView)dgvOperace)[col_textOp.Name, k].Value = (ValueHelpers.RemoveLastString(mappso.stroj, StringLookup.ResolveString(-1194241796)));
                     // In mode 3 TBC is written unrounded and TAC is not written at all, so the

@@ -126,7 +126,7 @@ namespace tpv_m.Kalkulace {
         }
 
         private void PaintFilterHeader(object sender, DataGridViewCellPaintingEventArgs e) {
-            int num = 0;
+            int step = 0;
             try {
                 if (this.dgvOperace.Columns.Count != 0) {
                     if ((e.RowIndex == -1) && (e.ColumnIndex == this.col_DV.Index)) {
@@ -142,16 +142,16 @@ namespace tpv_m.Kalkulace {
                         e.Paint(e.CellBounds, e.PaintParts & ~DataGridViewPaintParts.Focus);
                         // num records the last step reached, so the log message shows where
                         // painting failed.
-                        num = 1;
+                        step = 1;
                         string name = this.dgvOperace.Columns[e.ColumnIndex].Name;
-                        num = 2;
+                        step = 2;
                         if (this.UseFilter) {
                             brush = new SolidBrush(Color.Blue);
                         }
                         else {
                             brush = new SolidBrush(Color.Black);
                         }
-                        num = 3;
+                        step = 3;
                         StringFormat format = new StringFormat();
                         switch (e.CellStyle.Alignment) {
                             case DataGridViewContentAlignment.TopLeft:
@@ -191,36 +191,36 @@ namespace tpv_m.Kalkulace {
                                 format.LineAlignment = StringAlignment.Far;
                                 break;
                         }
-                        num = 4;
+                        step = 4;
                         e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font, brush, e.CellBounds, format);
-                        num = 5;
+                        step = 5;
                         // A 14×14 filter icon placed 16 px from the right edge and 2 px below the
                         // top of the header cell. Its rectangle is kept in arrRect[0].
                         Rectangle destRect = new Rectangle(e.CellBounds.Right - 0x10, e.CellBounds.Top + 2, 14, 14);
                         Bitmap bitmap = null;
-                        num = 6;
+                        step = 6;
                         if (this.UseFilter) {
                             bitmap = new Bitmap(this.imageListFilter.Images[1]);
                         }
                         else {
                             bitmap = new Bitmap(this.imageListFilter.Images[0]);
                         }
-                        num = 7;
+                        step = 7;
                         this.arrRect[0] = destRect;
-                        num = 8;
+                        step = 8;
                         // The icon is drawn from a new Bitmap copy of the image list entry on
                         // every paint, and that copy is disposed straight after.
                         e.Graphics.DrawImage(bitmap, destRect);
                         if (bitmap != null) {
                             bitmap.Dispose();
                         }
-                        num = 9;
+                        step = 9;
                         e.Handled = true;
                     }
                 }
             }
             catch (Exception exception) {
-                new ErrToLog("Chyba v rutine: dgvOperace_CellPainting, proměnná: " + this.UseFilter.ToString() + ", krok kontroly: " + num.ToString(), exception, this.Name, false, TranslateTexts.txtNadpisK2);
+                new ErrToLog("Chyba v rutine: dgvOperace_CellPainting, proměnná: " + this.UseFilter.ToString() + ", krok kontroly: " + step.ToString(), exception, this.Name, false, TranslateTexts.txtNadpisK2);
             }
         }
 
@@ -229,39 +229,39 @@ namespace tpv_m.Kalkulace {
         /// grid, or one with no numeric values, returns 10. Non-numeric and empty cells are
         /// skipped.
         /// </summary>
-        private double GetMaxCostWithMargin() {
-            double num = 10.0;
-            double num2 = 0.0;
+        private double GetNextOperationNumber() {
+            double step = 10.0;
+            double max = 0.0;
             for (int i = 0; i < this.dgvOperace.Rows.Count; i++) {
 
                 if (ValueHelpers.IsDouble(ValueHelpers.NullSafeToString(this.dgvOperace[this.col_cOp.Name, i].Value))) {
                     double result = 0.0;
                     result = double.Parse(ValueHelpers.NullSafeToString(this.dgvOperace[this.col_cOp.Name, i].Value));
-                    if (result > num2) {
-                        num2 = result;
+                    if (result > max) {
+                        max = result;
                     }
                 }
             }
-            return (num2 + num);
+            return (max + step);
         }
 
         /// <summary>
-        /// Same as GetMaxCostWithMargin, but it only scans rows below HighIndex, which is
+        /// Same as GetNextOperationNumber, but it only scans rows below HighIndex, which is
         /// exclusive. A HighIndex of 0 or less returns 10.
         /// </summary>
-        private double GetMaxCostUpToRow(int HighIndex) {
-            double num = 10.0;
-            double num2 = 0.0;
+        private double GetNextOperationNumberUpToRow(int HighIndex) {
+            double step = 10.0;
+            double max = 0.0;
             for (int i = 0; i < HighIndex; i++) {
                 if (ValueHelpers.IsDouble(ValueHelpers.NullSafeToString(this.dgvOperace[this.col_cOp.Name, i].Value))) {
                     double result = 0.0;
                     result = double.Parse(ValueHelpers.NullSafeToString(this.dgvOperace[this.col_cOp.Name, i].Value));
-                    if (result > num2) {
-                        num2 = result;
+                    if (result > max) {
+                        max = result;
                     }
                 }
             }
-            return (num2 + num);
+            return (max + step);
         }
 
         private void ShowPreviewImage(object sender, EventArgs e) {
@@ -301,9 +301,9 @@ namespace tpv_m.Kalkulace {
                         canvas.pictureBox1.Size = new Size(0x260, 0x260);
                         canvas.ReadFromFile(dialog.FileName);
                         double mainScale = canvas.mainScale;
-                        double num2 = Math.Max(canvas.RozmerA(), canvas.RozmerB());
-                        num2 *= mainScale;
-                        image = canvas.DrawToImage(num2);
+                        double imageSize = Math.Max(canvas.RozmerA(), canvas.RozmerB());
+                        imageSize *= mainScale;
+                        image = canvas.DrawToImage(imageSize);
                     }
                     else {
                         image = new Bitmap(dialog.FileName);
@@ -408,29 +408,29 @@ namespace tpv_m.Kalkulace {
 
         private void OnGridSelectionChanged(object sender, EventArgs e) {
             if (this.bStopSelChangedEvents == false) {
-                int num2;
+                int row;
                 // colIdx is set in HandleGridHeaderClick. A click on a real column (not -1) must
                 // not lose the multi-row selection that the grid drops on a cell click.
                 if (this.colIdx != -1) {
-                    bool flag = false;
+                    bool anySelectionKept = false;
                     int count = this.dgvOperace.Rows.Count - 1;
-                    for (num2 = 0; num2 < this.selIndex.Count; num2++) {
+                    for (row = 0; row < this.selIndex.Count; row++) {
                         // A row from the last recorded selection counts only if it still exists
                         // and is still selected. Indexes past the last row are ignored, because
                         // rows may have been deleted since.
-                        if (!(count < this.selIndex[num2] || !this.dgvOperace.Rows[this.selIndex[num2]].Selected)) {
-                            flag = true;
+                        if (!(count < this.selIndex[row] || !this.dgvOperace.Rows[this.selIndex[row]].Selected)) {
+                            anySelectionKept = true;
                             break;
                         }
                     }
-                    if (flag) {
-                        for (num2 = 0; num2 < this.selIndex.Count; num2++) {
-                            if (count >= this.selIndex[num2]) {
+                    if (anySelectionKept) {
+                        for (row = 0; row < this.selIndex.Count; row++) {
+                            if (count >= this.selIndex[row]) {
                                 // Setting Selected raises SelectionChanged again. The flag makes
                                 // that nested call skip this block, so the selection is restored
                                 // without recursion.
                                 this.bStopSelChangedEvents = true;
-                                this.dgvOperace.Rows[this.selIndex[num2]].Selected = true;
+                                this.dgvOperace.Rows[this.selIndex[row]].Selected = true;
                             }
                         }
                     }
@@ -439,22 +439,22 @@ namespace tpv_m.Kalkulace {
                 // event therefore always compares against the current selection.
                 this.bStopSelChangedEvents = false;
                 this.selIndex.Clear();
-                for (num2 = 0; num2 < this.dgvOperace.Rows.Count; num2++) {
-                    if (this.dgvOperace.Rows[num2].Selected) {
-                        this.selIndex.Add(num2);
+                for (row = 0; row < this.dgvOperace.Rows.Count; row++) {
+                    if (this.dgvOperace.Rows[row].Selected) {
+                        this.selIndex.Add(row);
                     }
                 }
             }
         }
 
         private void UpdateContextMenuVisibility(object sender, CancelEventArgs e) {
-            int num = ValueHelpers.SelectedRow(this.dgvOperace);
+            int selectedRow = ValueHelpers.SelectedRow(this.dgvOperace);
             // Edit, copy and delete items appear only when a row is selected. Renumbering needs at
             // least two rows.
-            this.toolStripMenuItemUpravit.Visible = num != -1;
-            this.toolStripMenuItemKopirovat.Visible = num != -1;
-            this.toolStripMenuItemOdstranit.Visible = num != -1;
-            this.toolStripSeparator8.Visible = num != -1;
+            this.toolStripMenuItemUpravit.Visible = selectedRow != -1;
+            this.toolStripMenuItemKopirovat.Visible = selectedRow != -1;
+            this.toolStripMenuItemOdstranit.Visible = selectedRow != -1;
+            this.toolStripSeparator8.Visible = selectedRow != -1;
             this.toolStripMenuItemPrecislovatOperace.Visible = this.dgvOperace.Rows.Count > 1;
             this.toolStripSeparator7.Visible = this.dgvOperace.Rows.Count > 1;
         }
@@ -576,10 +576,10 @@ namespace tpv_m.Kalkulace {
                 this.dgvOperace.Rows[rowIndex].Selected = true;
                 // Scrolls only when the new row lies outside the visible range, counting partly
                 // shown rows as visible.
-                int num4 = this.dgvOperace.DisplayedRowCount(true);
-                int rowIndex2 = this.dgvOperace.FirstDisplayedCell.RowIndex;
-                int num6 = (rowIndex2 + num4) - 1;
-                if ((rowIndex < rowIndex2) || (rowIndex > num6)) {
+                int displayedRows = this.dgvOperace.DisplayedRowCount(true);
+                int firstDisplayedRow = this.dgvOperace.FirstDisplayedCell.RowIndex;
+                int lastDisplayedRow = (firstDisplayedRow + displayedRows) - 1;
+                if ((rowIndex < firstDisplayedRow) || (rowIndex > lastDisplayedRow)) {
                     this.dgvOperace.FirstDisplayedScrollingRowIndex = rowIndex;
                 }
                 clsUkony ukony = new clsUkony(form, this.sMena, this.PerformanceUnitBox, AppSettings.App_ShortDescription);
@@ -589,8 +589,8 @@ namespace tpv_m.Kalkulace {
                 // and including the selected row, plus 10. Example: rows numbered 10, 20, 30 with
                 // row 1 selected give 20 + 10 = 30. The new row has no number yet, so it never
                 // raises the maximum.
-                double num = this.GetMaxCostUpToRow(ValueHelpers.SelectedRow(this.dgvOperace) + 1);
-                this.dgvOperace[this.col_cOp.Name, rowIndex].Value = num;
+                double operationNumber = this.GetNextOperationNumberUpToRow(ValueHelpers.SelectedRow(this.dgvOperace) + 1);
+                this.dgvOperace[this.col_cOp.Name, rowIndex].Value = operationNumber;
                 this.dgvOperace[this.col_textOp.Name, rowIndex].Value = ValueHelpers.RemoveLastString(ukony.TextOperace, ";");
                 this.dgvOperace[this.col_VykonyTAC.Name, rowIndex].Value = ukony.TAC;
                 // Setup time is stored only when the dialog's TB checkbox is ticked, otherwise 0.

@@ -20,7 +20,7 @@ namespace tpv_m.Kalkulace
 
             // The operation number is the highest value found up to this row, not a value stored
             // on ukony.
-            dgvOperace[col_cOp.Name, rowIndex].Value = GetMaxCostUpToRow(rowIndex).ToString();
+            dgvOperace[col_cOp.Name, rowIndex].Value = GetNextOperationNumberUpToRow(rowIndex).ToString();
             dgvOperace[col_ks_sestava.Name, rowIndex].Value = ukony.PocKs;
 
             KeyValuePair<string, double> textOperace;
@@ -388,7 +388,7 @@ namespace tpv_m.Kalkulace
                         }
                     }
 
-                    dgvOperace[col_cOp.Name, rowIndex].Value = GetMaxCostUpToRow(rowIndex).ToString();
+                    dgvOperace[col_cOp.Name, rowIndex].Value = GetNextOperationNumberUpToRow(rowIndex).ToString();
                         dgvOperace[col_textOp.Name, rowIndex].Value = op;
                         dgvOperace[col_VykonyTAC.Name, rowIndex].Value = strojVykony;
                         dgvOperace[col_ks_sestava.Name, rowIndex].Value = tpv.ValueHelpers.NullSafeToString(sourceRow.Cells[StringLookup.ResolveString(-1194235124)].Value);

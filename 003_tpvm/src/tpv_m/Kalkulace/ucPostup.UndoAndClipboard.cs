@@ -700,7 +700,7 @@ namespace tpv_m.Kalkulace
             dgvOperace.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
 
             // The new row's cOp is derived from the rows up to its position.
-            dgvOperace[col_cOp.Name, addpoz].Value = GetMaxCostUpToRow(addpoz).ToString();
+            dgvOperace[col_cOp.Name, addpoz].Value = GetNextOperationNumberUpToRow(addpoz).ToString();
 
             // The source row must belong to a grid whose parent is frmHledatMat; the variant
             // chosen there decides how the row is filled.

@@ -321,19 +321,19 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemPresunoutNaZacatek.Name = "toolStripMenuItemPresunoutNaZacatek";
             this.toolStripMenuItemPresunoutNaZacatek.Size = new Size(251, 22);
             this.toolStripMenuItemPresunoutNaZacatek.Text = "Přesunout na začátek";
-            this.toolStripMenuItemPresunoutNaZacatek.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemPresunoutNaZacatek.Click += delegate (object sender, EventArgs e)
             {
                 if (this.dgvOperace.Rows.Count < 2)
                 {
                     return;
                 }
-                int num = ValueHelpers.SelectedRow(this.dgvOperace);
-                if (num == -1)
+                int rowIndex = ValueHelpers.SelectedRow(this.dgvOperace);
+                if (rowIndex == -1)
                 {
                     return;
                 }
-                DataGridViewRow dataGridViewRow = this.dgvOperace.Rows[num];
-                this.dgvOperace.Rows.RemoveAt(num);
+                DataGridViewRow dataGridViewRow = this.dgvOperace.Rows[rowIndex];
+                this.dgvOperace.Rows.RemoveAt(rowIndex);
                 this.dgvOperace.Rows.Insert(0, dataGridViewRow);
                 this.dgvOperace.ClearSelection();
                 this.dgvOperace.Rows[0].Selected = true;
@@ -343,19 +343,19 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemPresunoutNaKonec.Name = "toolStripMenuItemPresunoutNaKonec";
             this.toolStripMenuItemPresunoutNaKonec.Size = new Size(251, 22);
             this.toolStripMenuItemPresunoutNaKonec.Text = "Přesunout na konec";
-            this.toolStripMenuItemPresunoutNaKonec.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemPresunoutNaKonec.Click += delegate (object sender, EventArgs e)
             {
                 if (this.dgvOperace.Rows.Count < 2)
                 {
                     return;
                 }
-                int num = ValueHelpers.SelectedRow(this.dgvOperace);
-                if (num == -1)
+                int rowIndex = ValueHelpers.SelectedRow(this.dgvOperace);
+                if (rowIndex == -1)
                 {
                     return;
                 }
-                DataGridViewRow dataGridViewRow = this.dgvOperace.Rows[num];
-                this.dgvOperace.Rows.RemoveAt(num);
+                DataGridViewRow dataGridViewRow = this.dgvOperace.Rows[rowIndex];
+                this.dgvOperace.Rows.RemoveAt(rowIndex);
                 this.dgvOperace.Rows.Insert(this.dgvOperace.Rows.Count, dataGridViewRow);
                 this.dgvOperace.ClearSelection();
                 this.dgvOperace.Rows[this.dgvOperace.Rows.Count - 1].Selected = true;
@@ -367,7 +367,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemNovaOperace.Name = "toolStripMenuItemNovaOperace";
             this.toolStripMenuItemNovaOperace.Size = new Size(251, 22);
             this.toolStripMenuItemNovaOperace.Text = "Nová operace";
-            this.toolStripMenuItemNovaOperace.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemNovaOperace.Click += delegate (object sender, EventArgs e)
             {
                 this.OnResetClick(null, null);
             };
@@ -377,22 +377,22 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemNovyPrazdnyRadek.Name = "toolStripMenuItemNovyPrazdnyRadek";
             this.toolStripMenuItemNovyPrazdnyRadek.Size = new Size(251, 22);
             this.toolStripMenuItemNovyPrazdnyRadek.Text = "Nový prázdný řádek";
-            this.toolStripMenuItemNovyPrazdnyRadek.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemNovyPrazdnyRadek.Click += delegate (object sender, EventArgs e)
             {
-                int num = ValueHelpers.SelectedRow(this.dgvOperace);
-                if (num == -1)
+                int rowIndex = ValueHelpers.SelectedRow(this.dgvOperace);
+                if (rowIndex == -1)
                 {
                     this.dgvOperace.Rows.Add(1);
                     this.HasChanges = true;
-                    num = 0;
+                    rowIndex = 0;
                 }
                 else
                 {
-                    num++;
-                    this.dgvOperace.Rows.Insert(num, new object[0]);
+                    rowIndex++;
+                    this.dgvOperace.Rows.Insert(rowIndex, new object[0]);
                     this.HasChanges = true;
                 }
-                this.dgvOperace[this.col_Typ.Name, num].Value = "";
+                this.dgvOperace[this.col_Typ.Name, rowIndex].Value = "";
             };
             this.toolStripSeparator6.Name = "toolStripSeparator6";
             this.toolStripSeparator6.Size = new Size(248, 6);
@@ -400,37 +400,37 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemUpravit.Name = "toolStripMenuItemUpravit";
             this.toolStripMenuItemUpravit.Size = new Size(251, 22);
             this.toolStripMenuItemUpravit.Text = "Upravit";
-            this.toolStripMenuItemUpravit.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemUpravit.Click += delegate (object sender, EventArgs e)
             {
-                int num = ValueHelpers.SelectedRow(this.dgvOperace);
-                this.EditOperation(num, false);
+                int rowIndex = ValueHelpers.SelectedRow(this.dgvOperace);
+                this.EditOperation(rowIndex, false);
             };
             this.toolStripMenuItemKopirovat.Image = (Image)ImageResources.LoadBitmap014();
             this.toolStripMenuItemKopirovat.Name = "toolStripMenuItemKopirovat";
             this.toolStripMenuItemKopirovat.Size = new Size(251, 22);
             this.toolStripMenuItemKopirovat.Text = "Kopírovat";
-            this.toolStripMenuItemKopirovat.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemKopirovat.Click += delegate (object sender, EventArgs e)
             {
                 if (AppSettings.App_IsLite && !ValueHelpers.HlaskaPocRadku(ModulyProgramu.Kalkulace.ToString(), this.dgvOperace, 10, false, 0))
                 {
                     return;
                 }
-                int num = ValueHelpers.SelectedRow(this.dgvOperace);
+                int rowIndex = ValueHelpers.SelectedRow(this.dgvOperace);
                 this.dgvOperace.Rows.Add(1);
                 this.HasChanges = true;
                 DataGridViewRow newRow = this.dgvOperace.Rows[this.dgvOperace.Rows.Count - 1];
                 this.dgvOperace.Rows.RemoveAt(this.dgvOperace.Rows.Count - 1);
-                this.dgvOperace.Rows.Insert(num + 1, newRow);
+                this.dgvOperace.Rows.Insert(rowIndex + 1, newRow);
                 for (int i = 0; i < this.dgvOperace.Columns.Count - 3; i++)
                 {
-                    this.dgvOperace[i, num + 1].Value = this.dgvOperace[i, num].Value;
+                    this.dgvOperace[i, rowIndex + 1].Value = this.dgvOperace[i, rowIndex].Value;
                 }
             };
             this.toolStripMenuItemOdstranit.Image = (Image)ImageResources.LoadBitmap016();
             this.toolStripMenuItemOdstranit.Name = "toolStripMenuItemOdstranit";
             this.toolStripMenuItemOdstranit.Size = new Size(251, 22);
             this.toolStripMenuItemOdstranit.Text = "Odstranit";
-            this.toolStripMenuItemOdstranit.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemOdstranit.Click += delegate (object sender, EventArgs e)
             {
                 int index = ValueHelpers.SelectedRow(this.dgvOperace);
                 this.dgvOperace.Rows.RemoveAt(index);
@@ -440,7 +440,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemOdstranitVse.Name = "toolStripMenuItemOdstranitVse";
             this.toolStripMenuItemOdstranitVse.Size = new Size(251, 22);
             this.toolStripMenuItemOdstranitVse.Text = "Odstranit vše";
-            this.toolStripMenuItemOdstranitVse.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemOdstranitVse.Click += delegate (object sender, EventArgs e)
             {
                 DialogResult dialogResult = MessageBox.Show(Translate.LngM("Určitě chcete odstranit všechny operace ?", "UŽ_JSTE_VŠECHNY_NEVYBRALI"), "Kałkulace Xtended", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult == DialogResult.No)
@@ -462,7 +462,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemHromZmena.Name = "toolStripMenuItemHromZmena";
             this.toolStripMenuItemHromZmena.Size = new Size(251, 22);
             this.toolStripMenuItemHromZmena.Text = "Hromadná změna...";
-            this.toolStripMenuItemHromZmena.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemHromZmena.Click += delegate (object sender, EventArgs e)
             {
                 this.RaiseHromZmenaClicked();
             };
@@ -472,7 +472,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemVybratVse.Name = "toolStripMenuItemVybratVse";
             this.toolStripMenuItemVybratVse.Size = new Size(251, 22);
             this.toolStripMenuItemVybratVse.Text = "Vybrat vše";
-            this.toolStripMenuItemVybratVse.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemVybratVse.Click += delegate (object sender, EventArgs e)
             {
                 this.PushUndoState(Translate.LngM("VybratVse", "VybratVse"));
                 for (int i = 0; i < this.dgvOperace.Rows.Count; i++)
@@ -488,7 +488,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemInvertovat.Name = "toolStripMenuItemInvertovat";
             this.toolStripMenuItemInvertovat.Size = new Size(251, 22);
             this.toolStripMenuItemInvertovat.Text = "Invertovat";
-            this.toolStripMenuItemInvertovat.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemInvertovat.Click += delegate (object sender, EventArgs e)
             {
                 this.PushUndoState(Translate.LngM("InvertAll", "InvertAll"));
                 for (int i = 0; i < this.dgvOperace.Rows.Count; i++)
@@ -503,7 +503,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemKopirovatPostup.Size = new Size(251, 22);
             this.toolStripMenuItemKopirovatPostup.Text = "Kopírovat postup";
             this.toolStripMenuItemKopirovatPostup.Visible = false;
-            this.toolStripMenuItemKopirovatPostup.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemKopirovatPostup.Click += delegate (object sender, EventArgs e)
             {
             };
             this.toolStripMenuItemOdstranitPostup.Image = (Image)ImageResources.LoadBitmap016();
@@ -511,7 +511,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemOdstranitPostup.Size = new Size(251, 22);
             this.toolStripMenuItemOdstranitPostup.Text = "Odstranit postup";
             this.toolStripMenuItemOdstranitPostup.Visible = false;
-            this.toolStripMenuItemOdstranitPostup.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemOdstranitPostup.Click += delegate (object sender, EventArgs e)
             {
             };
             this.toolStripMenuItemPrejmenovat.Image = (Image)ImageResources.LoadBitmap089();
@@ -519,7 +519,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemPrejmenovat.Size = new Size(251, 22);
             this.toolStripMenuItemPrejmenovat.Text = "Přejmenovat";
             this.toolStripMenuItemPrejmenovat.Visible = false;
-            this.toolStripMenuItemPrejmenovat.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemPrejmenovat.Click += delegate (object sender, EventArgs e)
             {
             };
             this.toolStripSeparator9.Name = "toolStripSeparator9";
@@ -543,7 +543,7 @@ namespace tpv_m.Kalkulace
             this.button1.Text = "button1";
             this.button1.UseVisualStyleBackColor = true;
             this.button1.Visible = false;
-            this.button1.Click += delegate (object a, EventArgs k)
+            this.button1.Click += delegate (object sender, EventArgs e)
             {
                 int index = ValueHelpers.SelectedRow(this.dgvOperace);
                 MessageBox.Show(index.ToString());
@@ -616,14 +616,14 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemRezani.Size = new Size(193, 22);
             this.toolStripMenuItemRezani.Tag = "REZANI";
             this.toolStripMenuItemRezani.Text = "Řezání";
-            this.toolStripMenuItemRezani.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemRezani.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(11, -1);
             };
             this.toolStripMenuItemStrihaniProf.Name = "toolStripMenuItemStrihaniProf";
             this.toolStripMenuItemStrihaniProf.Size = new Size(193, 22);
             this.toolStripMenuItemStrihaniProf.Text = "Stříhání profilů";
-            this.toolStripMenuItemStrihaniProf.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemStrihaniProf.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(63, -1);
             };
@@ -631,7 +631,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemPaleni.Size = new Size(193, 22);
             this.toolStripMenuItemPaleni.Tag = "PALENI";
             this.toolStripMenuItemPaleni.Text = "Dělení plamenem";
-            this.toolStripMenuItemPaleni.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemPaleni.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(12, -1);
             };
@@ -639,7 +639,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemVysekavac.Size = new Size(193, 22);
             this.toolStripMenuItemVysekavac.Tag = "VYSEKAVAC";
             this.toolStripMenuItemVysekavac.Text = "Děrování";
-            this.toolStripMenuItemVysekavac.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemVysekavac.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(42, -1);
             };
@@ -649,7 +649,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemSoustruzeni.Size = new Size(193, 22);
             this.toolStripMenuItemSoustruzeni.Tag = "1";
             this.toolStripMenuItemSoustruzeni.Text = "Soustružení";
-            this.toolStripMenuItemSoustruzeni.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemSoustruzeni.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(1, -1);
             };
@@ -667,7 +667,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemFrezovani.Size = new Size(193, 22);
             this.toolStripMenuItemFrezovani.Tag = "FREZKA";
             this.toolStripMenuItemFrezovani.Text = "Frézování";
-            this.toolStripMenuItemFrezovani.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemFrezovani.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(4, -1);
             };
@@ -675,7 +675,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemHorizontky.Size = new Size(193, 22);
             this.toolStripMenuItemHorizontky.Tag = "HORIZONTKY";
             this.toolStripMenuItemHorizontky.Text = "Horizontka";
-            this.toolStripMenuItemHorizontky.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemHorizontky.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(15, -1);
             };
@@ -683,7 +683,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemObrCentrum.Size = new Size(193, 22);
             this.toolStripMenuItemObrCentrum.Tag = "OBRABENI";
             this.toolStripMenuItemObrCentrum.Text = "Obráběcí centrum";
-            this.toolStripMenuItemObrCentrum.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemObrCentrum.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(17, -1);
             };
@@ -691,7 +691,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemObrazecky.Size = new Size(193, 22);
             this.toolStripMenuItemObrazecky.Tag = "OBRAZECKY";
             this.toolStripMenuItemObrazecky.Text = "Obrazečky";
-            this.toolStripMenuItemObrazecky.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemObrazecky.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(48, -1);
             };
@@ -711,7 +711,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemBrVnitrni.Size = new Size(193, 22);
             this.toolStripMenuItemBrVnitrni.Tag = "BRUSENI-VNITRNI";
             this.toolStripMenuItemBrVnitrni.Text = "Broušení vnitřní";
-            this.toolStripMenuItemBrVnitrni.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemBrVnitrni.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(39, -1);
             };
@@ -726,7 +726,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemStehovani.Size = new Size(193, 22);
             this.toolStripMenuItemStehovani.Tag = "STEHOVANI";
             this.toolStripMenuItemStehovani.Text = "Stehování";
-            this.toolStripMenuItemStehovani.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemStehovani.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(5, -1);
             };
@@ -734,7 +734,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemSvarovani.Size = new Size(193, 22);
             this.toolStripMenuItemSvarovani.Tag = "SVARY";
             this.toolStripMenuItemSvarovani.Text = "Svařování MIG, TIG, MMA";
-            this.toolStripMenuItemSvarovani.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemSvarovani.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(6, -1);
             };
@@ -754,7 +754,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemOhybTrubek.Size = new Size(193, 22);
             this.toolStripMenuItemOhybTrubek.Tag = "OHYBTRUBEK";
             this.toolStripMenuItemOhybTrubek.Text = "Ohyb trubek";
-            this.toolStripMenuItemOhybTrubek.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemOhybTrubek.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(16, -1);
             };
@@ -767,7 +767,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemHydrOhybacky.Size = new Size(193, 22);
             this.toolStripMenuItemHydrOhybacky.Tag = "LISY";
             this.toolStripMenuItemHydrOhybacky.Text = "Hydraulické ohýbačky";
-            this.toolStripMenuItemHydrOhybacky.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemHydrOhybacky.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(43, -1);
             };
@@ -775,7 +775,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemPaneloveOhybani.Size = new Size(193, 22);
             this.toolStripMenuItemPaneloveOhybani.Tag = "LINIE_POHYBU";
             this.toolStripMenuItemPaneloveOhybani.Text = "Panelové ohýbání";
-            this.toolStripMenuItemPaneloveOhybani.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemPaneloveOhybani.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(44, -1);
             };
@@ -790,7 +790,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemTepZprac.Size = new Size(193, 22);
             this.toolStripMenuItemTepZprac.Tag = "TEPELNE_ZPRAC";
             this.toolStripMenuItemTepZprac.Text = "Tepelné zpracování";
-            this.toolStripMenuItemTepZprac.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemTepZprac.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(49, -1);
             };
@@ -808,7 +808,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemPraskoveLakovani.Size = new Size(193, 22);
             this.toolStripMenuItemPraskoveLakovani.Tag = "MOD_BC_PRACK_LAK";
             this.toolStripMenuItemPraskoveLakovani.Text = "Práškové lakování";
-            this.toolStripMenuItemPraskoveLakovani.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemPraskoveLakovani.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(52, -1);
             };
@@ -816,7 +816,7 @@ namespace tpv_m.Kalkulace
             this.toolStripMenuItemTryskani.Size = new Size(193, 22);
             this.toolStripMenuItemTryskani.Tag = "MOD_MORENI";
             this.toolStripMenuItemTryskani.Text = "Tryskání";
-            this.toolStripMenuItemTryskani.Click += delegate (object a, EventArgs k)
+            this.toolStripMenuItemTryskani.Click += delegate (object sender, EventArgs e)
             {
                 this.OpenOperationForm(59, -1);
             };
@@ -837,7 +837,7 @@ namespace tpv_m.Kalkulace
             this.btnTest.Text = "...";
             this.btnTest.UseVisualStyleBackColor = true;
             this.btnTest.Visible = false;
-            this.btnTest.Click += delegate (object a, EventArgs k)
+            this.btnTest.Click += delegate (object sender, EventArgs e)
             {
                 this.dgvOperace.AllowUserToResizeColumns = true;
                 this.dgvOperace.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
@@ -975,7 +975,7 @@ namespace tpv_m.Kalkulace
             this.PerformanceUnitBox.Name = "cboVykonyV";
             this.PerformanceUnitBox.Size = new Size(85, 21);
             this.PerformanceUnitBox.TabIndex = 3;
-            this.PerformanceUnitBox.SelectedIndexChanged += delegate (object a, EventArgs k)
+            this.PerformanceUnitBox.SelectedIndexChanged += delegate (object sender, EventArgs e)
             {
                 this.HasChanges = true;
             };
@@ -1249,70 +1249,70 @@ namespace tpv_m.Kalkulace
             this.dgvOperace.UseClearSelection = false;
             this.dgvOperace.UseCustomSelection = false;
             this.dgvOperace.UsePaintBackground = true;
-            DataGridViewCellCancelEventHandler value = delegate (object a, DataGridViewCellCancelEventArgs k)
+            DataGridViewCellCancelEventHandler cellBeginEdit = delegate (object sender, DataGridViewCellCancelEventArgs e)
             {
-                if (k.ColumnIndex > 0)
+                if (e.ColumnIndex > 0)
                 {
-                    if (k.ColumnIndex == this.dgvOperace.Columns["col_Poz"].Index)
+                    if (e.ColumnIndex == this.dgvOperace.Columns["col_Poz"].Index)
                     {
                         this.BeginUndoState(Translate.LngF("INFO_POZNAMKA"));
-                        this.puvodniH = ValueHelpers.NullSafeToString(this.dgvOperace[k.ColumnIndex, k.RowIndex].Value);
+                        this.puvodniH = ValueHelpers.NullSafeToString(this.dgvOperace[e.ColumnIndex, e.RowIndex].Value);
                         this.novaH = null;
                         return;
                     }
-                    if (k.ColumnIndex == this.dgvOperace.Columns["col_cOp"].Index)
+                    if (e.ColumnIndex == this.dgvOperace.Columns["col_cOp"].Index)
                     {
                         this.BeginUndoState(Translate.LngF("INFO_POZNAMKA_OPERACE"));
-                        this.puvodniH = ValueHelpers.NullSafeToString(this.dgvOperace[k.ColumnIndex, k.RowIndex].Value);
+                        this.puvodniH = ValueHelpers.NullSafeToString(this.dgvOperace[e.ColumnIndex, e.RowIndex].Value);
                         this.novaH = null;
                         return;
                     }
-                    if (k.ColumnIndex == this.dgvOperace.Columns["col_ks_sestava"].Index)
+                    if (e.ColumnIndex == this.dgvOperace.Columns["col_ks_sestava"].Index)
                     {
                         this.BeginUndoState(Translate.LngF("INFO_POCET"));
-                        this.puvodniH = ValueHelpers.NullSafeToString(this.dgvOperace[k.ColumnIndex, k.RowIndex].Value);
+                        this.puvodniH = ValueHelpers.NullSafeToString(this.dgvOperace[e.ColumnIndex, e.RowIndex].Value);
                         this.novaH = null;
                         return;
                     }
-                    if (k.ColumnIndex == this.dgvOperace.Columns["col_VykonyTAC"].Index || k.ColumnIndex == this.dgvOperace.Columns["col_VykonyTBC"].Index)
+                    if (e.ColumnIndex == this.dgvOperace.Columns["col_VykonyTAC"].Index || e.ColumnIndex == this.dgvOperace.Columns["col_VykonyTBC"].Index)
                     {
                         this.BeginUndoState(Translate.LngF("INFO_CAS"));
-                        this.puvodniH = ValueHelpers.NullSafeToString(this.dgvOperace[k.ColumnIndex, k.RowIndex].Value);
+                        this.puvodniH = ValueHelpers.NullSafeToString(this.dgvOperace[e.ColumnIndex, e.RowIndex].Value);
                         this.novaH = null;
                         return;
                     }
-                    if (k.ColumnIndex == this.dgvOperace.Columns["col_poznamka"].Index)
+                    if (e.ColumnIndex == this.dgvOperace.Columns["col_poznamka"].Index)
                     {
                         this.BeginUndoState(Translate.LngF("INFO_HODINOVA_SAZBA"));
-                        this.puvodniH = ValueHelpers.NullSafeToString(this.dgvOperace[k.ColumnIndex, k.RowIndex].Value);
+                        this.puvodniH = ValueHelpers.NullSafeToString(this.dgvOperace[e.ColumnIndex, e.RowIndex].Value);
                         this.novaH = null;
                         return;
                     }
                 }
             };
-            this.dgvOperace.CellBeginEdit += value;
-            DataGridViewCellEventHandler value2 = delegate (object a, DataGridViewCellEventArgs k)
+            this.dgvOperace.CellBeginEdit += cellBeginEdit;
+            DataGridViewCellEventHandler cellContentClick = delegate (object sender, DataGridViewCellEventArgs e)
             {
-                if (k.ColumnIndex == -1 || k.RowIndex == -1)
+                if (e.ColumnIndex == -1 || e.RowIndex == -1)
                 {
                     return;
                 }
-                if (k.ColumnIndex == this.dgvOperace.Columns.Count - 1)
+                if (e.ColumnIndex == this.dgvOperace.Columns.Count - 1)
                 {
-                    List<int> list = ValueHelpers.SelectedRows(this.dgvOperace);
+                    List<int> selectedRows = ValueHelpers.SelectedRows(this.dgvOperace);
                     this.PushUndoState(Translate.LngM("Chystáte se odstranit operace", "UŽ_JSTE_VŠECHNY_NEVYBRALI"));
-                    for (int num = list.Count - 1; num >= 0; num--)
+                    for (int index = selectedRows.Count - 1; index >= 0; index--)
                     {
-                        this.dgvOperace.Rows.RemoveAt(list[num]);
+                        this.dgvOperace.Rows.RemoveAt(selectedRows[index]);
                     }
-                    this.SelectRow(k.RowIndex);
+                    this.SelectRow(e.RowIndex);
                     if (AppSettings.App_AutoWidthColCalc != 3 && AppSettings.App_AutoWidthColCalc > 0)
                     {
                         this.dgvOperace.AutoResizeColumns();
                         return;
                     }
                 }
-                else if (k.ColumnIndex == this.dgvOperace.Columns.Count - 2)
+                else if (e.ColumnIndex == this.dgvOperace.Columns.Count - 2)
                 {
                     if (AppSettings.App_IsLite && !ValueHelpers.HlaskaPocRadku(ModulyProgramu.Kalkulace.ToString(), this.dgvOperace, 10, false, 0))
                     {
@@ -1323,150 +1323,150 @@ namespace tpv_m.Kalkulace
                     this.HasChanges = true;
                     DataGridViewRow copiedRow = this.dgvOperace.Rows[this.dgvOperace.Rows.Count - 1];
                     this.dgvOperace.Rows.RemoveAt(this.dgvOperace.Rows.Count - 1);
-                    this.dgvOperace.Rows.Insert(k.RowIndex + 1, copiedRow);
+                    this.dgvOperace.Rows.Insert(e.RowIndex + 1, copiedRow);
                     for (int i = 0; i < this.dgvOperace.Columns.Count - 3; i++)
                     {
-                        this.dgvOperace[i, k.RowIndex + 1].Value = this.dgvOperace[i, k.RowIndex].Value;
+                        this.dgvOperace[i, e.RowIndex + 1].Value = this.dgvOperace[i, e.RowIndex].Value;
                     }
                     return;
                 }
-                else if (k.ColumnIndex == this.dgvOperace.Columns.Count - 3)
+                else if (e.ColumnIndex == this.dgvOperace.Columns.Count - 3)
                 {
-                    this.EditOperation(k.RowIndex, false);
+                    this.EditOperation(e.RowIndex, false);
                 }
             };
-            this.dgvOperace.CellContentClick += value2;
+            this.dgvOperace.CellContentClick += cellContentClick;
             this.dgvOperace.CellDoubleClick += this.OperationGridCellClick;
-            DataGridViewCellEventHandler value3 = delegate (object a, DataGridViewCellEventArgs k)
+            DataGridViewCellEventHandler cellEndEdit = delegate (object sender, DataGridViewCellEventArgs e)
             {
-                if (k.ColumnIndex <= 0 || this.dgvOperace.Columns[k.ColumnIndex].ReadOnly)
+                if (e.ColumnIndex <= 0 || this.dgvOperace.Columns[e.ColumnIndex].ReadOnly)
                 {
                     return;
                 }
-                string a2 = ValueHelpers.NullSafeToString(this.dgvOperace[k.ColumnIndex, k.RowIndex].Value);
-                if (this.novaH != null && this.novaH != a2)
+                string cellValue = ValueHelpers.NullSafeToString(this.dgvOperace[e.ColumnIndex, e.RowIndex].Value);
+                if (this.novaH != null && this.novaH != cellValue)
                 {
-                    this.dgvOperace[k.ColumnIndex, k.RowIndex].Value = this.novaH;
-                    a2 = this.novaH;
+                    this.dgvOperace[e.ColumnIndex, e.RowIndex].Value = this.novaH;
+                    cellValue = this.novaH;
                 }
-                if (a2 == this.puvodniH)
+                if (cellValue == this.puvodniH)
                 {
                     return;
                 }
-                if (k.ColumnIndex == this.dgvOperace.Columns["col_ks_sestava"].Index)
+                if (e.ColumnIndex == this.dgvOperace.Columns["col_ks_sestava"].Index)
                 {
-                    if (a2 == string.Empty)
+                    if (cellValue == string.Empty)
                     {
-                        a2 = this.puvodniH;
+                        cellValue = this.puvodniH;
                     }
                     if (this.puvodniH == string.Empty)
                     {
-                        a2 = "1";
+                        cellValue = "1";
                     }
-                    if (AppSettings.App_PocetNaDM && !ValueHelpers.IsDouble(a2))
+                    if (AppSettings.App_PocetNaDM && !ValueHelpers.IsDouble(cellValue))
                     {
-                        this.dgvOperace[k.ColumnIndex, k.RowIndex].Value = this.puvodniH;
+                        this.dgvOperace[e.ColumnIndex, e.RowIndex].Value = this.puvodniH;
                         return;
                     }
-                    if (!AppSettings.App_PocetNaDM && !ValueHelpers.IsInteger(a2))
+                    if (!AppSettings.App_PocetNaDM && !ValueHelpers.IsInteger(cellValue))
                     {
-                        this.dgvOperace[k.ColumnIndex, k.RowIndex].Value = this.puvodniH;
+                        this.dgvOperace[e.ColumnIndex, e.RowIndex].Value = this.puvodniH;
                         return;
                     }
-                    if (ValueHelpers.IsDouble(ValueHelpers.NullSafeToString(this.dgvOperace[k.ColumnIndex, k.RowIndex].Value)))
+                    if (ValueHelpers.IsDouble(ValueHelpers.NullSafeToString(this.dgvOperace[e.ColumnIndex, e.RowIndex].Value)))
                     {
-                        this.dgvOperace[k.ColumnIndex, k.RowIndex].Value = double.Parse(ValueHelpers.NullSafeToString(this.dgvOperace[k.ColumnIndex, k.RowIndex].Value));
+                        this.dgvOperace[e.ColumnIndex, e.RowIndex].Value = double.Parse(ValueHelpers.NullSafeToString(this.dgvOperace[e.ColumnIndex, e.RowIndex].Value));
                     }
                 }
-                else if (k.ColumnIndex == this.dgvOperace.Columns["col_VykonyTAC"].Index || k.ColumnIndex == this.dgvOperace.Columns["col_VykonyTBC"].Index)
+                else if (e.ColumnIndex == this.dgvOperace.Columns["col_VykonyTAC"].Index || e.ColumnIndex == this.dgvOperace.Columns["col_VykonyTBC"].Index)
                 {
-                    if (!string.IsNullOrEmpty(a2) && !ValueHelpers.IsDouble(a2))
+                    if (!string.IsNullOrEmpty(cellValue) && !ValueHelpers.IsDouble(cellValue))
                     {
-                        this.dgvOperace[k.ColumnIndex, k.RowIndex].Value = this.puvodniH;
+                        this.dgvOperace[e.ColumnIndex, e.RowIndex].Value = this.puvodniH;
                         return;
                     }
-                    if (ValueHelpers.IsDouble(ValueHelpers.NullSafeToString(this.dgvOperace[k.ColumnIndex, k.RowIndex].Value)))
+                    if (ValueHelpers.IsDouble(ValueHelpers.NullSafeToString(this.dgvOperace[e.ColumnIndex, e.RowIndex].Value)))
                     {
-                        this.dgvOperace[k.ColumnIndex, k.RowIndex].Value = double.Parse(ValueHelpers.NullSafeToString(this.dgvOperace[k.ColumnIndex, k.RowIndex].Value));
+                        this.dgvOperace[e.ColumnIndex, e.RowIndex].Value = double.Parse(ValueHelpers.NullSafeToString(this.dgvOperace[e.ColumnIndex, e.RowIndex].Value));
                     }
                 }
                 this.HasChanges = true;
                 this.CommitUndoState();
-                if (k.ColumnIndex == this.dgvOperace.Columns["col_ks_sestava"].Index || k.ColumnIndex == this.dgvOperace.Columns["col_VykonyTAC"].Index || k.ColumnIndex == this.dgvOperace.Columns["col_VykonyTBC"].Index)
+                if (e.ColumnIndex == this.dgvOperace.Columns["col_ks_sestava"].Index || e.ColumnIndex == this.dgvOperace.Columns["col_VykonyTAC"].Index || e.ColumnIndex == this.dgvOperace.Columns["col_VykonyTBC"].Index)
                 {
-                    string a3 = ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Name, k.RowIndex].Value);
-                    if (a3 == "-" || (a3 == "M" && ValueHelpers.VLoperaceNaTyp(this.dgvOperace["col_Id", k.RowIndex].Value, this.dgvOperace["col_DV", k.RowIndex].Value, false) == "-"))
+                    string typ = ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Name, e.RowIndex].Value);
+                    if (typ == "-" || (typ == "M" && ValueHelpers.VLoperaceNaTyp(this.dgvOperace["col_Id", e.RowIndex].Value, this.dgvOperace["col_DV", e.RowIndex].Value, false) == "-"))
                     {
-                        this.dgvOperace[this.col_Celkem.Name, k.RowIndex].Value = (ValueHelpers.IsDouble2(this.dgvOperace[this.col_ks_sestava.Name, k.RowIndex].Value, 0.0, false) * ValueHelpers.IsDouble2(this.dgvOperace[this.col_VykonyTAC.Name, k.RowIndex].Value, 0.0, false) + ValueHelpers.IsDouble2(this.dgvOperace[this.col_VykonyTBC.Name, k.RowIndex].Value, 0.0, false)) / (this.PerformanceUnitBox.SelectedIndex == 0 ? 60 : 1) * ValueHelpers.IsDouble2(this.dgvOperace[this.col_sazba.Name, k.RowIndex].Value, 0.0, false);
+                        this.dgvOperace[this.col_Celkem.Name, e.RowIndex].Value = (ValueHelpers.IsDouble2(this.dgvOperace[this.col_ks_sestava.Name, e.RowIndex].Value, 0.0, false) * ValueHelpers.IsDouble2(this.dgvOperace[this.col_VykonyTAC.Name, e.RowIndex].Value, 0.0, false) + ValueHelpers.IsDouble2(this.dgvOperace[this.col_VykonyTBC.Name, e.RowIndex].Value, 0.0, false)) / (this.PerformanceUnitBox.SelectedIndex == 0 ? 60 : 1) * ValueHelpers.IsDouble2(this.dgvOperace[this.col_sazba.Name, e.RowIndex].Value, 0.0, false);
                         return;
                     }
-                    double num = ValueHelpers.IsDouble2(this.dgvOperace[this.col_Pom4.Name, k.RowIndex].Value, 0.0, false);
-                    double num2 = ValueHelpers.IsDouble2(this.dgvOperace[this.col_ks_sestava.Name, k.RowIndex].Value, 0.0, false) * ValueHelpers.IsDouble2(this.dgvOperace[this.col_VykonyTAC.Name, k.RowIndex].Value, 0.0, false) * ValueHelpers.IsDouble2(this.dgvOperace[this.col_sazba.Name, k.RowIndex].Value, 0.0, false);
-                    num2 *= 1.0 + num / 100.0;
-                    this.dgvOperace[this.col_Celkem.Name, k.RowIndex].Value = num2;
+                    double surchargePercent = ValueHelpers.IsDouble2(this.dgvOperace[this.col_Pom4.Name, e.RowIndex].Value, 0.0, false);
+                    double total = ValueHelpers.IsDouble2(this.dgvOperace[this.col_ks_sestava.Name, e.RowIndex].Value, 0.0, false) * ValueHelpers.IsDouble2(this.dgvOperace[this.col_VykonyTAC.Name, e.RowIndex].Value, 0.0, false) * ValueHelpers.IsDouble2(this.dgvOperace[this.col_sazba.Name, e.RowIndex].Value, 0.0, false);
+                    total *= 1.0 + surchargePercent / 100.0;
+                    this.dgvOperace[this.col_Celkem.Name, e.RowIndex].Value = total;
                 }
             };
-            this.dgvOperace.CellEndEdit += value3;
-            DataGridViewCellFormattingEventHandler value4 = delegate (object a, DataGridViewCellFormattingEventArgs k)
+            this.dgvOperace.CellEndEdit += cellEndEdit;
+            DataGridViewCellFormattingEventHandler cellFormatting = delegate (object sender, DataGridViewCellFormattingEventArgs e)
             {
                 try
                 {
-                    if (podbarveni.PodbarveniPoctuKs() && this.dgvOperace.Columns[k.ColumnIndex].Name == this.col_DV.Name)
+                    if (podbarveni.PodbarveniPoctuKs() && this.dgvOperace.Columns[e.ColumnIndex].Name == this.col_DV.Name)
                     {
-                        string a2 = ValueHelpers.NullSafeToString(k.CellStyle.Tag);
-                        if (a2 == "-" && podbarveni.PodbarveniPoctuKsHodnota() != "999999")
+                        string colorTag = ValueHelpers.NullSafeToString(e.CellStyle.Tag);
+                        if (colorTag == "-" && podbarveni.PodbarveniPoctuKsHodnota() != "999999")
                         {
-                            k.CellStyle.BackColor = Color.FromArgb(int.Parse(podbarveni.PodbarveniPoctuKsHodnota()));
-                            k.CellStyle.SelectionBackColor = k.CellStyle.BackColor;
-                            k.CellStyle.SelectionForeColor = Color.Black;
+                            e.CellStyle.BackColor = Color.FromArgb(int.Parse(podbarveni.PodbarveniPoctuKsHodnota()));
+                            e.CellStyle.SelectionBackColor = e.CellStyle.BackColor;
+                            e.CellStyle.SelectionForeColor = Color.Black;
                         }
-                        else if (a2 == "M" && podbarveni.PodbarveniMistrPrace() != "999999")
+                        else if (colorTag == "M" && podbarveni.PodbarveniMistrPrace() != "999999")
                         {
-                            k.CellStyle.BackColor = Color.FromArgb(int.Parse(podbarveni.PodbarveniMistrPrace()));
-                            k.CellStyle.SelectionBackColor = k.CellStyle.BackColor;
-                            k.CellStyle.SelectionForeColor = Color.Black;
+                            e.CellStyle.BackColor = Color.FromArgb(int.Parse(podbarveni.PodbarveniMistrPrace()));
+                            e.CellStyle.SelectionBackColor = e.CellStyle.BackColor;
+                            e.CellStyle.SelectionForeColor = Color.Black;
                         }
-                        else if (a2 == "P" && podbarveni.PodbarveniPraceMistrem() != "999999")
+                        else if (colorTag == "P" && podbarveni.PodbarveniPraceMistrem() != "999999")
                         {
-                            k.CellStyle.BackColor = Color.FromArgb(int.Parse(podbarveni.PodbarveniPraceMistrem()));
-                            k.CellStyle.SelectionBackColor = k.CellStyle.BackColor;
-                            k.CellStyle.SelectionForeColor = Color.Black;
+                            e.CellStyle.BackColor = Color.FromArgb(int.Parse(podbarveni.PodbarveniPraceMistrem()));
+                            e.CellStyle.SelectionBackColor = e.CellStyle.BackColor;
+                            e.CellStyle.SelectionForeColor = Color.Black;
                         }
-                        else if (a2 == "R" && podbarveni.PodbarveniMistrRuzne() != "999999")
+                        else if (colorTag == "R" && podbarveni.PodbarveniMistrRuzne() != "999999")
                         {
-                            k.CellStyle.BackColor = Color.FromArgb(int.Parse(podbarveni.PodbarveniMistrRuzne()));
-                            k.CellStyle.SelectionBackColor = k.CellStyle.BackColor;
-                            k.CellStyle.SelectionForeColor = Color.Black;
+                            e.CellStyle.BackColor = Color.FromArgb(int.Parse(podbarveni.PodbarveniMistrRuzne()));
+                            e.CellStyle.SelectionBackColor = e.CellStyle.BackColor;
+                            e.CellStyle.SelectionForeColor = Color.Black;
                         }
-                        else if (a2 == "U" && podbarveni.PodbarveniPraceRuzna() != "999999")
+                        else if (colorTag == "U" && podbarveni.PodbarveniPraceRuzna() != "999999")
                         {
-                            k.CellStyle.BackColor = Color.FromArgb(int.Parse(podbarveni.PodbarveniPraceRuzna()));
-                            k.CellStyle.SelectionBackColor = k.CellStyle.BackColor;
-                            k.CellStyle.SelectionForeColor = Color.Black;
+                            e.CellStyle.BackColor = Color.FromArgb(int.Parse(podbarveni.PodbarveniPraceRuzna()));
+                            e.CellStyle.SelectionBackColor = e.CellStyle.BackColor;
+                            e.CellStyle.SelectionForeColor = Color.Black;
                         }
-                        else if (a2 == "B" && podbarveni.PodbarveniOstatni() != "999999")
+                        else if (colorTag == "B" && podbarveni.PodbarveniOstatni() != "999999")
                         {
-                            k.CellStyle.BackColor = Color.FromArgb(int.Parse(podbarveni.PodbarveniOstatni()));
-                            k.CellStyle.SelectionBackColor = k.CellStyle.BackColor;
-                            k.CellStyle.SelectionForeColor = Color.Black;
+                            e.CellStyle.BackColor = Color.FromArgb(int.Parse(podbarveni.PodbarveniOstatni()));
+                            e.CellStyle.SelectionBackColor = e.CellStyle.BackColor;
+                            e.CellStyle.SelectionForeColor = Color.Black;
                         }
                     }
-                    int num = this.dgvOperace.Columns.Count - 1;
-                    if (k.ColumnIndex == num)
+                    int lastColumn = this.dgvOperace.Columns.Count - 1;
+                    if (e.ColumnIndex == lastColumn)
                     {
-                        this.dgvOperace.Rows[k.RowIndex].Cells[k.ColumnIndex].ToolTipText = Translate.LngM("Odstranit operaci", "VYMAZAT_OPERACI");
+                        this.dgvOperace.Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText = Translate.LngM("Odstranit operaci", "VYMAZAT_OPERACI");
                     }
-                    else if (k.ColumnIndex == num - 1)
+                    else if (e.ColumnIndex == lastColumn - 1)
                     {
-                        this.dgvOperace.Rows[k.RowIndex].Cells[k.ColumnIndex].ToolTipText = Translate.LngM("Kopírovat vybranou operaci. (Vloží se pod ni další)", "CTRL + V");
+                        this.dgvOperace.Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText = Translate.LngM("Kopírovat vybranou operaci. (Vloží se pod ni další)", "CTRL + V");
                     }
-                    else if (k.ColumnIndex == num - 2)
+                    else if (e.ColumnIndex == lastColumn - 2)
                     {
-                        this.dgvOperace.Rows[k.RowIndex].Cells[k.ColumnIndex].ToolTipText = Translate.LngM("Upravit operaci", "Ctrl + E");
+                        this.dgvOperace.Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText = Translate.LngM("Upravit operaci", "Ctrl + E");
                     }
-                    else if (k.ColumnIndex == this.col_EnableRow.Index)
+                    else if (e.ColumnIndex == this.col_EnableRow.Index)
                     {
-                        this.dgvOperace.Rows[k.RowIndex].Cells[k.ColumnIndex].ToolTipText = Translate.LngM("Určuje zda se použije do kalkulace nebo ne.", "Určuje zda se použije do kalkulace nebo ne.");
+                        this.dgvOperace.Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText = Translate.LngM("Určuje zda se použije do kalkulace nebo ne.", "Určuje zda se použije do kalkulace nebo ne.");
                     }
                 }
                 catch (Exception ex)
@@ -1474,15 +1474,15 @@ namespace tpv_m.Kalkulace
                     new ErrToLog("VYPOCET_PRO_RUZNE", ex, this.Name, true, "Kałkulace Xtended");
                 }
             };
-            this.dgvOperace.CellFormatting += value4;
+            this.dgvOperace.CellFormatting += cellFormatting;
             this.dgvOperace.CellMouseClick += this.HandleNoOpCellMouseEvent;
             this.dgvOperace.CellMouseDown += this.SelectCellOnRightClick;
             this.dgvOperace.CellPainting += this.PaintFilterHeader;
-            DataGridViewCellValidatingEventHandler value5 = delegate (object a, DataGridViewCellValidatingEventArgs k)
+            DataGridViewCellValidatingEventHandler cellValidating = delegate (object sender, DataGridViewCellValidatingEventArgs e)
             {
-                if (k.ColumnIndex == this.dgvOperace.Columns["col_ks_sestava"].Index)
+                if (e.ColumnIndex == this.dgvOperace.Columns["col_ks_sestava"].Index)
                 {
-                    string text = ValueHelpers.NullSafeToString(k.FormattedValue.ToString());
+                    string text = ValueHelpers.NullSafeToString(e.FormattedValue.ToString());
                     if (text == string.Empty)
                     {
                         text = this.puvodniH;
@@ -1495,7 +1495,7 @@ namespace tpv_m.Kalkulace
                     {
                         if (!ValueHelpers.IsDouble(text))
                         {
-                            bool flag = false;
+                            bool done = false;
                             do
                             {
                                 InputBoxResult inputBoxResult = InputBox.Show(string.Format(Translate.LngF("INFO_DOUBLE"), text), "Kałkulace Xtended", this.puvodniH);
@@ -1504,22 +1504,22 @@ namespace tpv_m.Kalkulace
                                     if (ValueHelpers.IsDouble(inputBoxResult.Text))
                                     {
                                         this.novaH = inputBoxResult.Text;
-                                        this.dgvOperace[k.ColumnIndex, k.RowIndex].Value = inputBoxResult.Text;
-                                        flag = true;
+                                        this.dgvOperace[e.ColumnIndex, e.RowIndex].Value = inputBoxResult.Text;
+                                        done = true;
                                     }
                                 }
                                 else
                                 {
-                                    this.dgvOperace[k.ColumnIndex, k.RowIndex].Value = this.puvodniH;
-                                    flag = true;
+                                    this.dgvOperace[e.ColumnIndex, e.RowIndex].Value = this.puvodniH;
+                                    done = true;
                                 }
                             }
-                            while (!flag);
+                            while (!done);
                         }
                     }
                     else if (!ValueHelpers.IsInteger(text))
                     {
-                        bool flag2 = false;
+                        bool done = false;
                         do
                         {
                             InputBoxResult inputBoxResult2 = InputBox.Show(string.Format(Translate.LngF("INFO_INTEGER"), text), "Kałkulace Xtended", this.puvodniH);
@@ -1528,26 +1528,26 @@ namespace tpv_m.Kalkulace
                                 if (ValueHelpers.IsInteger(inputBoxResult2.Text))
                                 {
                                     this.novaH = inputBoxResult2.Text;
-                                    this.dgvOperace[k.ColumnIndex, k.RowIndex].Value = inputBoxResult2.Text;
-                                    flag2 = true;
+                                    this.dgvOperace[e.ColumnIndex, e.RowIndex].Value = inputBoxResult2.Text;
+                                    done = true;
                                 }
                             }
                             else
                             {
-                                flag2 = true;
+                                done = true;
                             }
                         }
-                        while (!flag2);
+                        while (!done);
                     }
                 }
-                else if (k.ColumnIndex == this.dgvOperace.Columns["col_VykonyTAC"].Index || k.ColumnIndex == this.dgvOperace.Columns["col_VykonyTBC"].Index)
+                else if (e.ColumnIndex == this.dgvOperace.Columns["col_VykonyTAC"].Index || e.ColumnIndex == this.dgvOperace.Columns["col_VykonyTBC"].Index)
                 {
-                    string text2 = ValueHelpers.NullSafeToString(k.FormattedValue.ToString());
+                    string text2 = ValueHelpers.NullSafeToString(e.FormattedValue.ToString());
                     if (!string.IsNullOrEmpty(text2))
                     {
                         if (!ValueHelpers.IsDouble(text2))
                         {
-                            bool flag3 = false;
+                            bool done = false;
                             do
                             {
                                 InputBoxResult inputBoxResult3 = InputBox.Show(string.Format(Translate.LngF("INFO_DOUBLE"), text2), "Kałkulace Xtended", this.puvodniH);
@@ -1556,90 +1556,90 @@ namespace tpv_m.Kalkulace
                                     if (ValueHelpers.IsDouble(inputBoxResult3.Text))
                                     {
                                         this.novaH = inputBoxResult3.Text;
-                                        this.dgvOperace[k.ColumnIndex, k.RowIndex].Value = inputBoxResult3.Text;
-                                        flag3 = true;
+                                        this.dgvOperace[e.ColumnIndex, e.RowIndex].Value = inputBoxResult3.Text;
+                                        done = true;
                                     }
                                 }
                                 else
                                 {
-                                    this.dgvOperace[k.ColumnIndex, k.RowIndex].Value = this.puvodniH;
-                                    flag3 = true;
+                                    this.dgvOperace[e.ColumnIndex, e.RowIndex].Value = this.puvodniH;
+                                    done = true;
                                 }
                             }
-                            while (!flag3);
+                            while (!done);
                         }
                     }
                 }
             };
-            this.dgvOperace.CellValidating += value5;
-            DataGridViewCellEventHandler value6 = delegate (object a, DataGridViewCellEventArgs k)
+            this.dgvOperace.CellValidating += cellValidating;
+            DataGridViewCellEventHandler cellValueChanged = delegate (object sender, DataGridViewCellEventArgs e)
             {
-                if (k.RowIndex == -1)
+                if (e.RowIndex == -1)
                 {
                     return;
                 }
-                if (podbarveni.PodbarveniPoctuKs() && k.ColumnIndex == this.dgvOperace.Columns[this.col_Typ.Index].Index)
+                if (podbarveni.PodbarveniPoctuKs() && e.ColumnIndex == this.dgvOperace.Columns[this.col_Typ.Index].Index)
                 {
-                    if (!string.IsNullOrEmpty(podbarveni.PodbarveniPoctuKsHodnota()) && ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, k.RowIndex].Value) == "-")
+                    if (!string.IsNullOrEmpty(podbarveni.PodbarveniPoctuKsHodnota()) && ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, e.RowIndex].Value) == "-")
                     {
-                        this.dgvOperace[this.col_DV.Index, k.RowIndex].Style.Tag = "-";
+                        this.dgvOperace[this.col_DV.Index, e.RowIndex].Style.Tag = "-";
                     }
-                    else if (!string.IsNullOrEmpty(podbarveni.PodbarveniMistrPrace()) && ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, k.RowIndex].Value) == "M")
+                    else if (!string.IsNullOrEmpty(podbarveni.PodbarveniMistrPrace()) && ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, e.RowIndex].Value) == "M")
                     {
-                        this.dgvOperace[this.col_DV.Index, k.RowIndex].Style.Tag = "M";
+                        this.dgvOperace[this.col_DV.Index, e.RowIndex].Style.Tag = "M";
                     }
-                    else if (!string.IsNullOrEmpty(podbarveni.PodbarveniPraceMistrem()) && ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, k.RowIndex].Value) == "P")
+                    else if (!string.IsNullOrEmpty(podbarveni.PodbarveniPraceMistrem()) && ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, e.RowIndex].Value) == "P")
                     {
-                        this.dgvOperace[this.col_DV.Index, k.RowIndex].Style.Tag = "P";
+                        this.dgvOperace[this.col_DV.Index, e.RowIndex].Style.Tag = "P";
                     }
-                    else if (!string.IsNullOrEmpty(podbarveni.PodbarveniMistrRuzne()) && ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, k.RowIndex].Value) == "R")
+                    else if (!string.IsNullOrEmpty(podbarveni.PodbarveniMistrRuzne()) && ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, e.RowIndex].Value) == "R")
                     {
-                        this.dgvOperace[this.col_DV.Index, k.RowIndex].Style.Tag = "R";
+                        this.dgvOperace[this.col_DV.Index, e.RowIndex].Style.Tag = "R";
                     }
-                    else if (!string.IsNullOrEmpty(podbarveni.PodbarveniPraceRuzna()) && ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, k.RowIndex].Value) == "U")
+                    else if (!string.IsNullOrEmpty(podbarveni.PodbarveniPraceRuzna()) && ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, e.RowIndex].Value) == "U")
                     {
-                        this.dgvOperace[this.col_DV.Index, k.RowIndex].Style.Tag = "U";
+                        this.dgvOperace[this.col_DV.Index, e.RowIndex].Style.Tag = "U";
                     }
-                    else if (!string.IsNullOrEmpty(podbarveni.PodbarveniOstatni()) && ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, k.RowIndex].Value) == "B")
+                    else if (!string.IsNullOrEmpty(podbarveni.PodbarveniOstatni()) && ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, e.RowIndex].Value) == "B")
                     {
-                        this.dgvOperace[this.col_DV.Index, k.RowIndex].Style.Tag = "B";
+                        this.dgvOperace[this.col_DV.Index, e.RowIndex].Style.Tag = "B";
                     }
                 }
                 if (this.bDontRunHandler)
                 {
                     return;
                 }
-                if (k.ColumnIndex == this.col_EnableRow.Index)
+                if (e.ColumnIndex == this.col_EnableRow.Index)
                 {
-                    if (this.dgvOperace[this.col_EnableRow.Index, k.RowIndex].FormattedValue.ToString() == true.ToString())
+                    if (this.dgvOperace[this.col_EnableRow.Index, e.RowIndex].FormattedValue.ToString() == true.ToString())
                     {
-                        this.dgvOperace.Rows[k.RowIndex].DefaultCellStyle.Font = new Font(this.Font, FontStyle.Regular);
-                        this.dgvOperace.Rows[k.RowIndex].DefaultCellStyle.ForeColor = Color.Black;
+                        this.dgvOperace.Rows[e.RowIndex].DefaultCellStyle.Font = new Font(this.Font, FontStyle.Regular);
+                        this.dgvOperace.Rows[e.RowIndex].DefaultCellStyle.ForeColor = Color.Black;
                     }
                     else
                     {
-                        this.dgvOperace.Rows[k.RowIndex].DefaultCellStyle.Font = new Font(this.Font, FontStyle.Strikeout);
-                        this.dgvOperace.Rows[k.RowIndex].DefaultCellStyle.ForeColor = Color.Gray;
+                        this.dgvOperace.Rows[e.RowIndex].DefaultCellStyle.Font = new Font(this.Font, FontStyle.Strikeout);
+                        this.dgvOperace.Rows[e.RowIndex].DefaultCellStyle.ForeColor = Color.Gray;
                     }
                 }
-                if (k.ColumnIndex == this.col_Typ.Index)
+                if (e.ColumnIndex == this.col_Typ.Index)
                 {
-                    string typ = ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, k.RowIndex].Value);
-                    this.dgvOperace[this.col_VykonyTBC.Index, k.RowIndex].ReadOnly = (typ != "-");
-                    this.dgvOperace[this.col_textOp.Index, k.RowIndex].ReadOnly = (typ == "R" || typ == "U");
+                    string typ = ValueHelpers.NullSafeToString(this.dgvOperace[this.col_Typ.Index, e.RowIndex].Value);
+                    this.dgvOperace[this.col_VykonyTBC.Index, e.RowIndex].ReadOnly = (typ != "-");
+                    this.dgvOperace[this.col_textOp.Index, e.RowIndex].ReadOnly = (typ == "R" || typ == "U");
                 }
             };
-            this.dgvOperace.CellValueChanged += value6;
-            this.dgvOperace.ColumnStateChanged += delegate (object a, DataGridViewColumnStateChangedEventArgs k)
+            this.dgvOperace.CellValueChanged += cellValueChanged;
+            this.dgvOperace.ColumnStateChanged += delegate (object sender, DataGridViewColumnStateChangedEventArgs e)
             {
             };
             this.dgvOperace.ColumnWidthChanged += this.OnColumnWidthChanged;
             this.dgvOperace.DataError += this.OnGridDataError;
-            this.dgvOperace.RowsAdded += delegate (object a, DataGridViewRowsAddedEventArgs k)
+            this.dgvOperace.RowsAdded += delegate (object sender, DataGridViewRowsAddedEventArgs e)
             {
                 if (this.bChceckInclToCalc)
                 {
-                    this.dgvOperace[this.col_EnableRow.Index, k.RowIndex].Value = true;
+                    this.dgvOperace[this.col_EnableRow.Index, e.RowIndex].Value = true;
                 }
             };
             this.dgvOperace.SelectionChanged += this.OnGridSelectionChanged;
@@ -1648,12 +1648,12 @@ namespace tpv_m.Kalkulace
             this.dgvOperace.KeyDown += this.OperationGridKeyDown;
             this.dgvOperace.KeyPress += this.OpenOperationOnEnter;
             this.dgvOperace.MouseDoubleClick += this.ClearSelectionOnEmptyClick;
-            this.dgvOperace.MouseDown += delegate (object a, MouseEventArgs k)
+            this.dgvOperace.MouseDown += delegate (object sender, MouseEventArgs e)
             {
                 try
                 {
-                    DataGridView.HitTestInfo hitTestInfo = this.dgvOperace.HitTest(k.X, k.Y);
-                    if (hitTestInfo.ColumnIndex > -1 && hitTestInfo.RowIndex < 0 && this.arrRect[0].Contains(k.X, k.Y))
+                    DataGridView.HitTestInfo hitTestInfo = this.dgvOperace.HitTest(e.X, e.Y);
+                    if (hitTestInfo.ColumnIndex > -1 && hitTestInfo.RowIndex < 0 && this.arrRect[0].Contains(e.X, e.Y))
                     {
                         this.RaiseFilterClicked();
                     }
@@ -1836,7 +1836,7 @@ namespace tpv_m.Kalkulace
             this.btnEdit.TabIndex = 103;
             this.btnEdit.Text = "Upravit vybraný řádek";
             this.btnEdit.Visible = false;
-            this.btnEdit.Click += delegate (object a, EventArgs k)
+            this.btnEdit.Click += delegate (object sender, EventArgs e)
             {
                 this.RaiseEditClicked();
             };
@@ -1965,7 +1965,7 @@ namespace tpv_m.Kalkulace
             base.Name = "ucPostup";
             base.Size = new Size(1006, 580);
             base.Load += this.InitializeControls;
-            base.KeyDown += delegate (object a, KeyEventArgs k)
+            base.KeyDown += delegate (object sender, KeyEventArgs e)
             {
                 this.OperationGridKeyDown(null, null);
             };
