@@ -1784,7 +1784,7 @@ namespace tpv_m.Kalkulace
                 adoSQLiteSaveDb.SetQuery = "SELECT POST.Id_ZAK, POST.Id_Postup, POST.Datum, POST.Cis_Postup, POST.Typ_Pozic, POST.Nazev_Pozic, KALK.Cislo_VYK  FROM K_POSTUP POST LEFT OUTER JOIN K_HLAVICKA KALK ON POST.Id_ZAK = KALK.Id_ZAK WHERE KALK.Cislo_VYK IN (" + a2 + ") ORDER BY POST.Typ_Pozic";
                 DataTable dataTable = adoSQLiteSaveDb.ReturnDataTable();
                 a2 = String.Empty;
-                String b = "AAAAAAAAAAPMP";
+                String positionType = "AAAAAAAAAAPMP";
                 new SplashScreenFormTPV();
                 try
                 {
@@ -1801,21 +1801,21 @@ namespace tpv_m.Kalkulace
                         {
                             dataTable.Rows[i]["Cislo_VYK"].ToString() + " " + dataTable.Rows[i]["Cis_Postup"].ToString()
                         }));
-                        if (dataTable.Rows[i]["Typ_Pozic"].ToString().ToUpper() != b)
+                        if (dataTable.Rows[i]["Typ_Pozic"].ToString().ToUpper() != positionType)
                         {
-                            b = dataTable.Rows[i]["Typ_Pozic"].ToString().ToUpper();
+                            positionType = dataTable.Rows[i]["Typ_Pozic"].ToString().ToUpper();
                             this.AddCalculationTab(true, false);
                             TabPage tabPage = this.mainTabs.TabPages[this.mainTabs.TabPages.Count - 1];
                             TextBox textBox = tabPage.Controls.Find("qpd", true).FirstOrDefault<Control>() as TextBox;
-                            textBox.Text = b;
+                            textBox.Text = positionType;
                         }
                         if (dataTable.Rows[i]["Id_Postup"].ToString() != a2)
                         {
                             a2 = dataTable.Rows[i]["Id_Postup"].ToString();
-                            String b2 = dataTable.Rows[i]["Nazev_Pozic"].ToString();
+                            String positionName = dataTable.Rows[i]["Nazev_Pozic"].ToString();
                             TabPage tabPage2 = this.mainTabs.TabPages[this.mainTabs.TabPages.Count - 1];
                             tabPage2.Controls.Find("dataGridView", true).FirstOrDefault<Control>();
-                            switch (b2)
+                            switch (positionName)
                             {
                                 case "Trubkovna obrabečka":
                                 case "Trubkovna obrabečka 2":
@@ -1831,7 +1831,7 @@ namespace tpv_m.Kalkulace
                                         frmTrObro4 frmTrObro = new frmTrObro4(frmLoadFiltered);
                                         frmTrObro.Opacity = 0.0;
                                         Int32 idTypTrObro;
-                                        if (Int32.TryParse(b2, out idTypTrObro))
+                                        if (Int32.TryParse(positionName, out idTypTrObro))
                                         {
                                             frmTrObro.id_Typ = idTypTrObro;
                                         }
@@ -2226,7 +2226,7 @@ namespace tpv_m.Kalkulace
                             }
                         }
                         a2 = dataTable.Rows[i]["Id_Postup"].ToString();
-                        b = dataTable.Rows[i]["Typ_Pozic"].ToString().ToUpper();
+                        positionType = dataTable.Rows[i]["Typ_Pozic"].ToString().ToUpper();
                     }
                     SplashScreenTPV.CloseSplashScreen();
                 }
@@ -2269,21 +2269,21 @@ namespace tpv_m.Kalkulace
                             ExcelWorksheet worksheet = excelPackage.Workbook.Worksheets[1];
                             Int32 rows = worksheet.Dimension.Rows;
                             Int32 columns = worksheet.Dimension.Columns;
-                            Int32 num = this.FindColumnIndex("POL", worksheet, columns);
-                            Int32 num2 = this.FindColumnIndex("Název dílu", worksheet, columns);
-                            Int32 num3 = this.FindColumnIndex("Množství ks.", worksheet, columns);
+                            Int32 positionColumn = this.FindColumnIndex("POL", worksheet, columns);
+                            Int32 nameColumn = this.FindColumnIndex("Název dílu", worksheet, columns);
+                            Int32 quantityColumn = this.FindColumnIndex("Množství ks.", worksheet, columns);
                             Int32 num4 = 30;
-                            if (num == 0)
+                            if (positionColumn == 0)
                             {
                                 MessageBox.Show(string.Format("Sloupec {0}: nenalezen", "POL"), "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 return;
                             }
-                            else if (num2 == 0)
+                            else if (nameColumn == 0)
                             {
                                 MessageBox.Show(string.Format("Sloupec {0}: nenalezen", "Název dílu"), "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 return;
                             }
-                            else if (num3 == 0)
+                            else if (quantityColumn == 0)
                             {
                                 MessageBox.Show(string.Format("Sloupec {0}: nenalezen", "Množství ks."), "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 return;
@@ -2292,23 +2292,23 @@ namespace tpv_m.Kalkulace
                             {
                                 for (Int32 i = 2; i <= rows; i++)
                                 {
-                                    String a = ValueHelpers.NullSafeToString(worksheet.Cells[i, num].Value);
-                                    if (a.Length > 0 && a.Substring(0, 1).ToUpper() == "T")
+                                    String position = ValueHelpers.NullSafeToString(worksheet.Cells[i, positionColumn].Value);
+                                    if (position.Length > 0 && position.Substring(0, 1).ToUpper() == "T")
                                     {
                                         this.AddCalculationTab(true, false);
                                         Int32 index = this.mainTabs.TabCount - 1;
                                         TabPage tabPage2 = this.mainTabs.TabPages[index];
-                                        String[] array = this.GetNewTabInfo(this.mainTabs, true, ValueHelpers.NullSafeToString(worksheet.Cells[i, num].Value), true, true);
+                                        String[] array = this.GetNewTabInfo(this.mainTabs, true, ValueHelpers.NullSafeToString(worksheet.Cells[i, positionColumn].Value), true, true);
                                         String text = array[0];
                                         tabPage2.Text = text;
                                         ucPostup = ValueHelpers.GetControlByName<ucPostup>(tabPage2, "ucPostup", false);
                                         ucPostup.bDontRunHandler = true;
                                         TextBox textBox = ValueHelpers.GetControlByName<TextBox>(ucPostup, "qpb", false);
-                                        textBox.Text = ValueHelpers.NullSafeToString(worksheet.Cells[i, num2].Value);
+                                        textBox.Text = ValueHelpers.NullSafeToString(worksheet.Cells[i, nameColumn].Value);
                                         textBox = (ucPostup.Controls.Find("qpd", false).FirstOrDefault<Control>() as TextBox);
-                                        textBox.Text = ValueHelpers.NullSafeToString(worksheet.Cells[i, num].Value);
+                                        textBox.Text = ValueHelpers.NullSafeToString(worksheet.Cells[i, positionColumn].Value);
                                         textBox = (ucPostup.Controls.Find("qov", false).FirstOrDefault<Control>() as TextBox);
-                                        textBox.Text = ValueHelpers.NullSafeToString(worksheet.Cells[i, num3].Value);
+                                        textBox.Text = ValueHelpers.NullSafeToString(worksheet.Cells[i, quantityColumn].Value);
                                         textBox = (ucPostup.Controls.Find("qry", false).FirstOrDefault<Control>() as TextBox);
                                         textBox.Text = ValueHelpers.NullSafeToString(worksheet.Cells[i, num4].Value);
                                         ucPostup.bDontRunHandler = false;
@@ -2978,21 +2978,21 @@ namespace tpv_m.Kalkulace
                         }
                         else
                         {
-                            Boolean flag = this.IsTabNameTaken(this.mainTabs, text, selectedIndex);
-                            if (!flag)
+                            Boolean nameTaken = this.IsTabNameTaken(this.mainTabs, text, selectedIndex);
+                            if (!nameTaken)
                             {
                                 this.mainTabs.TabPages[selectedIndex].Text = text;
                                 this.DataChanged = true;
                             }
                             else
                             {
-                                String text2 = text;
-                                Boolean flag2 = true;
+                                String baseName = text;
+                                Boolean withBrackets = true;
                                 Int32 num = this.mainTabs.TabPages.Count - 1;
                                 while (this.IsTabNameTaken(this.mainTabs, text, -1))
                                 {
                                     num++;
-                                    text = Translate.LngM("Kopie", text2) + (flag2 ? "(" : String.Empty) + num.ToString() + (flag2 ? ")" : String.Empty);
+                                    text = Translate.LngM("Kopie", baseName) + (withBrackets ? "(" : String.Empty) + num.ToString() + (withBrackets ? ")" : String.Empty);
                                 }
                                 this.mainTabs.TabPages[selectedIndex].Text = text;
                                 this.DataChanged = true;
@@ -3031,20 +3031,20 @@ namespace tpv_m.Kalkulace
                         }
                         else
                         {
-                            Boolean flag = this.IsTabNameTaken(this.mainTabs, text, selectedIndex);
-                            if (!flag)
+                            Boolean nameTaken = this.IsTabNameTaken(this.mainTabs, text, selectedIndex);
+                            if (!nameTaken)
                             {
                                 this.mainTabs.TabPages[selectedIndex].Text = text;
                             }
                             else
                             {
-                                String text2 = text;
-                                Boolean flag2 = true;
+                                String baseName = text;
+                                Boolean withBrackets = true;
                                 Int32 num = this.mainTabs.TabPages.Count - 1;
                                 while (this.IsTabNameTaken(this.mainTabs, text, -1))
                                 {
                                     num++;
-                                    text = Translate.LngM("Kopie", text2) + (flag2 ? "(" : String.Empty) + num.ToString() + (flag2 ? ")" : String.Empty);
+                                    text = Translate.LngM("Kopie", baseName) + (withBrackets ? "(" : String.Empty) + num.ToString() + (withBrackets ? ")" : String.Empty);
                                 }
                                 this.mainTabs.TabPages[selectedIndex].Text = text;
                                 this.DataChanged = true;
@@ -3145,13 +3145,13 @@ namespace tpv_m.Kalkulace
                                 this.SaveCalculation(false);
                             }
                         }
-                        Int32 num2 = ucPostup.SaveProcess(true, true, false, true);
-                        Boolean flag = num2 > 0;
-                        if (flag)
+                        Int32 savedId = ucPostup.SaveProcess(true, true, false, true);
+                        Boolean saved = savedId > 0;
+                        if (saved)
                         {
                             ucPostup.SetReadOnlyMode();
                         }
-                        if (flag && this.currentRecord.Id != -1)
+                        if (saved && this.currentRecord.Id != -1)
                         {
                             AdoSQLiteSaveDb adoSQLiteSaveDb = new AdoSQLiteSaveDb(false, false);
                             adoSQLiteSaveDb.SetQuery = "UPDATE K_HLAVICKA SET ";
