@@ -104,7 +104,7 @@ namespace tpv.Tests
 
             TpvEditDb.Volej(f, "_cmdVypocetTolerancniPole_Click", null, EventArgs.Empty);
 
-            ErrorProvider chyby = TpvEditDb.Pole<ErrorProvider>(f, "pam");
+            ErrorProvider chyby = TpvEditDb.Pole<ErrorProvider>(f, "tolerancePoleErrorProvider");
             Assert.NotEqual(string.Empty, chyby.GetError(P<TextBox>(f, "paj")));
             Assert.NotEqual(string.Empty, chyby.GetError(P<TextBox>(f, "pai")));
             Assert.Equal(string.Empty, chyby.GetError(P<TextBox>(f, "pah")));

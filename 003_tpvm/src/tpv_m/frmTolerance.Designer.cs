@@ -44,7 +44,7 @@ namespace tpv_m
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle22 = new System.Windows.Forms.DataGridViewCellStyle();
             oye = new System.Windows.Forms.ImageList(this.components);
             this.oxx = new System.Windows.Forms.ErrorProvider(this.components);
-            this.oxy = new System.Windows.Forms.MenuStrip();
+            this.mainMenu = new System.Windows.Forms.MenuStrip();
             this.ozi = new System.Windows.Forms.ToolStripMenuItem();
             this.oxz = new System.Windows.Forms.ToolStripMenuItem();
             this.oya = new System.Windows.Forms.ToolStripMenuItem();
@@ -58,7 +58,7 @@ namespace tpv_m
             this.oyg = new System.Windows.Forms.ToolStripMenuItem();
             this.oyb = new System.Windows.Forms.ToolStripMenuItem();
             this.ozh = new System.Windows.Forms.ToolStripMenuItem();
-            this.oyh = new System.Windows.Forms.DataGridView();
+            this.printGrid = new System.Windows.Forms.DataGridView();
             this.oyj = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.oyk = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.oyl = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -117,8 +117,8 @@ namespace tpv_m
             this.pan = new TpvControls.MyButton();
             this.oyf = new TpvControls.MyButton();
             this.owu = new TpvControls.MyButton();
-            this.owv = new TpvControls.MyComboBox();
-            this.oww = new TpvControls.MyComboBox();
+            this.cmbTolSoucast = new TpvControls.MyComboBox();
+            this.cmbTolCharakteristika = new TpvControls.MyComboBox();
             this.owx = new System.Windows.Forms.Label();
             this.owy = new System.Windows.Forms.Label();
             this.owz = new TpvControls.MyTextBox();
@@ -166,9 +166,9 @@ namespace tpv_m
             this.paz = new System.Windows.Forms.Label();
             this.pba = new System.Windows.Forms.Label();
             this.pbb = new TpvControls.MyTextBox();
-            this.pal = new System.Windows.Forms.ErrorProvider(this.components);
-            this.pam = new System.Windows.Forms.ErrorProvider(this.components);
-            this.pbi = new TpvControls.MyTabControl();
+            this.nominalSizeErrorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            this.tolerancePoleErrorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            this.toleranceTabs = new TpvControls.MyTabControl();
             this.pbj = new System.Windows.Forms.TabPage();
             this.pbk = new System.Windows.Forms.TabPage();
             this.pbl = new System.Windows.Forms.TabPage();
@@ -206,8 +206,8 @@ namespace tpv_m
             this.pbt = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pcs = new System.Windows.Forms.ToolTip(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.oxx)).BeginInit();
-            this.oxy.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.oyh)).BeginInit();
+            this.mainMenu.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.printGrid)).BeginInit();
             this.oym.SuspendLayout();
             this.oxc.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.previewPicture)).BeginInit();
@@ -217,9 +217,9 @@ namespace tpv_m
             this.ozp.SuspendLayout();
             this.paa.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbc)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pal)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pam)).BeginInit();
-            this.pbi.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nominalSizeErrorProvider)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tolerancePoleErrorProvider)).BeginInit();
+            this.toleranceTabs.SuspendLayout();
             this.pbj.SuspendLayout();
             this.pbk.SuspendLayout();
             this.pbl.SuspendLayout();
@@ -240,16 +240,16 @@ namespace tpv_m
             // 
             this.oxx.ContainerControl = this;
             // 
-            // oxy
+            // mainMenu
             // 
-            this.oxy.AutoSize = false;
-            oxy.Items.AddRange(new ToolStripItem[] { ozi, oxz, oya, oyi, ozj, ozg, oyg, oyb, ozh });
-            this.oxy.Location = new System.Drawing.Point(0, 0);
-            this.oxy.Name = StringLookup.ResolveString(-1194230848);
-            this.oxy.Size = new System.Drawing.Size(709, 24);
-            this.oxy.TabIndex = 71;
-            this.oxy.Text = StringLookup.ResolveString(-1194230848);
-            this.oxy.DoubleClick += delegate (object sender, EventArgs e)
+            this.mainMenu.AutoSize = false;
+            mainMenu.Items.AddRange(new ToolStripItem[] { ozi, oxz, oya, oyi, ozj, ozg, oyg, oyb, ozh });
+            this.mainMenu.Location = new System.Drawing.Point(0, 0);
+            this.mainMenu.Name = StringLookup.ResolveString(-1194230848);
+            this.mainMenu.Size = new System.Drawing.Size(709, 24);
+            this.mainMenu.TabIndex = 71;
+            this.mainMenu.Text = StringLookup.ResolveString(-1194230848);
+            this.mainMenu.DoubleClick += delegate (object sender, EventArgs e)
             {
                 ToolStripMenuItem item = pdw();
                 if (item != null) return;
@@ -315,33 +315,33 @@ namespace tpv_m
                 try
                 {
                     tpv.ExporToOXML export = new tpv.ExporToOXML();
-                    export.Nazev = pbi.SelectedTab.Text;
+                    export.Nazev = toleranceTabs.SelectedTab.Text;
                     Dictionary<string, string> header = new Dictionary<string, string>();
-                    if (pbi.SelectedIndex == 0)
+                    if (toleranceTabs.SelectedIndex == 0)
                     {
                         header.Add(tpv.Translate.LngM(StringLookup.ResolveString(-1194067868), StringLookup.ResolveString(-1194208238)), owz.Text);
-                        header.Add(tpv.Translate.LngM(StringLookup.ResolveString(-1194208617), StringLookup.ResolveString(-1194259422)), oww.Text);
-                        header.Add(tpv.Translate.LngM(StringLookup.ResolveString(-1194208614), StringLookup.ResolveString(-1194259311)), owv.Text);
+                        header.Add(tpv.Translate.LngM(StringLookup.ResolveString(-1194208617), StringLookup.ResolveString(-1194259422)), cmbTolCharakteristika.Text);
+                        header.Add(tpv.Translate.LngM(StringLookup.ResolveString(-1194208614), StringLookup.ResolveString(-1194259311)), cmbTolSoucast.Text);
                     }
-                    else if (pbi.SelectedIndex == 2)
+                    else if (toleranceTabs.SelectedIndex == 2)
                     {
                         header.Add(tpv.Translate.LngM(StringLookup.ResolveString(-1194067868), StringLookup.ResolveString(-1194208238)), pbb.Text);
                         export.ExportDoXlsx(pbc, true, false);
                         return;
                     }
-                    else if (pbi.SelectedIndex == 3)
+                    else if (toleranceTabs.SelectedIndex == 3)
                     {
                         header.Add(tpv.Translate.LngM(StringLookup.ResolveString(-1194067868), StringLookup.ResolveString(-1194208238)), pcd.Text);
                         export.ExportDoXlsx(pca, true, false);
                         return;
                     }
-                    else if (pbi.SelectedIndex == 4)
+                    else if (toleranceTabs.SelectedIndex == 4)
                     {
                         header.Add(tpv.Translate.LngM(StringLookup.ResolveString(-1194067868), StringLookup.ResolveString(-1194208238)), pbq.Text);
                         export.ExportDoXlsx(pbn, true, false);
                         return;
                     }
-                    export.ExportDoXlsx(header, oyh, true, false);
+                    export.ExportDoXlsx(header, printGrid, true, false);
                 }
                 catch (Exception ex)
                 {
@@ -368,21 +368,21 @@ namespace tpv_m
                 {
                     tpv.ExportToCsv export = new tpv.ExportToCsv();
                     export.Nazev = this.Text;
-                    if (pbi.SelectedIndex == 2)
+                    if (toleranceTabs.SelectedIndex == 2)
                     {
                         export.Exportuj(pbc, this.Text, false, false);
                     }
-                    else if (pbi.SelectedIndex == 3)
+                    else if (toleranceTabs.SelectedIndex == 3)
                     {
                         export.Exportuj(pca, this.Text, false, false);
                     }
-                    else if (pbi.SelectedIndex == 4)
+                    else if (toleranceTabs.SelectedIndex == 4)
                     {
                         export.Exportuj(pbn, this.Text, false, false);
                     }
                     else
                     {
-                        export.Exportuj(oyh, this.Text, false, false);
+                        export.Exportuj(printGrid, this.Text, false, false);
                     }
                 }
                 catch (Exception ex)
@@ -432,22 +432,22 @@ namespace tpv_m
             };
 
             // 
-            // oyh
+            // printGrid
             // 
-            this.oyh.AllowUserToAddRows = false;
-            this.oyh.AllowUserToDeleteRows = false;
-            this.oyh.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.oyh.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.printGrid.AllowUserToAddRows = false;
+            this.printGrid.AllowUserToDeleteRows = false;
+            this.printGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.printGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.oyj,
             this.oyk,
             this.oyl});
-            this.oyh.Location = new System.Drawing.Point(16, 439);
-            this.oyh.Name = StringLookup.ResolveString(-1194259081);
-            this.oyh.ReadOnly = true;
-            this.oyh.RowHeadersVisible = false;
-            this.oyh.Size = new System.Drawing.Size(314, 150);
-            this.oyh.TabIndex = 72;
-            this.oyh.Visible = false;
+            this.printGrid.Location = new System.Drawing.Point(16, 439);
+            this.printGrid.Name = StringLookup.ResolveString(-1194259081);
+            this.printGrid.ReadOnly = true;
+            this.printGrid.RowHeadersVisible = false;
+            this.printGrid.Size = new System.Drawing.Size(314, 150);
+            this.printGrid.TabIndex = 72;
+            this.printGrid.Visible = false;
             // 
             // oyj
             // 
@@ -1086,7 +1086,7 @@ namespace tpv_m
             this.ozo.Visible = false;
             this.ozo.Click += delegate (object sender, EventArgs e)
             {
-                ReportForm report = new ReportForm(tpv.ValueHelpers.RemoveDigits(owv.Text), tpv.ValueHelpers.RemoveDigits(oww.Text));
+                ReportForm report = new ReportForm(tpv.ValueHelpers.RemoveDigits(cmbTolSoucast.Text), tpv.ValueHelpers.RemoveDigits(cmbTolCharakteristika.Text));
                 report.StartPosition = FormStartPosition.CenterParent;
                 report.ShowDialog();
             };
@@ -1099,8 +1099,8 @@ namespace tpv_m
             this.owt.Controls.Add(this.pan);
             this.owt.Controls.Add(this.oyf);
             this.owt.Controls.Add(this.owu);
-            this.owt.Controls.Add(this.owv);
-            this.owt.Controls.Add(this.oww);
+            this.owt.Controls.Add(this.cmbTolSoucast);
+            this.owt.Controls.Add(this.cmbTolCharakteristika);
             this.owt.Controls.Add(this.owx);
             this.owt.Controls.Add(this.owy);
             this.owt.Controls.Add(this.owz);
@@ -1158,33 +1158,33 @@ namespace tpv_m
             this.owu.Text = StringLookup.ResolveString(-1194229875);
             this.owu.Click += new System.EventHandler(this.pde);
             // 
-            // owv
+            // cmbTolSoucast
             // 
-            this.owv.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.owv.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.owv.BorderColor = System.Drawing.Color.Black;
-            this.owv.BorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.owv.CrossDisabled = false;
-            this.owv.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.owv.FormattingEnabled = true;
-            this.owv.Location = new System.Drawing.Point(229, 66);
-            this.owv.Name = StringLookup.ResolveString(-1194109748);
-            this.owv.Size = new System.Drawing.Size(65, 21);
-            this.owv.TabIndex = 2;
+            this.cmbTolSoucast.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cmbTolSoucast.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cmbTolSoucast.BorderColor = System.Drawing.Color.Black;
+            this.cmbTolSoucast.BorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.cmbTolSoucast.CrossDisabled = false;
+            this.cmbTolSoucast.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbTolSoucast.FormattingEnabled = true;
+            this.cmbTolSoucast.Location = new System.Drawing.Point(229, 66);
+            this.cmbTolSoucast.Name = StringLookup.ResolveString(-1194109748);
+            this.cmbTolSoucast.Size = new System.Drawing.Size(65, 21);
+            this.cmbTolSoucast.TabIndex = 2;
             // 
-            // oww
+            // cmbTolCharakteristika
             // 
-            this.oww.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
-            this.oww.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
-            this.oww.BorderColor = System.Drawing.Color.Black;
-            this.oww.BorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
-            this.oww.CrossDisabled = false;
-            this.oww.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.oww.FormattingEnabled = true;
-            this.oww.Location = new System.Drawing.Point(149, 66);
-            this.oww.Name = StringLookup.ResolveString(-1194109714);
-            this.oww.Size = new System.Drawing.Size(65, 21);
-            this.oww.TabIndex = 1;
+            this.cmbTolCharakteristika.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
+            this.cmbTolCharakteristika.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
+            this.cmbTolCharakteristika.BorderColor = System.Drawing.Color.Black;
+            this.cmbTolCharakteristika.BorderStyle = System.Windows.Forms.ButtonBorderStyle.Solid;
+            this.cmbTolCharakteristika.CrossDisabled = false;
+            this.cmbTolCharakteristika.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbTolCharakteristika.FormattingEnabled = true;
+            this.cmbTolCharakteristika.Location = new System.Drawing.Point(149, 66);
+            this.cmbTolCharakteristika.Name = StringLookup.ResolveString(-1194109714);
+            this.cmbTolCharakteristika.Size = new System.Drawing.Size(65, 21);
+            this.cmbTolCharakteristika.TabIndex = 1;
             // 
             // owx
             // 
@@ -1883,35 +1883,35 @@ namespace tpv_m
             this.pbb.WaterMarkColor = System.Drawing.Color.Gray;
             this.pbb.WaterMarkText = string.Empty;
             // 
-            // pal
+            // nominalSizeErrorProvider
             // 
-            this.pal.ContainerControl = this;
+            this.nominalSizeErrorProvider.ContainerControl = this;
             // 
-            // pam
+            // tolerancePoleErrorProvider
             // 
-            this.pam.ContainerControl = this;
+            this.tolerancePoleErrorProvider.ContainerControl = this;
             // 
-            // pbi
+            // toleranceTabs
             // 
-            this.pbi.Alignment = System.Windows.Forms.TabAlignment.Left;
-            this.pbi.Controls.Add(this.pbj);
-            this.pbi.Controls.Add(this.pbk);
-            this.pbi.Controls.Add(this.pbl);
-            this.pbi.Controls.Add(this.pbz);
-            this.pbi.Controls.Add(this.pbm);
-            this.pbi.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
-            this.pbi.Font = new System.Drawing.Font(StringLookup.ResolveString(-1194236069), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
-            this.pbi.ItemSize = new System.Drawing.Size(50, 170);
-            this.pbi.Location = new System.Drawing.Point(12, 39);
-            this.pbi.Multiline = true;
-            this.pbi.Name = StringLookup.ResolveString(-1194080386);
-            this.pbi.SelectedIndex = 0;
-            this.pbi.Size = new System.Drawing.Size(689, 342);
-            this.pbi.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
-            this.pbi.TabIndex = 76;
-            this.pbi.SelectedIndexChanged += delegate (object sender, EventArgs e)
+            this.toleranceTabs.Alignment = System.Windows.Forms.TabAlignment.Left;
+            this.toleranceTabs.Controls.Add(this.pbj);
+            this.toleranceTabs.Controls.Add(this.pbk);
+            this.toleranceTabs.Controls.Add(this.pbl);
+            this.toleranceTabs.Controls.Add(this.pbz);
+            this.toleranceTabs.Controls.Add(this.pbm);
+            this.toleranceTabs.DrawMode = System.Windows.Forms.TabDrawMode.OwnerDrawFixed;
+            this.toleranceTabs.Font = new System.Drawing.Font(StringLookup.ResolveString(-1194236069), 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.toleranceTabs.ItemSize = new System.Drawing.Size(50, 170);
+            this.toleranceTabs.Location = new System.Drawing.Point(12, 39);
+            this.toleranceTabs.Multiline = true;
+            this.toleranceTabs.Name = StringLookup.ResolveString(-1194080386);
+            this.toleranceTabs.SelectedIndex = 0;
+            this.toleranceTabs.Size = new System.Drawing.Size(689, 342);
+            this.toleranceTabs.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
+            this.toleranceTabs.TabIndex = 76;
+            this.toleranceTabs.SelectedIndexChanged += delegate (object sender, EventArgs e)
             {
-                if (pbi.SelectedIndex == 0) pdf();
+                if (toleranceTabs.SelectedIndex == 0) pdf();
             };
             // 
             // pbj
@@ -2386,10 +2386,10 @@ namespace tpv_m
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(709, 381);
             this.ContextMenuStrip = this.oym;
-            this.Controls.Add(this.pbi);
+            this.Controls.Add(this.toleranceTabs);
             this.Controls.Add(this.ozo);
-            this.Controls.Add(this.oyh);
-            this.Controls.Add(this.oxy);
+            this.Controls.Add(this.printGrid);
+            this.Controls.Add(this.mainMenu);
             this.Controls.Add(this.oyc);
             this.Controls.Add(this.oyd);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject(StringLookup.ResolveString(-1194230159))));
@@ -2408,9 +2408,9 @@ namespace tpv_m
             Shown += peq;
             SizeChanged += pdz;
             ((System.ComponentModel.ISupportInitialize)(this.oxx)).EndInit();
-            this.oxy.ResumeLayout(false);
-            this.oxy.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.oyh)).EndInit();
+            this.mainMenu.ResumeLayout(false);
+            this.mainMenu.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.printGrid)).EndInit();
             this.oym.ResumeLayout(false);
             this.oxc.ResumeLayout(false);
             this.oxc.PerformLayout();
@@ -2424,9 +2424,9 @@ namespace tpv_m
             this.paa.ResumeLayout(false);
             this.paa.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbc)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pal)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pam)).EndInit();
-            this.pbi.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.nominalSizeErrorProvider)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.tolerancePoleErrorProvider)).EndInit();
+            this.toleranceTabs.ResumeLayout(false);
             this.pbj.ResumeLayout(false);
             this.pbk.ResumeLayout(false);
             this.pbl.ResumeLayout(false);

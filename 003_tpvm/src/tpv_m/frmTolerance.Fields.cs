@@ -13,7 +13,7 @@ namespace tpv_m
     public sealed partial class frmTolerance
     {
         internal System.Windows.Forms.ErrorProvider oxx;
-        internal System.Windows.Forms.MenuStrip oxy;
+        internal System.Windows.Forms.MenuStrip mainMenu;
         internal System.Windows.Forms.ToolStripMenuItem ozi;
         internal System.Windows.Forms.ToolStripMenuItem oxz;
         internal System.Windows.Forms.ToolStripMenuItem oya;
@@ -27,7 +27,7 @@ namespace tpv_m
         internal System.Windows.Forms.ToolStripMenuItem oyg;
         internal System.Windows.Forms.ToolStripMenuItem oyb;
         internal System.Windows.Forms.ToolStripMenuItem ozh;
-        internal System.Windows.Forms.DataGridView oyh;
+        internal System.Windows.Forms.DataGridView printGrid;
         internal System.Windows.Forms.DataGridViewTextBoxColumn oyj;
         internal System.Windows.Forms.DataGridViewTextBoxColumn oyk;
         internal System.Windows.Forms.DataGridViewTextBoxColumn oyl;
@@ -86,8 +86,8 @@ namespace tpv_m
         internal TpvControls.MyButton pan;
         internal TpvControls.MyButton oyf;
         internal TpvControls.MyButton owu;
-        internal TpvControls.MyComboBox owv;
-        internal TpvControls.MyComboBox oww;
+        internal TpvControls.MyComboBox cmbTolSoucast;
+        internal TpvControls.MyComboBox cmbTolCharakteristika;
         internal System.Windows.Forms.Label owx;
         internal System.Windows.Forms.Label owy;
         internal TpvControls.MyTextBox owz;
@@ -135,9 +135,9 @@ namespace tpv_m
         internal System.Windows.Forms.Label paz;
         internal System.Windows.Forms.Label pba;
         internal TpvControls.MyTextBox pbb;
-        internal System.Windows.Forms.ErrorProvider pal;
-        internal System.Windows.Forms.ErrorProvider pam;
-        internal TpvControls.MyTabControl pbi;
+        internal System.Windows.Forms.ErrorProvider nominalSizeErrorProvider;
+        internal System.Windows.Forms.ErrorProvider tolerancePoleErrorProvider;
+        internal TpvControls.MyTabControl toleranceTabs;
         internal System.Windows.Forms.TabPage pbj;
         internal System.Windows.Forms.TabPage pbk;
         internal System.Windows.Forms.TabPage pbl;

@@ -43,8 +43,8 @@ namespace tpv_m
                                 "@PoliovaTol,@azDno,@Poukaznost,@PodstataD,@azHory,@RozsirenaTol,@DatCas,@PC,@Pouzivatel,@Poznamka)");
                 dal.SetConnStringToSaveDb(false, false);
                 dal.AddParameterAsDouble("@VybraneITstupen", this.owz.Text);
-                dal.AddParameterAsEmptyString("@Charakteristika", this.oww.Text);
-                dal.AddParameterAsEmptyString("@Soucast", this.owv.Text);
+                dal.AddParameterAsEmptyString("@Charakteristika", this.cmbTolCharakteristika.Text);
+                dal.AddParameterAsEmptyString("@Soucast", this.cmbTolSoucast.Text);
                 dal.AddParameterAsEmptyString("@OvalitaD", this.oxu.Text);
                 dal.AddParameterAsEmptyString("@MinD", this.oxi.Text);
                 dal.AddParameterAsEmptyString("@MaxD", this.oxw.Text);
@@ -93,8 +93,8 @@ namespace tpv_m
                     return;
                 }
 
-                this.oww.Text = panel.DetailsGrid[0, index].FormattedValue.ToString();
-                this.owv.Text = panel.DetailsGrid[1, index].FormattedValue.ToString();
+                this.cmbTolCharakteristika.Text = panel.DetailsGrid[0, index].FormattedValue.ToString();
+                this.cmbTolSoucast.Text = panel.DetailsGrid[1, index].FormattedValue.ToString();
                 // The recalculation runs only when owz holds a number, so picking a part before
                 // entering a grade just fills the two fields.
                 if (this.owz.Text.Length > 0 && ValueHelpers.IsDouble(this.owz.Text))
@@ -131,9 +131,9 @@ namespace tpv_m
 
             DataGridView copyDataTable = new DataGridView();
 
-            // Tabs 2 to 4 print their own result grids. Every other tab prints oyh, which is
+            // Tabs 2 to 4 print their own result grids. Every other tab prints printGrid, which is
             // rebuilt first so it reflects the current text fields.
-            switch (this.pbi.SelectedIndex)
+            switch (this.toleranceTabs.SelectedIndex)
             {
                 case 2:
                     copyDataTable = CopyDataGridView(this.pbc);
@@ -146,22 +146,22 @@ namespace tpv_m
                     break;
                 default:
                     this._prepDgv();
-                    copyDataTable = CopyDataGridView(this.oyh);
+                    copyDataTable = CopyDataGridView(this.printGrid);
                     break;
             }
 
             DGVPrinter printer = new DGVPrinter();
-            printer.Title = this.pbi.SelectedTab.Text;
+            printer.Title = this.toleranceTabs.SelectedTab.Text;
 
             string subTitle = string.Empty;
 
             // Tab 1 and any tab past 4 keep the empty subtitle.
-            switch (this.pbi.SelectedIndex)
+            switch (this.toleranceTabs.SelectedIndex)
             {
                 case 0:
                     subTitle = LngM(LngHazani, "Toleranční stupeň: ") + this.owz.Text + "; " +
-                               LngM(LngHodnota, "Tolerance soustavy otvoru: ") + this.oww.Text + "; " +
-                               LngM(LngHodnota, "Tolerance soustavy čepu: ") + this.owv.Text;
+                               LngM(LngHodnota, "Tolerance soustavy otvoru: ") + this.cmbTolCharakteristika.Text + "; " +
+                               LngM(LngHodnota, "Tolerance soustavy čepu: ") + this.cmbTolSoucast.Text;
                     break;
                 case 2:
                     subTitle = LngM(LngTolHa, "Rozšířená tolerance [ μm ] : ") + this.pbb.Text;
@@ -204,49 +204,49 @@ namespace tpv_m
         private void _prepDgv()
         {
             // Clearing before adding six rows keeps repeated prints from stacking rows.
-            this.oyh.Rows.Clear();
-            this.oyh.Rows.Add(6);
+            this.printGrid.Rows.Clear();
+            this.printGrid.Rows.Add(6);
 
             // Tab 0 fills all six rows, with column 2 of row 5 left empty. The other layout fills
             // only rows 0 to 3, and rows 4 and 5 print blank.
-            if (this.pbi.SelectedIndex == 0)
+            if (this.toleranceTabs.SelectedIndex == 0)
             {
-                this.oyh[0, 0].Value = LngM(LngLibovolne, "Základní hodnoty: ");
-                this.oyh[0, 1].Value = LngM(LngVAL, "Celkem: ");
-                this.oyh[0, 2].Value = LngM(LngVALKoef, "Rozšířená Tolerance: ");
-                this.oyh[0, 3].Value = LngM(LngTolerovanyRozmerPrHZ, "Tolerovaný Rozměr: ");
-                this.oyh[0, 4].Value = LngM(LngTolerovanyRozmerPrHZ, "Horní Zkratka: ");
-                this.oyh[0, 5].Value = LngM(LngTolerovanyRozmerPrHZ, "Rozšířená Tolerance:");
+                this.printGrid[0, 0].Value = LngM(LngLibovolne, "Základní hodnoty: ");
+                this.printGrid[0, 1].Value = LngM(LngVAL, "Celkem: ");
+                this.printGrid[0, 2].Value = LngM(LngVALKoef, "Rozšířená Tolerance: ");
+                this.printGrid[0, 3].Value = LngM(LngTolerovanyRozmerPrHZ, "Tolerovaný Rozměr: ");
+                this.printGrid[0, 4].Value = LngM(LngTolerovanyRozmerPrHZ, "Horní Zkratka: ");
+                this.printGrid[0, 5].Value = LngM(LngTolerovanyRozmerPrHZ, "Rozšířená Tolerance:");
 
-                this.oyh[1, 0].Value = this.oxu.Text;
-                this.oyh[1, 1].Value = this.oxw.Text;
-                this.oyh[1, 2].Value = this.oxt.Text;
-                this.oyh[1, 3].Value = this.oxv.Text;
-                this.oyh[1, 4].Value = this.pcy.Text;
-                this.oyh[1, 5].Value = this.pcx.Text;
+                this.printGrid[1, 0].Value = this.oxu.Text;
+                this.printGrid[1, 1].Value = this.oxw.Text;
+                this.printGrid[1, 2].Value = this.oxt.Text;
+                this.printGrid[1, 3].Value = this.oxv.Text;
+                this.printGrid[1, 4].Value = this.pcy.Text;
+                this.printGrid[1, 5].Value = this.pcx.Text;
 
-                this.oyh[2, 0].Value = this.oxi.Text;
-                this.oyh[2, 1].Value = this.oxh.Text;
-                this.oyh[2, 2].Value = this.oxo.Text;
-                this.oyh[2, 3].Value = this.oxf.Text;
-                this.oyh[2, 4].Value = this.pcu.Text;
+                this.printGrid[2, 0].Value = this.oxi.Text;
+                this.printGrid[2, 1].Value = this.oxh.Text;
+                this.printGrid[2, 2].Value = this.oxo.Text;
+                this.printGrid[2, 3].Value = this.oxf.Text;
+                this.printGrid[2, 4].Value = this.pcu.Text;
             }
             else
             {
-                this.oyh[0, 0].Value = LngM(LngPoukaznost, "Označení: ");
-                this.oyh[0, 1].Value = LngM(LngLibovolne, "Základní hodnoty: ");
-                this.oyh[0, 2].Value = LngM(LngVAL, "Celkem: ");
-                this.oyh[0, 3].Value = LngM(LngPolomerKrajnihoZaobleni, "Tolerance Mer:");
+                this.printGrid[0, 0].Value = LngM(LngPoukaznost, "Označení: ");
+                this.printGrid[0, 1].Value = LngM(LngLibovolne, "Základní hodnoty: ");
+                this.printGrid[0, 2].Value = LngM(LngVAL, "Celkem: ");
+                this.printGrid[0, 3].Value = LngM(LngPolomerKrajnihoZaobleni, "Tolerance Mer:");
 
-                this.oyh[1, 0].Value = this.paj.Text;
-                this.oyh[1, 1].Value = this.pai.Text;
-                this.oyh[1, 2].Value = this.pah.Text;
-                this.oyh[1, 3].Value = this.pag.Text;
+                this.printGrid[1, 0].Value = this.paj.Text;
+                this.printGrid[1, 1].Value = this.pai.Text;
+                this.printGrid[1, 2].Value = this.pah.Text;
+                this.printGrid[1, 3].Value = this.pag.Text;
 
-                this.oyh[2, 0].Value = this.ozy.Text;
-                this.oyh[2, 1].Value = this.ozx.Text;
-                this.oyh[2, 2].Value = this.ozw.Text;
-                this.oyh[2, 3].Value = this.ozv.Text;
+                this.printGrid[2, 0].Value = this.ozy.Text;
+                this.printGrid[2, 1].Value = this.ozx.Text;
+                this.printGrid[2, 2].Value = this.ozw.Text;
+                this.printGrid[2, 3].Value = this.ozv.Text;
             }
         }
 
@@ -298,20 +298,20 @@ namespace tpv_m
                     }
                 }
 
-                // Columns 1 to 3 of the chosen row go to owz, oww and owv, and column 0 is not
+                // Columns 1 to 3 of the chosen row go to owz, cmbTolCharakteristika and cmbTolSoucast, and column 0 is not
                 // read. The recalculation runs only after all three are set.
                 this.owz.Text = frmpanel.PagesGrid[1, index].Value.ToString();
-                this.oww.Text = frmpanel.PagesGrid[2, index].Value.ToString();
-                this.owv.Text = frmpanel.PagesGrid[3, index].Value.ToString();
+                this.cmbTolCharakteristika.Text = frmpanel.PagesGrid[2, index].Value.ToString();
+                this.cmbTolSoucast.Text = frmpanel.PagesGrid[3, index].Value.ToString();
                 this.Count(null, null);
             }
         }
 
         private ToolStripMenuItem HitTestToolStripMenuItem()
         {
-            // The foreach casts every item in oxy to ToolStripMenuItem, so the menu must hold only
+            // The foreach casts every item in mainMenu to ToolStripMenuItem, so the menu must hold only
             // that item type or the loop throws InvalidCastException.
-            foreach (ToolStripMenuItem ts in this.oxy.Items)
+            foreach (ToolStripMenuItem ts in this.mainMenu.Items)
             {
                 if (ts.Bounds.Contains(this.PointToClient(Control.MousePosition)))
                 {
@@ -341,25 +341,25 @@ namespace tpv_m
             // All three fields are checked before returning, so each empty field gets its own
             // error marker at once.
             bool error = false;
-            this.pam.Clear();
+            this.tolerancePoleErrorProvider.Clear();
 
             if (this.paj.Text.Trim().Length == 0)
             {
-                this.pam.SetError(this.paj, LngM(LngKdoNevyplnilToSelhal + " vstupih hodnota:",
+                this.tolerancePoleErrorProvider.SetError(this.paj, LngM(LngKdoNevyplnilToSelhal + " vstupih hodnota:",
                                                 "Je třeba vyplnit 'vstupní hodnota:'."));
                 error = true;
             }
 
             if (this.pai.Text.Trim().Length == 0)
             {
-                this.pam.SetError(this.pai, LngM(LngKdoNevyplnilToSelhal + " nejvnejsi vnitřní hodnota:",
+                this.tolerancePoleErrorProvider.SetError(this.pai, LngM(LngKdoNevyplnilToSelhal + " nejvnejsi vnitřní hodnota:",
                                                 "Je třeba vyplnit 'nejvnejsi vnitřní hodnota:'."));
                 error = true;
             }
 
             if (this.pah.Text.Trim().Length == 0)
             {
-                this.pam.SetError(this.pah, LngM(LngKdoNevyplnilToSelhal + " výpočet series hodnota:",
+                this.tolerancePoleErrorProvider.SetError(this.pah, LngM(LngKdoNevyplnilToSelhal + " výpočet series hodnota:",
                                                 "Je třeba vyplnit 'výpočet series hodnota:'."));
                 error = true;
             }
@@ -397,25 +397,25 @@ namespace tpv_m
         {
             // All three checks run before returning, so every empty field is marked together.
             bool error = false;
-            this.pal.Clear();
+            this.nominalSizeErrorProvider.Clear();
 
             if (this.ozy.Text.Trim().Length == 0)
             {
-                this.pal.SetError(this.ozy,
+                this.nominalSizeErrorProvider.SetError(this.ozy,
                     LngM(LngKdoNevyplnilToSelhal + " Označení:", "Je třeba vyplnit 'Označení': název."));
                 error = true;
             }
 
             if (this.ozx.Text.Trim().Length == 0)
             {
-                this.pal.SetError(this.ozx, LngM(LngKdoNevyplnilToSelhal + " nejvnejsi vnitřní hodnota:",
+                this.nominalSizeErrorProvider.SetError(this.ozx, LngM(LngKdoNevyplnilToSelhal + " nejvnejsi vnitřní hodnota:",
                                               "Je třeba vyplnit 'nejvnejsi vnitřní hodnota:'."));
                 error = true;
             }
 
             if (this.ozw.Text.Trim().Length == 0)
             {
-                this.pal.SetError(this.ozw,
+                this.nominalSizeErrorProvider.SetError(this.ozw,
                     LngM(LngKdoNevyplnilToSelhal + " vstupní hodnota:", "Je třeba vyplnit 'vstupní hodnota:'."));
                 error = true;
             }
@@ -472,8 +472,8 @@ namespace tpv_m
         {
             // Digits are stripped from both designations before they are handed to the report
             // form.
-            ReportForm c = new ReportForm(RemoveDigits(this.owv.Text),
-                RemoveDigits(this.oww.Text));
+            ReportForm c = new ReportForm(RemoveDigits(this.cmbTolSoucast.Text),
+                RemoveDigits(this.cmbTolCharakteristika.Text));
             c.StartPosition = FormStartPosition.CenterParent;
             c.ShowDialog();
         }
@@ -681,7 +681,7 @@ namespace tpv_m
         private void FrmProcesTolerance_Enter(object sender, EventArgs e)
         {
             // The main calculation reruns on entry only when the first tab is active.
-            if (this.pbi.SelectedIndex == 0)
+            if (this.toleranceTabs.SelectedIndex == 0)
             {
                 this.Count();
             }
