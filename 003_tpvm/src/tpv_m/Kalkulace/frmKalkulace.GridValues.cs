@@ -166,18 +166,18 @@ namespace tpv_m.Kalkulace
             }
 
         /// <summary>
-        /// This returns the index of the first row whose key column matches x, ignoring case, or -1
+        /// This returns the index of the first row whose key column matches key, ignoring case, or -1
         /// if none matches. The column index is taken from the main grid's keyColumn, even when
         /// another grid is passed.
         /// </summary>
-        private int FindRowIndex(string x, TpvControls.MyDataGridView dgv = null)
+        private int FindRowIndex(string key, TpvControls.MyDataGridView dgv = null)
             {
             if (dgv == null)
                 dgv = dataGrid;
-            x = x.ToUpper();
+            key = key.ToUpper();
             int row = -1;
             for (int i = 0; i < dgv.Rows.Count; i++)
-                if (ValueHelpers.NullSafeToString(dgv[keyColumn.Index, i].Value).ToUpper() == x)
+                if (ValueHelpers.NullSafeToString(dgv[keyColumn.Index, i].Value).ToUpper() == key)
                     {
                     row = i;
                     break;

@@ -946,7 +946,7 @@ namespace tpv_m.Kalkulace {
                         panelForKKNHIn.Enabled = true;
                         recordLock.InsertRecord();
                         // The lock is refreshed every 3 minutes: 3 * 60 * 1000 = 180000 ms.
-                        tm.Interval = (int)3 * 60 * 1000;
+                        tm.Interval = 3 * 60 * 1000;
                         tm.Enabled = true;
                         tm.Tick += new EventHandler(SaveRecordClick);
                         tm.Start();

@@ -10,11 +10,11 @@ namespace tpv_m.Kalkulace
 
 	public sealed partial class frmKalkulace : System.Windows.Forms.Form
 	{
-        private void OpenCalculation(int a)
+        private void OpenCalculation(int recordId)
         {
             /*
-             a = -1  musi se otevrit dialog s kalkulacema a ptat se, kterej se ma otevrit
-             a > -1  otevre se kalkulace a=ID na zaklade ID
+             recordId = -1  musi se otevrit dialog s kalkulacema a ptat se, kterej se ma otevrit
+             recordId > -1  otevre se kalkulace recordId=ID na zaklade ID
             
             */
             tpv.App.IdForLoad = -1;
@@ -34,7 +34,7 @@ namespace tpv_m.Kalkulace
                 {
                     DataChanged = true;
                 }
-                if (a != -1)
+                if (recordId != -1)
                     if (this.dataGrid.Columns.Count > 5 || DataChanged)
                     {
                         //pokud se nacita pres dalsi noveOkno,tak se ptame kvuli otazce na ulozeni kalulace.
@@ -44,7 +44,7 @@ Zavřít aktivní kalkulaci a načíst vybranou?"), "TPV", MessageBoxButtons.Yes
                     }
                 tpv.frmBaseFiltered fmFiltered = new tpv.frmBaseFiltered();
                 DialogResult dr = DialogResult.OK;
-                if (a == -1)
+                if (recordId == -1)
                 {
                     if (fmfiltered_load == null)
                     {
@@ -98,7 +98,7 @@ Zavřít aktivní kalkulaci a načíst vybranou?"), "TPV", MessageBoxButtons.Yes
                     
                     int idForLoad;
 
-                    if (a == -1)
+                    if (recordId == -1)
                     {
                         int row = tpv.ValueHelpers.SelectedRow(fmFiltered.dataGridView1);
                         //pridano zda uzivatel opravdu vybral radek ze selectu
@@ -114,7 +114,7 @@ Zavřít aktivní kalkulaci a načíst vybranou?"), "TPV", MessageBoxButtons.Yes
                     }
                     else
                     {
-                        idForLoad = a;
+                        idForLoad = recordId;
                     }
 
                     if (fmFiltered.bNoveOkno)
@@ -859,7 +859,7 @@ Zavřít aktivní kalkulaci a načíst vybranou?"), "TPV", MessageBoxButtons.Yes
                 btnUlozit.Enabled = false;
 
                 this.Text += string.Format(" {0}", tpv.Translate.LngM(tpv.Translate.zobrazitInfoPro, "[READ ONLY - nelze editovat]"));
-                new tpv.ErrToLog("EPO_Hlavicka_Sel: " + a.ToString() + ", IDKalkulace:" + currentRecord.Id.ToString(),
+                new tpv.ErrToLog("EPO_Hlavicka_Sel: " + recordId.ToString() + ", IDKalkulace:" + currentRecord.Id.ToString(),
                     ex, Name, true, "TPV");
             }
         }
