@@ -56,9 +56,9 @@ namespace tpv_m.Kalkulace
         {
             return this.HasChanges;
         }
-        public void SetChanged(bool b)
+        public void SetChanged(bool changed)
         {
-            this.HasChanges = b;
+            this.HasChanges = changed;
         }
 
         private void InitializeControls(object sender, EventArgs e)
