@@ -139,12 +139,10 @@ namespace tpv_m
         }
         private System.Windows.Forms.ToolStripMenuItem FindMenuItemUnderMouse()
         {
-            System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
             foreach (System.Windows.Forms.ToolStripMenuItem menu1 in MainMenu.Items)
                 if (menu1.Bounds.Contains(this.PointToClient(System.Windows.Forms.Control.MousePosition)))
                 {
-                    toolStripMenuItem1 = menu1;
-                    return toolStripMenuItem1;
+                    return menu1;
                 }
             return null;
         }
