@@ -302,15 +302,15 @@ namespace tpv_m
             // Removes markers left from the previous check.
             ErrorProvider.Clear();
             int chyby = 0;
-            foreach (string str2 in new[] { "vzorec1p", "vzorec2p", "vzorec3p", "vzorec4p", "vzorec5p", "vzorec6p" })
+            foreach (string formulaName in new[] { "vzorec1p", "vzorec2p", "vzorec3p", "vzorec4p", "vzorec5p", "vzorec6p" })
             {
-                MyTextBox dt = (MyTextBox)System.Linq.Enumerable.FirstOrDefault<Control>(Controls.Find("txt_" + str2.ToString().ToUpper(), true));
-                if (dt.Enabled)
+                MyTextBox formulaBox = (MyTextBox)System.Linq.Enumerable.FirstOrDefault<Control>(Controls.Find("txt_" + formulaName.ToString().ToUpper(), true));
+                if (formulaBox.Enabled)
                 {
-                    if (!fce.IsDouble(dt.Text))
+                    if (!fce.IsDouble(formulaBox.Text))
                     {
                         if (error)
-                            ErrorProvider.SetError(dt, Translate.LngM("Zadejte kradný počet celých čísel", "Musíte zadat celé číslo"));
+                            ErrorProvider.SetError(formulaBox, Translate.LngM("Zadejte kradný počet celých čísel", "Musíte zadat celé číslo"));
                         chyby += 1;
                     }
                 }
