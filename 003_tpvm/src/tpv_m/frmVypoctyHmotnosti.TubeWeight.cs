@@ -23,11 +23,11 @@ namespace tpv_m
             {
               
                 promAkoef fst = new promAkoef();
-                    String k = String.Empty;
-                    AdoSQLite s = new AdoSQLite();
-                    s.SetQuery = "SELECT * FROM tsklad where rowid=:k";
-                    s.AddParameter("k", CoatComboBox.SelectedValue);
-                    System.Data.DataTable dtKoef = s.ReturnDataTable();
+                    String nameText = String.Empty;
+                    AdoSQLite ado = new AdoSQLite();
+                    ado.SetQuery = "SELECT * FROM tsklad where rowid=:k";
+                    ado.AddParameter("k", CoatComboBox.SelectedValue);
+                    System.Data.DataTable dtKoef = ado.ReturnDataTable();
                     // Columns 0 to 2 are read by position, so the order of the columns returned by
                     // SELECT * on tsklad matters. Renaming a column has no effect here, but
                     // reordering one changes these values.
@@ -49,28 +49,28 @@ namespace tpv_m
                         fst.KoefPily = 1;
                     }
 
-                    s = new AdoSQLite();
-                    s.SetQuery = "select maxdelka_procenta_korig from sklad where sklad_nazev=:k";
-                    s.AddParameter("k", FinishComboBox.SelectedValue);
-                    Double nasobic_maxdelky = Double.Parse(s.ReturnOneValue());
+                    ado = new AdoSQLite();
+                    ado.SetQuery = "select maxdelka_procenta_korig from sklad where sklad_nazev=:k";
+                    ado.AddParameter("k", FinishComboBox.SelectedValue);
+                    Double nasobic_maxdelky = Double.Parse(ado.ReturnOneValue());
                     Double s1 = Double.Parse(DiameterTextBox.Text);
 
                     Double s2 = Convert.ToDouble(QuantityNumericUpDown.Value.ToString("0"));
-                    s = new AdoSQLite();
-                    s.SetQuery = "select ots from tsklad where rowid=:k";
-                    s.AddParameter("k", ReferenceComboBox.SelectedValue);
-                    Double koefOts = Double.Parse(s.ReturnOneValue());
+                    ado = new AdoSQLite();
+                    ado.SetQuery = "select ots from tsklad where rowid=:k";
+                    ado.AddParameter("k", ReferenceComboBox.SelectedValue);
+                    Double koefOts = Double.Parse(ado.ReturnOneValue());
 
-                    s = new AdoSQLite();
-                    s.SetQuery = "select doplnovka from tsklad where rowid=:k";
-                    s.AddParameter("k", ProfileComboBox.SelectedValue);
-                    Double l = Double.Parse(s.ReturnOneValue());
+                    ado = new AdoSQLite();
+                    ado.SetQuery = "select doplnovka from tsklad where rowid=:k";
+                    ado.AddParameter("k", ProfileComboBox.SelectedValue);
+                    Double l = Double.Parse(ado.ReturnOneValue());
 
-                    s = new AdoSQLite();
-                    s.SetQuery = "SELECT tsklad.SSKLAD,sklad.hutnimaterial FROM `tsklad` inner join sklad on " +
+                    ado = new AdoSQLite();
+                    ado.SetQuery = "SELECT tsklad.SSKLAD,sklad.hutnimaterial FROM `tsklad` inner join sklad on " +
                                                     "(( Not tsklad.ROWID Is null) And sklad.ROWID = tsklad.TVYROBNIKY_ID) where tsklad.rowid=:k";
-                    s.AddParameter("k", ProfileTypeComboBox.SelectedValue);
-                    System.Data.DataTable Datovo = s.ReturnDataTable();
+                    ado.AddParameter("k", ProfileTypeComboBox.SelectedValue);
+                    System.Data.DataTable Datovo = ado.ReturnDataTable();
                     // Column 0 is divided by 7.85 and scaled by ots. For example, 15.7 with ots 1
                     // gives 2.0.
                     double hmot_8 = Convert.ToDouble(Datovo.Rows[0][0].ToString()) / 7.85 * koefOts;
@@ -82,10 +82,10 @@ namespace tpv_m
                         TrubkaPro = Convert.ToDouble(Datovo.Rows[0][2].ToString());
                     }
 
-                    s = new AdoSQLite();
-                    s.SetQuery = "SELECT hutnimat_format FROM `sklad` where sklad.SKLAD_NAZEV=:k";
-                    s.AddParameter("k", MaterialComboBox.SelectedValue);
-                    string format = s.ReturnOneValue();
+                    ado = new AdoSQLite();
+                    ado.SetQuery = "SELECT hutnimat_format FROM `sklad` where sklad.SKLAD_NAZEV=:k";
+                    ado.AddParameter("k", MaterialComboBox.SelectedValue);
+                    string format = ado.ReturnOneValue();
 
                     UnitPriceTextBox.Text = hmot_8.ToString(format);
                     if (pqv.Checked)
@@ -95,14 +95,14 @@ namespace tpv_m
                         s1 = s1 / hmot_8 * 1000;
                         ValueTextBox.Text = ((s1 - TrubkaPro) * s2).ToString(format);
                         string a = Translate.LngM("Pro {0} ks trubek k¾. tøídy {1} - {2} za¾ezy délka {3} mm", "Pro_ks_trubek_k_ídy_za¾ezy_délka_mm");
-                        k = String.Format(a, new object[4] { QuantityNumericUpDown.Value.ToString("0"), ThicknessComboBox.Text, ProfileTypeComboBox.Text, (s1 - TrubkaPro).ToString(format) });
+                        nameText = String.Format(a, new object[4] { QuantityNumericUpDown.Value.ToString("0"), ThicknessComboBox.Text, ProfileTypeComboBox.Text, (s1 - TrubkaPro).ToString(format) });
                     }
                     else
                     {
                         s1 = s1 + TrubkaPro;
                         ValueTextBox.Text = (hmot_8 * s1 / 1000 * s2).ToString(format);
                         string a = Translate.LngM("Pro {0} ks trubek k¾ С205 - {1} za¾ezy délka {2} mm", "Pro_ks_trubek_k_205_za¾ezy_délka_mm");
-                        k = String.Format(a, new object[4] { QuantityNumericUpDown.Value.ToString("0"), ThicknessComboBox.Text, ProfileTypeComboBox.Text, (s1 - TrubkaPro).ToString(format) });
+                        nameText = String.Format(a, new object[4] { QuantityNumericUpDown.Value.ToString("0"), ThicknessComboBox.Text, ProfileTypeComboBox.Text, (s1 - TrubkaPro).ToString(format) });
                     }
                     
                     Double NejVetsiDelka = Convert.ToDouble(Datovo.Rows[0][1].ToString());
@@ -148,19 +148,19 @@ namespace tpv_m
                     OptionalTextBox.Text = ((TlOstrTr != 0) ? (TlOstrTr * ((fst.iDlePosuvu == 0) ? fst.KoefPily : 1) * nasobic_maxdelky * KoefPlechu * KoefProfilu * s2).ToString(format) : "0");
                     TotalTextBox.Text = (NejVetsiDelka * l).ToString(format);
 
-                    k = k + Translate.LngM("Koeficient pily {0}", "Koeficient_pily") + " " + fst.KoefPily + "; max.dìlka " + nasobic_maxdelky + "; ";
-                    k += String.Format(Translate.LngM("Technologický mock v Sklad3D {0} EUR", "Technologický_mock_v_Sklad3D_EUR"), koefOts);
+                    nameText = nameText + Translate.LngM("Koeficient pily {0}", "Koeficient_pily") + " " + fst.KoefPily + "; max.dìlka " + nasobic_maxdelky + "; ";
+                    nameText += String.Format(Translate.LngM("Technologický mock v Sklad3D {0} EUR", "Technologický_mock_v_Sklad3D_EUR"), koefOts);
 
-                    k = k + Translate.LngM("{0}-technologické deklarace tlouš»ky stìny {1} mm,ostøí profilu {2} mm", "_technologické_deklarace_tlou¹ky_stìny_mm_ostøí_profilu_mm") + " " + ProfileComboBox.Text + "; ";
+                    nameText = nameText + Translate.LngM("{0}-technologické deklarace tlouš»ky stìny {1} mm,ostøí profilu {2} mm", "_technologické_deklarace_tlou¹ky_stìny_mm_ostøí_profilu_mm") + " " + ProfileComboBox.Text + "; ";
                     if (pqx.Checked)
                     {
-                        k = k + Translate.LngM(" - Pro trubky volit trubku o hmot/m: {0}-", "_Pro_trubky_volit_trubku_o_hmot_m_");
+                        nameText = nameText + Translate.LngM(" - Pro trubky volit trubku o hmot/m: {0}-", "_Pro_trubky_volit_trubku_o_hmot_m_");
                     }
                     else
                     {
-                        k = k + Translate.LngM(" - Pro profily volit max. kotouç.pil. o prùm: {0}-", "_Pro_profily_volit_max_kotou_pil_o_prùm_");
+                        nameText = nameText + Translate.LngM(" - Pro profily volit max. kotouç.pil. o prùm: {0}-", "_Pro_profily_volit_max_kotou_pil_o_prùm_");
                     }
-                    ItemNameTextBox.Text = k;
+                    ItemNameTextBox.Text = nameText;
                   
                     // The tab is cleared only after every text box has been filled, and the save
                     // runs after that clear.
