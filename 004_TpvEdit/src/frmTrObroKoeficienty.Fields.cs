@@ -1,6 +1,6 @@
 namespace TpvEdit
 {
-    // Pole ovládacích prvků, které vytváří InitializeComponent v frmTrObroKoeficienty.2.Designer.cs;
+    // Pole ovládacích prvků, které vytváří InitializeComponent v frmTrObroKoeficienty.InitializeComponent.Designer.cs;
     // první commit je nedeklaruje (deklarace v frmTrObroKoeficienty.Designer.cs nesou jiná jména).
     public partial class frmTrObroKoeficienty
     {

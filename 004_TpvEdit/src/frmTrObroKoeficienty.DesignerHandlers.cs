@@ -3,8 +3,8 @@ using System.Windows.Forms;
 
 namespace TpvEdit
 {
-    // Členy, které InitializeComponent v frmTrObroKoeficienty.2.Designer.cs volá, ale které první
-    // commit nemá (jeho logika v .cs a .2.cs používá jiná jména polí a zůstává mimo build). Jsou to
+    // Členy, které InitializeComponent v frmTrObroKoeficienty.InitializeComponent.Designer.cs volá, ale které první
+    // commit nemá (jeho logika v .cs a .Save.cs používá jiná jména polí a zůstává mimo build). Jsou to
     // nejmenší členy, které ten designer potřebuje: příznaky stavu a obslužné metody; načtení a
     // uložení nastavení skrývají skryté texty (c.al), takže formulář se otevře bez dat.
     public partial class frmTrObroKoeficienty
