@@ -254,8 +254,8 @@ namespace TpvEdit
 
                AdoSQLite ado = new AdoSQLite();
                ado.SetQuery = "SELECT DPH_ID, DPH_Zkratka FROM OrkaDPH where DPH_Mena = " + Translate.LngM("Tuzemsko", "0") + ";";
-               DataTable dt1 = ado.ReturnDataTable();
-               cmbDPH.DataSource = dt1;
+               DataTable dtDph = ado.ReturnDataTable();
+               cmbDPH.DataSource = dtDph;
                cmbDPH.DisplayMember = "DPH_Zkratka";
                cmbDPH.ValueMember = "DPH_ID";
 
