@@ -195,7 +195,7 @@ namespace TpvEdit
 			this.TplNCFrs.UseClearSelection = false;
 			this.TplNCFrs.UseCustomSelection = false;
 			this.TplNCFrs.UsePaintBackground = false;
-			this.TplNCFrs.CellDoubleClick += new DataGridViewCellEventHandler(delegate(object a, DataGridViewCellEventArgs e)
+			this.TplNCFrs.CellDoubleClick += new DataGridViewCellEventHandler(delegate(object sender, DataGridViewCellEventArgs e)
 			{
 				this.btnUpravit_Click(null, null);
 			});
@@ -240,23 +240,23 @@ namespace TpvEdit
 			base.PerformLayout();
 		}
 
-		private void frmRysovaniTA_Load(object a, EventArgs e)
+		private void frmRysovaniTA_Load(object sender, EventArgs e)
 		{
-			string b = "VyrRS_Rys_Radky";
-			string text = string.Concat(new string[]
+			string tableName = "VyrRS_Rys_Radky";
+			string selectText = string.Concat(new string[]
 			{
 				"\r\n SELECT ",
-				b,
+				tableName,
 				".* \r\n FROM  ",
-				b,
+				tableName,
 				"\r\n LEFT JOIN TORRORIO_VyrRS_Rys_Radky ON TORRORIO_VyrRS_Rys_Radky.iDk = VyrRS_Rys_Radky.ID \r\n LEFT JOIN TORRORIO_Material ON TORRORIO_Material.ID = TORRORIO_VyrRS_Rys_Radky.iMat "
 			});
 			// Both spellings are excluded because the <> comparison is case-sensitive for
 			// non-ASCII letters such as Ř in SQLite.
-			string str4 = "\r\n WHERE (TORRORIO_Material.cMat IS NULL OR (TORRORIO_Material.cMat <> 'ŘEZ' AND TORRORIO_Material.cMat <> 'řez')) ";
-			base.query = "\r\n" + text + str4;
-			base.queryForHistory = "SELECT * FROM Historie WHERE iTable = '" + b + "' ORDER BY ID Desc; ";
-			base.queryForInfo = "SELECT * FROM Info WHERE iTable = '" + b + "' ORDER BY ID Desc; ";
+			string whereText = "\r\n WHERE (TORRORIO_Material.cMat IS NULL OR (TORRORIO_Material.cMat <> 'ŘEZ' AND TORRORIO_Material.cMat <> 'řez')) ";
+			base.query = "\r\n" + selectText + whereText;
+			base.queryForHistory = "SELECT * FROM Historie WHERE iTable = '" + tableName + "' ORDER BY ID Desc; ";
+			base.queryForInfo = "SELECT * FROM Info WHERE iTable = '" + tableName + "' ORDER BY ID Desc; ";
 			this.TplNCFrs.ContextMenuStrip = base.contextMenuStrip1;
 			// Only adds the history column when the query selects that joined ID; the current
 			// query text does not contain it.
@@ -293,50 +293,50 @@ namespace TpvEdit
 			fce.setColumnsWidth(this.TplNCFrs, false, 55, true, false);
 		}
 
-		private void btnUpravit_Click(object a, EventArgs e)
+		private void btnUpravit_Click(object sender, EventArgs e)
 		{
 			if (!fce.EnableEditForUltimateVersion(true))
 			{
 				return;
 			}
-			int num = fce.SelectedRow(this.TplNCFrs);
-			if (num == -1)
+			int rowIndex = fce.SelectedRow(this.TplNCFrs);
+			if (rowIndex == -1)
 			{
 				return;
 			}
 			// The hidden sID column supplies the row ID; int.Parse throws if the cell is empty or
 			// DBNull, so every loaded row must carry an ID.
-			int num2 = int.Parse(this.TplNCFrs[this.sID.Name, num].Value.ToString());
-			string text = this.TplNCFrs[this.cDil.Name, num].FormattedValue.ToString();
+			int id = int.Parse(this.TplNCFrs[this.sID.Name, rowIndex].Value.ToString());
+			string dil = this.TplNCFrs[this.cDil.Name, rowIndex].FormattedValue.ToString();
 			// double.Parse uses the current culture, so the stored quantity text must match the
 			// user's decimal separator.
-			double mnoz = double.Parse(this.TplNCFrs[this.Mnozstvi.Name, num].Value.ToString());
-			frmRysovaniTAB_Edit frmRysovaniTAB_Edit = new frmRysovaniTAB_Edit(true, num2, text, mnoz);
-			frmRysovaniTAB_Edit.StartPosition = FormStartPosition.CenterParent;
-			new Localization(frmRysovaniTAB_Edit, this.toolTip1);
-			DialogResult dialogResult = frmRysovaniTAB_Edit.ShowDialog();
+			double mnoz = double.Parse(this.TplNCFrs[this.Mnozstvi.Name, rowIndex].Value.ToString());
+			frmRysovaniTAB_Edit frmEdit = new frmRysovaniTAB_Edit(true, id, dil, mnoz);
+			frmEdit.StartPosition = FormStartPosition.CenterParent;
+			new Localization(frmEdit, this.toolTip1);
+			DialogResult dialogResult = frmEdit.ShowDialog();
 			if (dialogResult == DialogResult.OK)
 			{
 				// Reloading replaces the DataSource and resets scrolling, so the top row is saved
-				// first and restored after. The row index num assumes the reloaded list keeps the
+				// first and restored after. The row index assumes the reloaded list keeps the
 				// same order and length.
 				int firstDisplayedScrollingRowIndex = this.TplNCFrs.FirstDisplayedScrollingRowIndex;
 				this.NactiGrid();
 				this.TplNCFrs.FirstDisplayedScrollingRowIndex = firstDisplayedScrollingRowIndex;
-				this.TplNCFrs.Rows[num].Selected = true;
+				this.TplNCFrs.Rows[rowIndex].Selected = true;
 			}
 		}
 
-		private void btnRozdelit_Click(object a, EventArgs e)
+		private void btnRozdelit_Click(object sender, EventArgs e)
 		{
 			if (!fce.EnableEditForUltimateVersion(true))
 			{
 				return;
 			}
-			frmRysovaniTAB_Edit frmRysovaniTAB_Edit = new frmRysovaniTAB_Edit(true);
-			frmRysovaniTAB_Edit.StartPosition = FormStartPosition.CenterParent;
-			new Localization(frmRysovaniTAB_Edit, this.toolTip1);
-			DialogResult dialogResult = frmRysovaniTAB_Edit.ShowDialog();
+			frmRysovaniTAB_Edit frmEdit = new frmRysovaniTAB_Edit(true);
+			frmEdit.StartPosition = FormStartPosition.CenterParent;
+			new Localization(frmEdit, this.toolTip1);
+			DialogResult dialogResult = frmEdit.ShowDialog();
 			if (dialogResult == DialogResult.OK)
 			{
 				this.NactiGrid();
@@ -346,11 +346,11 @@ namespace TpvEdit
 			}
 		}
 
-		private void btnImport_Click(object a, EventArgs e)
+		private void btnImport_Click(object sender, EventArgs e)
 		{
 		}
 
-		private void btnXStorno_Click(object a, EventArgs e)
+		private void btnXStorno_Click(object sender, EventArgs e)
 		{
 			base.Close();
 		}
