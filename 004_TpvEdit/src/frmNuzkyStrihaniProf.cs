@@ -19,12 +19,12 @@ namespace TpvEdit
             InitializeComponent();
         }
 
-        private void CancelButton_Click(object a, EventArgs e)
+        private void CancelButton_Click(object sender, EventArgs e)
         {
             Close();
         }
 
-        private void frmNuzkyStrihaniProf_Load(object a, EventArgs e)
+        private void frmNuzkyStrihaniProf_Load(object sender, EventArgs e)
         {
             // Only the columns defined in the designer are shown. They bind to the query results
             // by DataPropertyName, so the SQL aliases must match those names.
@@ -106,7 +106,7 @@ namespace TpvEdit
             fce.setColumnsWidth(myDataGridView1, false, 55, true, false);
         }
 
-        private void toolStripButtonDelete_Click(object a, EventArgs e)
+        private void toolStripButtonDelete_Click(object sender, EventArgs e)
         {
             // The permission check comes first, so nothing is selected, asked or queried without
             // edit rights.
@@ -171,7 +171,7 @@ namespace TpvEdit
             }
         }
 
-        private void toolStripButtonEdit_Click(object a, EventArgs e)
+        private void toolStripButtonEdit_Click(object sender, EventArgs e)
         {
             if (!fce.EnableEditForUltimateVersion(true)) { return; }
             try
@@ -206,7 +206,7 @@ namespace TpvEdit
         /// <summary>
         /// Opens the edit dialog with no id to create a new entry.
         /// </summary>
-        private void toolStripButtonAdd_Click(object a, EventArgs e) 
+        private void toolStripButtonAdd_Click(object sender, EventArgs e) 
         {
          
             if (!fce.EnableEditForUltimateVersion(true)) { return; }
@@ -224,12 +224,12 @@ namespace TpvEdit
          
         }
 
-        private void myDataGridView1_CellDoubleClick(object a, DataGridViewCellEventArgs e)
+        private void myDataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             toolStripButtonEdit_Click(null, null);
         }
 
-        private void btnRename_Click(object a, EventArgs e)
+        private void btnRename_Click(object sender, EventArgs e)
         {
             if (!fce.EnableEditForUltimateVersion(true)) { return; }
 
