@@ -197,12 +197,12 @@ namespace TpvEdit
             PerformLayout();
         }
 
-        private void butkKonec_Click(object o, EventArgs e)
+        private void butkKonec_Click(object sender, EventArgs e)
         {
             Close();
         }
 
-        private void butkUloz_Click(object o, EventArgs e)
+        private void butkUloz_Click(object sender, EventArgs e)
         {
             bool AnyError = false;
 
