@@ -53,15 +53,15 @@ namespace TpvEdit
         }
         #endregion
         #region button
-        private void cmdEnd_Click(object a, EventArgs e)
+        private void cmdEnd_Click(object sender, EventArgs e)
         {
             this.Close();
         }
-        private void cmdOdstranit_Click(object a, EventArgs e)
+        private void cmdOdstranit_Click(object sender, EventArgs e)
         {
             base.toolStripMenuItemOdstranit_Click(null, null);
         }
-        private void cmdZmenit_Click(object a, EventArgs e)
+        private void cmdZmenit_Click(object sender, EventArgs e)
         {
             try
             {
@@ -106,7 +106,7 @@ namespace TpvEdit
                 new tpv.ErrToLog(ex, this.Text, true, "20040");
             }
         }
-        private void cmdNovy_Click(object a, EventArgs e)
+        private void cmdNovy_Click(object sender, EventArgs e)
         {
             if (!fce.EnableEditForUltimateVersion(true))
             {
@@ -123,7 +123,7 @@ namespace TpvEdit
         }
 
         #endregion
-        private void frmNormativyBrouseni_Load(object a, EventArgs e)
+        private void frmNormativyBrouseni_Load(object sender, EventArgs e)
         {
             query = "10040";
             queryForHistory = "10039";
