@@ -36,7 +36,7 @@ namespace TpvEdit
             InitializeComponent();
             this._id_typ = id_Typ;
             this.mylblGradient1.Text = c._2020303312;
-            this.Icon = Icon.FromHandle(((Bitmap)(object)this.imageList1.Images[2]).GetHicon());
+            this.Icon = Icon.FromHandle(((Bitmap)this.imageList1.Images[2]).GetHicon());
 
         }
 
@@ -53,7 +53,7 @@ namespace TpvEdit
             this.mylblGradient1.Text = Translate.LngM(c._2020303356, c._2020303344);
             this.mytbName.Text = nazev;
             this.mytbRR.Text =RR.ToString();
-            this.Icon = Icon.FromHandle(((Bitmap)(object)this.imageList1.Images[3]).GetHicon());
+            this.Icon = Icon.FromHandle(((Bitmap)this.imageList1.Images[3]).GetHicon());
 
         }
 
