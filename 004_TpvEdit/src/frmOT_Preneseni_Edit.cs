@@ -101,7 +101,7 @@ namespace TpvEdit {
 			this.btnStorno.Size = new System.Drawing.Size(101, 23);
 			this.btnStorno.TabIndex = 4;
 			this.btnStorno.Text = "Storno";
-			this.btnStorno.Click += delegate(object a, EventArgs e) {
+			this.btnStorno.Click += delegate(object sender, EventArgs e) {
 				
 				this.Close();
 			};
@@ -225,7 +225,7 @@ namespace TpvEdit {
 			this.ShowIcon = false;
 			this.ShowInTaskbar = false;
 			this.Text = "OT - přenesení ze a do";
-			this.Load += new System.EventHandler(delegate(object a, EventArgs e) {
+			this.Load += new System.EventHandler(delegate(object sender, EventArgs e) {
 
 			});
 			((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
@@ -234,7 +234,7 @@ namespace TpvEdit {
 		}
 		#endregion
 
-		private void btnUlozit_Click(object a, EventArgs e) {
+		private void btnUlozit_Click(object sender, EventArgs e) {
 			bool _cancel = false;
 			this.errorProvider1.Clear();
 
