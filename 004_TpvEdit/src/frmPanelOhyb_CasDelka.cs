@@ -113,10 +113,10 @@ namespace TpvEdit
 			if (!fce.EnableEditForUltimateVersion(true)) return;
 
 			//zavolat add form
-			frmPanelOhyb_CasDelka_Edit frmPanelOhyb_CasDelka_Edit = new frmPanelOhyb_CasDelka_Edit();
-			frmPanelOhyb_CasDelka_Edit.StartPosition = FormStartPosition.CenterParent;
-			new Localization(frmPanelOhyb_CasDelka_Edit, tpvToolTip);
-			DialogResult dialogResult = frmPanelOhyb_CasDelka_Edit.ShowDialog();
+			frmPanelOhyb_CasDelka_Edit frmEdit = new frmPanelOhyb_CasDelka_Edit();
+			frmEdit.StartPosition = FormStartPosition.CenterParent;
+			new Localization(frmEdit, tpvToolTip);
+			DialogResult dialogResult = frmEdit.ShowDialog();
 			if (dialogResult == DialogResult.OK)
 			{
 				//nacte grid
