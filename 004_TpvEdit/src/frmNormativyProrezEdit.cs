@@ -181,7 +181,7 @@ namespace TpvEdit
             this.myButton2.Size = new System.Drawing.Size(101, 23);
             this.myButton2.TabIndex = 14;
             this.myButton2.Text = "Uložit";
-            this.myButton2.Click += new System.EventHandler(delegate(object a, EventArgs e) {
+            this.myButton2.Click += new System.EventHandler(delegate(object sender, EventArgs e) {
                 bool chyba = false;
                 this.errorProvider.Clear(); 
                 if (!fce.IsDouble(myTextBox2.Text))
@@ -292,13 +292,13 @@ namespace TpvEdit
         /// <summary>
         /// Cancel also closes via DialogResult.Cancel, so the caller never gets OK here.
         /// </summary>
-        private void myButton1_Click(object a, EventArgs e)
+        private void myButton1_Click(object sender, EventArgs e)
         {
 
             this.Close();
         }
 
-        private void frmNormativyProrezEdit_Load(object a, EventArgs e)
+        private void frmNormativyProrezEdit_Load(object sender, EventArgs e)
         {
  
         }
