@@ -261,13 +261,13 @@ namespace TpvEdit
         }
 
         //Storno
-        private void btnCancel_Click(object a, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             Close();
         }
 
         //Potvrzeni
-        private void btnInsert_Click(object a, EventArgs e)
+        private void btnInsert_Click(object sender, EventArgs e)
         {
             bool Error = false;
             // Clear old markers so fields the user has fixed no longer show an error.
