@@ -148,7 +148,7 @@ namespace TpvEdit
 			this.btnCancel.Size = new System.Drawing.Size(101, 23);
 			this.btnCancel.TabIndex = 5;
 			this.btnCancel.Text = "Zrušit";
-			this.btnCancel.Click += delegate(object a, EventArgs e)
+			this.btnCancel.Click += delegate(object sender, EventArgs e)
 			{
 				base.Close();
 			};
@@ -240,34 +240,34 @@ namespace TpvEdit
 			base.ResumeLayout(false);
 			base.PerformLayout();
 		}
-		private void frmNateryBarvyEdit_Load(object a, EventArgs e)
+		private void frmNateryBarvyEdit_Load(object sender, EventArgs e)
 		{
 		}
-		private void btnOk_Click(object a, EventArgs e)
+		private void btnOk_Click(object sender, EventArgs e)
 		{
 			// Each failing check marks its own field, and the method returns only after all checks
 			// have run. This lets the user see every problem at once.
-			bool flag = false;
+			bool hasError = false;
 			// Errors from an earlier click are cleared first, so only the current problems stay
 			// marked.
 			this.errorProvider.Clear();
 			if (this.txtNazev.Text.Length == 0)
 			{
 				this.errorProvider.SetError(this.txtNazev, tpv.Translate.LngF("Pole musí být vyplněno."));
-				flag = true;
+				hasError = true;
 			}
 			if (!fce.IsDouble(this.txtTlVrstvy.Text))
 			{
 				this.errorProvider.SetError(this.txtTlVrstvy, tpv.Translate.LngM("Chybná hodnota v poli : ", "Tloušťka vrstvy schozu"));
-				flag = true;
+				hasError = true;
 			}
 			if (!fce.IsDouble(this.txtVydatnost.Text))
 			{
 				this.errorProvider.SetError(this.txtVydatnost, tpv.Translate.LngM("Chybná hodnota v poli : ", "Tloušťka vrstvy schozu"));
-				flag = true;
+				hasError = true;
 			}
 			tpv.AdoSQLite adoSQLite = new tpv.AdoSQLite();
-			if (flag)
+			if (hasError)
 			{
 				return;
 			}
@@ -277,8 +277,8 @@ namespace TpvEdit
 			adoSQLite.AddParameter("@Nazev", this.txtNazev.Text);
 			adoSQLite.AddParameter("@NaturyDataSetData_id", this._idZpusob);
 			adoSQLite.AddParameter("@id", this._id);
-			int num = adoSQLite.ReturnIntOneValue();
-			if (num != 0)
+			int duplicateCount = adoSQLite.ReturnIntOneValue();
+			if (duplicateCount != 0)
 			{
 				this.errorProvider.SetError(this.txtNazev, tpv.Translate.LngF("Zadaný název tohoto nátěru již existuje."));
 				return;
