@@ -35,7 +35,7 @@ namespace TpvEdit
             // The Order By is required, because the assignments below depend on rows arriving in
             // IdVzor order.
             adoSQLite.SetQuery         = "Select Vzorec From LogikaSoustr Where Id_Typ =@pId_Typ Order By IdVzor";
-            adoSQLite.AddParameter("@pId_Typ", (object)intIdTyp);
+            adoSQLite.AddParameter("@pId_Typ", intIdTyp);
             DataTable DataTableSoustr = adoSQLite.ReturnDataTable();
             tbPIZNE.Text                    = DataTableSoustr.Rows[0][0].ToString();
             tbPAE.Text                      = DataTableSoustr.Rows[1][0].ToString();
@@ -144,7 +144,7 @@ namespace TpvEdit
 
                 // Parameters are added from already validated text, so conversion to double should
                 // not fail here.
-                adoSQLite.AddParameter("@pId_Typ", (object)intIdTyp);
+                adoSQLite.AddParameter("@pId_Typ", intIdTyp);
                 adoSQLite.AddParameterAsDouble("@pVzorecIZNE", tbPIZNE.Text);
                 adoSQLite.AddParameterAsDouble("@pVzorecAE", tbPAE.Text);
                 adoSQLite.AddParameterAsDouble("@pVzorecSE", tbPSE.Text);
