@@ -58,12 +58,12 @@ namespace TpvEdit.Stehovani
             // reload that leaves the list empty.
             toolStripMenuItemImportovatData.Visible = dgwSeznamNorem.Rows.Count == 0;
         }
-        private void btnZavrit_Click(object a, EventArgs e)
+        private void btnZavrit_Click(object sender, EventArgs e)
         {
             this.Close();
         }
         
-        private void btnUpravit_Click(object a, EventArgs e)
+        private void btnUpravit_Click(object sender, EventArgs e)
         {
             // Adding and editing return at once outside the full version, before any dialog is
             // built.
@@ -105,7 +105,7 @@ namespace TpvEdit.Stehovani
                 new ErrToLog(err, this.Text, true, c.al(2020133062));
             }
         }
-        private void btnPridat_Click(Object a, EventArgs e)
+        private void btnPridat_Click(Object sender, EventArgs e)
         {
             if(!fce.EnableEditForUltimateVersion(true))
             {
@@ -133,12 +133,12 @@ namespace TpvEdit.Stehovani
                 new ErrToLog(err, this.Text, true, c.al(2020133062));
             }
         }
-        private void btnOdstranit_Click(object a, EventArgs e)
+        private void btnOdstranit_Click(object sender, EventArgs e)
         {
             base.toolStripMenuItemOdstranit_Click(null, null);
         }
 
-        private void dgwSeznamNorem_CellDoubleClick(object a, DataGridViewCellEventArgs e)
+        private void dgwSeznamNorem_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             btnUpravit_Click(null, null);
         }
