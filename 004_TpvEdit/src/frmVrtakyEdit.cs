@@ -59,12 +59,12 @@ namespace TpvEdit
       this.Icon = Icon.FromHandle((imageList.Images[3] as Bitmap).GetHicon());
     }
 
-    void btnZrusit_Click(object a, EventArgs e)
+    void btnZrusit_Click(object sender, EventArgs e)
     {
       Close();
     }
 
-    void btnUlozit_Click(object a, EventArgs e)
+    void btnUlozit_Click(object sender, EventArgs e)
     {
       bool err = false;
       // Clears markers left from the previous attempt before the fields are checked again.
@@ -104,10 +104,10 @@ namespace TpvEdit
       // stand.
       if (txtRozsahMin.Text.IsDouble() && txtRozsahMax.Text.IsDouble())
       {
-        double d1 = double.Parse(txtRozsahMin.Text);
-        double d2 = double.Parse(txtRozsahMax.Text);
+        double rangeMin = double.Parse(txtRozsahMin.Text);
+        double rangeMax = double.Parse(txtRozsahMax.Text);
         // The range must be strictly increasing. Equal bounds are rejected, for example 10 and 10.
-        if (d1 >= d2)
+        if (rangeMin >= rangeMax)
         {
           errorProvider.SetError(txtRozsahMin, tpv.Translate.LngM("Hodnota nemůže být menší nebo rovna hodnotě (Rozsah od)", "Value cannot be less than value From (Range From)"));
           err = true;
