@@ -39,7 +39,7 @@ namespace TpvEdit
             }
         }
 
-        private void frmTrObroKoeficienty_Load(object a, EventArgs e)
+        private void frmTrObroKoeficienty_Load(object sender, EventArgs e)
         {
             // The handlers are attached before any field is filled. The loading in NactiNastaveni
             // therefore sets gfz as well, which is why gfz is cleared again at the end of Load.
@@ -265,11 +265,11 @@ namespace TpvEdit
             adosql.AddParameter("@kod", catNo);
             // The lookup by kod is expected to return a row. Every read below takes Rows[0].
             DataTable tableTiskopisDruh = adosql.ReturnDataTable();
-            var akat = tableTiskopisDruh.Rows[0]["KOD"].ToString();
+            var kodDruhu = tableTiskopisDruh.Rows[0]["KOD"].ToString();
             // The stored value "NOW" is shown as "N", because gcu has no "NOW" item.
-            if(akat == "NOW")
-                akat = "N";
-            fce.LookupAndSetValue(this.gcu, akat, string.Empty, 0);
+            if(kodDruhu == "NOW")
+                kodDruhu = "N";
+            fce.LookupAndSetValue(this.gcu, kodDruhu, string.Empty, 0);
 
             this.gbk.Text = tableTiskopisDruh.Rows[0]["fxkorkc"].ToString();
             this.gbs.Text = tableTiskopisDruh.Rows[0]["fxkorecp"].ToString();
