@@ -50,7 +50,7 @@ namespace TpvEdit.Stehovani
         {
         }
 
-        private void frmStehovaniTB_Load(object a, EventArgs e)
+        private void frmStehovaniTB_Load(object sender, EventArgs e)
         {
             const string jmenoTabulky = "Stehovani";
             const string primeKlicovePole = "ILocalId";
@@ -94,7 +94,7 @@ namespace TpvEdit.Stehovani
             fce.setColumnsWidth(this.dgvHistory, false, 55, true, false);
         }
 
-        private void Upravit(object a, EventArgs e)
+        private void Upravit(object sender, EventArgs e)
         {
             // Editing is refused unless the edition allows it; the same check guards adding a
             // record.
@@ -125,7 +125,7 @@ namespace TpvEdit.Stehovani
             }
         }
 
-        private void Novy(object a, EventArgs e)
+        private void Novy(object sender, EventArgs e)
         {
             if (!fce.EnableEditForUltimateVersion(true)) { return; }
             frmStehovaniTbEdit f = new frmStehovaniTbEdit();
@@ -190,7 +190,7 @@ namespace TpvEdit.Stehovani
             this.btZavrit.Size = new System.Drawing.Size(101, 23);
             this.btZavrit.TabIndex = 23;
             this.btZavrit.Text = "&Zavřít";
-            this.btZavrit.Click += new System.EventHandler(delegate(object a, EventArgs e)
+            this.btZavrit.Click += new System.EventHandler(delegate(object sender, EventArgs e)
             {
                 this.Close();
             });
@@ -315,7 +315,7 @@ namespace TpvEdit.Stehovani
             this.dgvHistory.UseClearSelection = false;
             this.dgvHistory.UseCustomSelection = false;
             this.dgvHistory.UsePaintBackground = false;
-            this.dgvHistory.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(delegate(object a, DataGridViewCellEventArgs e)
+            this.dgvHistory.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(delegate(object sender, DataGridViewCellEventArgs e)
             {
                 this.Upravit(null, null);
             });
