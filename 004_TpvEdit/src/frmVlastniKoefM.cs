@@ -13,10 +13,10 @@ namespace TpvEdit
             if (!fce.EnableEditForUltimateVersion(true))
                 return;
             // Add passes -1 to the edit dialog, while edit passes the selected row's id.
-            frmVlastniKoefM_Edit frmVlastniKoefM_Edit = new frmVlastniKoefM_Edit(-1);
-            frmVlastniKoefM_Edit.StartPosition = FormStartPosition.CenterParent;
-            new Localization(frmVlastniKoefM_Edit, toolTip1);
-            if (frmVlastniKoefM_Edit.ShowDialog() == DialogResult.OK)
+            frmVlastniKoefM_Edit frmEdit = new frmVlastniKoefM_Edit(-1);
+            frmEdit.StartPosition = FormStartPosition.CenterParent;
+            new Localization(frmEdit, toolTip1);
+            if (frmEdit.ShowDialog() == DialogResult.OK)
             {
                 this.NactiGrid();
                 // This must run after NactiGrid, so the row just inserted into vlastni_koef can be
@@ -52,7 +52,7 @@ namespace TpvEdit
             adoSQLite.SetQuery = "SELECT * FROM vlastni_koef WHERE smazan = 0 ORDER BY platnost DESC, nazev";
             this.myDataGridView1.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
             this.myDataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
-            this.myDataGridView1.DataSource = (object)adoSQLite.ReturnDataTable();
+            this.myDataGridView1.DataSource = adoSQLite.ReturnDataTable();
         }
 
         private void myButtonEdit_Click(object sender, EventArgs e)
@@ -65,10 +65,10 @@ namespace TpvEdit
             // The id column is hidden but is still read by name. int.Parse throws if the cell is
             // not an integer.
             int intId = int.Parse(this.myDataGridView1[this.id.Name, index].FormattedValue.ToString());
-            frmVlastniKoefM_Edit frmVlastniKoefM_Edit = new frmVlastniKoefM_Edit(intId);
-            frmVlastniKoefM_Edit.StartPosition = FormStartPosition.CenterParent;
-            new Localization(frmVlastniKoefM_Edit, toolTip1);
-            if (frmVlastniKoefM_Edit.ShowDialog() == DialogResult.OK)
+            frmVlastniKoefM_Edit frmEdit = new frmVlastniKoefM_Edit(intId);
+            frmEdit.StartPosition = FormStartPosition.CenterParent;
+            new Localization(frmEdit, toolTip1);
+            if (frmEdit.ShowDialog() == DialogResult.OK)
             {
                 // The scroll position is saved before the reload and restored afterwards. The row
                 // is then reselected by its position, not its id, so a changed sort order can
