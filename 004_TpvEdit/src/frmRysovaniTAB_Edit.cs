@@ -58,12 +58,12 @@ namespace TpvEdit
 		void frmRysovaniTAB_Edit_Load(object sender, EventArgs e)
 		{
 		}
-		void butCancel_Click(object a, EventArgs e)
+		void butCancel_Click(object sender, EventArgs e)
 		{
 			this.Close();
 		}
 
-		void myButton1_Click(object a, EventArgs e)
+		void myButton1_Click(object sender, EventArgs e)
 		{
 			bool bChyba = false;
 			errorProvider1.Clear();
