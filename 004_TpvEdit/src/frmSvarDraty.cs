@@ -347,12 +347,12 @@ namespace TpvEdit
             var cena = double.Parse(dataGridViewNabidka[cenaSDph.Name, actRow].Value.ToString());
 
             //Create new form
-            frmSvarDratyEdit frmSvarDratyEdit = new frmSvarDratyEdit(pid, nazev, mnozstvi, cena);
-            frmSvarDratyEdit.StartPosition = FormStartPosition.CenterParent;
-            Localization tLock = new Localization(frmSvarDratyEdit, AuxToolTip);
+            frmSvarDratyEdit frmEdit = new frmSvarDratyEdit(pid, nazev, mnozstvi, cena);
+            frmEdit.StartPosition = FormStartPosition.CenterParent;
+            new Localization(frmEdit, AuxToolTip);
 
             //Get result from modal window
-            var result = frmSvarDratyEdit.ShowDialog();
+            var result = frmEdit.ShowDialog();
             if (result == DialogResult.OK)
             {
                 // Refreshing rebinds the grid and resets the scroll position, so the first visible
@@ -377,13 +377,13 @@ namespace TpvEdit
                 return;
 
             //Create new form
-            frmSvarDratyEdit frmSvarDratyEdit = new frmSvarDratyEdit(-1);
+            frmSvarDratyEdit frmEdit = new frmSvarDratyEdit(-1);
 
-            frmSvarDratyEdit.StartPosition = FormStartPosition.CenterParent;
-            Localization tLock = new Localization(frmSvarDratyEdit, AuxToolTip);
+            frmEdit.StartPosition = FormStartPosition.CenterParent;
+            new Localization(frmEdit, AuxToolTip);
 
             //Get result from modal window
-            var result = frmSvarDratyEdit.ShowDialog();
+            var result = frmEdit.ShowDialog();
             if (result == DialogResult.OK)
             {
                 NactiGrid();
