@@ -261,7 +261,7 @@ namespace TpvEdit
                     {
                         txtVstupText.Text = dt2.Rows[0]["L0N_41_text"].ToString();
                         txtVstupPriplatek.Text = dt2.Rows[0]["L0N_49_cislo"].ToString();
-                        cboVstupRytmus.SelectedValue = fce.IsInteger2((object)dt2.Rows[0]["text"].ToString(), 1, true);
+                        cboVstupRytmus.SelectedValue = fce.IsInteger2(dt2.Rows[0]["text"].ToString(), 1, true);
                     }
                 });
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
@@ -273,7 +273,7 @@ namespace TpvEdit
         /// Checks the input, then inserts or updates depending on m_id. The dialog closes only
         /// after a successful save.
         /// </summary>
-        private void SbitUlozitZaznam(object a, EventArgs e)
+        private void SbitUlozitZaznam(object sender, EventArgs e)
         {
             // Counts the failed checks. Every check runs before returning, so each bad field shows
             // its own error marker at once.
