@@ -184,7 +184,7 @@ namespace TpvEdit
             this.myBtnCancel.Size = new Size(101, 23);
             this.myBtnCancel.TabIndex = 15;
             this.myBtnCancel.Text = c.al(2020132243);
-            this.myBtnCancel.Click += new EventHandler((object a, EventArgs e) =>
+            this.myBtnCancel.Click += new EventHandler((object sender, EventArgs e) =>
             {
                 this.Close();
             });
@@ -205,7 +205,7 @@ namespace TpvEdit
             this.myBtnSave.Size = new Size(101, 23);
             this.myBtnSave.TabIndex = 14;
             this.myBtnSave.Text = c.al(2020132274);
-            this.myBtnSave.Click += new EventHandler((object a, EventArgs e) =>
+            this.myBtnSave.Click += new EventHandler((object sender, EventArgs e) =>
             {
                 if (!fce.EnableEditForUltimateVersion(true))
                 {
@@ -642,7 +642,7 @@ namespace TpvEdit
             base.ShowIcon = false;
             base.ShowInTaskbar = false;
             this.Text = c.al(2020301086);
-            base.Load += new EventHandler((object a, EventArgs e) =>
+            base.Load += new EventHandler((object sender, EventArgs e) =>
             {
                 this.ProjdiTextBoxy();
                 DataTable dataTable = new DataTable();
@@ -890,7 +890,7 @@ namespace TpvEdit
         {
             if (ctrl is MyTextBox)
             {
-                ctrl.TextChanged += new EventHandler((object a, EventArgs e) =>
+                ctrl.TextChanged += new EventHandler((object sender, EventArgs e) =>
                 {
                     return;
                 });
@@ -936,7 +936,7 @@ namespace TpvEdit
             this.myCbxBezpecnostniElementy.Checked = fce.ReturnBoolean(dataTable.Rows[0][c.al(2020114560)].ToString(), false);
         }
 
-        private void myCbxSurQuality_SelectedIndexChanged(object a, EventArgs e)
+        private void myCbxSurQuality_SelectedIndexChanged(object sender, EventArgs e)
         {
         }
     }
