@@ -116,17 +116,17 @@ namespace TpvEdit
 			// Editing is blocked entirely unless this check passes.
 			if (fce.EnableEditForUltimateVersion(true))
 			{
-				int num = fce.SelectedRow(dataGridView1);
-				if (num != -1)
+				int rowIndex = fce.SelectedRow(dataGridView1);
+				if (rowIndex != -1)
 				{
 					// Row index -1 means nothing is selected. The id column is hidden but bound,
 					// so its formatted text parses as the entry id; a non-numeric value would
 					// throw here.
-					int id = int.Parse(dataGridView1[this.id.Name, num].FormattedValue.ToString());
-					frmOhybacky_Koef_Edit frmOhybacky_Koef_Edit = new frmOhybacky_Koef_Edit(id, id_Typ);
-					frmOhybacky_Koef_Edit.StartPosition = FormStartPosition.CenterParent;
-					new tpv.Localization(frmOhybacky_Koef_Edit, toolTip1);
-					if (frmOhybacky_Koef_Edit.ShowDialog() == DialogResult.OK)
+					int id = int.Parse(dataGridView1[this.id.Name, rowIndex].FormattedValue.ToString());
+					frmOhybacky_Koef_Edit frmEdit = new frmOhybacky_Koef_Edit(id, id_Typ);
+					frmEdit.StartPosition = FormStartPosition.CenterParent;
+					new tpv.Localization(frmEdit, toolTip1);
+					if (frmEdit.ShowDialog() == DialogResult.OK)
 					{
 						// The grid is reloaded from the database, so the scroll offset is saved
 						// and restored, and the same row index is selected again. This assumes the
@@ -135,7 +135,7 @@ namespace TpvEdit
 						int firstDisplayedScrollingRowIndex = dataGridView1.FirstDisplayedScrollingRowIndex;
 						NactiGrid();
 						dataGridView1.FirstDisplayedScrollingRowIndex = firstDisplayedScrollingRowIndex;
-						dataGridView1.Rows[num].Selected = true;
+						dataGridView1.Rows[rowIndex].Selected = true;
 					}
 				}
 			}
@@ -145,10 +145,10 @@ namespace TpvEdit
 		{
 			if (fce.EnableEditForUltimateVersion(true))
 			{
-				frmOhybacky_Koef_Edit frmOhybacky_Koef_Edit = new frmOhybacky_Koef_Edit(-1, id_Typ);
-				frmOhybacky_Koef_Edit.StartPosition = FormStartPosition.CenterParent;
-				new tpv.Localization(frmOhybacky_Koef_Edit, toolTip1);
-				if (frmOhybacky_Koef_Edit.ShowDialog() == DialogResult.OK)
+				frmOhybacky_Koef_Edit frmEdit = new frmOhybacky_Koef_Edit(-1, id_Typ);
+				frmEdit.StartPosition = FormStartPosition.CenterParent;
+				new tpv.Localization(frmEdit, toolTip1);
+				if (frmEdit.ShowDialog() == DialogResult.OK)
 				{
 					NactiGrid();
 					// A new entry takes the highest id, so the new row is selected after
@@ -164,35 +164,35 @@ namespace TpvEdit
 			{
 				return;
 			}
-			int num = fce.SelectedRow(dataGridView1);
-			if (num == -1)
+			int rowIndex = fce.SelectedRow(dataGridView1);
+			if (rowIndex == -1)
 			{
 				return;
 			}
-			int num2 = int.Parse(dataGridView1[id.Name, num].Value.ToString());
+			int selectedId = int.Parse(dataGridView1[id.Name, rowIndex].Value.ToString());
 			if (MessageBox.Show(tpv.Translate.LngM(c.al(2020145547), c.al(2020145565)), c.al(2020133062), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) != DialogResult.Yes)
 			{
 				return;
 			}
 			// Entry id 1 cannot be voided. The check runs only after the user has confirmed.
-			if (num2 == 1)
+			if (selectedId == 1)
 			{
 				MessageBox.Show(tpv.Translate.LngM(c.al(2020187663), c.al(2020187651)), c.al(2020133062), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
 			tpv.AdoSQLiteSaveDb adoSQLiteSaveDb = new tpv.AdoSQLiteSaveDb(false, false);
 			adoSQLiteSaveDb.SetQuery = c.al(2020207018);
-			adoSQLiteSaveDb.AddParameter(c.al(2020134473), num2);
+			adoSQLiteSaveDb.AddParameter(c.al(2020134473), selectedId);
 			adoSQLiteSaveDb.AddParameter(c.al(2020146712), 45);
 			// Rows are counted across every table the query returns. Any row at all blocks the
 			// void.
-			int num3 = 0;
+			int usageCount = 0;
 			DataSet dataSet = adoSQLiteSaveDb.ReturnDataSet();
 			for (int i = 0; i < dataSet.Tables.Count; i++)
 			{
-				num3 += dataSet.Tables[i].Rows.Count;
+				usageCount += dataSet.Tables[i].Rows.Count;
 			}
-			if (num3 > 0)
+			if (usageCount > 0)
 			{
 				MessageBox.Show(tpv.Translate.LngM(c.al(2020206966), c.al(2020206858)), c.al(2020133062), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
@@ -202,9 +202,9 @@ namespace TpvEdit
 				// The grid is reloaded before the log is written, so the void already shows even
 				// if logging fails. Exceptions from any of these three steps go to the error log
 				// instead of the user.
-				fce.StornoDbItem(c.al(2020145751), num2, true);
+				fce.StornoDbItem(c.al(2020145751), selectedId, true);
 				NactiGrid();
-				new tpv.log(base.Text, -1, 7, num2).UlozitLog();
+				new tpv.log(base.Text, -1, 7, selectedId).UlozitLog();
 				MessageBox.Show(tpv.Translate.LngM(c.al(2020137805), c.al(2020137798)), c.al(2020133062), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 			catch (Exception ex)
@@ -222,13 +222,13 @@ namespace TpvEdit
 		{
 			if (fce.EnableEditForUltimateVersion(true))
 			{
-				int num = fce.SelectedRow(dataGridView1);
-				if (num != -1)
+				int rowIndex = fce.SelectedRow(dataGridView1);
+				if (rowIndex != -1)
 				{
 					// IsInteger2 yields -1 when the hidden id text is not an integer, and the copy
 					// is then skipped silently.
-					int num2 = fce.IsInteger2(dataGridView1[this.id.Index, num].FormattedValue.ToString(), -1, true);
-					if (num2 != -1)
+					int selectedId = fce.IsInteger2(dataGridView1[this.id.Index, rowIndex].FormattedValue.ToString(), -1, true);
+					if (selectedId != -1)
 					{
 						tpv.AdoSQLite adoSQLite = new tpv.AdoSQLite();
 						try
@@ -236,7 +236,7 @@ namespace TpvEdit
 							// The prompt is prefilled with the coefficient of the selected row.
 							// The user must type a different name, or the duplicate check below
 							// rejects it.
-							tpv.InputBoxResult inputBoxResult = tpv.InputBox.Show(tpv.Translate.LngM(c.al(2020147131), c.al(2020147023)), tpv.Translate.LngM(c.al(2020147030), c.al(2020147050)), dataGridView1[koef.Name, num].FormattedValue.ToString());
+							tpv.InputBoxResult inputBoxResult = tpv.InputBox.Show(tpv.Translate.LngM(c.al(2020147131), c.al(2020147023)), tpv.Translate.LngM(c.al(2020147030), c.al(2020147050)), dataGridView1[koef.Name, rowIndex].FormattedValue.ToString());
 							if (inputBoxResult.ReturnCode != DialogResult.OK)
 							{
 								return;
@@ -258,7 +258,7 @@ namespace TpvEdit
 							adoSQLite = new tpv.AdoSQLite();
 							adoSQLite.SetQuery = fceDb.GetInsertForNewKoef();
 							adoSQLite.AddParameter(c.al(2020146408), inputBoxResult.Text.Trim());
-							adoSQLite.AddParameter(c.al(2020134473), num2);
+							adoSQLite.AddParameter(c.al(2020134473), selectedId);
 							adoSQLite.AddParameter(c.al(2020134787), DateTime.Now);
 							adoSQLite.AddParameter(c.al(2020134806), Environment.MachineName);
 							adoSQLite.AddParameter(c.al(2020134819), Environment.UserName);
@@ -266,7 +266,7 @@ namespace TpvEdit
 							adoSQLite.ExecuteCommand();
 							// The copy is logged against the type and the source entry id, not
 							// against the new row.
-							new tpv.log(base.Text, id_Typ, 6, num2).UlozitLog();
+							new tpv.log(base.Text, id_Typ, 6, selectedId).UlozitLog();
 							NactiGrid();
 						}
 						catch (Exception ex)
