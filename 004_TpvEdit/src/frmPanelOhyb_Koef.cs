@@ -608,17 +608,17 @@ namespace TpvEdit
             dbSQL.AddParameter("id_koef", id);
             dbSQL.AddParameter("id_typ_dxf", 45);
             //
-            int everyFound = 0;
+            int usageCount = 0;
             //
             DataSet ds = dbSQL.ReturnDataSet();
             // Rows from every returned table are summed, so a hit in any result set is enough to
             // refuse the delete.
-            for (int nn = 0; nn < ds.Tables.Count; nn++)
+            for (int i = 0; i < ds.Tables.Count; i++)
             {
-                everyFound += ds.Tables[nn].Rows.Count;
+                usageCount += ds.Tables[i].Rows.Count;
             }
             //
-            if (everyFound > 0)
+            if (usageCount > 0)
             {
                 MessageBox.Show(Translate.LngM("Záznam nelze smazat, protože je aktuálně přiřazen pod zákaz rámu.",
                  "Záznam nelze smazat"), this.Text,
@@ -666,20 +666,20 @@ namespace TpvEdit
             {
                 // The input box is prefilled with the shown name, so accepting it unchanged fails
                 // the duplicate check if name and show_name match.
-                InputBoxResult schovavani = InputBox.Show(Translate.LngM("Zadejte název pro nový záznam", "Název nového záznamu"),
+                InputBoxResult novyNazev = InputBox.Show(Translate.LngM("Zadejte název pro nový záznam", "Název nového záznamu"),
                     Translate.LngM("Nastavte název", "Název záznamu"),
                     grid[show_name.Name, aktivRow].FormattedValue.ToString());
-                if (schovavani.ReturnCode != DialogResult.OK) return;
+                if (novyNazev.ReturnCode != DialogResult.OK) return;
                 //
                 dbSQL.SetQuery = "SELECT id FROM kalk_koeficienty WHERE name = :name AND id_typ = :id_typ";
-                dbSQL.AddParameter("name", schovavani.Text.Trim());
+                dbSQL.AddParameter("name", novyNazev.Text.Trim());
                 dbSQL.AddParameter("id_typ", id_Typ);
                 //
-                int ii = int.Parse(dbSQL.ReturnOneValue());
-                if (ii > 0)
+                int existingId = int.Parse(dbSQL.ReturnOneValue());
+                if (existingId > 0)
                 {
                     MessageBox.Show(string.Format(Translate.LngM("Už existuje záznam s názvem '{0}'",
-                        "Nelze použít duplicitní název"), schovavani.Text),
+                        "Nelze použít duplicitní název"), novyNazev.Text),
                         this.Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     //
                     return;
@@ -689,7 +689,7 @@ namespace TpvEdit
                 //
                 dbSQL.SetQuery = fceDb.GetInsertForNewKoef();
                 //
-                dbSQL.AddParameter("name", schovavani.Text.Trim());
+                dbSQL.AddParameter("name", novyNazev.Text.Trim());
                 // The source record's id is passed as id_koef so the insert statement can copy its
                 // values under the new name.
                 dbSQL.AddParameter("id_koef", id);
