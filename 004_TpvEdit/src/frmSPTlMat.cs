@@ -321,9 +321,9 @@ namespace TpvEdit
                 int idx = int.Parse(myDataGridView1[idDataGridViewTextBoxColumn.Name, id].Value.ToString());
                 string nazev = myDataGridView1[kod.Name, id].Value.ToString();
                 double sazba = double.Parse(myDataGridView1[this.sazba.Name, id].Value.ToString());
-                double hash = double.Parse(nazev);
+                double tlDo = double.Parse(nazev);
 
-                frmSPTlMat_Edit sptlmat_edit = new frmSPTlMat_Edit(idx, hash, sazba);
+                frmSPTlMat_Edit sptlmat_edit = new frmSPTlMat_Edit(idx, tlDo, sazba);
                 sptlmat_edit.StartPosition = FormStartPosition.CenterParent;
                 new tpv.Localization(sptlmat_edit, toolTip1);
                 DialogResult result = sptlmat_edit.ShowDialog();
