@@ -118,8 +118,8 @@ namespace TpvEdit
             Ado.SetQuery = @"select count(ID) from Ohybacka_CasDelka where Delka_rady = @dr and ID <> @id";
             Ado.AddParameterAsDouble("@dr", myTextBox5.Text);
             Ado.AddParameter("@id", this.Id);
-            int Xe = Ado.ReturnIntOneValue();
-            if (Xe > 0)
+            int duplicateCount = Ado.ReturnIntOneValue();
+            if (duplicateCount > 0)
             {
                 errorProvider1.SetError(myTextBox5, Translate.LngM("Hodnota délky rady je již zadaná", "Taka wartość czasu jest już wpisana"));
                 IsError = true;
