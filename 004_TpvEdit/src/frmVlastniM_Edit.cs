@@ -456,8 +456,8 @@ namespace TpvEdit
             ado.AddParameter("@parParID", this.id);
             // This database query runs even when other fields already failed, so the
             // duplicate-name error appears alongside them.
-            int goTest = ado.ReturnIntOneValue();
-            if (goTest > 0)
+            int pocetStejnych = ado.ReturnIntOneValue();
+            if (pocetStejnych > 0)
             {
                 this.ep1.SetError(this.txtNazev, tpv.Translate.LngM("Položka již existuje.", "Položka již existuje."));
                 pocetErr++;
