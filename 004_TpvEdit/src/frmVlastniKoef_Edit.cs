@@ -65,16 +65,16 @@ namespace TpvEdit
         /// </summary>
         private void myButton3_Click(object sender, EventArgs e)
         {
-            int ii = 0;
+            int errorCount = 0;
 
             errorProvider1.Clear();
 
             // kontroly vstupních hodnot
-            if (this.textBox1.Text.Trim().Length == 0) { errorProvider1.SetError(this.textBox1, Translate.LngM("Zadejte hodnotu", "Enter a value")); ii++; }
-            if (fce.IsDouble(this.myTextBox1.Text) == false) { errorProvider1.SetError(this.myTextBox1, Translate.LngM("Hodnota musí být numerická", "Value must be numeric")); ii++; }
+            if (this.textBox1.Text.Trim().Length == 0) { errorProvider1.SetError(this.textBox1, Translate.LngM("Zadejte hodnotu", "Enter a value")); errorCount++; }
+            if (fce.IsDouble(this.myTextBox1.Text) == false) { errorProvider1.SetError(this.myTextBox1, Translate.LngM("Hodnota musí být numerická", "Value must be numeric")); errorCount++; }
             // The last assigned material is optional; an empty box passes, and only a non-empty
             // value must be numeric.
-            if (this.myTextBox2.Text.Length > 0 && fce.IsDouble(this.myTextBox2.Text) == false) { errorProvider1.SetError(this.myTextBox2, Translate.LngM("Hodnota musí být numerická", "Value must be numeric")); ii++; }
+            if (this.myTextBox2.Text.Length > 0 && fce.IsDouble(this.myTextBox2.Text) == false) { errorProvider1.SetError(this.myTextBox2, Translate.LngM("Hodnota musí být numerická", "Value must be numeric")); errorCount++; }
 
             // kontrola názvu v DB
             AdoSQLite ado = new AdoSQLite();
@@ -85,17 +85,17 @@ namespace TpvEdit
             ado.AddParameter("@oznaceni", this.textBox1.Text);
             ado.AddParameter("@idKS", this.idKS);
             ado.AddParameter("@id", this.id);
-            int iCNT = ado.ReturnIntOneValue();
+            int duplicateCount = ado.ReturnIntOneValue();
 
-            if (iCNT > 0)
+            if (duplicateCount > 0)
             {
                 errorProvider1.SetError(this.textBox1, Translate.LngM("Záznam se stejným názvem na této úrovni již existuje", "Same name on this level already exists"));
-                ii++;
+                errorCount++;
             }
 
             // All checks, including the database name check, run before this point, so every
             // invalid field is marked at once rather than stopping at the first error.
-            if (ii > 0)
+            if (errorCount > 0)
             {
                 MessageBox.Show(Translate.LngM("DATA NEJSOU ZADANÁ KORREKTNĚ!!", "DATA IS NOT PROPERLY!!"), "INFO", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
