@@ -154,12 +154,12 @@ namespace TpvEdit
             ss.AddParameter("id_katalog", 18);
             ss.AddParameter("idSystemPlus", 6);
             int count = 0;
-            System.Data.DataSet vs = ss.ReturnDataSet();
+            System.Data.DataSet dsVazby = ss.ReturnDataSet();
             // Rows are summed over every table the data set returns, so a multi-statement result
             // still counts all links.
-            for (int i = 0; i < vs.Tables.Count; i++)
+            for (int i = 0; i < dsVazby.Tables.Count; i++)
             {
-                count += vs.Tables[i].Rows.Count;
+                count += dsVazby.Tables[i].Rows.Count;
             }
             if (count > 0)
             {
@@ -204,19 +204,19 @@ namespace TpvEdit
 
             try
             {
-                tpv.InputBoxResult fr = tpv.InputBox.Show(tpv.Translate.LngM("Vlož nový popis : ", "msgNovyPopis"), tpv.Translate.LngM("Vložit nový popis koeficientu/podmínky", "msgNovyPopisTitulek"), dataGridView[col_poznamka.Index, index].FormattedValue.ToString());
-                if (fr.ReturnCode != DialogResult.OK) return;
+                tpv.InputBoxResult novyPopis = tpv.InputBox.Show(tpv.Translate.LngM("Vlož nový popis : ", "msgNovyPopis"), tpv.Translate.LngM("Vložit nový popis koeficientu/podmínky", "msgNovyPopisTitulek"), dataGridView[col_poznamka.Index, index].FormattedValue.ToString());
+                if (novyPopis.ReturnCode != DialogResult.OK) return;
 
                 // The duplicate check compares the trimmed text within the same id_Typ only; the
                 // same description may exist under another type.
                 ado.SetQuery = "select count(*) from tpv_koef_tb_barvy where nazev = $popis and id_typ = $id_Typ";
-                ado.AddParameter("popis", fr.Text.Trim());
+                ado.AddParameter("popis", novyPopis.Text.Trim());
                 ado.AddParameter("id_Typ", id_Typ);
-                int ii = int.Parse(ado.ReturnOneValue());
+                int pocetStejnych = int.Parse(ado.ReturnOneValue());
 
-                if (ii > 0)
+                if (pocetStejnych > 0)
                 {
-                    MessageBox.Show(string.Format(tpv.Translate.LngM("Zvolený popis {0} je obsazen jinou položkou.", "msgPopisObsazen"), fr.Text), "TPV", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(string.Format(tpv.Translate.LngM("Zvolený popis {0} je obsazen jinou položkou.", "msgPopisObsazen"), novyPopis.Text), "TPV", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -226,7 +226,7 @@ namespace TpvEdit
                 // A new description is stored as a new row linked to the selected entry through
                 // id_link_tpv_koef_tb, not by updating the existing row.
                 ado.SetQuery = fceDb.GetInsertForNewKoef();
-                ado.AddParameter("nazev", fr.Text.Trim());
+                ado.AddParameter("nazev", novyPopis.Text.Trim());
                 ado.AddParameter("id_link_tpv_koef_tb", id);
                 ado.AddParameter("zmena_kdy", DateTime.Now);
                 ado.AddParameter("zmena_stroj", Environment.MachineName);
