@@ -89,10 +89,10 @@ namespace TpvEdit
 			double d_Coefficient = double.Parse(dgrZaznamy[coefficient.Name, index].Value.ToString());
 
 			//vola form pro editaci
-			frmPanelOhyb_CasDelka_Edit elmsEdit = new frmPanelOhyb_CasDelka_Edit(Id, s_Poradi, s_DescriptionCriteria, d_MinutesPerMeter, d_Coefficient);
-			elmsEdit.StartPosition = FormStartPosition.CenterParent;
-			new Localization(elmsEdit, tpvToolTip);
-			DialogResult dialogResult = elmsEdit.ShowDialog();
+			frmPanelOhyb_CasDelka_Edit frmEdit = new frmPanelOhyb_CasDelka_Edit(Id, s_Poradi, s_DescriptionCriteria, d_MinutesPerMeter, d_Coefficient);
+			frmEdit.StartPosition = FormStartPosition.CenterParent;
+			new Localization(frmEdit, tpvToolTip);
+			DialogResult dialogResult = frmEdit.ShowDialog();
 			if (dialogResult == DialogResult.OK)
 			{
 				// The grid is rebound after the edit, so the scroll position is saved before and
