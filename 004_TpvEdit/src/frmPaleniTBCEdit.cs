@@ -160,10 +160,10 @@ namespace TpvEdit
 			ado.AddParameter(Khjog.al("12326257445E573672614F4D6A6A"), txtNazev.Text);
 			ado.AddParameter(Khjog.al("12326256604E685A5E5D7448576462692E495C"), _id);
 			
-			int still = ado.ReturnIntOneValue();
+			int pocetStejnych = ado.ReturnIntOneValue();
 			// Any other record with this name blocks saving; errors accumulate so every invalid
 			// field is marked at once before a single message.
-			if (still > 0)
+			if (pocetStejnych > 0)
 			{
 				this.errorProvider1.SetError(this.txtNazev,Translate.LngM("4E2749236D1F625F735F6A39336E71","566DDC7E0B3A47F72823180B4D4B85"));
 				err++;
