@@ -369,14 +369,14 @@ namespace TpvEdit
             // The wipe needs a second confirmation: the user must retype a random four-digit code.
             // Cancelling the input box falls through both checks and deletes nothing.
             Random random = new Random();
-            int random1 = random.Next(1000, 9999);
-            InputBoxResult iresult = InputBox.Show(String.Format(Translate.LngM("Opravdu chcete smazat úplně všechny záznamy uživatelských normativů?\nV případě, že jste si jist(a) zadejte toto:\n\t{0}", "Chcete smazat úplně všechny záznamy uživatelských normativů?\nV případě,že jste si jist(a) zadejte toto:\n\t{0}"), random1.ToString()), "Úprava uživatelského normativu", String.Empty);
-            if (iresult.ReturnCode == DialogResult.OK && iresult.Text != random1.ToString())
+            int kontrolniKod = random.Next(1000, 9999);
+            InputBoxResult iresult = InputBox.Show(String.Format(Translate.LngM("Opravdu chcete smazat úplně všechny záznamy uživatelských normativů?\nV případě, že jste si jist(a) zadejte toto:\n\t{0}", "Chcete smazat úplně všechny záznamy uživatelských normativů?\nV případě,že jste si jist(a) zadejte toto:\n\t{0}"), kontrolniKod.ToString()), "Úprava uživatelského normativu", String.Empty);
+            if (iresult.ReturnCode == DialogResult.OK && iresult.Text != kontrolniKod.ToString())
             {
                 MessageBox.Show(Translate.LngM("Zadaný kód nesouhlasí, záznamy nebyly odstraněny.", "Zadaný kód nesouhlasí."), "Úprava uživatelského normativu", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (iresult.ReturnCode == DialogResult.OK && iresult.Text == random1.ToString())
+            if (iresult.ReturnCode == DialogResult.OK && iresult.Text == kontrolniKod.ToString())
             {
                 try
                 {
