@@ -54,7 +54,7 @@ namespace TpvEdit
             Icon = System.Drawing.Icon.FromHandle(((System.Drawing.Bitmap)imagesPicture.Images[3]).GetHicon());
         }
 
-        private void frmSPMat_Edit_Load(object sender, EventArgs e)
+        private void frmSPTlMat_Edit_Load(object sender, EventArgs e)
         {
 
         }
@@ -209,7 +209,7 @@ namespace TpvEdit
             this.btnCancel.ImageList = this.imagesPicture;
             this.btnCancel.Location = new System.Drawing.Point(280, 96);
             this.btnCancel.Name = tpv.Common.mc(2020132227);
-            this.btnCancel.RoundCorners = (TpvControls.Corners)15;
+            this.btnCancel.RoundCorners = TpvControls.Corners.All;
             this.btnCancel.Size = new System.Drawing.Size(101, 23);
             this.btnCancel.TabIndex = 24;
             this.btnCancel.Text = tpv.Common.mc(2020132243);
@@ -231,7 +231,7 @@ namespace TpvEdit
             this.txbKoef.EnableNegativeNumber = false;
             this.txbKoef.Format = "";
             this.txbKoef.FormatForValue = tpv.Common.mc(2020132400);
-            this.txbKoef.InputType = (TpvControls.MyTextBox.InputTypeEnum)0;
+            this.txbKoef.InputType = TpvControls.MyTextBox.InputTypeEnum.Text;
             this.txbKoef.Location = new System.Drawing.Point(135, 94);
             this.txbKoef.MaxDblValue = double.MaxValue;
             this.txbKoef.MaxValue = int.MaxValue;
@@ -270,7 +270,7 @@ namespace TpvEdit
             this.btnOk.ImageList = this.imagesPicture;
             this.btnOk.Location = new System.Drawing.Point(280, 64);
             this.btnOk.Name = tpv.Common.mc(2020132286);
-            this.btnOk.RoundCorners = (TpvControls.Corners)15;
+            this.btnOk.RoundCorners = TpvControls.Corners.All;
             this.btnOk.Size = new System.Drawing.Size(101, 23);
             this.btnOk.TabIndex = 22;
             this.btnOk.Text = tpv.Common.mc(2020132274);
@@ -283,7 +283,7 @@ namespace TpvEdit
             this.txbStTluDo.EnableNegativeNumber = false;
             this.txbStTluDo.Format = "";
             this.txbStTluDo.FormatForValue = tpv.Common.mc(2020132400);
-            this.txbStTluDo.InputType = (TpvControls.MyTextBox.InputTypeEnum)0;
+            this.txbStTluDo.InputType = TpvControls.MyTextBox.InputTypeEnum.Text;
             this.txbStTluDo.Location = new System.Drawing.Point(135, 67);
             this.txbStTluDo.MaxDblValue = double.MaxValue;
             this.txbStTluDo.MaxValue = int.MaxValue;
@@ -333,7 +333,7 @@ namespace TpvEdit
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = tpv.Common.mc(2020081715);
-            this.Load += new System.EventHandler(this.frmSPMat_Edit_Load);
+            this.Load += new System.EventHandler(this.frmSPTlMat_Edit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.erpErrP)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
