@@ -56,7 +56,7 @@ namespace TpvEdit
 			this.Icon = Icon.FromHandle(((Bitmap)this.imgList.Images[3]).GetHicon());
 		}
 
-		private void frmUzivatel_Load(object sender, EventArgs e)
+		private void frmNormativyPomocneEdit_Load(object sender, EventArgs e)
 		{
 			AdoSQLite ado = new AdoSQLite();
 			// The type combo is bound to the list's types (NormativPomocnyCisel, whose ID is id_Z), read
@@ -540,7 +540,7 @@ namespace TpvEdit
 			this.ShowIcon = false;
 			this.ShowInTaskbar = false;
 			this.Text = "Pomocné normativy";
-			this.Load += new System.EventHandler(this.frmUzivatel_Load);
+			this.Load += new System.EventHandler(this.frmNormativyPomocneEdit_Load);
 			((System.ComponentModel.ISupportInitialize)(this.errProvider)).EndInit();
 			this.ResumeLayout(false);
 			this.PerformLayout();

@@ -14,7 +14,7 @@ namespace tpv.Tests
     {
         private static DialogResult Uloz(frmNormativyPomocneEdit f, string nazev, string sirka, string hmotnost)
         {
-            TpvEditDb.Volej(f, "frmUzivatel_Load", null, null);
+            TpvEditDb.Volej(f, "frmNormativyPomocneEdit_Load", null, null);
             TpvEditDb.Pole<MyTextBox>(f, "txtNazev").Text = nazev;
             TpvEditDb.Pole<MyTextBox>(f, "txtSirka").Text = sirka;
             TpvEditDb.Pole<MyTextBox>(f, "txtHmotnost").Text = hmotnost;
