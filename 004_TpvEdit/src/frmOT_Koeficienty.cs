@@ -65,7 +65,7 @@ namespace TpvEdit
         }
 
         // R/ Form.Event-Load
-        private void frmStrediska_Load(object sender, EventArgs e)
+        private void frmOT_Koeficienty_Load(object sender, EventArgs e)
         {
 
             this.m_firstDisplay = true;
@@ -284,7 +284,7 @@ namespace TpvEdit
                     dta.ConfirmTransaction();
 
                     // B/ Znovunacteni seznamu.
-                    frmStrediska_Load(null, null);
+                    frmOT_Koeficienty_Load(null, null);
 
                     // C/ DONE Notification.
                     cboItem.Text = InputBoxResult.Text;
@@ -634,7 +634,7 @@ namespace TpvEdit
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.Text = c.al(2020249564);
-            this.Load += new System.EventHandler(this.frmStrediska_Load);
+            this.Load += new System.EventHandler(this.frmOT_Koeficienty_Load);
             ((System.ComponentModel.ISupportInitialize)(this.errProv)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
