@@ -532,7 +532,7 @@ namespace TpvEdit
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
             this.Text = "Koeficienty";
-            this.Load += new System.EventHandler(this.frmZakazkyObrazkyEdit_Load);
+            this.Load += new System.EventHandler(this.frmObrazecky_Koef_Edit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

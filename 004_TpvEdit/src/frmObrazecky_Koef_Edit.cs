@@ -8,7 +8,7 @@ namespace TpvEdit
 {
     public partial class frmObrazecky_Koef_Edit : Form
     {
-        private void frmZakazkyObrazkyEdit_Load(object sender, EventArgs e)
+        private void frmObrazecky_Koef_Edit_Load(object sender, EventArgs e)
         {
             // An _id of -1 marks a new preset.
             if (_id == -1)
