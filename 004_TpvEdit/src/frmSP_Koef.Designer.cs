@@ -401,7 +401,7 @@ namespace TpvEdit
             this.MinimumSize = new System.Drawing.Size(800, 400);
             this.Name = "frmSP_Koef";
             this.Text = "Koeficienty";
-            this.Load += new System.EventHandler(this.frmSP_KoefElektro_Load);
+            this.Load += new System.EventHandler(this.frmSP_Koef_Load);
             this.Controls.SetChildIndex(this.mylblGradient1, 0);
             this.Controls.SetChildIndex(this.dataGridView1, 0);
             this.Controls.SetChildIndex(this.buttonUpravit, 0);

@@ -15,7 +15,7 @@ namespace TpvEdit
             this.id_Typ = id_Typ;
         }
 
-        private void frmSP_KoefElektro_Load(object sender, EventArgs e)
+        private void frmSP_Koef_Load(object sender, EventArgs e)
         {
             string subTab = "SP_Koef";
             string nula = "0";
