@@ -42,7 +42,7 @@ namespace TpvEdit
         /// </summary>
         int id = -1;
 
-        private void frmSP_Navrh1_Stroj_EditAkce_Load(object sender, EventArgs e)
+        private void frmSP_Rysovani_Edit_Load(object sender, EventArgs e)
         {
         }
 
@@ -319,7 +319,7 @@ LoginLng = @LoginLng
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Rýsování";
-            this.Load += new System.EventHandler(this.frmSP_Navrh1_Stroj_EditAkce_Load);
+            this.Load += new System.EventHandler(this.frmSP_Rysovani_Edit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.errP)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
