@@ -399,7 +399,7 @@ namespace TpvEdit
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Vlastní koeficient marže";
-            this.Load += new System.EventHandler(this.frmVlastniKoefy_Edit_Load);
+            this.Load += new System.EventHandler(this.frmVlastniKoefM_Edit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.err)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSklady)).EndInit();
             this.gbVyber.ResumeLayout(false);

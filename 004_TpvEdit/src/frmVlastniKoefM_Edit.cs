@@ -15,7 +15,7 @@ namespace TpvEdit
             this.idDesNastavenichoKoefu = id;
         }
 
-        private void frmVlastniKoefy_Edit_Load(object sender, EventArgs e)
+        private void frmVlastniKoefM_Edit_Load(object sender, EventArgs e)
         {
             tpv.AdoSQLite obList = new tpv.AdoSQLite();
             // -1 marks a new record; there is nothing to load.

@@ -15,7 +15,7 @@ namespace tpv.Tests
         private static frmVlastniKoefM_Edit Otevri(int id)
         {
             frmVlastniKoefM_Edit f = new frmVlastniKoefM_Edit(id);
-            TpvEditDb.Volej(f, "frmVlastniKoefy_Edit_Load", null, null);
+            TpvEditDb.Volej(f, "frmVlastniKoefM_Edit_Load", null, null);
             return f;
         }
 
