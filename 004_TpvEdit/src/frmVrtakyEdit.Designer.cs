@@ -375,7 +375,7 @@ namespace TpvEdit
       this.Name = "frmVrtakyEdit";
       this.ShowInTaskbar = false;
       this.Text = "Vrták";
-      this.Load += new System.EventHandler(this.frmChavackyDetail_Load);
+      this.Load += new System.EventHandler(this.frmVrtakyEdit_Load);
       ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
       this.statusStrip.ResumeLayout(false);
       this.statusStrip.PerformLayout();

@@ -231,7 +231,7 @@ namespace TpvEdit
       }//záznam existuje
     }
 
-    private void frmChavackyDetail_Load(object sender, EventArgs e)
+    private void frmVrtakyEdit_Load(object sender, EventArgs e)
     {
       tpv.AdoSQLite q = new tpv.AdoSQLite();
       // Offers only machines of the same type that have allowByParts = 0.

@@ -15,7 +15,7 @@ namespace tpv.Tests
         private static Form Editor(frmVrtaky seznam, params object[] radek)
         {
             Form f = (Form)TpvEditDb.Volej(seznam, radek.Length == 0 ? "NovyDialog" : "UpravitDialog", radek);
-            TpvEditDb.Volej(f, "frmChavackyDetail_Load", null, null);
+            TpvEditDb.Volej(f, "frmVrtakyEdit_Load", null, null);
             return f;
         }
 
