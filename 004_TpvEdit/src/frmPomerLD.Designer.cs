@@ -241,7 +241,7 @@ namespace TpvEdit
             this.MinimumSize = new System.Drawing.Size(400, 300);
             this.Name = "frmPomerLD";
             this.Text = "Pomery na lodích";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmPomerLD_Load);
             this.Controls.SetChildIndex(this.mlblGradient1, 0);
             this.Controls.SetChildIndex(this.dataGridView, 0);
             this.Controls.SetChildIndex(this.btnNovy, 0);

@@ -21,7 +21,7 @@ namespace TpvEdit
         /// <summary>
         /// Při načtení formuláře načte grid
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmPomerLD_Load(object sender, EventArgs e)
         {
             NactiGrid();
         }
