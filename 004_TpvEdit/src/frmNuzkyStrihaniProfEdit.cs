@@ -77,7 +77,7 @@ namespace TpvEdit
         /// Tables[1] the edited row and Tables[2] the machine fixtures, so changing the statement
         /// order breaks the bindings below.
         /// </summary>
-        private void frmEdit_Load(object sender, System.EventArgs e)
+        private void frmNuzkyStrihaniProfEdit_Load(object sender, System.EventArgs e)
         {
             AdoSQLite db = new AdoSQLite();
             db.SetQuery = System.String.Concat(new string[] {
@@ -839,7 +839,7 @@ namespace TpvEdit
             this.Name = "frmNuzkyStrihaniProfEdit";
             this.ShowInTaskbar = false;
             this.Text = "UPRAVIT NOŽKY PRO STŘIHÁNÍ PROFILŮ";
-            this.Load += new System.EventHandler(this.frmEdit_Load);
+            this.Load += new System.EventHandler(this.frmNuzkyStrihaniProfEdit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.erpData)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
