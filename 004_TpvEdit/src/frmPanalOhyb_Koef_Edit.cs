@@ -323,13 +323,13 @@ namespace TpvEdit
                     err++;
                 }
 
-                AdoSQLite goLastID2 = new AdoSQLite();
-                goLastID2.SetQuery = "SELECT COUNT(*) FROM [6_MMPROC_OHYB_PANAL_SOURADNICE_KOEF] WHERE [znazevkoef]=@znazevkoef AND [id]<>@id AND [id_Typ]=@id_Typ";
-                goLastID2.AddParameter("@znazevkoef", textBoxNazevKoef.Text);
-                goLastID2.AddParameter("@id_Typ", id_Typ);
-                goLastID2.AddParameter("@id", id);
-                int size = goLastID2.ReturnIntOneValue();
-                if (size > 0)
+                AdoSQLite duplicateQuery = new AdoSQLite();
+                duplicateQuery.SetQuery = "SELECT COUNT(*) FROM [6_MMPROC_OHYB_PANAL_SOURADNICE_KOEF] WHERE [znazevkoef]=@znazevkoef AND [id]<>@id AND [id_Typ]=@id_Typ";
+                duplicateQuery.AddParameter("@znazevkoef", textBoxNazevKoef.Text);
+                duplicateQuery.AddParameter("@id_Typ", id_Typ);
+                duplicateQuery.AddParameter("@id", id);
+                int duplicateCount = duplicateQuery.ReturnIntOneValue();
+                if (duplicateCount > 0)
                 {
                     errorProvider.SetError(textBoxNazevKoef, tpv.Translate.LngM("alreadyExistName", "Pod tímto název už někdo má uložený určitý nastavení pro koeficient."));
                     err++;
