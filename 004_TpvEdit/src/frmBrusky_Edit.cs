@@ -96,7 +96,7 @@ namespace TpvEdit
         {
             if (ctrl is MyTextBox)
             {
-                ctrl.TextChanged += (object _sender, EventArgs _events) =>
+                ctrl.TextChanged += (object sender, EventArgs e) =>
                 {
                     IsDataChanged = true;
                 };
@@ -108,7 +108,7 @@ namespace TpvEdit
             }
         }
 
-        private void btnStorno_Click(object _sender, EventArgs _events)
+        private void btnStorno_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -312,72 +312,72 @@ namespace TpvEdit
         private bool fDoValidation()
         {
             errorProv.Clear();
-            bool hdndError = false;
+            bool hasError = false;
 
             if (fce.IsDouble(txtTypPracovniHlavy.Text) == false)
             {
                 errorProv.SetError(txtTypPracovniHlavy, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
             if (fce.IsDouble(txtMaxSirka.Text) == false)
             {
                 errorProv.SetError(txtMaxSirka, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
             if (fce.IsDouble(txtMaxVyska.Text) == false)
             {
                 errorProv.SetError(txtMaxVyska, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
             if (fce.IsDouble(txtPocet_Zubu.Text) == false)
             {
                 errorProv.SetError(txtPocet_Zubu, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
             if (fce.IsDouble(txtMinVyska.Text) == false)
             {
                 errorProv.SetError(txtMinVyska, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
             if (fce.IsDouble(txtKodInformace.Text) == false)
             {
                 errorProv.SetError(txtKodInformace, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
             if (fce.IsDouble(txtSrzn.Text) == false)
             {
                 errorProv.SetError(txtSrzn, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
             if (fce.IsDouble(txtKodProvedeni.Text) == false)
             {
                 errorProv.SetError(txtKodProvedeni, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
             if (fce.IsDouble(txtSir_Hr_Plochy.Text) == false)
             {
                 errorProv.SetError(txtSir_Hr_Plochy, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
             if (fce.IsDouble(txtDelkaHr_Plochy.Text) == false)
             {
                 errorProv.SetError(txtDelkaHr_Plochy, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
             if (fce.IsDouble(txtDelkaZds.Text) == false)
             {
                 errorProv.SetError(txtDelkaZds, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
             // The four weight and format fields are checked only when the cross-change choice
@@ -389,38 +389,38 @@ namespace TpvEdit
                 if (fce.IsDouble(txtHmotnostPr.Text) == false)
                 {
                     errorProv.SetError(txtHmotnostPr, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                    hdndError = true;
+                    hasError = true;
                 }
                 if (fce.IsDouble(txtHmotnostNaj.Text) == false)
                 {
                     errorProv.SetError(txtHmotnostNaj, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                    hdndError = true;
+                    hasError = true;
                 }
                 if (fce.IsDouble(txtKapZadKods.Text) == false)
                 {
                     errorProv.SetError(txtKapZadKods, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                    hdndError = true;
+                    hasError = true;
                 }
                 if (fce.IsDouble(txtFormatka.Text) == false)
                 {
                     errorProv.SetError(txtFormatka, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                    hdndError = true;
+                    hasError = true;
                 }
             }
 
             if (fce.IsDouble(txtSirOse.Text) == false)
             {
                 errorProv.SetError(txtSirOse, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
             if (fce.IsDouble(txtDelkaOse.Text) == false)
             {
                 errorProv.SetError(txtDelkaOse, Translate.LngM(cs: "Neplatný formát!", en: "Invalid format!"));
-                hdndError = true;
+                hasError = true;
             }
 
-            return hdndError;
+            return hasError;
         }
     }
 }
