@@ -32,7 +32,7 @@ namespace TpvEdit
         {
             get { return Zmenatival; }
         }
-        List<double> dt2 = new List<double>();
+        List<double> prumery = new List<double>();
 
         private void frmEditValues_Load(object sender, EventArgs e)
         {
@@ -64,7 +64,7 @@ namespace TpvEdit
                 return;
 
             // Held true while both dependent combos are rebound, so their SelectedIndexChanged
-            // handlers return early. The grid is then filled by the single tridcn call at the end.
+            // handlers return early. The grid is then filled by the single NactiHodnoty call at the end.
             firsttick = true;
             AdoSQLite msq = new AdoSQLite();
             msq.SetQuery = "SELECT ID,DRÁT_VÝROBCE FROM DRATOREZBRUSNEMATHODNVYROBCE WHERE MAT_ID=@MAT_ID AND (NOT ID IN (SELECT BRUS_ID FROM DRATOREZBRUSHODNOTY WHERE MAT_ID=@MAT_ID)) AND NOT ID IS NULL";
@@ -72,7 +72,7 @@ namespace TpvEdit
             cmbDrat.DataSource = msq.ReturnDataTable();
             cmbDrat.ValueMember = "ID";
             cmbDrat.DisplayMember = "DRÁT_VÝROBCE";
-            // An empty list leaves no selection, and tridcn then treats SelectedValue as null.
+            // An empty list leaves no selection, and NactiHodnoty then treats SelectedValue as null.
             if (cmbDrat.Items.Count > 0)
             {
                 if (DratID1 == -1)
@@ -93,24 +93,24 @@ namespace TpvEdit
             }
 
             firsttick = false;
-            tridcn();
+            NactiHodnoty();
         }
         private void cmbDrat_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (firsttick)
                 return;
 
-            tridcn();
+            NactiHodnoty();
         }
         private void cmbNastrojDrat_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (firsttick)
                 return;
 
-            tridcn();
+            NactiHodnoty();
         }
 
-        private void tridcn()
+        private void NactiHodnoty()
         {
             dgvValues.Rows.Clear();
             AdoSQLite msq2 = new AdoSQLite();
@@ -134,48 +134,48 @@ namespace TpvEdit
             dotaz += "MAT_ID=@MAT_ID order by DRAT_MM";
             msq2.SetQuery = dotaz;
             msq2.AddParameter("@MAT_ID", cmbMateriál.SelectedValue);
-            DataTable dt223 = msq2.ReturnDataTable();
-            // dt2 holds the diameters in the same order as the grid rows, so a diameter's index in
-            // dt2 is also its row index. Rows arrive sorted by DRAT_MM, and several database rows
+            DataTable hodnoty = msq2.ReturnDataTable();
+            // prumery holds the diameters in the same order as the grid rows, so a diameter's index in
+            // prumery is also its row index. Rows arrive sorted by DRAT_MM, and several database rows
             // with the same diameter fill one grid row.
-            dt2 = new List<double>();
-            for (int i = 0; i < dt223.Rows.Count; i++)
+            prumery = new List<double>();
+            for (int i = 0; i < hodnoty.Rows.Count; i++)
             {
                 // A DRAT_MM value that cannot be parsed becomes -1, so all such rows share one
                 // grid row.
-                double drmm = dt223.Rows[i]["DRAT_MM"].ToString().IsDouble2(-1);
+                double drmm = hodnoty.Rows[i]["DRAT_MM"].ToString().IsDouble2(-1);
                 int index = -1;
-                if (!dt2.Contains(drmm))
+                if (!prumery.Contains(drmm))
                 {
-                    dt2.Add(drmm);
+                    prumery.Add(drmm);
                     dgvValues.Rows.Add();
                     index = dgvValues.Rows.Count - 1;
                 }
                 else
-                    index = dt2.IndexOf(drmm);
+                    index = prumery.IndexOf(drmm);
 
-                dgvValues[ID.Name, index].Value = dt223.Rows[i]["ID"].ToString();
-                dgvValues[Průměr.Name, index].Value = dt223.Rows[i]["DRAT_MM"].ToString();
-                int irow = int.Parse(dt223.Rows[i]["POCITADLO"].ToString());
+                dgvValues[ID.Name, index].Value = hodnoty.Rows[i]["ID"].ToString();
+                dgvValues[Průměr.Name, index].Value = hodnoty.Rows[i]["DRAT_MM"].ToString();
+                int pocitadlo = int.Parse(hodnoty.Rows[i]["POCITADLO"].ToString());
                 // Columns 0 and 1 are ID and Průměr, so POCITADLO n goes to column n+1. For
                 // example, POCITADLO 1 lands in column 2 (_0), and CellEndEdit maps column 2 back
                 // to 1 with ColumnIndex - 1.
-                dgvValues[irow + 1, index].Value = dt223.Rows[i]["HODNOTA"].ToString();
+                dgvValues[pocitadlo + 1, index].Value = hodnoty.Rows[i]["HODNOTA"].ToString();
             }
 
             dgvValues.setColumnsWidth(false, 55, true, false);
         }
         /// <summary>
-        /// Returns the first row whose diameter equals a exactly, or -1 if there is none. A cell
+        /// Returns the first row whose diameter equals prumer exactly, or -1 if there is none. A cell
         /// that cannot be parsed counts as -1.
         /// </summary>
-        private int checkIfDrat(double a)
+        private int checkIfDrat(double prumer)
         {
             int index = -1;
             for (int i = 0; i < dgvValues.Rows.Count; i++)
             {
                 double drmm = dgvValues[Průměr.Name, i].Value.IsDouble2(-1, false);
-                if (drmm == a)
+                if (drmm == prumer)
                 {
                     return i;
                 }
@@ -222,7 +222,7 @@ namespace TpvEdit
 
                 msq.AddParameter("@DRAT_MM", dgvValues[Průměr.Name, e.RowIndex].Value);
                 // POCITADLO is the value column's index in the grid minus one, the same mapping
-                // tridcn uses when filling cells.
+                // NactiHodnoty uses when filling cells.
                 msq.AddParameter("@POCITADLO", e.ColumnIndex - 1);
 
                 /// testuju, zda data existují
@@ -334,7 +334,7 @@ namespace TpvEdit
             if (!fce.EnableEditForUltimateVersion(true))
                 return;
 
-            double drat1 = 0;
+            double prumer = 0;
             InputBoxResult inp = InputBox.Show(string.Format(Translate.LngM("ED_EVE_ADD_DRATOREZ_NORM1", "ED_EVE_ADD_DRATOREZ_NORM1_2"), string.Empty), "Error", string.Empty);
             if (inp.ReturnCode == DialogResult.OK)
             {
@@ -346,21 +346,21 @@ namespace TpvEdit
 
                 // This only runs after IsDouble has accepted the text, so double.Parse is expected
                 // to succeed here.
-                drat1 = double.Parse(inp.Text);
-                // The duplicate check uses dt2, which holds the diameters loaded or added since
+                prumer = double.Parse(inp.Text);
+                // The duplicate check uses prumery, which holds the diameters loaded or added since
                 // the last reload.
-                if (!dt2.Contains(drat1))
+                if (!prumery.Contains(prumer))
                 {
-                    dt2.Add(drat1);
+                    prumery.Add(prumer);
                     dgvValues.Rows.Add();
                     // The new row's Průměr is still empty, so this normally finds nothing and the
                     // last row is used.
-                    index = checkIfDrat(drat1);
+                    index = checkIfDrat(prumer);
                     if (index == -1)
                         index = dgvValues.Rows.Count - 1;
                     // An ID of "-1" marks a row that has no stored record yet.
                     dgvValues[ID.Name, index].Value = "-1";
-                    dgvValues[Průměr.Name, index].Value = drat1.ToString();
+                    dgvValues[Průměr.Name, index].Value = prumer.ToString();
                 }
                 else
                     MessageBox.Show(Translate.LngF("ED_EVE_ADD_DRATOREZ_NORM2"), "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
