@@ -242,14 +242,14 @@ namespace TpvEdit
             if (elSelected == -1) return;
 
                   
-            DialogResult dox = MessageBox.Show(
+            DialogResult odpoved = MessageBox.Show(
                   string.Format(Translate.LngM("Opravdu si přejete odstranit {0}?",
                   "Do you really want to remove {0}?"),
                   dataGridView1[modul_Col.Name, elSelected].Value.ToString()),
                   "Varování",
                   MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             // Only an explicit No stops here; any other result continues to the count check.
-            if (dox == DialogResult.No) return;
+            if (odpoved == DialogResult.No) return;
 
             //-
             int idPrepinace = int.Parse(dataGridView1[id_frz_Col.Name, elSelected].Value.ToString());
@@ -418,23 +418,23 @@ namespace TpvEdit
             AdoSQLite ado = new AdoSQLite();
             try
             {
-                string temp;
+                string novyNazev;
                
-                //kontrola zda nahodou nejsou vice radku s temp....
+                //kontrola zda nahodou nejsou vice radku s novyNazev....
                 ado.SetQuery = @"{select count(*) from freza where modul=@modul
                                  and id_Typ=@id_Typ}";
                 ado.AddParameter("@modul", nazev);
                 ado.AddParameter("@id_Typ", id_novyTyp);
-                int iroo = ado.ReturnIntOneValue();
-                if (iroo > 0)
+                int pocet = ado.ReturnIntOneValue();
+                if (pocet > 0)
                 {
                     // A clash gets a numbered suffix from the count of existing rows, e.g. "M2"
                     // with 2 matches becomes "M2 3_Kopie".
-                    temp = nazev + " " + (iroo+1).ToString() + "_Kopie";
+                    novyNazev = nazev + " " + (pocet+1).ToString() + "_Kopie";
                 }
                 else
                 {
-                    temp = nazev;
+                    novyNazev = nazev;
                 }
 
 
@@ -453,7 +453,7 @@ namespace TpvEdit
                                  from freza
                                  where freza.id_Fre=@id_Fre
                                             }";
-                ado.AddParameter("@modul", temp);
+                ado.AddParameter("@modul", novyNazev);
                 ado.AddParameter("@id_TypNov", id_novyTyp);
 
                 ado.AddParameter("@id_Fre", dataGridView1[id_frz_Col.Index, elSelected].FormattedValue.ToString());
@@ -499,7 +499,7 @@ namespace TpvEdit
                 MessageBox.Show(
                             string.Format(Translate.LngM("Systém byl u parametrů {0} zkopírován do modulu {1}",
                                                                                 "Strana was copied in parameter {0} module {1}"),
-                                                                                frm.modul, temp), 
+                                                                                frm.modul, novyNazev), 
                                                                                 "Varování",
                                                                                 MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
