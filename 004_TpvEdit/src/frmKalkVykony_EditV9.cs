@@ -170,7 +170,7 @@ namespace TpvEdit
                 // linked to the item through CD_Planu.Id_Mat. Rows[0] assumes the item exists and
                 // is not soft-deleted.
                 adoSQLite.SetQuery = "SELECT Cim AS Popis, Vykon, Cena, CenaMenazaKus, CenovaNormatore, Reziew, Reziew2, Prices, Datum, Sazba, MistaKapacita, Typ, Text_Id_Mat, Zmeraa_Po_Materialu_Kusy_Mat, KL_OS_Id, CisloHlavyAgregatu, KvPomId FROM KalkulaceVykony WHERE ((Id = @id) AND (IsDeleted = 0 OR IsDeleted IS NULL)); SELECT Id, Mnozstvi, KusPotrebByl, Cena FROM CD_Planu WHERE ((Id_Mat = @id) AND (IsDeleted = 0 OR IsDeleted IS NULL))";
-                adoSQLite.AddParameter("id", (object)_id);
+                adoSQLite.AddParameter("id", _id);
                 DataSet dataSet = adoSQLite.ReturnDataSet();
                 DataTable dataTable = dataSet.Tables[0];
                 DataTable dataTable2 = dataSet.Tables[1];
@@ -396,7 +396,7 @@ namespace TpvEdit
 
         private void bt_OK_Click(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool hasError = false;
             // Commits a cell that is still being edited, so the grid values checked and saved
             // below include it.
             dtgMaterial.EndEdit();
@@ -406,19 +406,19 @@ namespace TpvEdit
             if (!fce.IsDouble(ctrlTxtNazev.Text) && myCmbHoverBox.Text != ctrCmbVykonyDefSelVal)
             {
                 errorProvider1.SetError(ctrlTxtNazev, Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR"));
-                flag = true;
+                hasError = true;
             }
 
             if (txtPoradi.Text.Trim().Length == 0)
             {
                 errorProvider1.SetError(txtPoradi, Translate.LngM("Výkon nemůže být prázdný!", "V9_KZKA_VylkonNemuzeBytPrazdny"));
-                flag = true;
+                hasError = true;
             }
 
             if (ctrlCmbVykony.SelectedValue.ToString().ToUpper() == "EQ" && txtPocetKusu.Text.Length > 0 && !fce.IsDouble(txtPocetKusu.Text))
             {
                 errorProvider1.SetError(txtPocetKusu, Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR"));
-                flag = true;
+                hasError = true;
             }
 
             if (ctrlCmbVykony.SelectedValue.ToString().ToUpper() == "EQ" || ctrlCmbVykony.SelectedValue.ToString().ToUpper() == "OS")
@@ -426,12 +426,12 @@ namespace TpvEdit
                 if (!fce.IsDouble(txtPrice.Text))
                 {
                     errorProvider1.SetError(txtPrice, Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR"));
-                    flag = true;
+                    hasError = true;
                 }
-                else if (!flag && fce.IsDouble2(txtPrice.Text, 0.0) > 100.0)
+                else if (!hasError && fce.IsDouble2(txtPrice.Text, 0.0) > 100.0)
                 {
                     errorProvider1.SetError(txtPrice, Translate.LngF(string.Format("Musí být mezi {0} a {1}!", 0, 100)));
-                    flag = true;
+                    hasError = true;
                 }
             }
 
@@ -440,13 +440,13 @@ namespace TpvEdit
                 if (!fce.IsDouble(txtPocetEl.Text))
                 {
                     errorProvider1.SetError(txtPocetEl, Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR"));
-                    flag = true;
+                    hasError = true;
                 }
 
                 if (!fce.IsDouble(txtPocetSet.Text))
                 {
                     errorProvider1.SetError(txtPocetSet, Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR"));
-                    flag = true;
+                    hasError = true;
                 }
             }
 
@@ -466,19 +466,19 @@ namespace TpvEdit
                         if (fce.IsDouble2(dtgMaterial[1, i].Value, -1.0, false) == -1.0)
                         {
                             dtgMaterial.Rows[i].ErrorText = Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR");
-                            flag = true;
+                            hasError = true;
                             errorProvider1.SetError(dtgMaterial, "Zadané číslo je neplatné!");
                         }
                         else if (fce.IsDouble2(dtgMaterial[2, i].Value, -1.0, false) == -1.0)
                         {
                             dtgMaterial.Rows[i].ErrorText = Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR");
-                            flag = true;
+                            hasError = true;
                             errorProvider1.SetError(dtgMaterial, "Zadané číslo je neplatné!");
                         }
                         else if (fce.IsDouble2(dtgMaterial[3, i].Value, -1.0, false) == -1.0)
                         {
                             dtgMaterial.Rows[i].ErrorText = Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR");
-                            flag = true;
+                            hasError = true;
                             errorProvider1.SetError(dtgMaterial, "Zadané číslo je neplatné!");
                         }
                     }
@@ -487,8 +487,8 @@ namespace TpvEdit
 
             // These default to "0", so an optional price that is left empty is saved as 0. They
             // are replaced only by values that pass the IsDouble checks below.
-            string empty = "0";
-            string empty2 = "0";
+            string cena = "0";
+            string cenaZaKus = "0";
 
             if (myCmbHoverBox.Text != ctrCmbVykonyDefSelVal)
             {
@@ -500,11 +500,11 @@ namespace TpvEdit
                     if (!fce.IsDouble(ctrlTxtNazev.Text))
                     {
                         errorProvider1.SetError(ctrlTxtNazev, Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR"));
-                        flag = true;
+                        hasError = true;
                     }
                     else
                     {
-                        empty = ctrlTxtNazev.Text.Trim();
+                        cena = ctrlTxtNazev.Text.Trim();
                     }
 
                     if (!string.IsNullOrEmpty(ctrlTxtPrijmeni.Text.Trim()))
@@ -512,11 +512,11 @@ namespace TpvEdit
                         if (!fce.IsDouble(ctrlTxtPrijmeni.Text))
                         {
                             errorProvider1.SetError(ctrlTxtPrijmeni, Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR"));
-                            flag = true;
+                            hasError = true;
                         }
                         else
                         {
-                            empty2 = ctrlTxtPrijmeni.Text.Trim();
+                            cenaZaKus = ctrlTxtPrijmeni.Text.Trim();
                         }
                     }
                 }
@@ -525,11 +525,11 @@ namespace TpvEdit
                     if (!fce.IsDouble(ctrlTxtPrijmeni.Text))
                     {
                         errorProvider1.SetError(ctrlTxtPrijmeni, Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR"));
-                        flag = true;
+                        hasError = true;
                     }
                     else
                     {
-                        empty2 = ctrlTxtPrijmeni.Text.Trim();
+                        cenaZaKus = ctrlTxtPrijmeni.Text.Trim();
                     }
 
                     if (!string.IsNullOrEmpty(ctrlTxtNazev.Text.Trim()))
@@ -537,11 +537,11 @@ namespace TpvEdit
                         if (!fce.IsDouble(ctrlTxtNazev.Text))
                         {
                             errorProvider1.SetError(ctrlTxtNazev, Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR"));
-                            flag = true;
+                            hasError = true;
                         }
                         else
                         {
-                            empty = ctrlTxtNazev.Text.Trim();
+                            cena = ctrlTxtNazev.Text.Trim();
                         }
                     }
                 }
@@ -560,28 +560,28 @@ namespace TpvEdit
             {
                 AdoSQLite adoSQLite = new AdoSQLite();
                 adoSQLite.SetQuery = "SELECT MAX(end_time) AS MaxDate FROM Operator_Pay_Sheets_Health WHERE Kl_OS_Id = @Id AND (IsDeleted = 0 OR IsDeleted IS NULL);";
-                adoSQLite.AddParameter("Id", (object)_id);
+                adoSQLite.AddParameter("Id", _id);
                 string text = adoSQLite.ReturnOneValue();
-                if (fce.NullSafeToString((object)text) != string.Empty)
+                if (fce.NullSafeToString(text) != string.Empty)
                 {
                     today = DateTime.Parse(text);
                     today = new DateTime(today.Year, today.Month, today.Day);
                     if (dateTime2 < today)
                     {
                         errorProvider1.SetError(myDateTimePicker1, Translate.LngF(string.Format("Datum je mimo povolený rozsah! Musí tam datum nesmí být menší než datum poslední míry ({0}) a nejvyšší pak aktuální datum  ({1})", today, DateTime.Today)));
-                        flag = true;
+                        hasError = true;
                     }
                 }
             }
             else if (dateTime2 > DateTime.Today)
             {
                 errorProvider1.SetError(myDateTimePicker1, Translate.LngF(string.Format("Datum je mimo povolený rozsah! Musí tam datum nesmí být menší než datum poslední míry ({0}) a nejvyšší pak aktuální datum  ({1})", ArchivVykonToDate, DateTime.Today)));
-                flag = true;
+                hasError = true;
             }
 
             // All field errors are set before returning, so every invalid field gets its own
             // marker in one pass.
-            if (flag)
+            if (hasError)
             {
                 return;
             }
@@ -589,7 +589,7 @@ namespace TpvEdit
             AdoSQLite adoSQLite2 = new AdoSQLite();
             try
             {
-                int num = 0;
+                int pocet = 0;
                 if (_id == -1)
                 {
                     // New items check for duplicates by KvPomId when that field is visible and
@@ -598,9 +598,9 @@ namespace TpvEdit
                     if (txtMnozstvi.Visible && txtMnozstvi.Text.Trim().Length > 0)
                     {
                         adoSQLite2.SetQuery = "SELECT COUNT(*) FROM KalkulaceVykony WHERE ((KvPomId = @kvpomid) AND (IsDeleted = 0 OR IsDeleted IS NULL));";
-                        adoSQLite2.AddParameter("kvpomid", (object)txtMnozstvi.Text.Trim());
-                        num = adoSQLite2.ReturnIntOneValue();
-                        if (num != 0)
+                        adoSQLite2.AddParameter("kvpomid", txtMnozstvi.Text.Trim());
+                        pocet = adoSQLite2.ReturnIntOneValue();
+                        if (pocet != 0)
                         {
                             errorProvider1.SetError(txtMnozstvi, Translate.LngM("V databázi se nachází záznam s tímto vstupem!", "V9_KZKA_VDataZnamSTimtoVs"));
                             return;
@@ -610,8 +610,8 @@ namespace TpvEdit
                     {
                         adoSQLite2.SetQuery = "SELECT COUNT(*) FROM KalkulaceVykony WHERE ((Vykon = @vykon) AND (IsDeleted = 0 OR IsDeleted IS NULL))";
                         adoSQLite2.AddParameter("vykon", txtPoradi.Text);
-                        num = adoSQLite2.ReturnIntOneValue();
-                        if (num != 0)
+                        pocet = adoSQLite2.ReturnIntOneValue();
+                        if (pocet != 0)
                         {
                             errorProvider1.SetError(txtPoradi, Translate.LngM("V databázi se nachází záznam s tímto vstupem!", "V9_KZKA_VDataZnamSTimtoVs"));
                             return;
@@ -623,9 +623,9 @@ namespace TpvEdit
                     if (ctrlCmbVykony.SelectedValue.ToString().ToUpper() != "O" && AppSettings.App_ShowIdMat && txtMnozstvi.Text.Trim().Length > 0)
                     {
                         adoSQLite2.SetQuery = "SELECT COUNT(*) FROM KalkulaceVykony WHERE ((KvPomId = @kvpomid) AND (IsDeleted = 0 OR IsDeleted IS NULL));";
-                        adoSQLite2.AddParameter("kvpomid", (object)txtMnozstvi.Text);
-                        num = adoSQLite2.ReturnIntOneValue();
-                        if (num != 0)
+                        adoSQLite2.AddParameter("kvpomid", txtMnozstvi.Text);
+                        pocet = adoSQLite2.ReturnIntOneValue();
+                        if (pocet != 0)
                         {
                             errorProvider1.SetError(txtMnozstvi, Translate.LngM("V databázi se nachází záznam s tímto vstupem!", "V9_KZKA_VDataZnamSTimtoVs"));
                             return;
@@ -641,13 +641,13 @@ namespace TpvEdit
                     adoSQLite2.AddParameter("Vykon", txtPoradi.Text);
                     if (myCmbHoverBox.Text == ctrCmbVykonyDefSelVal)
                     {
-                        adoSQLite2.AddParameterAsDouble("Cena", (object)1);
-                        adoSQLite2.AddParameterAsDouble("CenaMenazaKus", (object)1);
+                        adoSQLite2.AddParameterAsDouble("Cena", 1);
+                        adoSQLite2.AddParameterAsDouble("CenaMenazaKus", 1);
                     }
                     else
                     {
-                        adoSQLite2.AddParameterAsDouble("Cena", empty);
-                        adoSQLite2.AddParameterAsDouble("CenaMenazaKus", empty2);
+                        adoSQLite2.AddParameterAsDouble("Cena", cena);
+                        adoSQLite2.AddParameterAsDouble("CenaMenazaKus", cenaZaKus);
                     }
 
                     if (ctrlCmbVykony.SelectedValue.ToString().ToUpper() == "EQ")
@@ -687,8 +687,8 @@ namespace TpvEdit
                     }
                     else
                     {
-                        adoSQLite2.AddParameterAsDouble("Reziew", (object)0);
-                        adoSQLite2.AddParameterAsDouble("Reziew2", (object)0);
+                        adoSQLite2.AddParameterAsDouble("Reziew", 0);
+                        adoSQLite2.AddParameterAsDouble("Reziew2", 0);
                     }
 
                     adoSQLite2.AddParameterAsDouble("Prices", txtPrice.Text);
@@ -747,7 +747,7 @@ namespace TpvEdit
                         // Same duplicate rules as for new items, but the row being edited is left
                         // out through Id <> @id.
                         adoSQLite2.SetQuery = "SELECT Count(*) FROM KalkulaceVykony WHERE ((KvPomId = @kvpomid) AND (IsDeleted = 0 OR IsDeleted IS NULL) AND (Id <> @id))";
-                        adoSQLite2.AddParameter("kvpomid", (object)txtMnozstvi.Text.Trim());
+                        adoSQLite2.AddParameter("kvpomid", txtMnozstvi.Text.Trim());
                     }
                     else
                     {
@@ -755,9 +755,9 @@ namespace TpvEdit
                         adoSQLite2.AddParameter("vykon", txtPoradi.Text);
                     }
 
-                    adoSQLite2.AddParameter("id", (object)_id);
-                    num = adoSQLite2.ReturnIntOneValue();
-                    if (num != 0)
+                    adoSQLite2.AddParameter("id", _id);
+                    pocet = adoSQLite2.ReturnIntOneValue();
+                    if (pocet != 0)
                     {
                         if (txtMnozstvi.Visible && txtMnozstvi.Text.Trim().Length > 0)
                         {
@@ -772,10 +772,10 @@ namespace TpvEdit
                     if (ctrlCmbVykony.SelectedValue.ToString().ToUpper() != "O" && AppSettings.App_ShowIdMat && txtMnozstvi.Text.Trim().Length > 0)
                     {
                         adoSQLite2.SetQuery = "SELECT Count(*) FROM KalkulaceVykony WHERE ((KvPomId = @kvpomid) AND (IsDeleted = 0 OR IsDeleted IS NULL) AND (Id <> @id))";
-                        adoSQLite2.AddParameter("kvpomid", (object)txtMnozstvi.Text);
-                        adoSQLite2.AddParameter("id", (object)_id);
-                        num = adoSQLite2.ReturnIntOneValue();
-                        if (num != 0)
+                        adoSQLite2.AddParameter("kvpomid", txtMnozstvi.Text);
+                        adoSQLite2.AddParameter("id", _id);
+                        pocet = adoSQLite2.ReturnIntOneValue();
+                        if (pocet != 0)
                         {
                             errorProvider1.SetError(txtMnozstvi, Translate.LngM("V databázi se nachází záznam s tímto vstupem!", "V9_KZKA_VDataZnamSTimtoVs"));
                             return;
@@ -786,7 +786,7 @@ namespace TpvEdit
                     // same transaction, so it keeps the values as they were before this save.
                     string queryForSaveHistory = fce.GetQueryForSaveHistory("KalkulaceVykony");
                     adoSQLite2.SetQuery = queryForSaveHistory;
-                    adoSQLite2.AddParameter("Id", (object)_id);
+                    adoSQLite2.AddParameter("Id", _id);
                     adoSQLite2.ExcecuteCommandTransaction();
                     if (ctrlCmbVykony.SelectedValue.ToString().ToUpper() == "EQ")
                     {
@@ -804,13 +804,13 @@ namespace TpvEdit
                     adoSQLite2.AddParameter("Vykon", txtPoradi.Text);
                     if (myCmbHoverBox.Text == ctrCmbVykonyDefSelVal)
                     {
-                        adoSQLite2.AddParameterAsDouble("Cena", (object)1);
-                        adoSQLite2.AddParameterAsDouble("CenaMenazaKus", (object)1);
+                        adoSQLite2.AddParameterAsDouble("Cena", 1);
+                        adoSQLite2.AddParameterAsDouble("CenaMenazaKus", 1);
                     }
                     else
                     {
-                        adoSQLite2.AddParameterAsDouble("Cena", empty);
-                        adoSQLite2.AddParameterAsDouble("CenaMenazaKus", empty2);
+                        adoSQLite2.AddParameterAsDouble("Cena", cena);
+                        adoSQLite2.AddParameterAsDouble("CenaMenazaKus", cenaZaKus);
                     }
 
                     if (ctrlCmbVykony.SelectedValue.ToString().ToUpper() == "O")
@@ -820,8 +820,8 @@ namespace TpvEdit
                     }
                     else
                     {
-                        adoSQLite2.AddParameterAsDouble("Reziew", (object)0);
-                        adoSQLite2.AddParameterAsDouble("Reziew2", (object)0);
+                        adoSQLite2.AddParameterAsDouble("Reziew", 0);
+                        adoSQLite2.AddParameterAsDouble("Reziew2", 0);
                     }
 
                     adoSQLite2.AddParameterAsDouble("Prices", txtPrice.Text);
@@ -831,7 +831,7 @@ namespace TpvEdit
                     adoSQLite2.AddParameter("firstmachine", Environment.MachineName);
                     adoSQLite2.AddParameter("firstpc", Environment.UserName);
                     adoSQLite2.AddParameter("firstuser", tpv.App.LogonName);
-                    adoSQLite2.AddParameter("id", (object)_id);
+                    adoSQLite2.AddParameter("id", _id);
                     adoSQLite2.AddParameter("Text_Id_Mat", cmbIdMat.SelectedValue);
                     adoSQLite2.AddParameter("kvpomid", txtMnozstvi.Text);
                     adoSQLite2.AddParameter("Zmeraa_Po_Materialu_Kusy_Mat", myComboBox2.SelectedValue);
@@ -842,7 +842,7 @@ namespace TpvEdit
                         // This read goes through the open transaction, so it sees the state left
                         // by the history copy and update above.
                         adoSQLite2.SetQuery = "SELECT Id FROM CD_Planu WHERE ((Id_Mat = @Id_Mat) AND (IsDeleted = 0 OR IsDeleted IS NULL))";
-                        adoSQLite2.AddParameter("Id_Mat", (object)_id);
+                        adoSQLite2.AddParameter("Id_Mat", _id);
                         DataTable dataTable2 = adoSQLite2.ReturnDataTableTransaction();
                         for (int k = 0; k < dataTable2.Rows.Count; k++)
                         {
@@ -856,7 +856,7 @@ namespace TpvEdit
                         // then the non-empty grid rows are inserted again. Changing this order
                         // would lose the history copies.
                         adoSQLite2.SetQuery = "DELETE FROM CD_Planu WHERE (Id_Mat = @Id_Mat)";
-                        adoSQLite2.AddParameter("Id_Mat", (object)_id);
+                        adoSQLite2.AddParameter("Id_Mat", _id);
                         adoSQLite2.ExcecuteCommandTransaction();
                         for (int l = 0; l < dtgMaterial.Rows.Count; l++)
                         {
@@ -864,7 +864,7 @@ namespace TpvEdit
                             {
                                 fce.IsInteger2(dtgMaterial[0, l].Value, -1, true);
                                 adoSQLite2.SetQuery = "INSERT INTO CD_Planu ([Id_mat], [Mnozstvi], [Cena], [KusPotrebByl], [firstchange],[firstmachine],[firstpc],[firstuser]) VALUES (@Id_Mat, @Mnozstvi, @Cena, @KusPotrebByl, @firstchange, @firstmachine, @firstpc, @firstuser)";
-                                adoSQLite2.AddParameter("Id_Mat", (object)_id);
+                                adoSQLite2.AddParameter("Id_Mat", _id);
                                 adoSQLite2.AddParameterAsDouble("Mnozstvi", dtgMaterial[1, l].FormattedValue.ToString());
                                 adoSQLite2.AddParameterAsDouble("KusPotrebByl", dtgMaterial[2, l].FormattedValue.ToString());
                                 adoSQLite2.AddParameterAsDouble("Cena", dtgMaterial[3, l].FormattedValue.ToString());
@@ -883,12 +883,12 @@ namespace TpvEdit
                     Close();
                 }
             }
-            catch (Exception e2)
+            catch (Exception ex)
             {
                 // Rolls back every command queued through adoSQLite2. The dialog stays open, so
                 // the user can correct the input and press OK again.
                 adoSQLite2.RejectTransaction();
-                new tpv.ErrToLog(e2, Text, true, "Dortavik");
+                new tpv.ErrToLog(ex, Text, true, "Dortavik");
             }
         }
 
@@ -980,8 +980,8 @@ namespace TpvEdit
                 AdoSQLite adoSQLite = new AdoSQLite();
                 adoSQLite.SetQuery = "SELECT COUNT(*) FROM Material WHERE ((Text = @data) AND (IsDeleted = 0 OR IsDeleted IS NULL))";
                 adoSQLite.AddParameter("data", inputBoxResult.Text);
-                int num = adoSQLite.ReturnIntOneValue();
-                if (num != 0)
+                int pocet = adoSQLite.ReturnIntOneValue();
+                if (pocet != 0)
                 {
                     MessageBox.Show(Translate.LngM("Záznam již existuje!", "V9_KZKA_ZaznamJjiExistuje"), "Dortavik", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -1024,8 +1024,8 @@ namespace TpvEdit
                 AdoSQLite adoSQLite = new AdoSQLite();
                 adoSQLite.SetQuery = "SELECT COUNT(*) FROM Ciselniky WHERE ((Data = @data) AND (IsDeleted = 0 OR IsDeleted IS NULL))";
                 adoSQLite.AddParameter("data", inputBoxResult.Text);
-                int num = adoSQLite.ReturnIntOneValue();
-                if (num != 0)
+                int pocet = adoSQLite.ReturnIntOneValue();
+                if (pocet != 0)
                 {
                     MessageBox.Show(Translate.LngM("Záznam již existuje!", "V9_KZKA_ZaznamJjiExistuje"), "Dortavik", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -1137,7 +1137,7 @@ namespace TpvEdit
             // accepted, and the row is then skipped on save if all its cells are empty.
             if (e.ColumnIndex > 0)
             {
-                string text = fce.NullSafeToString((object)e.FormattedValue.ToString());
+                string text = fce.NullSafeToString(e.FormattedValue.ToString());
                 if (!string.IsNullOrEmpty(text) && !fce.IsDouble(text))
                 {
                     MessageBox.Show(Translate.LngM("Nezadané číslo nebo hodnota je mimo povolený rozsah!", "V9_ECDZCMHJMPR"));
@@ -1175,15 +1175,15 @@ namespace TpvEdit
             {
                 // Starts from the stored TpvCiselnik value + 1 and increases until no Vykon
                 // matches. The first free number goes into txtMnozstvi.
-                int startIndex = fce.IsInteger2((object)text, 0, true) + 1;
+                int startIndex = fce.IsInteger2(text, 0, true) + 1;
                 while (true)
                 {
                     adoSQLite.SetQuery = "SELECT COUNT(*) FROM KalkulaceVykony WHERE Vykon LIKE @a AND (IsDeleted = 0 OR IsDeleted IS NULL)";
                     // The number is passed as the LIKE pattern without wildcards, so it matches
                     // only when the whole Vykon equals it.
-                    adoSQLite.AddParameter("a", (object)startIndex);
-                    int num = adoSQLite.ReturnIntOneValue();
-                    if (num == 0)
+                    adoSQLite.AddParameter("a", startIndex);
+                    int pocet = adoSQLite.ReturnIntOneValue();
+                    if (pocet == 0)
                     {
                         txtMnozstvi.Text = startIndex.ToString();
                         return;
