@@ -57,7 +57,7 @@ namespace TpvEdit
             dgw1.DataSource = sql.ReturnDataTable2();
         }
 
-        private void btnOdstran_Click(object a, EventArgs e)
+        private void btnOdstran_Click(object sender, EventArgs e)
         {
             // Editing is allowed only in the full edition. The check runs before anything is read
             // from the grid.
@@ -71,12 +71,12 @@ namespace TpvEdit
             int id = Int32.Parse(dgw1[col1.Name, i].Value.ToString());
             string puvodniHod = dgw1[col2.Name, i].Value.ToString();
 
-            DialogResult q = MessageBox.Show(
+            DialogResult odpoved = MessageBox.Show(
                                         string.Format(Translate.LngM("Opravdu chcete odstranit záznam [{0}]?", "msgOdstranitZaznam"), puvodniHod),
                                         sn.Dotaz,
                                         MessageBoxButtons.YesNo,
                                         MessageBoxIcon.Warning);
-            if (q == DialogResult.Yes)
+            if (odpoved == DialogResult.Yes)
             {
                 try
                 {
@@ -95,16 +95,16 @@ namespace TpvEdit
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Information);
                 }
-                catch (Exception x)
+                catch (Exception ex)
                 {
                     // Any failure in cancelling, reloading or logging is reported here, and the
                     // success message is skipped.
-                    new ErrToLog(x, Text, true, sn.Dotaz);
+                    new ErrToLog(ex, Text, true, sn.Dotaz);
                 }
             }
         }
 
-        private void btnUpravit_Click(object a, EventArgs e)
+        private void btnUpravit_Click(object sender, EventArgs e)
         {
             if (!fce.EnableEditForUltimateVersion(true)) return;
 
@@ -130,21 +130,21 @@ namespace TpvEdit
                 {
                     // Rebinding the data source resets the scroll position. It is saved here and
                     // restored after the reload.
-                    int tbl = dgw1.FirstDisplayedScrollingRowIndex;
+                    int prvniZobrazenyRadek = dgw1.FirstDisplayedScrollingRowIndex;
                     NactiGrid();
-                    dgw1.FirstDisplayedScrollingRowIndex = tbl;
+                    dgw1.FirstDisplayedScrollingRowIndex = prvniZobrazenyRadek;
 
                     // The same row index is selected again after the reload.
                     dgw1.Rows[row].Selected = true;
                 }
             }
-            catch (Exception x)
+            catch (Exception ex)
             {
-                new ErrToLog(x, Text, true, sn.Dotaz);
+                new ErrToLog(ex, Text, true, sn.Dotaz);
             }
         }
 
-        private void btnNovy_Click(object a, EventArgs e)
+        private void btnNovy_Click(object sender, EventArgs e)
         {
             if (!fce.EnableEditForUltimateVersion(true)) return;
 
