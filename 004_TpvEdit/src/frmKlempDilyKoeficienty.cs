@@ -113,14 +113,14 @@ namespace TpvEdit
             //
             // Naplním grid daty
             //
-            AdoSQLite t = new AdoSQLite();
-            t.SetQuery = query;
+            AdoSQLite ado = new AdoSQLite();
+            ado.SetQuery = query;
             // The type passed to the constructor limits the grid to coefficients of that type.
-            t.AddParameter(c.al(2020139082), id_Typ);
+            ado.AddParameter(c.al(2020139082), id_Typ);
             // Columns are not generated automatically; the designer columns bind by
             // DataPropertyName, so a renamed query column shows up empty.
             this.myDataGridView1.AutoGenerateColumns = false;
-            this.myDataGridView1.DataSource = t.ReturnDataTable();
+            this.myDataGridView1.DataSource = ado.ReturnDataTable();
             //
             // A nastavím šířky
             //
@@ -147,11 +147,11 @@ namespace TpvEdit
             //
             // Načtu data položky
             //
-            int id_RedAgent = int.Parse(myDataGridView1[Column_MM_ID.Name, rowIndex].FormattedValue.ToString());
+            int idKoef = int.Parse(myDataGridView1[Column_MM_ID.Name, rowIndex].FormattedValue.ToString());
             //
             // Spustím editaci, kde zjistím, co se má provádět, INSERT, nebo UPDATE
             //
-            frmKlempDilyKoeficienty_Edit frmKlempDilyKoeficienty_Edit = new frmKlempDilyKoeficienty_Edit(id_RedAgent, id_Typ);
+            frmKlempDilyKoeficienty_Edit frmKlempDilyKoeficienty_Edit = new frmKlempDilyKoeficienty_Edit(idKoef, id_Typ);
             frmKlempDilyKoeficienty_Edit.StartPosition = FormStartPosition.CenterParent;
             Localization lokalizace = new Localization(frmKlempDilyKoeficienty_Edit, this.toolTip1);
             DialogResult dr = frmKlempDilyKoeficienty_Edit.ShowDialog();
@@ -163,11 +163,11 @@ namespace TpvEdit
                 //
                 // Aktualizuji grid a vrátím tam první zobrazený řádek
                 //
-                int a = this.myDataGridView1.FirstDisplayedScrollingRowIndex;
+                int prvniZobrazenyRadek = this.myDataGridView1.FirstDisplayedScrollingRowIndex;
                 // The grid is reloaded after a save; the scroll position read just before is
                 // restored so the view does not jump back to the top.
                 NactiGrid();
-                this.myDataGridView1.FirstDisplayedScrollingRowIndex = a;
+                this.myDataGridView1.FirstDisplayedScrollingRowIndex = prvniZobrazenyRadek;
                 // The edited row is reselected by its old index, which assumes the reload kept the
                 // same row order.
                 this.myDataGridView1.Rows[rowIndex].Selected = true;
@@ -245,22 +245,22 @@ namespace TpvEdit
             //
             // Zjistím, zda se tento koeficient někde používá
             //
-            AdoSQLiteSaveDb b = new AdoSQLiteSaveDb(false,false);
-            b.SetQuery = c.al(2020207018);
-            b.AddParameter(c.al(2020134473), id);
+            AdoSQLiteSaveDb adoSave = new AdoSQLiteSaveDb(false,false);
+            adoSave.SetQuery = c.al(2020207018);
+            adoSave.AddParameter(c.al(2020134473), id);
             // The second parameter is fixed at 45 for every check from this window; only the
             // coefficient ID varies.
-            b.AddParameter(c.al(2020146712), 45);
+            adoSave.AddParameter(c.al(2020146712), 45);
             //
             // Zjistím, zda data vrátila nějaký záznam
             //
             int total = 0;
             // Every table the query returns counts: a single row in any of them means the
             // coefficient is still in use and the cancel stops before anything is changed.
-            DataSet d = b.ReturnDataSet();
-            for (int i = 0; i < d.Tables.Count; i++)
+            DataSet ds = adoSave.ReturnDataSet();
+            for (int i = 0; i < ds.Tables.Count; i++)
             {
-                total += d.Tables[i].Rows.Count;
+                total += ds.Tables[i].Rows.Count;
             }
             if (total > 0)
             {
@@ -699,7 +699,7 @@ namespace TpvEdit
             //
             int id = fce.IsInteger2(myDataGridView1[Column_MM_ID.Index, rowIndex].FormattedValue.ToString(), -1, true);
             if (id == -1) return;
-            AdoSQLite a = new AdoSQLite();
+            AdoSQLite ado = new AdoSQLite();
             try
             {
                 //
@@ -711,16 +711,16 @@ namespace TpvEdit
                 //
                 // Nyní provedu kontrolu, zda tento název už neexistuje
                 //
-                a.SetQuery = c.al(2020147062);
+                ado.SetQuery = c.al(2020147062);
                 // The name is trimmed before both the uniqueness check and the insert, so " A "
                 // and "A" count as the same name.
-                a.AddParameter(c.al(2020141656), vysledek.Text.Trim());
+                ado.AddParameter(c.al(2020141656), vysledek.Text.Trim());
                 // Uniqueness is checked only within the current type id_Typ, so the same name may
                 // exist under another type.
-                a.AddParameter(c.al(2020133984), id_Typ);
+                ado.AddParameter(c.al(2020133984), id_Typ);
                 // The count is parsed with int.Parse, so the query must always return a single
                 // number, even when no name matches.
-                int count = int.Parse(a.ReturnOneValue());
+                int count = int.Parse(ado.ReturnOneValue());
                 if (count > 0)
                 {
                     MessageBox.Show(String.Format(Translate.LngM(c.al(2020141685), c.al(2020141582)), vysledek.Text), c.al(2020133062), MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -729,17 +729,17 @@ namespace TpvEdit
                 //
                 // Vložím kopii vybraného koeficientu pod novým názvem
                 //
-                a = new AdoSQLite();
-                a.SetQuery = fceDb.GetInsertForNewKoef();
-                a.AddParameter(c.al(2020146408), vysledek.Text.Trim());
+                ado = new AdoSQLite();
+                ado.SetQuery = fceDb.GetInsertForNewKoef();
+                ado.AddParameter(c.al(2020146408), vysledek.Text.Trim());
                 // The new row is built from the selected coefficient's ID; the new name, time,
                 // machine, Windows user and logon name are stored with it.
-                a.AddParameter(c.al(2020134473), id);
-                a.AddParameter(c.al(2020134787), DateTime.Now);
-                a.AddParameter(c.al(2020134806), Environment.MachineName);
-                a.AddParameter(c.al(2020134819), Environment.UserName);
-                a.AddParameter(c.al(2020134835), tpv.App.LogonName);
-                a.ExecuteCommand();
+                ado.AddParameter(c.al(2020134473), id);
+                ado.AddParameter(c.al(2020134787), DateTime.Now);
+                ado.AddParameter(c.al(2020134806), Environment.MachineName);
+                ado.AddParameter(c.al(2020134819), Environment.UserName);
+                ado.AddParameter(c.al(2020134835), tpv.App.LogonName);
+                ado.ExecuteCommand();
                 //
                 // Uložím Logovací zápis
                 //
