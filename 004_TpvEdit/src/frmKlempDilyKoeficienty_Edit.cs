@@ -299,38 +299,38 @@ namespace TpvEdit
             AdoSQLite ado = new AdoSQLite();
             ado.SetQuery = "Select Mnozstvi,Id From Mnozstvi  ;Select Id,Nazev,MinDelka,MinDelkaOrder,Koeficient,CiselnaRada,UnitId,Def From KlempDilyKoeficienty Where Id = @Id;Select Id,Popis From Unit Order By Popis";
             ado.AddParameter("Id", this._Id);
-            DataSet set = ado.ReturnDataSet();
-            this.txt_Klice.DataSource = set.Tables[0];
+            DataSet ds = ado.ReturnDataSet();
+            this.txt_Klice.DataSource = ds.Tables[0];
             this.txt_Klice.DisplayMember = "Mnozstvi";
             this.txt_Klice.ValueMember = "Id";
             // Index 0 preselects the first quantity and unit, which needs at least one row in each
             // table. In edit mode the stored values replace these choices below.
             this.txt_Klice.SelectedIndex = 0;
-            this.MyUnits.DataSource = set.Tables[2];
+            this.MyUnits.DataSource = ds.Tables[2];
             this.MyUnits.DisplayMember = "Popis";
             this.MyUnits.ValueMember = "Id";
             this.MyUnits.SelectedIndex = 0;
-            DataTable table = set.Tables[1];
+            DataTable koef = ds.Tables[1];
             // When _Id is -1 (add mode), no row matches and the fields keep their defaults; only
             // an exact single-row match fills the form.
-            if (table.Rows.Count == 1)
+            if (koef.Rows.Count == 1)
             {
-                this.txt_Nazev.Text = table.Rows[0]["Nazev"].ToString();
-                this.txt_MinDelka.Text = table.Rows[0]["MinDelka"].ToString();
-                this.txt_MinDelkaOrder.Text = table.Rows[0]["MinDelkaOrder"].ToString();
-                this.txt_Koef.Text = table.Rows[0]["Koeficient"].ToString();
+                this.txt_Nazev.Text = koef.Rows[0]["Nazev"].ToString();
+                this.txt_MinDelka.Text = koef.Rows[0]["MinDelka"].ToString();
+                this.txt_MinDelkaOrder.Text = koef.Rows[0]["MinDelkaOrder"].ToString();
+                this.txt_Koef.Text = koef.Rows[0]["Koeficient"].ToString();
                 // Selected values are set as strings from the row. The combo boxes are bound above
                 // so these values can be matched against ValueMember.
-                this.txt_Klice.SelectedValue = table.Rows[0]["CiselnaRada"].ToString();
-                this.MyUnits.SelectedValue = table.Rows[0]["UnitId"].ToString();
-                this.cbxDefault.Checked = fce.ReturnBoolean(table.Rows[0]["Def"].ToString(), false);
+                this.txt_Klice.SelectedValue = koef.Rows[0]["CiselnaRada"].ToString();
+                this.MyUnits.SelectedValue = koef.Rows[0]["UnitId"].ToString();
+                this.cbxDefault.Checked = fce.ReturnBoolean(koef.Rows[0]["Def"].ToString(), false);
             }
         }
 
         private void Save()
         {
-            int num = 0;
-            // Every check runs and adds to num instead of returning early, so all invalid fields
+            int pocetChyb = 0;
+            // Every check runs and adds to pocetChyb instead of returning early, so all invalid fields
             // are marked at once before the single message box.
             this.MyErrorProvider1.Clear();
             // Only an empty or whitespace-only name is rejected here; the value saved later is the
@@ -338,22 +338,22 @@ namespace TpvEdit
             if (this.txt_Nazev.Text.Trim().Length == 0)
             {
                 this.MyErrorProvider1.SetError(this.txt_Nazev, Translate.LngM("CastKlempDilyKoeficientyNazev", "NazevJeJiz"));
-                num++;
+                pocetChyb++;
             }
             if (!fce.IsDouble(this.txt_MinDelka.Text))
             {
                 this.MyErrorProvider1.SetError(this.txt_MinDelka, Translate.LngM("NeplatneCilo", "KoeficientMustBeDecimalNum"));
-                num++;
+                pocetChyb++;
             }
             if (!fce.IsDouble(this.txt_Koef.Text))
             {
                 this.MyErrorProvider1.SetError(this.txt_Koef, Translate.LngM("NeplatneCilo", "KoeficientMustBeDecimalNum"));
-                num++;
+                pocetChyb++;
             }
             if (!fce.IsDouble(this.txt_MinDelkaOrder.Text))
             {
                 this.MyErrorProvider1.SetError(this.txt_MinDelkaOrder, Translate.LngM("NeplatneCilo", "KoeficientMustBeDecimalNum"));
-                num++;
+                pocetChyb++;
             }
             AdoSQLite ado = new AdoSQLite();
             // Names must be unique per type and unit. "Id <> @Id" leaves the edited record out, so
@@ -363,13 +363,13 @@ namespace TpvEdit
             ado.AddParameter("TypKlempId", this._IdTyp);
             ado.AddParameter("UnitId", this.MyUnits.SelectedValue);
             ado.AddParameter("Id", this._Id);
-            int num2 = ado.ReturnIntOneValue();
-            if (num2 > 0)
+            int pocetStejnych = ado.ReturnIntOneValue();
+            if (pocetStejnych > 0)
             {
                 this.MyErrorProvider1.SetError(this.txt_Nazev, Translate.LngM("NazevJeJiz", "NazevJeJiz"));
-                num++;
+                pocetChyb++;
             }
-            if (num > 0)
+            if (pocetChyb > 0)
             {
                 MessageBox.Show(Translate.LngM("Chyba", "ZkontrolujteZadaneData"), "Data", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
