@@ -74,17 +74,17 @@ namespace TpvEdit
                 return;
 
             // -1 means no row is selected; the action then just returns.
-            int receipted = fce.SelectedRow(myDataGridView1);
-            if (receipted == -1) return;
+            int radek = fce.SelectedRow(myDataGridView1);
+            if (radek == -1) return;
 
-            int id = int.Parse(myDataGridView1[Pk_DKTM_id.Name, receipted].Value.ToString());
-            string druh = myDataGridView1[Pk_DKTM_druh.Name, receipted].Value.ToString();
+            int id = int.Parse(myDataGridView1[Pk_DKTM_id.Name, radek].Value.ToString());
+            string druh = myDataGridView1[Pk_DKTM_druh.Name, radek].Value.ToString();
 
-            DialogResult drr = MessageBox.Show(String.Format(Translate.LngM("Opravdu chcete odstranit položku '{0}'?", "Do you really want to delete the item '{0}'?"), druh),
+            DialogResult odpoved = MessageBox.Show(String.Format(Translate.LngM("Opravdu chcete odstranit položku '{0}'?", "Do you really want to delete the item '{0}'?"), druh),
                                               F.Constants._MsgBox_tit_info,
                                               MessageBoxButtons.YesNo,
                                               MessageBoxIcon.Warning);
-            if (drr != DialogResult.Yes) return;
+            if (odpoved != DialogResult.Yes) return;
 
             try
             {
@@ -104,9 +104,9 @@ namespace TpvEdit
                                                   MessageBoxIcon.Information);
 
             }
-            catch (Exception e1)
+            catch (Exception ex)
             {
-                new ErrToLog(e1, this.Text, true, F.Constants._MsgBox_tit_info);
+                new ErrToLog(ex, this.Text, true, F.Constants._MsgBox_tit_info);
             }
         }
 
@@ -120,37 +120,37 @@ namespace TpvEdit
 
             try
             {
-                int receipted = fce.SelectedRow(myDataGridView1);
-                if (receipted == -1) return;
+                int radek = fce.SelectedRow(myDataGridView1);
+                if (radek == -1) return;
 
                 // Values are parsed from the cell text. A value that fails to parse is caught
                 // below and reported through ErrToLog.
-                int id = int.Parse(myDataGridView1[Pk_DKTM_id.Name, receipted].Value.ToString());
-                string druh = myDataGridView1[Pk_DKTM_druh.Name, receipted].Value.ToString();
-                double jedCena = double.Parse(myDataGridView1[Pk_Mena_nazev3.Name, receipted].Value.ToString());
+                int id = int.Parse(myDataGridView1[Pk_DKTM_id.Name, radek].Value.ToString());
+                string druh = myDataGridView1[Pk_DKTM_druh.Name, radek].Value.ToString();
+                double prorez = double.Parse(myDataGridView1[Pk_Mena_nazev3.Name, radek].Value.ToString());
 
-                var kupec = double.Parse(druh);
+                var tlDo = double.Parse(druh);
 
-                var f = new frmKlempDilyTlMatEdit(id, kupec, jedCena);
+                var f = new frmKlempDilyTlMatEdit(id, tlDo, prorez);
                 f.StartPosition = FormStartPosition.CenterParent;
                 new Localization(f, toolTip1);
-                DialogResult drr = f.ShowDialog();
+                DialogResult odpoved = f.ShowDialog();
 
-                if (drr == System.Windows.Forms.DialogResult.OK)
+                if (odpoved == System.Windows.Forms.DialogResult.OK)
                 {
                     // Reloading replaces the DataSource and resets scrolling, so the first visible
                     // row is saved here and restored afterwards.
-                    int vid = myDataGridView1.FirstDisplayedScrollingRowIndex;
+                    int prvniZobrazenyRadek = myDataGridView1.FirstDisplayedScrollingRowIndex;
                     NactiGrid();
-                    myDataGridView1.FirstDisplayedScrollingRowIndex = vid;
+                    myDataGridView1.FirstDisplayedScrollingRowIndex = prvniZobrazenyRadek;
                     // Selecting the same index works because the query keeps rows ordered by id,
                     // so an edited row keeps its position.
-                    myDataGridView1.Rows[receipted].Selected = true;
+                    myDataGridView1.Rows[radek].Selected = true;
                 }
             }
-            catch (Exception e1)
+            catch (Exception ex)
             {
-                new ErrToLog(e1, this.Text, true, F.Constants._MsgBox_tit_info);
+                new ErrToLog(ex, this.Text, true, F.Constants._MsgBox_tit_info);
             }
         }
 
@@ -165,9 +165,9 @@ namespace TpvEdit
             var f = new frmKlempDilyTlMatEdit();
             f.StartPosition = FormStartPosition.CenterParent;
             new Localization(f, toolTip1);
-            DialogResult drr = f.ShowDialog();
+            DialogResult odpoved = f.ShowDialog();
 
-            if (drr == System.Windows.Forms.DialogResult.OK)
+            if (odpoved == System.Windows.Forms.DialogResult.OK)
             {
                 NactiGrid();
                 // The new entry gets the highest id and the grid is ordered by id, so selecting by
