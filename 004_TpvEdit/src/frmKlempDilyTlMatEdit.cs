@@ -79,27 +79,27 @@ namespace TpvEdit
 				chyba = true;
 			}
 
-			tpv.AdoSQLite ps  = new  tpv.AdoSQLite();
+			tpv.AdoSQLite ado  = new  tpv.AdoSQLite();
 			
 			if(chyba)
 				return;
 
 			
-			ps  = new  tpv.AdoSQLite();
+			ado  = new  tpv.AdoSQLite();
 			// The -1 sentinel decides between insert and update.
 			if(id_DilyTl == -1)
 			{
 				//insert
 				try
 				{
-					ps.SetQuery = @"insert into KlempMatTlum(TloustDo, Prorez, Zadal, Kdy, Pocitac, Uzivatel) values(@TloustDo, @Prorez, @Zadal, @Kdy, @Pocitac, @Uzivatel) ";
-					ps.AddParameterAsDouble("@TloustDo", this.txtTloust.Text);
-					ps.AddParameterAsDouble("@Prorez", this.txtProrez.Text);
-					ps.AddParameter("@Kdy", DateTime.Now);
-					ps.AddParameter("@Pocitac", System.Environment.MachineName);
-					ps.AddParameter("@Uzivatel", System.Environment.UserName);
-					ps.AddParameter("@Zadal", tpv.App.LogonName);
-					ps.ExecuteCommand();
+					ado.SetQuery = @"insert into KlempMatTlum(TloustDo, Prorez, Zadal, Kdy, Pocitac, Uzivatel) values(@TloustDo, @Prorez, @Zadal, @Kdy, @Pocitac, @Uzivatel) ";
+					ado.AddParameterAsDouble("@TloustDo", this.txtTloust.Text);
+					ado.AddParameterAsDouble("@Prorez", this.txtProrez.Text);
+					ado.AddParameter("@Kdy", DateTime.Now);
+					ado.AddParameter("@Pocitac", System.Environment.MachineName);
+					ado.AddParameter("@Uzivatel", System.Environment.UserName);
+					ado.AddParameter("@Zadal", tpv.App.LogonName);
+					ado.ExecuteCommand();
 					
                     // The log entry is written with the sentinel -1 as record ID, since the new
                     // row's ID is not read back.
@@ -124,24 +124,24 @@ namespace TpvEdit
 				{
 					// History is saved inside the same transaction as the update, so a failure in
 					// either step rolls back both.
-					ps.SetQuery = fce.GetQueryForSaveHistory("KlempMatTlum");
-					ps.AddParameter("@ID", id_DilyTl);
-					ps.ExcecuteCommandTransaction();
+					ado.SetQuery = fce.GetQueryForSaveHistory("KlempMatTlum");
+					ado.AddParameter("@ID", id_DilyTl);
+					ado.ExcecuteCommandTransaction();
 
-					ps.SetQuery = @"update KlempMatTlum set TloustDo=@TloustDo, Prorez=@Prorez, Zadal=@Zadal, 
+					ado.SetQuery = @"update KlempMatTlum set TloustDo=@TloustDo, Prorez=@Prorez, Zadal=@Zadal, 
 								    Kdy=@Kdy, Pocitac=@Pocitac, Uzivatel=@Uzivatel where ID=@ID";
-					ps.AddParameter("@ID", id_DilyTl);
-					ps.AddParameterAsDouble("@TloustDo", this.txtTloust.Text);
-					ps.AddParameterAsDouble("@Prorez", this.txtProrez.Text);
-					ps.AddParameter("@Kdy", DateTime.Now);
-					ps.AddParameter("@Pocitac", System.Environment.MachineName);
-					ps.AddParameter("@Uzivatel", System.Environment.UserName);
-					ps.AddParameter("@Zadal", tpv.App.LogonName);
-					ps.ExcecuteCommandTransaction();
+					ado.AddParameter("@ID", id_DilyTl);
+					ado.AddParameterAsDouble("@TloustDo", this.txtTloust.Text);
+					ado.AddParameterAsDouble("@Prorez", this.txtProrez.Text);
+					ado.AddParameter("@Kdy", DateTime.Now);
+					ado.AddParameter("@Pocitac", System.Environment.MachineName);
+					ado.AddParameter("@Uzivatel", System.Environment.UserName);
+					ado.AddParameter("@Zadal", tpv.App.LogonName);
+					ado.ExcecuteCommandTransaction();
 					
 					// Log and dialog close happen only after the commit, so a failed save leaves
 					// the dialog open with its values.
-					ps.ConfirmTransaction();
+					ado.ConfirmTransaction();
 
 					
                     tpv.log logg = new tpv.log(this.Text, -1, (int)tpv.typ_log.editace, id_DilyTl);
@@ -152,7 +152,7 @@ namespace TpvEdit
 				}
 				catch(Exception ex)
 				{
-					ps.RejectTransaction();
+					ado.RejectTransaction();
 					new tpv.ErrToLog(ex, this.Text, true, "Ошибка при создании матрицы");
 				}
 			}
@@ -267,7 +267,7 @@ namespace TpvEdit
             this.btnCancel.Size = new System.Drawing.Size(101, 23);
             this.btnCancel.TabIndex = 16;
             this.btnCancel.Text = "Отменить";
-            this.btnCancel.Click += new System.EventHandler((object se, System.EventArgs ev) => { this.Close(); return; });
+            this.btnCancel.Click += new System.EventHandler((object sender, System.EventArgs e) => { this.Close(); return; });
             // 
             // imageList1
             // 
@@ -312,7 +312,7 @@ namespace TpvEdit
             this.Name = "frmKlempDilyTlMatEdit";
             this.ShowInTaskbar = false;
             this.Text = "Тлумаче матрицы - редагувати матрицу";
-            this.Load += new System.EventHandler((object se, System.EventArgs ev) => { return; });
+            this.Load += new System.EventHandler((object sender, System.EventArgs e) => { return; });
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
