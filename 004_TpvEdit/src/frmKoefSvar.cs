@@ -211,7 +211,7 @@ namespace TpvEdit
             this.btnCancel.Size = new System.Drawing.Size(101, 23);
             this.btnCancel.TabIndex = 6;
             this.btnCancel.Text = "Отменить";
-            this.btnCancel.Click += new System.EventHandler((object se, System.EventArgs ev) => {  this.Close(); return; });
+            this.btnCancel.Click += new System.EventHandler((object sender, System.EventArgs e) => {  this.Close(); return; });
             // 
             // btnSave
             // 
@@ -225,7 +225,7 @@ namespace TpvEdit
             this.btnSave.Size = new System.Drawing.Size(101, 23);
             this.btnSave.TabIndex = 5;
             this.btnSave.Text = "Записать";
-            this.btnSave.Click += new System.EventHandler((object se, System.EventArgs ev) => {
+            this.btnSave.Click += new System.EventHandler((object sender, System.EventArgs e) => {
 
 				if(fce.EnableEditForUltimateVersion(true) == false)
 			return;             
@@ -271,29 +271,29 @@ namespace TpvEdit
 					return;
 
 
-				tpv.AdoSQLite ps = new tpv.AdoSQLite();
+				tpv.AdoSQLite ado = new tpv.AdoSQLite();
 
-				ps.SetQuery = fce.GetQueryForSaveHistory(@"KoefSvar2");
-				ps.AddParameter("@ID", 1);
-				ps.ExcecuteCommandTransaction();
+				ado.SetQuery = fce.GetQueryForSaveHistory(@"KoefSvar2");
+				ado.AddParameter("@ID", 1);
+				ado.ExcecuteCommandTransaction();
 				
-				ps.SetQuery = @"update KoefSvar2 set D=@D, S=@S, B=@B, T=@T, E=@E,
+				ado.SetQuery = @"update KoefSvar2 set D=@D, S=@S, B=@B, T=@T, E=@E,
 				Zadal=@Zadal, Kdy=@Kdy, Pocitac=@Pocitac, Uzivatel=@Uzivatel where ID=@ID";
 
-				ps.AddParameter("@ID", 1);
-				ps.AddParameterAsDouble("@D",this.txtD.Text);				
-				ps.AddParameterAsDouble("@S",this.txtS.Text);
-				ps.AddParameterAsDouble("@B",this.txtB.Text);
-				ps.AddParameterAsDouble("@T",this.txtT.Text);
-				ps.AddParameterAsDouble("@E",this.txtE.Text);
-				ps.AddParameter("@Kdy", DateTime.Now);
-				ps.AddParameter("@Pocitac", System.Environment.MachineName);
-				ps.AddParameter("@Uzivatel", System.Environment.UserName);
-				ps.AddParameter("@Zadal", tpv.App.LogonName);
+				ado.AddParameter("@ID", 1);
+				ado.AddParameterAsDouble("@D",this.txtD.Text);				
+				ado.AddParameterAsDouble("@S",this.txtS.Text);
+				ado.AddParameterAsDouble("@B",this.txtB.Text);
+				ado.AddParameterAsDouble("@T",this.txtT.Text);
+				ado.AddParameterAsDouble("@E",this.txtE.Text);
+				ado.AddParameter("@Kdy", DateTime.Now);
+				ado.AddParameter("@Pocitac", System.Environment.MachineName);
+				ado.AddParameter("@Uzivatel", System.Environment.UserName);
+				ado.AddParameter("@Zadal", tpv.App.LogonName);
 						
-				ps.ExcecuteCommandTransaction();
+				ado.ExcecuteCommandTransaction();
 			
-				ps.ConfirmTransaction();
+				ado.ConfirmTransaction();
 				
 				tpv.log logg = new tpv.log(this.Text , -1, (int)tpv.typ_log.editace , 1);
 				logg.UlozitLog();
@@ -345,12 +345,12 @@ namespace TpvEdit
 			this.ShowIcon = false;
 			this.ShowInTaskbar = false;
 			this.Text = "Коеффициент упругости от степени защипа";
-			this.Load += new System.EventHandler((object se, System.EventArgs ev) => {
+			this.Load += new System.EventHandler((object sender, System.EventArgs e) => {
 
-				tpv.AdoSQLite ps = new tpv.AdoSQLite();
-				ps = new tpv.AdoSQLite();
-				ps.SetQuery = @"select * from KoefSvar2";
-				DataTable dt  = ps.ReturnDataTable();
+				tpv.AdoSQLite ado = new tpv.AdoSQLite();
+				ado = new tpv.AdoSQLite();
+				ado.SetQuery = @"select * from KoefSvar2";
+				DataTable dt  = ado.ReturnDataTable();
 				this.txtD.Text = dt.Rows[0]["D"].ToString();
 				this.txtS.Text = dt.Rows[0]["S"].ToString();
 				this.txtB.Text = dt.Rows[0]["B"].ToString();
