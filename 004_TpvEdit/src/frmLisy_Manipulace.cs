@@ -195,7 +195,7 @@ namespace TpvEdit
             this.myDataGridView.UseClearSelection = false;
             this.myDataGridView.UseCustomSelection = false;
             this.myDataGridView.UsePaintBackground = false;
-            this.myDataGridView.CellDoubleClick += (a, e) => { MyButtonUpravit_Click(null, null); };
+            this.myDataGridView.CellDoubleClick += (sender, e) => { MyButtonUpravit_Click(null, null); };
             // 
             // MyButton2Smazat
             // 
@@ -284,7 +284,7 @@ namespace TpvEdit
             this.MinimumSize = new System.Drawing.Size(850, 400);
             this.Name = "frmLisy_Manipulace";
             this.Text = "Manipulace";
-            this.Load += (a, e) => {
+            this.Load += (sender, e) => {
                 myDataGridView.AutoGenerateColumns = false;
                 NactiGrid();
                 Bazove();
@@ -337,7 +337,7 @@ namespace TpvEdit
         }
 
         //editace
-        private void MyButtonUpravit_Click(object a, System.EventArgs e) {
+        private void MyButtonUpravit_Click(object sender, System.EventArgs e) {
             // Editing is refused before any row is read when the licence level does not allow it.
             if (!fce.EnableEditForUltimateVersion(true)) return;
             try {
@@ -375,7 +375,7 @@ namespace TpvEdit
         }
 
         //nový
-        private void MyButtonNova_Click(object a, System.EventArgs e) {
+        private void MyButtonNova_Click(object sender, System.EventArgs e) {
             if (!fce.EnableEditForUltimateVersion(true)) return;
             try {
                 frmLisy_ManipulaceEdit frm = new frmLisy_ManipulaceEdit();
@@ -394,13 +394,13 @@ namespace TpvEdit
         }
 
         //smazání
-        private void MyButtonSmazat_Click(object a, System.EventArgs e) {
+        private void MyButtonSmazat_Click(object sender, System.EventArgs e) {
             // Deletion uses the table name that Bazove set in the base form.
             base.toolStripMenuItemOdstranit_Click( null, null);
         }
 
         //zavřít
-        private void MyButtonZavrit_Click(object a, System.EventArgs e) {
+        private void MyButtonZavrit_Click(object sender, System.EventArgs e) {
             Close();
         }
     }
