@@ -101,9 +101,9 @@ public frmLisy_Ohyby()
         {
             // A fresh adapter is created on each reload; the grid always shows the result of
             // this.query.
-            AdoSQLite adodc = new AdoSQLite();
-            adodc.SetQuery = this.query;
-            this.dataGridView1.DataSource = adodc.ReturnDataTable();
+            AdoSQLite ado = new AdoSQLite();
+            ado.SetQuery = this.query;
+            this.dataGridView1.DataSource = ado.ReturnDataTable();
         }
 
         /// <summary>
@@ -124,14 +124,14 @@ public frmLisy_Ohyby()
                     return;
 
                 //value
-                int id1 = int.Parse(this.dataGridView1[NazOhVal.Index, row].Value.ToString());
-                double jednCena1 = double.Parse(this.dataGridView1[SouradNovy.Index, row].Value.ToString());
-                double cenNor = double.Parse(this.dataGridView1[NazOhyb.Index, row].Value.ToString());
-                double subCen1New = double.Parse(this.dataGridView1[CastkaOhyb.Index, row].Value.ToString());
-                double operaceKod = double.Parse(this.dataGridView1[Ev_OperaceKod.Index, row].Value.ToString());
-                double operaceNazev = double.Parse(this.dataGridView1[Ev_OperaceNazev.Index, row].Value.ToString());
+                int id = int.Parse(this.dataGridView1[NazOhVal.Index, row].Value.ToString());
+                double delka = double.Parse(this.dataGridView1[SouradNovy.Index, row].Value.ToString());
+                double sirka = double.Parse(this.dataGridView1[NazOhyb.Index, row].Value.ToString());
+                double tl = double.Parse(this.dataGridView1[CastkaOhyb.Index, row].Value.ToString());
+                double casP = double.Parse(this.dataGridView1[Ev_OperaceKod.Index, row].Value.ToString());
+                double casD = double.Parse(this.dataGridView1[Ev_OperaceNazev.Index, row].Value.ToString());
 
-                frmLisy_OhybyEdit form2 = new frmLisy_OhybyEdit(id1, cenNor, jednCena1, subCen1New, operaceKod, operaceNazev);
+                frmLisy_OhybyEdit form2 = new frmLisy_OhybyEdit(id, sirka, delka, tl, casP, casD);
                 form2.StartPosition = FormStartPosition.CenterParent;
                 Localization preklad = new Localization(form2, this.toolTipClose);
 
@@ -245,7 +245,7 @@ public frmLisy_Ohyby()
             this.btnClose.Size = new System.Drawing.Size(101, 23);
             this.btnClose.TabIndex = 29;
             this.btnClose.Text = c.al(2020132243);
-            this.btnClose.Click += delegate(object a, System.EventArgs e)
+            this.btnClose.Click += delegate(object sender, System.EventArgs e)
             {
                 this.Close();
             };
@@ -273,7 +273,7 @@ public frmLisy_Ohyby()
             this.btnOdstranit.Size = new System.Drawing.Size(101, 23);
             this.btnOdstranit.TabIndex = 31;
             this.btnOdstranit.Text = c.al(2020139370);
-            this.btnOdstranit.Click += delegate(object a, System.EventArgs e)
+            this.btnOdstranit.Click += delegate(object sender, System.EventArgs e)
             {
                 base.toolStripMenuItemOdstranit_Click(null, null);
             };
@@ -353,7 +353,7 @@ public frmLisy_Ohyby()
             this.dataGridView1.UseClearSelection = false;
             this.dataGridView1.UseCustomSelection = false;
             this.dataGridView1.UsePaintBackground = false;
-            this.dataGridView1.CellDoubleClick += delegate(object a, System.Windows.Forms.DataGridViewCellEventArgs e)
+            this.dataGridView1.CellDoubleClick += delegate(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
             {
                 this.btnEditovat_Click(null, null);
             };
