@@ -94,7 +94,7 @@ namespace TpvEdit
 					ado.AddParameter(Translate.UzSys,App.LogonName);
 					ado.ExecuteCommand();
 					// On insert the logged id is still -1, because the new key is not read back.
-					log Log = new log(this.Text, (int)tableList.GeometrieLisu, (int)akceTableList.Insert, id);
+					log Log = new log(this.Text, tableList.GeometrieLisu, akceTableList.Insert, id);
 					Log.UlozitLog();				
 					// OK tells the caller that a save happened; Storno closes with Cancel.
 					this.DialogResult = DialogResult.OK;
@@ -132,7 +132,7 @@ namespace TpvEdit
 					// Commits the history copy and the update together; if either fails, the catch
 					// rolls both back.
 					ado.ConfirmTransaction();
-					log Log = new log(this.Text, (int)tableList.GeometrieLisu, (int)akceTableList.Update, id);
+					log Log = new log(this.Text, tableList.GeometrieLisu, akceTableList.Update, id);
 					Log.UlozitLog();				
 					this.DialogResult = DialogResult.OK;
 					this.Close();
