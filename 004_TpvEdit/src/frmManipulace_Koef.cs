@@ -450,13 +450,13 @@ namespace TpvEdit
             if (!fce.EnableEditForUltimateVersion(true))
                 return;
 
-            int rc = fce.SelectedRow(grdZaznamy);
-            if (rc == -1) return;
+            int radek = fce.SelectedRow(grdZaznamy);
+            if (radek == -1) return;
 
             // int.Parse throws if the hidden id cell is empty or not numeric.
-            int iD = int.Parse(grdZaznamy[id_Koefcistky.Name, rc].FormattedValue.ToString());
+            int idKoef = int.Parse(grdZaznamy[id_Koefcistky.Name, radek].FormattedValue.ToString());
 
-            frmManipulace_Koef_Edit f = new frmManipulace_Koef_Edit(iD, id_Typ); //id_Koefcistky
+            frmManipulace_Koef_Edit f = new frmManipulace_Koef_Edit(idKoef, id_Typ); //id_Koefcistky
             f.StartPosition = FormStartPosition.CenterParent;
 
             new Localization(f, tTip);
@@ -468,10 +468,10 @@ namespace TpvEdit
                 // The scroll position and row index are kept across the reload so the edited row
                 // stays in view; this relies on the reload giving the same row order, which the
                 // ORDER BY on id provides.
-                int rcFirst = grdZaznamy.FirstDisplayedScrollingRowIndex;
+                int prvniZobrazenyRadek = grdZaznamy.FirstDisplayedScrollingRowIndex;
                 NactiGrid();
-                grdZaznamy.FirstDisplayedScrollingRowIndex = rcFirst;
-                grdZaznamy.Rows[rc].Selected = true;
+                grdZaznamy.FirstDisplayedScrollingRowIndex = prvniZobrazenyRadek;
+                grdZaznamy.Rows[radek].Selected = true;
             }
         }
 
@@ -501,10 +501,10 @@ namespace TpvEdit
             if (!fce.EnableEditForUltimateVersion(true))
                 return;
 
-            int rc = fce.SelectedRow(grdZaznamy);
-            if (rc == -1) return;
+            int radek = fce.SelectedRow(grdZaznamy);
+            if (radek == -1) return;
 
-            int iD = int.Parse(grdZaznamy[id_Koefcistky.Name, rc].Value.ToString());
+            int idKoef = int.Parse(grdZaznamy[id_Koefcistky.Name, radek].Value.ToString());
 
             DialogResult result = MessageBox.Show(Translate.LngM("msg_KoefiCityk_ChceteSmazat", "msg_KoefiCityk_ChceteSmazatMessage"),
                 Const.CONST_MsgInfoText, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
@@ -514,7 +514,7 @@ namespace TpvEdit
 
             // The record with id 1 is never cancelled; it is refused with the in-use message
             // before any assignment lookup.
-            if (iD == 1)
+            if (idKoef == 1)
             {
                 MessageBox.Show(Translate.LngM("msg_KoefiCityk_ZaznamJePouzivanNezruseno",
                     "msg_KoefiCityk_ZaznamJePouzivanNezrusenoMessage"),
@@ -528,7 +528,7 @@ namespace TpvEdit
                 ado.SetQuery =
                     " SELECT * FROM " + Const.TABLE_cKoefMsPrirazeni +
                     " WHERE " + Const.TABLE_cKoefMsPrirazeni + ".idKoefCistky = @param1 AND " + Const.TABLE_cKoefMsPrirazeni +".IdTab = @param2";
-                ado.AddParameter("param1", iD);   //iD = id_Koefcistky
+                ado.AddParameter("param1", idKoef);   //idKoef = id_Koefcistky
                 // Only assignments whose IdTab is 45 count as uses that block cancelling;
                 // assignments under other IdTab values are ignored here.
                 ado.AddParameter("param2", 45);   
@@ -557,10 +557,10 @@ namespace TpvEdit
                     // The record is cancelled through StornoDbItem, not deleted, and the grid is
                     // reloaded before the log entry is written, so a logging failure still leaves
                     // the cancel done and the grid current.
-                    fce.StornoDbItem(Const.TABLE_msKoefCistky, iD, true);
+                    fce.StornoDbItem(Const.TABLE_msKoefCistky, idKoef, true);
                     NactiGrid();
                     // The storno log uses -1 where the other logs pass id_Typ.
-                    log _log = new log(this.Text, -1, (int)EditaceTransakce.etStorno, iD);
+                    log _log = new log(this.Text, -1, EditaceTransakce.etStorno, idKoef);
                     _log.UlozitLog();
                     MessageBox.Show(Translate.LngM("msg_KoefCistku_Stornovano",
                         "msg_KoefCistku_StornovanoMessage"),
@@ -588,28 +588,28 @@ namespace TpvEdit
             if (!fce.EnableEditForUltimateVersion(true))
                 return;
 
-            int rc = fce.SelectedRow(grdZaznamy);
-            if (rc == -1) return;
+            int radek = fce.SelectedRow(grdZaznamy);
+            if (radek == -1) return;
 
             // The hidden id column is parsed leniently here, and anything that is not an integer
             // stops the action instead of throwing.
-            int iD = fce.IsInteger2(grdZaznamy[id_Koefcistky.Index, rc].FormattedValue.ToString(), -1, true);
-            if (iD == -1)
+            int idKoef = fce.IsInteger2(grdZaznamy[id_Koefcistky.Index, radek].FormattedValue.ToString(), -1, true);
+            if (idKoef == -1)
                 return;
 
             AdoSQLite ado = new AdoSQLite();
 
             try
             {
-                InputBoxResult ibr = InputBox.Show(Translate.LngM("msg_ZadejteNazevKoeficientu",
+                InputBoxResult vysledek = InputBox.Show(Translate.LngM("msg_ZadejteNazevKoeficientu",
                     "msg_ZadejteNazevKoeficientuMessage"),
                     Translate.LngM("msg_ZmenitNazevKoeficientu",
-                    "msg_ZmenitNazevKoeficientuMessage"), grdZaznamy[UlicePolozka.Name, rc].FormattedValue.ToString());
+                    "msg_ZmenitNazevKoeficientuMessage"), grdZaznamy[UlicePolozka.Name, radek].FormattedValue.ToString());
 
-                if (ibr.ReturnCode != DialogResult.OK) return;
+                if (vysledek.ReturnCode != DialogResult.OK) return;
 
                 ado.SetQuery = "SELECT id FROM KoefCistky WHERE Nazev = @param1 AND Typ = @param2";
-                ado.AddParameter("param1", ibr.Text.Trim());
+                ado.AddParameter("param1", vysledek.Text.Trim());
                 ado.AddParameter("param2", id_Typ);
                 // The name check matches the trimmed text within this coefficient type only, so
                 // the same name may exist under another type; ReturnOneValue must return a number,
@@ -620,7 +620,7 @@ namespace TpvEdit
                 {
                     MessageBox.Show(String.Format(Translate.LngM("msg_Koeficient_NazevJeVydany",
                         "msg_Koeficient_NazevJeVydanyMessage"),
-                        ibr.Text), Const.CONST_MsgInfoText, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        vysledek.Text), Const.CONST_MsgInfoText, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
 
@@ -634,8 +634,8 @@ namespace TpvEdit
                 // machine, Windows user and logon name.
                 ado.SetQuery = fceDb.GetInsertForNewKoef();
 
-                ado.AddParameter("param1", ibr.Text.Trim());
-                ado.AddParameter("param2", iD);
+                ado.AddParameter("param1", vysledek.Text.Trim());
+                ado.AddParameter("param2", idKoef);
                 ado.AddParameter("param3", DateTime.Now);
                 ado.AddParameter("param4", Environment.MachineName);
                 ado.AddParameter("param5", Environment.UserName);
@@ -643,7 +643,7 @@ namespace TpvEdit
 
                 ado.ExecuteCommand();
                 // The log entry points at the source id, not at the newly inserted row.
-                log _log = new log(this.Text, id_Typ, (int)EditaceTransakce.etNovyZaznam, iD);
+                log _log = new log(this.Text, id_Typ, EditaceTransakce.etNovyZaznam, idKoef);
                 _log.UlozitLog();
 
                 NactiGrid();
