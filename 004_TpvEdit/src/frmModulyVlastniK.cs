@@ -55,8 +55,8 @@ namespace TpvEdit
             frm.StartPosition = FormStartPosition.CenterParent;
             Localization loc = new Localization(frm, this.toolTip);
 
-            DialogResult cd = frm.ShowDialog();
-            if (cd == DialogResult.OK)
+            DialogResult vysledek = frm.ShowDialog();
+            if (vysledek == DialogResult.OK)
             {
                 this.NactiGrid();
                 // The new row is found through the last generated id of s001, so this must run
@@ -106,8 +106,8 @@ namespace TpvEdit
             frm.StartPosition = FormStartPosition.CenterParent;
             Localization loc = new Localization(frm, this.toolTip);
 
-            DialogResult cd = frm.ShowDialog();
-            if (cd == DialogResult.OK)
+            DialogResult vysledek = frm.ShowDialog();
+            if (vysledek == DialogResult.OK)
             {
                 // The scroll position and row index are taken before reloading, so after an edit
                 // the same position is restored; this assumes the order by nazev2 keeps the edited
@@ -133,20 +133,20 @@ namespace TpvEdit
             // integer id.
             int id = int.Parse(this.myDataGrid[this.dgId.Name, index].Value.ToString());
 
-            DialogResult f = MessageBox.Show(Translate.LngM("Vybraný modulů odstraní, pokračovat?"), Translate.LngF("Potvrzení"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
-            if (f != DialogResult.Yes)
+            DialogResult odpoved = MessageBox.Show(Translate.LngM("Vybraný modulů odstraní, pokračovat?"), Translate.LngF("Potvrzení"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            if (odpoved != DialogResult.Yes)
                 return;
 
             try
             {
                 // kontrola pouziti modulu v některém výpočtu - 2019-04-03
-                AdoSQLiteSaveDb nsdb = new AdoSQLiteSaveDb();
+                AdoSQLiteSaveDb adoSave = new AdoSQLiteSaveDb();
                 // The LIKE pattern only narrows the rows to formulas containing the id between
                 // brackets; it can match ids that merely contain these digits, so the exact check
                 // is done below.
-                nsdb.SetQuery = $"select vzorec from fce where vzorec like '%[' || :vzorec || ']%'";
-                nsdb.AddParameter("vzorec", id.ToString());
-                DataTable table = nsdb.ReturnDataTable();
+                adoSave.SetQuery = $"select vzorec from fce where vzorec like '%[' || :vzorec || ']%'";
+                adoSave.AddParameter("vzorec", id.ToString());
+                DataTable table = adoSave.ReturnDataTable();
                 bool db_problem = false;
                 for (int i = 0; i < table.Rows.Count; i++)
                 {
@@ -176,7 +176,7 @@ namespace TpvEdit
                 fce.StornoDbItem(Dsql.GetGenIdName("s001"), id);
 
                 NactiGrid();
-                log logging = new log(this.Text, -1, (int)ado.Operation.dModulyV, id);
+                log logging = new log(this.Text, -1, ado.Operation.dModulyV, id);
                 logging.UlozitLog();
                 MessageBox.Show(Translate.LngM("Položka odstraněna"), Translate.LngF("Upozornění"), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
