@@ -493,10 +493,10 @@ namespace TpvEdit
             ado.SetQuery = @"select count(Iif(LogStorno is null,0,Null)) - 1 as OstatniNestornovane
                 from Moreni where id_Typy = @id_Typy";
             ado.AddParameter("@id_Typy", this.id_Typ);
-            int por = ado.ReturnIntOneValue();
+            int ostatniNestornovane = ado.ReturnIntOneValue();
             // Cancelling goes ahead only when the query returns at least 2. For example, 3 active
             // records give 3 - 1 = 2, which passes. 2 active records give 1, which is refused.
-            if (por <= 1)
+            if (ostatniNestornovane <= 1)
             {
                 MessageBox.Show(Translate.LngM("Nelze stornovat jedinou nestornovanou položku.", "Něco nelze stornovat. Ověřte, že ještě i po storno je zde jedna další položka v udné kategorii, která nebude stornována."), "Storno položky", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -518,15 +518,15 @@ SELECT * from #tbl union all select * from #tbl2 union all select * from #tbl3 w
 ";
             ado.AddParameter("@id_row", id_row);
             ado.AddParameter("@Id_Typy", this.id_Typ);
-            // n1 adds up the rows of every table the batch returns. One matching PotahyList row is
+            // pocetPouziti adds up the rows of every table the batch returns. One matching PotahyList row is
             // enough to block cancelling.
-            int n1 = 0;
+            int pocetPouziti = 0;
             var dataSet = ado.ReturnDataSet();
             for (int i = 0; i < dataSet.Tables.Count; i++)
             {
-                n1 += dataSet.Tables[i].Rows.Count;
+                pocetPouziti += dataSet.Tables[i].Rows.Count;
             }
-            if (n1 > 0)
+            if (pocetPouziti > 0)
             {
                 MessageBox.Show(Translate.LngM("Vybranou položku nelze stornovat, dokud je v tabulce potahů použita. Dříve je nutno smazat záznam v tabulce.",""), "Storno položky", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -583,8 +583,8 @@ SELECT * from #tbl union all select * from #tbl2 union all select * from #tbl3 w
                 ado.AddParameter("@Moreni", input.Text.Trim());
                 ado.AddParameter("@id_Typy", this.id_Typ);
                 // int.Parse throws if the count comes back empty. The catch below then logs it.
-                int n = int.Parse(ado.ReturnOneValue());
-                if (n > 0)
+                int pocet = int.Parse(ado.ReturnOneValue());
+                if (pocet > 0)
                 {
                     MessageBox.Show(string.Format(Translate.LngM("Záznam {0} již existuje, tudíž nelze duplikovat.", ""), input.Text), "Storno položky", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
