@@ -74,13 +74,13 @@ namespace TpvEdit
 			}
 
 			// A result of -1 means no row is selected; the action then does nothing.
-			int num = fce.SelectedRow(dgvBrusky);
-			if (num == -1)
+			int radek = fce.SelectedRow(dgvBrusky);
+			if (radek == -1)
 			{
 				return;
 			}
 
-			int id = int.Parse(dgvBrusky[colId.Name, num].Value.ToString());
+			int id = int.Parse(dgvBrusky[colId.Name, radek].Value.ToString());
 			frmBrusky_Edit frmBrusky_Edit = new frmBrusky_Edit(id, id_Typ);
 			frmBrusky_Edit.StartPosition = FormStartPosition.CenterParent;
 			new Localization(frmBrusky_Edit, toolTip1);
@@ -116,22 +116,22 @@ namespace TpvEdit
 				return;
 			}
 
-			int num = fce.SelectedRow(dgvBrusky);
-			if (num == -1)
+			int radek = fce.SelectedRow(dgvBrusky);
+			if (radek == -1)
 			{
 				return;
 			}
 
-			int id = int.Parse(dgvBrusky[colId.Name, num].Value.ToString());
+			int id = int.Parse(dgvBrusky[colId.Name, radek].Value.ToString());
 			DialogResult dialogResult = MessageBox.Show(Translate.LngM(c.al(2020145547), c.al(2020145565)), c.al(2020133062), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 			// Any answer other than Yes leaves the data unchanged.
 			if (dialogResult != DialogResult.Yes) return;
 
 			AdoSQLite adoSQLite = new AdoSQLite();
 			adoSQLite.SetQuery = c.al(2020145572);
-			adoSQLite.AddParameter(c.al(2020145433), dgvBrusky[column3.Name, num].FormattedValue.ToString());
+			adoSQLite.AddParameter(c.al(2020145433), dgvBrusky[column3.Name, radek].FormattedValue.ToString());
 			adoSQLite.AddParameter(c.al(2020139082), id_Typ);
-			int num2 = 0;
+			int pocetPouziti = 0;
 			// A count of 1 or less means this row is the only machine of its kind within this
 			// type, so deletion is refused before any usage check runs.
 			if (adoSQLite.ReturnIntOneValue() <= 1)
@@ -149,10 +149,10 @@ namespace TpvEdit
 			// summed across all of them, and any nonzero total blocks the delete.
 			for (int i = 0; i < dataSet.Tables.Count; i++)
 			{
-				num2 += dataSet.Tables[i].Rows.Count;
+				pocetPouziti += dataSet.Tables[i].Rows.Count;
 			}
 
-			if (num2 > 0)
+			if (pocetPouziti > 0)
 			{
 				MessageBox.Show(Translate.LngM(c.al(2020146729), c.al(2020146722)), c.al(2020133062), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
@@ -183,20 +183,20 @@ namespace TpvEdit
 		{
 			if (!fce.EnableEditForUltimateVersion(true)) return;
 
-			int num = fce.SelectedRow(dgvBrusky);
-			if (num == -1) return;
+			int radek = fce.SelectedRow(dgvBrusky);
+			if (radek == -1) return;
 
 			// An id cell that does not parse as an integer yields -1 and the copy is abandoned
 			// silently.
-			int num2 = fce.IsInteger2(dgvBrusky[colId.Index, num].FormattedValue.ToString(), -1, true);
-			if (num2 == -1) return;
+			int id = fce.IsInteger2(dgvBrusky[colId.Index, radek].FormattedValue.ToString(), -1, true);
+			if (id == -1) return;
 			
 			AdoSQLite adoSQLite = new AdoSQLite();
 			try
 			{
 				// The current name is offered as the default; an empty or cancelled entry returns
 				// nothing.
-				InputBoxResult inputBoxResult = InputBox.Show(Translate.LngM(c.al(2020147131), c.al(2020147023)), Translate.LngM(c.al(2020147030), c.al(2020147050)), dgvBrusky[colName.Name, num].FormattedValue.ToString());
+				InputBoxResult inputBoxResult = InputBox.Show(Translate.LngM(c.al(2020147131), c.al(2020147023)), Translate.LngM(c.al(2020147030), c.al(2020147050)), dgvBrusky[colName.Name, radek].FormattedValue.ToString());
 				if (inputBoxResult.ReturnCode != DialogResult.OK)
 				{
 					return;
@@ -207,8 +207,8 @@ namespace TpvEdit
 				adoSQLite.AddParameter(c.al(2020133984), id_Typ);
 				// The trimmed name is checked against existing names of this type; any positive
 				// count stops the copy so no duplicate name is inserted.
-				int num3 = int.Parse(adoSQLite.ReturnOneValue());
-				if (num3 > 0)
+				int pocet = int.Parse(adoSQLite.ReturnOneValue());
+				if (pocet > 0)
 				{
 					MessageBox.Show(string.Format(Translate.LngM(c.al(2020141685), c.al(2020141582)), inputBoxResult.Text), c.al(2020133062), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					return;
@@ -219,14 +219,14 @@ namespace TpvEdit
 				adoSQLite = new AdoSQLite();
 				adoSQLite.SetQuery = fceDb.GetInsertForNewKoef();
 				adoSQLite.AddParameter(c.al(2020146408), inputBoxResult.Text.Trim());
-				adoSQLite.AddParameter(c.al(2020134473), num2);
+				adoSQLite.AddParameter(c.al(2020134473), id);
 				adoSQLite.AddParameter(c.al(2020134787), DateTime.Now);
 				adoSQLite.AddParameter(c.al(2020134806), Environment.MachineName);
 				adoSQLite.AddParameter(c.al(2020134819), Environment.UserName);
 				adoSQLite.AddParameter(c.al(2020134835), App.LogonName);
 				adoSQLite.ExecuteCommand();
 				// The log entry records the source row id, not the id of the new copy.
-				log log = new log(Text, id_Typ, 6, num2);
+				log log = new log(Text, id_Typ, 6, id);
 				log.UlozitLog();
 				NactiGrid();
 			}
