@@ -103,7 +103,7 @@ namespace TpvEdit
 					
                     // The log entry is written with the sentinel -1 as record ID, since the new
                     // row's ID is not read back.
-                    tpv.log logg = new tpv.log(this.Text, -1, (int)tpv.typ_log.pridani, id_DilyTl);
+                    tpv.log logg = new tpv.log(this.Text, -1, tpv.typ_log.pridani, id_DilyTl);
                     logg.UlozitLog();
 
 					this.DialogResult = DialogResult.OK;
@@ -144,7 +144,7 @@ namespace TpvEdit
 					ado.ConfirmTransaction();
 
 					
-                    tpv.log logg = new tpv.log(this.Text, -1, (int)tpv.typ_log.editace, id_DilyTl);
+                    tpv.log logg = new tpv.log(this.Text, -1, tpv.typ_log.editace, id_DilyTl);
                     logg.UlozitLog();
 					
 					this.DialogResult = DialogResult.OK;
