@@ -295,7 +295,7 @@ namespace TpvEdit
 			
 				ado.ConfirmTransaction();
 				
-				tpv.log logg = new tpv.log(this.Text , -1, (int)tpv.typ_log.editace , 1);
+				tpv.log logg = new tpv.log(this.Text , -1, tpv.typ_log.editace , 1);
 				logg.UlozitLog();
 
 				this.Close();            
