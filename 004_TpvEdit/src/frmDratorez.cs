@@ -187,11 +187,11 @@ namespace TpvEdit
                 // id and the current id_Typ.
                 oAdoSqlite.AddParameter("@id", id);
                 oAdoSqlite.AddParameter("@id_Typ", id_Typ);
-                int num = 0;
+                int pocetPouziti = 0;
                 DataSet ds = oAdoSqlite.ReturnDataSet();
                 for (int i = 0; i < ds.Tables.Count; i++)
-                    num += fce.IsInteger2(ds.Tables[i].Rows[0]["rc"], 0);
-                if (num > 0) //Dratorez se pouzil
+                    pocetPouziti += fce.IsInteger2(ds.Tables[i].Rows[0]["rc"], 0);
+                if (pocetPouziti > 0) //Dratorez se pouzil
                 {
                     MessageBox.Show(Translate.LngM("477055", "This data was already used in calculation. Please, firstly delete calculation, where this dratorez was used."),
                         fce.msgtitle,
