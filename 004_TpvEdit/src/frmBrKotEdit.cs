@@ -60,61 +60,61 @@ namespace TpvEdit
     /// </summary>
     private void btnulozit_Click(object sender, EventArgs e)
     {
-      Boolean x = false;
+      Boolean chyba = false;
       errorProvider1.Clear();
 
       // A name of only spaces counts as empty; the duplicate check compares the trimmed name.
       if (txtNazev.Text.Trim().Length == 0)
       {
         errorProvider1.SetError(this.txtNazev, Translate.LngM("F:frmBrKotEdit:err1", "G:Errors"));
-        x = true;
+        chyba = true;
       }
 
       if (!fce.IsDouble(numPrijCena.Text))
       {
         errorProvider1.SetError(this.numPrijCena, Translate.LngM("F:NaplExcel:CisloVys", "G:Errors"));
-        x = true;
+        chyba = true;
       }
 
       if (!fce.IsDouble(numSirka.Text))
       {
         errorProvider1.SetError(this.numSirka, Translate.LngM("F:NaplExcel:CisloVys", "G:Errors"));
-        x = true;
+        chyba = true;
       }
       if (!fce.IsDouble(numAP_Hrub.Text))
       {
         errorProvider1.SetError(this.numAP_Hrub, Translate.LngM("F:NaplExcel:CisloVys", "G:Errors"));
-        x = true;
+        chyba = true;
       }
       if (!fce.IsDouble(numAP_Hlaz.Text))
       {
         errorProvider1.SetError(this.numAP_Hlaz, Translate.LngM("F:NaplExcel:CisloVys", "G:Errors"));
-        x = true;
+        chyba = true;
       }
       if (!fce.IsDouble(numRR_Hrub.Text))
       {
         errorProvider1.SetError(this.numRR_Hrub, Translate.LngM("F:NaplExcel:CisloVys", "G:Errors"));
-        x = true;
+        chyba = true;
       }
       if (!fce.IsDouble(numRR_Hlaz.Text))
       {
         errorProvider1.SetError(this.numRR_Hlaz, Translate.LngM("F:NaplExcel:CisloVys", "G:Errors"));
-        x = true;
+        chyba = true;
       }
       if (!fce.IsDouble(numF_Hrub.Text))
       {
         errorProvider1.SetError(this.numF_Hrub, Translate.LngM("F:NaplExcel:CisloVys", "G:Errors"));
-        x = true;
+        chyba = true;
       }
       if (!fce.IsDouble(numF_Hlaz.Text))
       {
         errorProvider1.SetError(this.numF_Hlaz, Translate.LngM("F:NaplExcel:CisloVys", "G:Errors"));
-        x = true;
+        chyba = true;
       }
 
       // All fields are checked before returning so every invalid field shows its error at once,
       // not only the first one.
-      if (x) return;
+      if (chyba) return;
 
       AdoSQLite ado = new AdoSQLite();
 
@@ -133,8 +133,8 @@ namespace TpvEdit
       ado.AddParameterAsDouble("Sir", numSirka.Text);
       ado.AddParameter("Typ", idTyp);
       ado.AddParameter("id", idZaznamu);
-      int val = ado.ReturnIntOneValue();
-      if (val != 0)
+      int pocet = ado.ReturnIntOneValue();
+      if (pocet != 0)
       {
         errorProvider1.SetError(this.txtNazev, Translate.LngM("F:frmBrKotEdit:err2", "G:Errors"));
         return;
