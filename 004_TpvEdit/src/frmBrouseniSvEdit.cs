@@ -76,8 +76,8 @@ namespace TpvEdit
 			ado.AddParameterAsDouble("@Prevyseni_BrouseniSV", cbPrevy.Text);
 			ado.AddParameterAsDouble("@Delka_do_BrouseniSV", tbDelkaDo.Text);
 			ado.AddParameter("@ID_BrouseniSV", ID);
-			int unikatni = ado.ReturnIntOneValue();
-			if(unikatni > 0)
+			int pocetStejnych = ado.ReturnIntOneValue();
+			if(pocetStejnych > 0)
 			{
 				error = true;
 				errorProvider1.SetError(cbSirka, Translate.LngM("Zadaná kombinace šířky, převýšení a délky pro brousÍní svěru se již v databázi nachází.", "Chybně zadané parametry") );
