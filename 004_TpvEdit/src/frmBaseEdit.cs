@@ -42,7 +42,7 @@ namespace TpvEdit
         protected ToolStripMenuItem toolStripMenuItemNasobit;
         protected ToolStripMenuItem toolStripMenuItemImportovatData;
         protected ToolStripMenuItem toolStripMenuItemKopirovatDataZ;
-        protected ToolStripMenuItem hh;
+        protected ToolStripMenuItem toolStripMenuItemHistorie;
         protected ToolStripMenuItem toolStripMenuItemInfo;
         protected ContextMenuStrip contextMenuStrip1;
 
@@ -59,7 +59,7 @@ namespace TpvEdit
             this.toolStripMenuItemNasobit = new ToolStripMenuItem("Násobit", null, (a, e) => toolStripMenuItemNasobit_Click(a, e));
             this.toolStripMenuItemImportovatData = new ToolStripMenuItem("Importovat data", null, (a, e) => toolStripMenuItemImportovatData_Click(a, e));
             this.toolStripMenuItemKopirovatDataZ = new ToolStripMenuItem("Kopírovat data z", null, (a, e) => toolStripMenuItemKopirovatDataZ_Click(a, e));
-            this.hh = new ToolStripMenuItem("Historie", null, (a, e) => toolStripMenuItemHistorie_Click(a, e));
+            this.toolStripMenuItemHistorie = new ToolStripMenuItem("Historie", null, (a, e) => toolStripMenuItemHistorie_Click(a, e));
             this.toolStripMenuItemInfo = new ToolStripMenuItem("Info", null, (a, e) => toolStripMenuItemInfo_Click(a, e));
             this.contextMenuStrip1 = new ContextMenuStrip(this.componentsBase);
 
@@ -72,7 +72,7 @@ namespace TpvEdit
                 this.toolStripMenuItemNovy, this.toolStripMenuItemUpravit, this.toolStripMenuItemOdstranit,
                 this.toolStripSeparatorEditace, this.toolStripMenuItemOdstranitVse, this.toolStripMenuItemNasobit,
                 this.toolStripMenuItemImportovatData, this.toolStripMenuItemKopirovatDataZ });
-            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItemEditace, this.hh, this.toolStripMenuItemInfo });
+            this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.toolStripMenuItemEditace, this.toolStripMenuItemHistorie, this.toolStripMenuItemInfo });
             this.menuStrip1.Dock = DockStyle.Top;
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -89,7 +89,7 @@ namespace TpvEdit
                 this.contextMenuStrip1.Items[0].Visible = this.toolStripMenuItemNovy.Visible;
                 this.contextMenuStrip1.Items[1].Visible = this.toolStripMenuItemUpravit.Visible;
                 this.contextMenuStrip1.Items[2].Visible = this.toolStripMenuItemOdstranit.Visible;
-                this.contextMenuStrip1.Items[3].Visible = this.hh.Visible;
+                this.contextMenuStrip1.Items[3].Visible = this.toolStripMenuItemHistorie.Visible;
             };
 
             this.Controls.Add(this.menuStrip1);

@@ -141,7 +141,7 @@ namespace TpvEdit
         private void frmHistorie_Load(object sender, EventArgs e)
         {
             bHistory = true;
-            this.hh.Visible = false;
+            this.toolStripMenuItemHistorie.Visible = false;
             this.toolStripMenuItemEditace.Visible = false;
             int pocetSloupcu = this.dataGridView.Columns.Count;
             for (int i = 0; i < this.dgvSource.Columns.Count; i++)
