@@ -95,19 +95,19 @@ namespace TpvEdit
             {
                 // JEN PRO VERZI ULTIMATE
                 if (!fce.EnableEditForUltimateVersion(true)) { return; }
-                string v = string.Empty;
+                string chybneRadky = string.Empty;
                 this.chyba.Clear();
                 for (int i = 0; i < this.dgv.Rows.Count; i++)
                 {
-                    string h = this.dgv[this.VychoziRychlost.Index, i].FormattedValue.ToString();
-                    if (!fce.IsDouble(h))
+                    string hodnota = this.dgv[this.VychoziRychlost.Index, i].FormattedValue.ToString();
+                    if (!fce.IsDouble(hodnota))
                     {
-                        v += (i+1).ToString() + ".řádek, ";
+                        chybneRadky += (i+1).ToString() + ".řádek, ";
                     }
                 }
-                if (v != string.Empty)
+                if (chybneRadky != string.Empty)
                 {
-                    this.chyba.SetError(dgv, tpv.Translate.LngM("Ve sloupci [Výchozí rychlost] je neplatný zápis ve tvaru desetin (v řádku/cích) : ", "To the [Default speed] column there is invalid form of fractions (in rows) : ") + v);
+                    this.chyba.SetError(dgv, tpv.Translate.LngM("Ve sloupci [Výchozí rychlost] je neplatný zápis ve tvaru desetin (v řádku/cích) : ", "To the [Default speed] column there is invalid form of fractions (in rows) : ") + chybneRadky);
                     return;
                 }
                 tpv.AdoSQLite ado = new tpv.AdoSQLite();
