@@ -235,10 +235,10 @@ namespace TpvEdit
                 // The same text box and integer conversion are used here and in the INSERT, so the
                 // duplicate check and the stored value always match.
                 ado.AddParameterAsInt("VychoziRychlost", this.txtNazevRychlost.Text);
-                int p = ado.ReturnIntOneValue();
+                int pocet = ado.ReturnIntOneValue();
                 // Returning here leaves the dialog open with no DialogResult, so the caller does
                 // not reload.
-                if (p > 0)
+                if (pocet > 0)
                 {
                     this.chyba.SetError(this.txtNazevRychlost, "Zadaný vztah výchozí rychlosti je v seznamu již evidován. Zvolte jiný vztah.");
                     pocet_chyb++;
