@@ -142,35 +142,35 @@ namespace TpvEdit
 			btnOk.Text = "Uložit";
 			btnOk.Click += delegate
 			{
-				int num = 0;
+				int pocetChyb = 0;
 				myErrorProv.Clear();
 				if (edtHodnota2.Text.Trim().Length == 0)
 				{
 					myErrorProv.SetError(edtHodnota2, Translate.LngM("Název manipulace není vyplěn.", "Text v hlášce"));
-					num++;
+					pocetChyb++;
 				}
 				if (!fce.IsDouble(edtHodnota.Text))
 				{
 					myErrorProv.SetError(edtHodnota, Translate.LngM("Není nadefinována 1 hranice.", "Text v hlášce"));
-					num++;
+					pocetChyb++;
 				}
 				if (!fce.IsDouble(edtNazev.Text))
 				{
 					myErrorProv.SetError(edtNazev, Translate.LngM("Není nadefinována 1 hranice.", "Text v hlášce"));
-					num++;
+					pocetChyb++;
 				}
 				AdoSQLite adoSQLite = new AdoSQLite();
 				adoSQLite.SetQuery = "SELECT ID FROM Manipulace WHERE Nazev = @Nazev and Typ=@Typ and not ID=@ID";
 				adoSQLite.AddParameter("@Nazev", edtHodnota2.Text);
 				adoSQLite.AddParameter("@Typ", _id_Typ);
 				adoSQLite.AddParameter("@ID", _id);
-				int num2 = adoSQLite.ReturnIntOneValue();
-				if (num2 > 0)
+				int idStejnehoNazvu = adoSQLite.ReturnIntOneValue();
+				if (idStejnehoNazvu > 0)
 				{
 					myErrorProv.SetError(edtHodnota2, Translate.LngM("Manipulace je již v databázi zadaná.", "Text v hlášce"));
-					num++;
+					pocetChyb++;
 				}
-				if (num > 0)
+				if (pocetChyb > 0)
 				{
 					MessageBox.Show(Translate.LngM("V aplikaci jsou chyby.", "Text v hlášce"), "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
