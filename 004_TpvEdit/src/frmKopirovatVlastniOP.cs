@@ -41,14 +41,14 @@ namespace TpvEdit
 		/// idM preselects the currency in the combo; idO is the id of the OP row being copied. Both
 		/// stay -1 unless the constructor sets them.
 		/// </summary>
-		private int idM = -1;
-        private int idO = -1;
+		private int idMena = -1;
+        private int idOP = -1;
 
-        public frmKopirovatVlastniOP(int idM, int idO, string nazev)
+        public frmKopirovatVlastniOP(int idMena, int idOP, string nazev)
 		{
 			InitializeComponent();
-            this.idM = idM;
-            this.idO = idO;
+            this.idMena = idMena;
+            this.idOP = idOP;
             this.txtNazev.Text = nazev;
 		}
 
@@ -204,7 +204,7 @@ namespace TpvEdit
 			cbMenaKod.ValueMember = "id";
 			// Preselects the source row's currency, so saving without changes keeps the same
 			// currency.
-			cbMenaKod.SelectedValue = idM;
+			cbMenaKod.SelectedValue = idMena;
 		}
 
 		private void onBtnUlozitClick(object sender, EventArgs e)
@@ -237,7 +237,7 @@ namespace TpvEdit
                     "SELECT kod, @pNazev, printNazev, idGroup, idTax, idTaxDoprava, idTaxBal, dop_cast, dop_cenik, dop_castCenik, dop_minCena, dop_pesec, sikovat, viditelny, PDPH, forma, provedeni, castNahradAplikace, zarucni, hotelovy, spotrebni, IdMoznostCekana, Zobr, @pIdMena, kod2, Cena, Parsing, generovatIdNabidka, generovatIdBrugareb, generovatIdSmart, idMasterId, Vyroba_kampan, sikovatPovin, idOpMaster, @pLogInsertDate, @pLogInsertComputer, @pLogInsertWinLogon, @pLogInsertAppLogon " +
                     "FROM [OP] WHERE id = @pId";
                 adoSql.AddParameter("@pIdMena", cbMenaKod.SelectedValue);
-                adoSql.AddParameter("@pId", idO);
+                adoSql.AddParameter("@pId", idOP);
                 adoSql.AddParameter("@pNazev", txtNazev.Text);
                 adoSql.AddParameter("@pLogInsertDate", DateTime.Now);
                 adoSql.AddParameter("@pLogInsertComputer", Environment.MachineName);
@@ -252,7 +252,7 @@ namespace TpvEdit
 				if (checkBox1.Checked)
 				{
 					adoSql.SetQuery = "SELECT * FROM OP_vs WHERE idParent = @pId";
-					adoSql.AddParameter("@pId", idO);
+					adoSql.AddParameter("@pId", idOP);
 					// The code reads the tables by position. Index 0 holds the variants, 1 the
 					// levels, 2 the prices and 3 the models; note that 3 is read before 2.
 					// Changing the order of the result sets breaks this mapping.
@@ -263,7 +263,7 @@ namespace TpvEdit
 					DataTable dtOPCeny = data.Tables[2];
 					// Decides per variant whether models are copied per level or as a single model
 					// row.
-					bool rowsCount = dtOPLevel.Rows.Count > 0;
+					bool jsouLevely = dtOPLevel.Rows.Count > 0;
 					for (int i = 0; i < dtOPVs.Rows.Count; i++)
 					{
 						adoSql.SetQuery = "INSERT INTO OP_vs (idParent	, noDesignCena, logInsertDate, logInsertComputer, logInsertWinLogon, logInsertAppLogon )" +
@@ -277,7 +277,7 @@ namespace TpvEdit
 						adoSql.ExcecuteCommandTransaction();
 						adoSql.SetQuery = "SELECT last_insert_rowid()";
 						int idNewVs = Convert.ToInt32(adoSql.ReturnDataSetTransaction().Tables[0].Rows[0][0]);
-						if (rowsCount)
+						if (jsouLevely)
 						{
 							for (int j = 0; j < dtOPLevel.Rows.Count; j++)
 							{
