@@ -957,8 +957,8 @@ namespace TpvEdit
                 // This variable carries the dgCilDel cell and the next one carries dgCilPoc. They
                 // are passed by position to the frmEditaceFrezy constructor, so the argument order
                 // must stay in step.
-                string CilovyPrumer = dgvFreza[this.dgCilDel.Name, Index].FormattedValue.ToString();
-                string CilovaDelkaRamene = dgvFreza[this.dgCilPoc.Name, Index].FormattedValue.ToString();
+                string cilSouRa = dgvFreza[this.dgCilDel.Name, Index].FormattedValue.ToString();
+                string cilPoc = dgvFreza[this.dgCilPoc.Name, Index].FormattedValue.ToString();
                 string PokuseniHrub = dgvFreza[this.dgPokHrub.Name, Index].FormattedValue.ToString();
 
                 string PokuseniDok = dgvFreza[this.dgPokDok.Name, Index].FormattedValue.ToString();
@@ -975,8 +975,8 @@ namespace TpvEdit
                 //otevreni editacniho formulare
                 frmEditaceFrezy form = new frmEditaceFrezy(txtNazFrezy.Text, cbo_TypFr.Text,
                     cbo_VypDle.Text, Hlava, id_Frezy, id_Typ, cilovy_prumer, PokuseniHrub, PokuseniDok,
-                    PosDelHrub, PosDelDok, VzdalenostZapichu, pocPreb, delPreb, CilovyPrumer,
-                    cbo_TypFr.SelectedValue.ToString(), bIsRight, bIsleft, CilovaDelkaRamene);
+                    PosDelHrub, PosDelDok, VzdalenostZapichu, pocPreb, delPreb, cilSouRa,
+                    cbo_TypFr.SelectedValue.ToString(), bIsRight, bIsleft, cilPoc);
 
                 form.StartPosition = FormStartPosition.CenterParent;
                 form.RRHrub = fce.IsDouble2(txt_rrHrub.Text, 0);
