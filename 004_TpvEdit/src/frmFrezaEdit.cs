@@ -796,10 +796,10 @@ namespace TpvEdit
             NactiTyp();
 
             //nacteni zakladnich dat
-            tpv.AdoSQLite i = new tpv.AdoSQLite();
-            i.SetQuery = @"SELECT * FROM tB_VypichPodleD2 WHERE id_VypichPodleD2 = @id_VypichPodleD";
-            i.AddParameter("id_VypichPodleD", id_Frezy);
-            DataTable dt = i.ReturnDataTable();
+            tpv.AdoSQLite ado = new tpv.AdoSQLite();
+            ado.SetQuery = @"SELECT * FROM tB_VypichPodleD2 WHERE id_VypichPodleD2 = @id_VypichPodleD";
+            ado.AddParameter("id_VypichPodleD", id_Frezy);
+            DataTable dt = ado.ReturnDataTable();
             // The header row for id_Frezy must exist. If the query returns no rows, Rows[0] throws
             // and the form fails to load.
             txtNazFrezy.Text = dt.Rows[0]["NzvPodletyVypichu"].ToString();
@@ -864,12 +864,12 @@ namespace TpvEdit
         private void NactiData()
         {
             //aktualizace dat
-            tpv.AdoSQLite i = new tpv.AdoSQLite();
+            tpv.AdoSQLite ado = new tpv.AdoSQLite();
             // The grid shows every row linked to this header id and is rebound on each call.
             // Selection and scrolling are not kept by this method.
-            i.SetQuery = @"SELECT * FROM tB_HlavniDataVypichu2 WHERE id_VypichPodleD2 = @id_VypichPodleD;";
-            i.AddParameter("id_VypichPodleD", id_Frezy);
-            dgvFreza.DataSource = i.ReturnDataTable();
+            ado.SetQuery = @"SELECT * FROM tB_HlavniDataVypichu2 WHERE id_VypichPodleD2 = @id_VypichPodleD;";
+            ado.AddParameter("id_VypichPodleD", id_Frezy);
+            dgvFreza.DataSource = ado.ReturnDataTable();
         }
 
         //naplneni dat do gridu
