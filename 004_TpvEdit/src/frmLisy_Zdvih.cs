@@ -26,9 +26,9 @@ namespace TpvEdit
         /// </summary>
         protected override void NactiGrid()
         {
-            tpv.AdoSQLite o = new tpv.AdoSQLite();
-            o.SetQuery = "SELECT * FROM ShTyp ORDER BY 1 DESC";
-            this.MyDataGridView1.DataSource = o.ReturnDataTable();
+            tpv.AdoSQLite ado = new tpv.AdoSQLite();
+            ado.SetQuery = "SELECT * FROM ShTyp ORDER BY 1 DESC";
+            this.MyDataGridView1.DataSource = ado.ReturnDataTable();
 
         }
 
@@ -88,34 +88,34 @@ namespace TpvEdit
                 return;
             }
 
-            tpv.AdoSQLite o = new tpv.AdoSQLite();
+            tpv.AdoSQLite ado = new tpv.AdoSQLite();
             try
             {
                 // Every row is saved, edited or not; its history is written before the update so
                 // it holds the old value.
                 for (int i = 0; i < this.MyDataGridView1.Rows.Count; i++)
                 {
-                    o.SetQuery = fce.GetQueryForSaveHistory("ShTyp");
-                    o.AddParameter("@ShlID", this.MyDataGridView1[ZOZ_POC_SBIRA.Index, i].Value);
-                    o.ExcecuteCommandTransaction();
+                    ado.SetQuery = fce.GetQueryForSaveHistory("ShTyp");
+                    ado.AddParameter("@ShlID", this.MyDataGridView1[ZOZ_POC_SBIRA.Index, i].Value);
+                    ado.ExcecuteCommandTransaction();
 
-                    o.SetQuery = "UPDATE ShTyp SET ZmvpCastka = @ZmvpCastka, ZmenaDatum = @ZmenaDatum, ZmenaPC = @ZmenaPC, ZmenaUser = @ZmenaUser, ZmenaLogin = @ZmenaLogin WHERE ShlID = @ShlID";
-                    o.AddParameterAsDouble("@ZmvpCastka", this.MyDataGridView1[ZmvpCastka.Index, i].FormattedValue.ToString());
-                    o.AddParameter("@ShlID", this.MyDataGridView1[ZOZ_POC_SBIRA.Index, i].Value);
-                    o.AddParameter("@ZmenaDatum", DateTime.Now);
-                    o.AddParameter("@ZmenaPC", Environment.MachineName);
-                    o.AddParameter("@ZmenaUser", Environment.UserName);
-                    o.AddParameter("@ZmenaLogin", tpv.App.LogonName);
-                    o.ExcecuteCommandTransaction();
+                    ado.SetQuery = "UPDATE ShTyp SET ZmvpCastka = @ZmvpCastka, ZmenaDatum = @ZmenaDatum, ZmenaPC = @ZmenaPC, ZmenaUser = @ZmenaUser, ZmenaLogin = @ZmenaLogin WHERE ShlID = @ShlID";
+                    ado.AddParameterAsDouble("@ZmvpCastka", this.MyDataGridView1[ZmvpCastka.Index, i].FormattedValue.ToString());
+                    ado.AddParameter("@ShlID", this.MyDataGridView1[ZOZ_POC_SBIRA.Index, i].Value);
+                    ado.AddParameter("@ZmenaDatum", DateTime.Now);
+                    ado.AddParameter("@ZmenaPC", Environment.MachineName);
+                    ado.AddParameter("@ZmenaUser", Environment.UserName);
+                    ado.AddParameter("@ZmenaLogin", tpv.App.LogonName);
+                    ado.ExcecuteCommandTransaction();
                 }
                 // The commit runs only after all rows succeed; any exception rolls back every row
                 // of this save.
-                o.ConfirmTransaction();
+                ado.ConfirmTransaction();
                 MessageBox.Show(tpv.Translate.LngM("frmHistorie_Ulozeno", "Data byla uložena."), "Uložení", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
-                o.RejectTransaction();
+                ado.RejectTransaction();
                 new tpv.ErrToLog(ex, this.Text, true, "Uložení");
             }
         }
