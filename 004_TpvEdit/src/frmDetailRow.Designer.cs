@@ -132,7 +132,7 @@ namespace TpvEdit
             this.PreviousRecord.Name = "PreviousRecord";
             this.PreviousRecord.Size = new System.Drawing.Size(78, 17);
             this.PreviousRecord.Text = "PŘEDCHOZÍ (←)";
-            this.PreviousRecord.Click += new EventHandler(DetailForm_noidea);
+            this.PreviousRecord.Click += new EventHandler(PreviousRecord_Click);
             // 
             // toolStripStatusLabel2
             // 
@@ -146,7 +146,7 @@ namespace TpvEdit
             this.NextRecord.Name = "NextRecord";
             this.NextRecord.Size = new System.Drawing.Size(51, 17);
             this.NextRecord.Text = "DALŠÍ (→)";
-            this.NextRecord.Click += new EventHandler(DetailForm_Nnoidea);
+            this.NextRecord.Click += new EventHandler(NextRecord_Click);
             // 
             // buttonOK
             // 
@@ -349,7 +349,7 @@ namespace TpvEdit
             }
         }
 
-        private void DetailForm_noidea(object Sender, EventArgs args)
+        private void PreviousRecord_Click(object sender, EventArgs e)
         {           
             int index = dr.Index;
             if (index == 0)
@@ -366,7 +366,7 @@ namespace TpvEdit
             FillGridRow(dr);
         }
 
-        private void DetailForm_Nnoidea(object Sender, EventArgs args)
+        private void NextRecord_Click(object sender, EventArgs e)
         {
             int index = dr.Index;
             if (index == (dataGridView.Rows.Count - 1))
@@ -390,14 +390,14 @@ namespace TpvEdit
             {
                 if (PreviousRecord.Enabled == true)
                 {
-                    DetailForm_noidea(null, null);
+                    PreviousRecord_Click(null, null);
                 }
             }
             else if (e.KeyCode == Keys.Right)
             {
                 if (NextRecord.Enabled == true)
                 {
-                    DetailForm_Nnoidea(null, null);
+                    NextRecord_Click(null, null);
                 }
             }
             else if (e.KeyCode == Keys.Escape)
