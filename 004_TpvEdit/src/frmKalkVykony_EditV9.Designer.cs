@@ -923,7 +923,7 @@ namespace TpvEdit
             this.Name = "frmKalkVyKony_EditVX";
             this.ShowInTaskbar = false;
             this.Text = "KALKULACE";
-            this.Load += new System.EventHandler(this.frmKalkVyKony_EditVX_Load);
+            this.Load += new System.EventHandler(this.frmKalkVykony_EditV9_Load);
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dtgMaterial)).EndInit();
             this.ResumeLayout(false);

@@ -52,7 +52,7 @@ namespace TpvEdit
         /// This method also runs again from btShowForm_Click to copy an existing item into a new
         /// one. So everything here has to be safe to run a second time on an open form.
         /// </summary>
-        private void frmKalkVyKony_EditVX_Load(object sender, EventArgs e)
+        private void frmKalkVykony_EditV9_Load(object sender, EventArgs e)
         {
             // The _novy flag means "copy of an existing item". Its data is loaded like an edit,
             // but it is shown and later saved as a new item.
@@ -1162,7 +1162,7 @@ namespace TpvEdit
             // saving creates a new row.
             _id = (int)frmHledatMat.Id;
             _novy = true;
-            frmKalkVyKony_EditVX_Load(null, null);
+            frmKalkVykony_EditV9_Load(null, null);
             _id = -1;
         }
 
