@@ -324,7 +324,7 @@ namespace TpvEdit
             this.MinimumSize = new System.Drawing.Size(850, 350);
             this.Name = "frmCedenikPrint";
             this.Text = "Seznam koeficientů";
-            this.Load += new System.EventHandler(this.frmLisy_SeznamOrsd_Load);
+            this.Load += new System.EventHandler(this.frmLisy_Koeficienty_Load);
             this.Controls.SetChildIndex(this.lblNadpis, 0);
             this.Controls.SetChildIndex(this.dgvKoeficienty, 0);
             this.Controls.SetChildIndex(this.btnDetail, 0);

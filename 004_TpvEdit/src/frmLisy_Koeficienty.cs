@@ -12,7 +12,7 @@ namespace TpvEdit
             InitializeComponent();
         }
 
-        private void frmLisy_SeznamOrsd_Load(object sender, EventArgs e)
+        private void frmLisy_Koeficienty_Load(object sender, EventArgs e)
         {
             string tabulka = "KOEF";
             string oddelovac = ", ";
