@@ -63,7 +63,7 @@ public frmLisy_Ohyby()
 
        
 
-        private void frmPreglenaNovyOps_Load(object sender, EventArgs e)
+        private void frmLisy_Ohyby_Load(object sender, EventArgs e)
         {
             string subQuery = c.al(2020183388);
             string nazTab = subQuery;   //NazTab
@@ -455,7 +455,7 @@ public frmLisy_Ohyby()
             this.MinimumSize = new System.Drawing.Size(800, 400);
             this.Name = c.al(2020184918);
             this.Text = c.al(2020184701);
-            this.Load += new System.EventHandler(this.frmPreglenaNovyOps_Load);
+            this.Load += new System.EventHandler(this.frmLisy_Ohyby_Load);
             this.Controls.SetChildIndex(this.lblGradient1, 0);
             this.Controls.SetChildIndex(this.btnEditovat, 0);
             this.Controls.SetChildIndex(this.dataGridView1, 0);
