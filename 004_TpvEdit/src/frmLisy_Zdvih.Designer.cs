@@ -254,7 +254,7 @@ namespace TpvEdit
             this.MinimumSize = new System.Drawing.Size(500, 400);
             this.Name = "frmHistorie";
             this.Text = "Operace zadané k pokladně";
-            this.Load += new System.EventHandler(this.frmBaseHistorieZmen_Load);
+            this.Load += new System.EventHandler(this.frmLisy_Zdvih_Load);
             this.Controls.SetChildIndex(this.MylblGradient1, 0);
             this.Controls.SetChildIndex(this.MyDataGridView1, 0);
             this.Controls.SetChildIndex(this.MyButton1, 0);

@@ -36,7 +36,7 @@ namespace TpvEdit
 
         #region Události
 
-        private void frmBaseHistorieZmen_Load(object sender, EventArgs e)
+        private void frmLisy_Zdvih_Load(object sender, EventArgs e)
         {
             // Columns are designer-defined and bound by DataPropertyName, so automatic columns
             // must be off before the data source is set.
