@@ -100,7 +100,7 @@ namespace TpvEdit
 
         #endregion
 
-        private void frmModifier_Edit_Load(object sender, EventArgs e)
+        private void frmModulyVlastniK_Edit_Load(object sender, EventArgs e)
         {
             FillData();
         }
@@ -822,7 +822,7 @@ namespace TpvEdit
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Vlastní koeficient";
-            this.Load += new System.EventHandler(this.frmModifier_Edit_Load);
+            this.Load += new System.EventHandler(this.frmModulyVlastniK_Edit_Load);
             ((System.ComponentModel.ISupportInitialize)(this.epcLogin)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvSkupiny)).EndInit();
             this.grpSelect.ResumeLayout(false);
