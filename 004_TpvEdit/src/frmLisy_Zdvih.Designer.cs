@@ -43,8 +43,8 @@ namespace TpvEdit
             this.MyDataGridView1 = new TpvControls.MyDataGridView();
             this.MyButton8 = new TpvControls.MyButton();
             this.errChyby = new System.Windows.Forms.ErrorProvider(this.components);
-            this.ZOZ_POC_SBIRA = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ZOZ_PRIJMENI = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ShlID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ShlText = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ZmvpCastka = new System.Windows.Forms.DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.MyDataGridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.errChyby)).BeginInit();
@@ -160,8 +160,8 @@ namespace TpvEdit
             this.MyDataGridView1.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
             this.MyDataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.MyDataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.ZOZ_POC_SBIRA,
-            this.ZOZ_PRIJMENI,
+            this.ShlID,
+            this.ShlText,
             this.ZmvpCastka});
             this.MyDataGridView1.CustomBackColorForAlternateRow = System.Drawing.Color.Gainsboro;
             this.MyDataGridView1.CustomSelectionBackColor = System.Drawing.Color.Silver;
@@ -213,20 +213,20 @@ namespace TpvEdit
             // 
             // ZOZ_POC_SBIRA
             // 
-            this.ZOZ_POC_SBIRA.DataPropertyName = "ShlID";
-            this.ZOZ_POC_SBIRA.HeaderText = "ShlID";
-            this.ZOZ_POC_SBIRA.Name = "ZOZ_POC_SBIRA";
-            this.ZOZ_POC_SBIRA.Visible = false;
+            this.ShlID.DataPropertyName = "ShlID";
+            this.ShlID.HeaderText = "ShlID";
+            this.ShlID.Name = "ZOZ_POC_SBIRA";
+            this.ShlID.Visible = false;
             // 
             // ZOZ_PRIJMENI
             // 
-            this.ZOZ_PRIJMENI.DataPropertyName = "ShlText";
+            this.ShlText.DataPropertyName = "ShlText";
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            this.ZOZ_PRIJMENI.DefaultCellStyle = dataGridViewCellStyle3;
-            this.ZOZ_PRIJMENI.HeaderText = "Typ operace";
-            this.ZOZ_PRIJMENI.Name = "ZOZ_PRIJMENI";
-            this.ZOZ_PRIJMENI.ReadOnly = true;
-            this.ZOZ_PRIJMENI.Width = 120;
+            this.ShlText.DefaultCellStyle = dataGridViewCellStyle3;
+            this.ShlText.HeaderText = "Typ operace";
+            this.ShlText.Name = "ZOZ_PRIJMENI";
+            this.ShlText.ReadOnly = true;
+            this.ShlText.Width = 120;
             // 
             // ZmvpCastka
             // 
@@ -280,8 +280,8 @@ namespace TpvEdit
         private TpvControls.MyDataGridView MyDataGridView1;
         private TpvControls.MyButton MyButton8;
         private System.Windows.Forms.ErrorProvider errChyby;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ZOZ_POC_SBIRA;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ZOZ_PRIJMENI;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ShlID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ShlText;
         private System.Windows.Forms.DataGridViewTextBoxColumn ZmvpCastka;
     }
 }

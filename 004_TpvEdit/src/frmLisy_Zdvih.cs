@@ -96,12 +96,12 @@ namespace TpvEdit
                 for (int i = 0; i < this.MyDataGridView1.Rows.Count; i++)
                 {
                     ado.SetQuery = fce.GetQueryForSaveHistory("ShTyp");
-                    ado.AddParameter("@ShlID", this.MyDataGridView1[ZOZ_POC_SBIRA.Index, i].Value);
+                    ado.AddParameter("@ShlID", this.MyDataGridView1[ShlID.Index, i].Value);
                     ado.ExcecuteCommandTransaction();
 
                     ado.SetQuery = "UPDATE ShTyp SET ZmvpCastka = @ZmvpCastka, ZmenaDatum = @ZmenaDatum, ZmenaPC = @ZmenaPC, ZmenaUser = @ZmenaUser, ZmenaLogin = @ZmenaLogin WHERE ShlID = @ShlID";
                     ado.AddParameterAsDouble("@ZmvpCastka", this.MyDataGridView1[ZmvpCastka.Index, i].FormattedValue.ToString());
-                    ado.AddParameter("@ShlID", this.MyDataGridView1[ZOZ_POC_SBIRA.Index, i].Value);
+                    ado.AddParameter("@ShlID", this.MyDataGridView1[ShlID.Index, i].Value);
                     ado.AddParameter("@ZmenaDatum", DateTime.Now);
                     ado.AddParameter("@ZmenaPC", Environment.MachineName);
                     ado.AddParameter("@ZmenaUser", Environment.UserName);
