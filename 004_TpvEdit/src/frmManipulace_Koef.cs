@@ -61,7 +61,7 @@ namespace TpvEdit
             this.lblGradient1 = new TpvControls.MylblGradient();
             this.grdZaznamy = new TpvControls.MyDataGridView();
             this.id_Koefcistky = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.UlicePolozka = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.koef_Nazev = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.koef_idEditace = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.koef_Stav = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.koef_idZaznamu = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -186,7 +186,7 @@ namespace TpvEdit
             this.grdZaznamy.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grdZaznamy.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.id_Koefcistky,
-            this.UlicePolozka,
+            this.koef_Nazev,
             this.koef_idEditace,
             this.koef_Stav,
             this.koef_idZaznamu,
@@ -242,10 +242,10 @@ namespace TpvEdit
             // 
             // UlicePolozka
             // 
-            this.UlicePolozka.DataPropertyName = "Nazev";
-            this.UlicePolozka.HeaderText = "Název";
-            this.UlicePolozka.Name = "UlicePolozka";
-            this.UlicePolozka.ReadOnly = true;
+            this.koef_Nazev.DataPropertyName = "Nazev";
+            this.koef_Nazev.HeaderText = "Název";
+            this.koef_Nazev.Name = "UlicePolozka";
+            this.koef_Nazev.ReadOnly = true;
             // 
             // koef_idEditace
             // 
@@ -364,7 +364,7 @@ namespace TpvEdit
         private System.Windows.Forms.ToolTip tTip;
         private TpvControls.MyButton btnUpravitNazev;
         private System.Windows.Forms.DataGridViewTextBoxColumn id_Koefcistky;
-        private System.Windows.Forms.DataGridViewTextBoxColumn UlicePolozka;
+        private System.Windows.Forms.DataGridViewTextBoxColumn koef_Nazev;
         private System.Windows.Forms.DataGridViewTextBoxColumn koef_idEditace;
         private System.Windows.Forms.DataGridViewTextBoxColumn koef_Stav;
         private System.Windows.Forms.DataGridViewTextBoxColumn koef_idZaznamu;
@@ -604,7 +604,7 @@ namespace TpvEdit
                 InputBoxResult vysledek = InputBox.Show(Translate.LngM("msg_ZadejteNazevKoeficientu",
                     "msg_ZadejteNazevKoeficientuMessage"),
                     Translate.LngM("msg_ZmenitNazevKoeficientu",
-                    "msg_ZmenitNazevKoeficientuMessage"), grdZaznamy[UlicePolozka.Name, radek].FormattedValue.ToString());
+                    "msg_ZmenitNazevKoeficientuMessage"), grdZaznamy[koef_Nazev.Name, radek].FormattedValue.ToString());
 
                 if (vysledek.ReturnCode != DialogResult.OK) return;
 

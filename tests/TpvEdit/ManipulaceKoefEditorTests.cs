@@ -48,14 +48,14 @@ namespace tpv.Tests
             Assert.Equal(pred + 2, grid.Rows.Count);
 
             // úprava jako btnUpravit_Click: editor dostane id řádku a v Load ho načte (Tables[1])
-            int id = int.Parse(TpvEditDb.Bunka(seznam, "grdZaznamy", "id_Koefcistky", TpvEditDb.Radek(seznam, "grdZaznamy", "UlicePolozka", "Vozík")));
+            int id = int.Parse(TpvEditDb.Bunka(seznam, "grdZaznamy", "id_Koefcistky", TpvEditDb.Radek(seznam, "grdZaznamy", "koef_Nazev", "Vozík")));
             frmManipulace_Koef_Edit uprava = Otevri(id);
             Assert.Equal("Vozík", TpvEditDb.Pole<MyTextBox>(uprava, "edtHodnota2").Text);
             Assert.Equal(1.4, double.Parse(TpvEditDb.Pole<MyTextBox>(uprava, "edtNazev").Text));
             Assert.Equal(DialogResult.OK, Uloz(uprava, "Vozík velký", TpvEditDb.Pole<MyTextBox>(uprava, "edtHodnota").Text, "1,5"));
             TpvEditDb.Volej(seznam, "NactiGrid");
             Assert.Equal(pred + 2, grid.Rows.Count);
-            int r = TpvEditDb.Radek(seznam, "grdZaznamy", "UlicePolozka", "Vozík velký");
+            int r = TpvEditDb.Radek(seznam, "grdZaznamy", "koef_Nazev", "Vozík velký");
             Assert.Equal(id.ToString(), TpvEditDb.Bunka(seznam, "grdZaznamy", "id_Koefcistky", r));
             Assert.Equal(System.Environment.MachineName, TpvEditDb.Bunka(seznam, "grdZaznamy", "koef_Pocitac", r));
             Assert.Equal(1.5, System.Convert.ToDouble(TpvEditDb.Tabulka("SELECT Koef_Odmena2 FROM Manipulace WHERE ID = " + id).Rows[0][0]));
