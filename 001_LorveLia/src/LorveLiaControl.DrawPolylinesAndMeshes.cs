@@ -18,159 +18,157 @@ public partial class LorveLiaControl : UserControl
 		// Anything below that sets Modified is undone at the end, so drawing leaves the flag as it
 		// was.
 		bool modified = m_DXFdoc.Modified;
-		Vector3 point = default(Vector3);
-		Vector3 point2 = default(Vector3);
-		Vector3 point3 = default(Vector3);
-		Vector3 point4 = default(Vector3);
-		// list gathers the outer boundary, made of the first-element lines and the caps. list2
+		Vector3 startFirst = default(Vector3);
+		Vector3 startLast = default(Vector3);
+		Vector3 endLast = default(Vector3);
+		Vector3 endFirst = default(Vector3);
+		// boundary gathers the outer boundary, made of the first-element lines and the caps. lastElementLines
 		// gathers the last-element lines. The fill uses them as boundary and hole, or merges them
 		// for an open mline.
-		List<EntityObject> list = new List<EntityObject>();
-		List<EntityObject> list2 = new List<EntityObject>();
+		List<EntityObject> boundary = new List<EntityObject>();
+		List<EntityObject> lastElementLines = new List<EntityObject>();
 		for (int i = 0; i < mline.Vertexes.Count - 1; i++)
 		{
-			List<Vector3> list3 = new List<Vector3>();
+			List<Vector3> miterPoints = new List<Vector3>();
 			for (int j = 0; j < mline.Vertexes[i].Distances.Count(); j++)
 			{
 				// Each element is offset from its vertex along the miter by Distances[j][0].
 				// Location (10,0), miter (0,1) and distance 2 give (10,2). Vertex i+1 is read with
 				// the same j, so every vertex needs at least as many distances as vertex i.
-				Vector3 vector = new Vector3(mline.Vertexes[i].Location.X + mline.Vertexes[i].Distances[j][0] * mline.Vertexes[i].Miter.X, mline.Vertexes[i].Location.Y + mline.Vertexes[i].Distances[j][0] * mline.Vertexes[i].Miter.Y, mline.Elevation);
-				Vector3 vector2 = new Vector3(mline.Vertexes[i + 1].Location.X + mline.Vertexes[i + 1].Distances[j][0] * mline.Vertexes[i + 1].Miter.X, mline.Vertexes[i + 1].Location.Y + mline.Vertexes[i + 1].Distances[j][0] * mline.Vertexes[i + 1].Miter.Y, mline.Elevation);
-				_FindDrawingExtensionHeader(vector);
-				_FindDrawingExtensionHeader(vector2);
-				vector = _PointTransform(vector, mline.Normal);
-				vector2 = _PointTransform(vector2, mline.Normal);
+				Vector3 segmentStart = new Vector3(mline.Vertexes[i].Location.X + mline.Vertexes[i].Distances[j][0] * mline.Vertexes[i].Miter.X, mline.Vertexes[i].Location.Y + mline.Vertexes[i].Distances[j][0] * mline.Vertexes[i].Miter.Y, mline.Elevation);
+				Vector3 segmentEnd = new Vector3(mline.Vertexes[i + 1].Location.X + mline.Vertexes[i + 1].Distances[j][0] * mline.Vertexes[i + 1].Miter.X, mline.Vertexes[i + 1].Location.Y + mline.Vertexes[i + 1].Distances[j][0] * mline.Vertexes[i + 1].Miter.Y, mline.Elevation);
+				_FindDrawingExtensionHeader(segmentStart);
+				_FindDrawingExtensionHeader(segmentEnd);
+				segmentStart = _PointTransform(segmentStart, mline.Normal);
+				segmentEnd = _PointTransform(segmentEnd, mline.Normal);
 				// Miter display joins the offset points at vertex i in element order.
-				if (((Enum)mline.Style.Flags).HasFlag(MLineStyleFlags.DisplayMiters))
+				if (mline.Style.Flags.HasFlag(MLineStyleFlags.DisplayMiters))
 				{
-					list3.Add(vector);
+					miterPoints.Add(segmentStart);
 				}
-				// point and point2 are the first and last elements at the start vertex, and point4
-				// and point3 the first and last at the end vertex. In the order point, point2,
-				// point3, point4 they walk around the outline.
+				// startFirst and startLast are the first and last elements at the start vertex, and endFirst
+				// and endLast the first and last at the end vertex. In the order startFirst, startLast,
+				// endLast, endFirst they walk around the outline.
 				if (i == 0)
 				{
 					if (j == 0)
 					{
-						point = vector;
+						startFirst = segmentStart;
 					}
 					if (j == mline.Vertexes[i].Distances.Count() - 1)
 					{
-						point2 = vector;
+						startLast = segmentStart;
 					}
 				}
 				if (i == mline.Vertexes.Count - 2)
 				{
 					if (j == 0)
 					{
-						point4 = vector2;
+						endFirst = segmentEnd;
 					}
 					if (j == mline.Vertexes[i].Distances.Count() - 1)
 					{
-						point3 = vector2;
+						endLast = segmentEnd;
 					}
 				}
 				GraphicsPath graphicsPath = new GraphicsPath();
-				graphicsPath.AddLine((float)vector.X, (float)vector.Y, (float)vector2.X, (float)vector2.Y);
+				graphicsPath.AddLine((float)segmentStart.X, (float)segmentStart.Y, (float)segmentEnd.X, (float)segmentEnd.Y);
 				if (j == 0)
 				{
-					list.Add(new Line(vector, vector2));
+					boundary.Add(new Line(segmentStart, segmentEnd));
 				}
 				if (j == mline.Vertexes[i].Distances.Count() - 1)
 				{
-					list2.Add(new Line(vector, vector2));
+					lastElementLines.Add(new Line(segmentStart, segmentEnd));
 				}
 				ctlGraphics.DrawPath(myPen, graphicsPath);
-				_FindDrawingExtensionFromPoint(vector, is3d: false);
-				_FindDrawingExtensionFromPoint(vector2, is3d: false);
+				_FindDrawingExtensionFromPoint(segmentStart, is3d: false);
+				_FindDrawingExtensionFromPoint(segmentEnd, is3d: false);
 			}
-			if (!((Enum)mline.Style.Flags).HasFlag(MLineStyleFlags.DisplayMiters))
+			if (!mline.Style.Flags.HasFlag(MLineStyleFlags.DisplayMiters))
 			{
 				continue;
 			}
-			int count = list3.Count;
-			int num = count - 1;
-			for (int k = 0; k < num; k++)
+			for (int k = 0; k < miterPoints.Count - 1; k++)
 			{
-				ctlGraphics.DrawLine(myPen, (float)list3[k].X, (float)list3[k].Y, (float)list3[k + 1].X, (float)list3[k + 1].Y);
+				ctlGraphics.DrawLine(myPen, (float)miterPoints[k].X, (float)miterPoints[k].Y, (float)miterPoints[k + 1].X, (float)miterPoints[k + 1].Y);
 			}
 		}
 		if (mline.IsClosed)
 		{
 			for (int l = 0; l < mline.Vertexes[mline.Vertexes.Count - 1].Distances.Count(); l++)
 			{
-				Vector3 vector3 = new Vector3(mline.Vertexes[mline.Vertexes.Count - 1].Location.X + mline.Vertexes[mline.Vertexes.Count - 1].Distances[l][0] * mline.Vertexes[mline.Vertexes.Count - 1].Miter.X, mline.Vertexes[mline.Vertexes.Count - 1].Location.Y + mline.Vertexes[mline.Vertexes.Count - 1].Distances[l][0] * mline.Vertexes[mline.Vertexes.Count - 1].Miter.Y, mline.Elevation);
-				Vector3 vector4 = new Vector3(mline.Vertexes[0].Location.X + mline.Vertexes[0].Distances[l][0] * mline.Vertexes[0].Miter.X, mline.Vertexes[0].Location.Y + mline.Vertexes[0].Distances[l][0] * mline.Vertexes[0].Miter.Y, mline.Elevation);
-				_FindDrawingExtensionHeader(vector3);
-				_FindDrawingExtensionHeader(vector4);
-				vector3 = _PointTransform(vector3, mline.Normal);
-				vector4 = _PointTransform(vector4, mline.Normal);
-				GraphicsPath graphicsPath2 = new GraphicsPath();
-				graphicsPath2.AddLine((float)vector3.X, (float)vector3.Y, (float)vector4.X, (float)vector4.Y);
-				ctlGraphics.DrawPath(myPen, graphicsPath2);
-				_FindDrawingExtensionFromPoint(vector3, is3d: false);
-				_FindDrawingExtensionFromPoint(vector4, is3d: false);
+				Vector3 segmentStart = new Vector3(mline.Vertexes[mline.Vertexes.Count - 1].Location.X + mline.Vertexes[mline.Vertexes.Count - 1].Distances[l][0] * mline.Vertexes[mline.Vertexes.Count - 1].Miter.X, mline.Vertexes[mline.Vertexes.Count - 1].Location.Y + mline.Vertexes[mline.Vertexes.Count - 1].Distances[l][0] * mline.Vertexes[mline.Vertexes.Count - 1].Miter.Y, mline.Elevation);
+				Vector3 segmentEnd = new Vector3(mline.Vertexes[0].Location.X + mline.Vertexes[0].Distances[l][0] * mline.Vertexes[0].Miter.X, mline.Vertexes[0].Location.Y + mline.Vertexes[0].Distances[l][0] * mline.Vertexes[0].Miter.Y, mline.Elevation);
+				_FindDrawingExtensionHeader(segmentStart);
+				_FindDrawingExtensionHeader(segmentEnd);
+				segmentStart = _PointTransform(segmentStart, mline.Normal);
+				segmentEnd = _PointTransform(segmentEnd, mline.Normal);
+				GraphicsPath closingPath = new GraphicsPath();
+				closingPath.AddLine((float)segmentStart.X, (float)segmentStart.Y, (float)segmentEnd.X, (float)segmentEnd.Y);
+				ctlGraphics.DrawPath(myPen, closingPath);
+				_FindDrawingExtensionFromPoint(segmentStart, is3d: false);
+				_FindDrawingExtensionFromPoint(segmentEnd, is3d: false);
 				if (l == 0)
 				{
-					list.Add(new Line(vector3, vector4));
+					boundary.Add(new Line(segmentStart, segmentEnd));
 				}
 				if (l == mline.Vertexes[mline.Vertexes.Count - 1].Distances.Count() - 1)
 				{
-					list2.Add(new Line(vector3, vector4));
+					lastElementLines.Add(new Line(segmentStart, segmentEnd));
 				}
 			}
 		}
 		if (!mline.IsClosed && !mline.NoStartCaps)
 		{
-			// flag and flag2 stay true while no start or end cap has been added. In that case a
+			// noStartCap and noEndCap stay true while no start or end cap has been added. In that case a
 			// closing line still goes into the boundary, undrawn, so the fill region closes.
-			bool flag = true;
-			bool flag2 = true;
-			if (((Enum)mline.Style.Flags).HasFlag(MLineStyleFlags.StartRoundCap))
+			bool noStartCap = true;
+			bool noEndCap = true;
+			if (mline.Style.Flags.HasFlag(MLineStyleFlags.StartRoundCap))
 			{
-				Arc arc = CreateRoundCap(point.ToVector2(), point2.ToVector2());
-				DrawArc(arc);
-				list.Add(arc);
-				flag = false;
+				Arc startCap = CreateRoundCap(startFirst.ToVector2(), startLast.ToVector2());
+				DrawArc(startCap);
+				boundary.Add(startCap);
+				noStartCap = false;
 			}
-			if (((Enum)mline.Style.Flags).HasFlag(MLineStyleFlags.EndRoundCap))
+			if (mline.Style.Flags.HasFlag(MLineStyleFlags.EndRoundCap))
 			{
-				Arc arc2 = CreateRoundCap(point3.ToVector2(), point4.ToVector2());
-				DrawArc(arc2);
-				list.Add(arc2);
-				flag2 = false;
+				Arc endCap = CreateRoundCap(endLast.ToVector2(), endFirst.ToVector2());
+				DrawArc(endCap);
+				boundary.Add(endCap);
+				noEndCap = false;
 			}
-			if (((Enum)mline.Style.Flags).HasFlag(MLineStyleFlags.StartSquareEndCap))
+			if (mline.Style.Flags.HasFlag(MLineStyleFlags.StartSquareEndCap))
 			{
-				list.Add(new Line(point, point2));
-				ctlGraphics.DrawLine(myPen, (float)point.X, (float)point.Y, (float)point2.X, (float)point2.Y);
-				flag = false;
+				boundary.Add(new Line(startFirst, startLast));
+				ctlGraphics.DrawLine(myPen, (float)startFirst.X, (float)startFirst.Y, (float)startLast.X, (float)startLast.Y);
+				noStartCap = false;
 			}
-			if (((Enum)mline.Style.Flags).HasFlag(MLineStyleFlags.EndSquareCap))
+			if (mline.Style.Flags.HasFlag(MLineStyleFlags.EndSquareCap))
 			{
-				list.Add(new Line(point3, point4));
-				ctlGraphics.DrawLine(myPen, (float)point3.X, (float)point3.Y, (float)point4.X, (float)point4.Y);
-				flag2 = false;
+				boundary.Add(new Line(endLast, endFirst));
+				ctlGraphics.DrawLine(myPen, (float)endLast.X, (float)endLast.Y, (float)endFirst.X, (float)endFirst.Y);
+				noEndCap = false;
 			}
-			if (flag)
+			if (noStartCap)
 			{
-				list.Add(new Line(point, point2));
+				boundary.Add(new Line(startFirst, startLast));
 			}
-			if (flag2)
+			if (noEndCap)
 			{
-				list.Add(new Line(point3, point4));
+				boundary.Add(new Line(endLast, endFirst));
 			}
 		}
-		if (((Enum)mline.Style.Flags).HasFlag(MLineStyleFlags.FillOn))
+		if (mline.Style.Flags.HasFlag(MLineStyleFlags.FillOn))
 		{
 			if (!mline.IsClosed)
 			{
-				list.AddRange(list2);
-				list2.Clear();
+				boundary.AddRange(lastElementLines);
+				lastElementLines.Clear();
 				// An open mline fills as one region, so both edge sets are merged and ordered into
 				// a single chained loop.
-				list = MathHelper.SortLineArcEntities(list, true);
+				boundary = MathHelper.SortLineArcEntities(boundary, true);
 			}
 			HatchPattern hatchPattern = new HatchPattern("");
 			hatchPattern = HatchPattern.HatchPatternFromName("SOLID");
@@ -178,8 +176,8 @@ public partial class LorveLiaControl : UserControl
 			{
 				PatternName = "SOLID"
 			};
-			DefineBoundary(hatch, list, outermost: false);
-			DefineBoundary(hatch, list2, outermost: true);
+			DefineBoundary(hatch, boundary, outermost: false);
+			DefineBoundary(hatch, lastElementLines, outermost: true);
 			hatch.Color = AciColor.FromCadIndex(mline.Style.FillColor.Index);
 			// myPen keeps the fill colour after this method returns.
 			myPen = new Pen(mline.Style.FillColor.ToColor(), 0f);
@@ -194,168 +192,168 @@ public partial class LorveLiaControl : UserControl
 	/// </summary>
 	private Arc CreateRoundCap(Vector2 start, Vector2 end)
 	{
-		Vector2 vector = Vector2.MidPoint(start, end);
-		double num = Vector2.Angle(start - vector) * 180.0 / Math.PI;
-		double endAngle = num + 180.0;
-		double num2 = (start - vector).Modulus();
-		if (!MathHelper.IsZero(num2))
+		Vector2 center = Vector2.MidPoint(start, end);
+		double startAngle = Vector2.Angle(start - center) * 180.0 / Math.PI;
+		double endAngle = startAngle + 180.0;
+		double radius = (start - center).Modulus();
+		if (!MathHelper.IsZero(radius))
 		{
-			return new Arc(vector, num2, num, endAngle);
+			return new Arc(center, radius, startAngle, endAngle);
 		}
 		return null;
 	}
 	private void DrawLightWeightPolyline(Entities.LwPolyline lwpolyline)
 	{
-		double num = lwpolyline.StartWidth;
-		double num2 = lwpolyline.EndWidth;
-		bool flag = false;
+		double startWidth = lwpolyline.StartWidth;
+		double endWidth = lwpolyline.EndWidth;
+		bool drewThickness = false;
 		GraphicsPath graphicsPath = new GraphicsPath();
 		GraphicsPath graphicsPath2 = new GraphicsPath();
-		double num3 = 0.0;
-		double num4 = 0.0;
-		bool flag2 = false;
+		double segmentStartWidth = 0.0;
+		double segmentEndWidth = 0.0;
+		bool hasWidth = false;
 		for (int i = 1; i < lwpolyline.Vertexes.Count; i++)
 		{
-			num3 = 0.0;
-			num4 = 0.0;
-			Vector3 vector = new Vector3(lwpolyline.Vertexes[i - 1].Position.X, lwpolyline.Vertexes[i - 1].Position.Y, lwpolyline.Elevation);
-			Vector3 vector2 = new Vector3(lwpolyline.Vertexes[i].Position.X, lwpolyline.Vertexes[i].Position.Y, lwpolyline.Elevation);
-			_FindDrawingExtensionHeader(vector);
-			_FindDrawingExtensionHeader(vector2);
-			vector = _PointTransform(vector, lwpolyline.Normal);
-			vector2 = _PointTransform(vector2, lwpolyline.Normal);
-			_FindDrawingExtensionFromPoint(vector, is3d: false);
-			_FindDrawingExtensionFromPoint(vector2, is3d: false);
+			segmentStartWidth = 0.0;
+			segmentEndWidth = 0.0;
+			Vector3 segmentStart = new Vector3(lwpolyline.Vertexes[i - 1].Position.X, lwpolyline.Vertexes[i - 1].Position.Y, lwpolyline.Elevation);
+			Vector3 segmentEnd = new Vector3(lwpolyline.Vertexes[i].Position.X, lwpolyline.Vertexes[i].Position.Y, lwpolyline.Elevation);
+			_FindDrawingExtensionHeader(segmentStart);
+			_FindDrawingExtensionHeader(segmentEnd);
+			segmentStart = _PointTransform(segmentStart, lwpolyline.Normal);
+			segmentEnd = _PointTransform(segmentEnd, lwpolyline.Normal);
+			_FindDrawingExtensionFromPoint(segmentStart, is3d: false);
+			_FindDrawingExtensionFromPoint(segmentEnd, is3d: false);
 			// Widths are scaled by the block's X scale only.
-			num3 = lwpolyline.Vertexes[i - 1].StartWidth * BlockScale.X;
-			num4 = lwpolyline.Vertexes[i - 1].EndWidth * BlockScale.X;
-			// flag2 notes that some segment has a width. In that case the path is stroked with a
+			segmentStartWidth = lwpolyline.Vertexes[i - 1].StartWidth * BlockScale.X;
+			segmentEndWidth = lwpolyline.Vertexes[i - 1].EndWidth * BlockScale.X;
+			// hasWidth notes that some segment has a width. In that case the path is stroked with a
 			// zero-width pen, which GDI+ draws one pixel wide, because tapered segments are
 			// already filled.
-			if (num3 != 0.0 || num4 != 0.0)
+			if (segmentStartWidth != 0.0 || segmentEndWidth != 0.0)
 			{
-				flag2 = true;
+				hasWidth = true;
 			}
-			if (num3 != 0.0)
+			if (segmentStartWidth != 0.0)
 			{
-				myPen.Width *= (float)num3;
+				myPen.Width *= (float)segmentStartWidth;
 			}
 			// Zero-length segments, compared after projection, are skipped.
-			if (vector == vector2)
+			if (segmentStart == segmentEnd)
 			{
 				continue;
 			}
 			// A bulge under 0.01 in magnitude is drawn as a straight segment.
 			if (MathHelper.IsZero(lwpolyline.Vertexes[i - 1].Bulge, 0.01))
 			{
-				if (num3 == num4)
+				if (segmentStartWidth == segmentEndWidth)
 				{
 					// Thickness is drawn as a shaded side quad only when the view is not straight
-					// down +Z. Any such quad sets flag, and then the stroke of the whole path is
+					// down +Z. Any such quad sets drewThickness, and then the stroke of the whole path is
 					// skipped at the end.
 					if (lwpolyline.Thickness != 0.0 && !(ViewDirection == Vector3.UnitZ))
 					{
-						Vector3 vector3 = new Vector3(lwpolyline.Vertexes[i - 1].Position.X, lwpolyline.Vertexes[i - 1].Position.Y, lwpolyline.Elevation + lwpolyline.Thickness);
-						Vector3 vector4 = new Vector3(lwpolyline.Vertexes[i].Position.X, lwpolyline.Vertexes[i].Position.Y, lwpolyline.Elevation + lwpolyline.Thickness);
-						_FindDrawingExtensionHeader(vector3);
-						_FindDrawingExtensionHeader(vector4);
-						vector3 = _PointTransform(vector3, lwpolyline.Normal);
-						vector4 = _PointTransform(vector4, lwpolyline.Normal);
-						_FindDrawingExtensionFromPoint(vector3, is3d: false);
-						_FindDrawingExtensionFromPoint(vector4, is3d: false);
-						DrawRenderedPolygon(vector, vector2, vector4, vector3);
-						flag = true;
+						Vector3 topStart = new Vector3(lwpolyline.Vertexes[i - 1].Position.X, lwpolyline.Vertexes[i - 1].Position.Y, lwpolyline.Elevation + lwpolyline.Thickness);
+						Vector3 topEnd = new Vector3(lwpolyline.Vertexes[i].Position.X, lwpolyline.Vertexes[i].Position.Y, lwpolyline.Elevation + lwpolyline.Thickness);
+						_FindDrawingExtensionHeader(topStart);
+						_FindDrawingExtensionHeader(topEnd);
+						topStart = _PointTransform(topStart, lwpolyline.Normal);
+						topEnd = _PointTransform(topEnd, lwpolyline.Normal);
+						_FindDrawingExtensionFromPoint(topStart, is3d: false);
+						_FindDrawingExtensionFromPoint(topEnd, is3d: false);
+						DrawRenderedPolygon(segmentStart, segmentEnd, topEnd, topStart);
+						drewThickness = true;
 					}
-					else if (num3 != 0.0)
+					else if (segmentStartWidth != 0.0)
 					{
-						graphicsPath.AddPath(PuntiPolyStartEnd(vector.ToPointF(), vector2.ToPointF(), num3, num4), connect: true);
+						graphicsPath.AddPath(PuntiPolyStartEnd(segmentStart.ToPointF(), segmentEnd.ToPointF(), segmentStartWidth, segmentEndWidth), connect: true);
 					}
 					else
 					{
-						graphicsPath.AddLine((float)vector.X, (float)vector.Y, (float)vector2.X, (float)vector2.Y);
+						graphicsPath.AddLine((float)segmentStart.X, (float)segmentStart.Y, (float)segmentEnd.X, (float)segmentEnd.Y);
 					}
 				}
 				else
 				{
 					// A tapered segment is filled at once by PuntiPolyStartEnd, and its outline is
 					// joined to the path.
-					graphicsPath.AddPath(PuntiPolyStartEnd(vector.ToPointF(), vector2.ToPointF(), num3, num4), connect: true);
+					graphicsPath.AddPath(PuntiPolyStartEnd(segmentStart.ToPointF(), segmentEnd.ToPointF(), segmentStartWidth, segmentEndWidth), connect: true);
 				}
 				continue;
 			}
 			// Bulge segments pass untransformed points, and AddBulge projects each sample itself.
-			Vector3 p = new Vector3(lwpolyline.Vertexes[i - 1].Position.X, lwpolyline.Vertexes[i - 1].Position.Y, lwpolyline.Elevation);
-			Vector3 vector5 = new Vector3(lwpolyline.Vertexes[i].Position.X, lwpolyline.Vertexes[i].Position.Y, lwpolyline.Elevation);
-			AddBulge(p, vector5, lwpolyline.Vertexes[i - 1].Bulge, lwpolyline.Normal, lwpolyline.Thickness, graphicsPath, num3, num4);
+			Vector3 bulgeStart = new Vector3(lwpolyline.Vertexes[i - 1].Position.X, lwpolyline.Vertexes[i - 1].Position.Y, lwpolyline.Elevation);
+			Vector3 bulgeEnd = new Vector3(lwpolyline.Vertexes[i].Position.X, lwpolyline.Vertexes[i].Position.Y, lwpolyline.Elevation);
+			AddBulge(bulgeStart, bulgeEnd, lwpolyline.Vertexes[i - 1].Bulge, lwpolyline.Normal, lwpolyline.Thickness, graphicsPath, segmentStartWidth, segmentEndWidth);
 		}
 		if (lwpolyline.IsClosed)
 		{
-			num3 = 0.0;
-			num4 = 0.0;
-			Vector3 vector6 = new Vector3(lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Position.X, lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Position.Y, lwpolyline.Elevation);
-			Vector3 vector7 = new Vector3(lwpolyline.Vertexes[0].Position.X, lwpolyline.Vertexes[0].Position.Y, lwpolyline.Elevation);
-			_FindDrawingExtensionHeader(vector6);
-			vector6 = _PointTransform(vector6, lwpolyline.Normal);
-			_FindDrawingExtensionHeader(vector7);
-			vector7 = _PointTransform(vector7, lwpolyline.Normal);
-			_FindDrawingExtensionFromPoint(vector6, is3d: false);
-			_FindDrawingExtensionFromPoint(vector7, is3d: false);
+			segmentStartWidth = 0.0;
+			segmentEndWidth = 0.0;
+			Vector3 lastVertex = new Vector3(lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Position.X, lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Position.Y, lwpolyline.Elevation);
+			Vector3 firstVertex = new Vector3(lwpolyline.Vertexes[0].Position.X, lwpolyline.Vertexes[0].Position.Y, lwpolyline.Elevation);
+			_FindDrawingExtensionHeader(lastVertex);
+			lastVertex = _PointTransform(lastVertex, lwpolyline.Normal);
+			_FindDrawingExtensionHeader(firstVertex);
+			firstVertex = _PointTransform(firstVertex, lwpolyline.Normal);
+			_FindDrawingExtensionFromPoint(lastVertex, is3d: false);
+			_FindDrawingExtensionFromPoint(firstVertex, is3d: false);
 			if (lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].StartWidth != 0.0)
 			{
-				num3 = lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].StartWidth * BlockScale.X;
+				segmentStartWidth = lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].StartWidth * BlockScale.X;
 			}
 			if (lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].EndWidth != 0.0)
 			{
-				num4 = lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].EndWidth * BlockScale.X;
+				segmentEndWidth = lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].EndWidth * BlockScale.X;
 			}
-			if (num3 != 0.0)
+			if (segmentStartWidth != 0.0)
 			{
-				myPen.Width *= (float)num3;
+				myPen.Width *= (float)segmentStartWidth;
 			}
-			if (!(vector6 == vector7))
+			if (!(lastVertex == firstVertex))
 			{
 				if (MathHelper.IsZero(lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Bulge, 0.01))
 				{
-					if (num3 == num4)
+					if (segmentStartWidth == segmentEndWidth)
 					{
 						if (lwpolyline.Thickness != 0.0 && !(ViewDirection == Vector3.UnitZ))
 						{
-							Vector3 vector8 = new Vector3(lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Position.X, lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Position.Y, lwpolyline.Elevation + lwpolyline.Thickness);
-							Vector3 vector9 = new Vector3(lwpolyline.Vertexes[0].Position.X, lwpolyline.Vertexes[0].Position.Y, lwpolyline.Elevation + lwpolyline.Thickness);
-							_FindDrawingExtensionHeader(vector8);
-							vector8 = _PointTransform(vector8, lwpolyline.Normal);
-							_FindDrawingExtensionHeader(vector9);
-							vector9 = _PointTransform(vector9, lwpolyline.Normal);
-							_FindDrawingExtensionFromPoint(vector8, is3d: false);
-							_FindDrawingExtensionFromPoint(vector9, is3d: false);
-							DrawRenderedPolygon(vector6, vector7, vector9, vector8);
-							flag = true;
+							Vector3 lastTop = new Vector3(lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Position.X, lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Position.Y, lwpolyline.Elevation + lwpolyline.Thickness);
+							Vector3 firstTop = new Vector3(lwpolyline.Vertexes[0].Position.X, lwpolyline.Vertexes[0].Position.Y, lwpolyline.Elevation + lwpolyline.Thickness);
+							_FindDrawingExtensionHeader(lastTop);
+							lastTop = _PointTransform(lastTop, lwpolyline.Normal);
+							_FindDrawingExtensionHeader(firstTop);
+							firstTop = _PointTransform(firstTop, lwpolyline.Normal);
+							_FindDrawingExtensionFromPoint(lastTop, is3d: false);
+							_FindDrawingExtensionFromPoint(firstTop, is3d: false);
+							DrawRenderedPolygon(lastVertex, firstVertex, firstTop, lastTop);
+							drewThickness = true;
 						}
 						else
 						{
-							graphicsPath.AddLine((float)vector6.X, (float)vector6.Y, (float)vector7.X, (float)vector7.Y);
+							graphicsPath.AddLine((float)lastVertex.X, (float)lastVertex.Y, (float)firstVertex.X, (float)firstVertex.Y);
 						}
 					}
 					else
 					{
-						graphicsPath.AddPath(PuntiPolyStartEnd(vector6.ToPointF(), vector7.ToPointF(), num, num2), connect: true);
+						graphicsPath.AddPath(PuntiPolyStartEnd(lastVertex.ToPointF(), firstVertex.ToPointF(), startWidth, endWidth), connect: true);
 					}
 				}
 				else
 				{
-					Vector3 p2 = new Vector3(lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Position.X, lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Position.Y, lwpolyline.Elevation);
-					Vector3 vector10 = new Vector3(lwpolyline.Vertexes[0].Position.X, lwpolyline.Vertexes[0].Position.Y, lwpolyline.Elevation);
-					AddBulge(p2, vector10, lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Bulge, lwpolyline.Normal, lwpolyline.Thickness, graphicsPath, num3, num4);
+					Vector3 bulgeStart = new Vector3(lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Position.X, lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Position.Y, lwpolyline.Elevation);
+					Vector3 bulgeEnd = new Vector3(lwpolyline.Vertexes[0].Position.X, lwpolyline.Vertexes[0].Position.Y, lwpolyline.Elevation);
+					AddBulge(bulgeStart, bulgeEnd, lwpolyline.Vertexes[lwpolyline.Vertexes.Count - 1].Bulge, lwpolyline.Normal, lwpolyline.Thickness, graphicsPath, segmentStartWidth, segmentEndWidth);
 				}
 			}
 		}
-		if (flag)
+		if (drewThickness)
 		{
 			return;
 		}
 		try
 		{
-			if (flag2)
+			if (hasWidth)
 			{
 				myPen.Width = 0f;
 			}
@@ -367,7 +365,7 @@ public partial class LorveLiaControl : UserControl
 		}
 	}
 	/// <summary>
-	/// Fills a quad whose ends are offset by half the start and end widths across num, then returns
+	/// Fills a quad whose ends are offset by half the start and end widths across angle, then returns
 	/// its outline. Widths 2 and 4 give half-widths 1 and 2. The corners run start+, start−, end−,
 	/// end+ so the polygon never crosses itself. The fill uses myPen's colour.
 	/// </summary>
@@ -377,17 +375,17 @@ public partial class LorveLiaControl : UserControl
 		Vector2 pStart = new Vector2(p1.X, p1.Y);
 		Vector2 pEnd = new Vector2(p2.X, p2.Y);
 		_ = Vector2.MidPoint(pStart, pEnd);
-		double num = Vector2.Angle(pStart, pEnd);
-		PointF[] array = new PointF[4];
-		array[0].X = (float)((double)p1.X + actualStartWidth / 2.0 * Math.Sin(num));
-		array[0].Y = (float)((double)p1.Y - actualStartWidth / 2.0 * Math.Cos(num));
-		array[1].X = (float)((double)p1.X - actualStartWidth / 2.0 * Math.Sin(num));
-		array[1].Y = (float)((double)p1.Y + actualStartWidth / 2.0 * Math.Cos(num));
-		array[3].X = (float)((double)p2.X + actualEndWidth / 2.0 * Math.Sin(num));
-		array[3].Y = (float)((double)p2.Y - actualEndWidth / 2.0 * Math.Cos(num));
-		array[2].X = (float)((double)p2.X - actualEndWidth / 2.0 * Math.Sin(num));
-		array[2].Y = (float)((double)p2.Y + actualEndWidth / 2.0 * Math.Cos(num));
-		graphicsPath.AddPolygon(array);
+		double angle = Vector2.Angle(pStart, pEnd);
+		PointF[] corners = new PointF[4];
+		corners[0].X = (float)(p1.X + actualStartWidth / 2.0 * Math.Sin(angle));
+		corners[0].Y = (float)(p1.Y - actualStartWidth / 2.0 * Math.Cos(angle));
+		corners[1].X = (float)(p1.X - actualStartWidth / 2.0 * Math.Sin(angle));
+		corners[1].Y = (float)(p1.Y + actualStartWidth / 2.0 * Math.Cos(angle));
+		corners[3].X = (float)(p2.X + actualEndWidth / 2.0 * Math.Sin(angle));
+		corners[3].Y = (float)(p2.Y - actualEndWidth / 2.0 * Math.Cos(angle));
+		corners[2].X = (float)(p2.X - actualEndWidth / 2.0 * Math.Sin(angle));
+		corners[2].Y = (float)(p2.Y + actualEndWidth / 2.0 * Math.Cos(angle));
+		graphicsPath.AddPolygon(corners);
 		SolidBrush brush = new SolidBrush(myPen.Color);
 		ctlGraphics.FillPath(brush, graphicsPath);
 		return graphicsPath;
@@ -421,115 +419,113 @@ public partial class LorveLiaControl : UserControl
 		// The included angle is 4·atan(bulge). Rounding to four places first lets an exact ±1 take
 		// the semicircle cases. A bulge of 0.5 gives about 1.855 rad (106.3°), and a negative
 		// bulge gives a negative sweep.
-		double num = bulge switch
+		double sweep = bulge switch
 		{
 			-1.0 => -Math.PI, 
 			1.0 => Math.PI, 
 			_ => 4.0 * Math.Atan(bulge), 
 		};
 		// A vertical chord has no slope, so its angle is fixed at π/2.
-		double num2 = ((!(p2.X - p1.X == 0.0)) ? Math.Atan((p2.Y - p1.Y) / (p2.X - p1.X)) : 1.5707963267948966);
-		// num3 and num4 become the slopes of the lines from p1 and from p2 toward the centre, and
+		double chordAngle = ((!(p2.X - p1.X == 0.0)) ? Math.Atan((p2.Y - p1.Y) / (p2.X - p1.X)) : MathHelper.HalfPI);
+		// startSlope and endSlope become the slopes of the lines from p1 and from p2 toward the centre, and
 		// the centre is where those lines meet. Slopes under 1e-6 are snapped to zero so that a
 		// horizontal line takes its own branch instead of dividing by a tiny value.
-		double num3 = num2 + 1.5707963267948966 - num / 2.0;
-		double num4 = num2 + 1.5707963267948966 + num / 2.0;
-		num3 = Math.Tan(num3);
-		num4 = Math.Tan(num4);
-		if (Math.Abs(num3) < 1E-06)
+		double startSlope = chordAngle + MathHelper.HalfPI - sweep / 2.0;
+		double endSlope = chordAngle + MathHelper.HalfPI + sweep / 2.0;
+		startSlope = Math.Tan(startSlope);
+		endSlope = Math.Tan(endSlope);
+		if (Math.Abs(startSlope) < 1E-06)
 		{
-			num3 = 0.0;
+			startSlope = 0.0;
 		}
-		if (Math.Abs(num4) < 1E-06)
+		if (Math.Abs(endSlope) < 1E-06)
 		{
-			num4 = 0.0;
+			endSlope = 0.0;
 		}
 		// Radius is half the chord over sin(angle/2). A chord of 2 with bulge 1 gives an angle of
 		// π and a radius of 1.
-		double num5 = Math.Abs(Math.Sqrt((p2.X - p1.X) * (p2.X - p1.X) + (p2.Y - p1.Y) * (p2.Y - p1.Y)) / 2.0 / Math.Sin(num / 2.0));
-		Vector3 vector = new Vector3(0.0, 0.0, z);
-		if (Math.Abs(num) != Math.PI)
+		double radius = Math.Abs(Math.Sqrt((p2.X - p1.X) * (p2.X - p1.X) + (p2.Y - p1.Y) * (p2.Y - p1.Y)) / 2.0 / Math.Sin(sweep / 2.0));
+		Vector3 center = new Vector3(0.0, 0.0, z);
+		if (Math.Abs(sweep) != Math.PI)
 		{
-			if (num4 != 0.0)
+			if (endSlope != 0.0)
 			{
-				vector.Y = (0.0 - num3) / num4 * p2.Y + num3 * p2.X - num3 * p1.X + p1.Y;
-				vector.Y /= 1.0 - num3 / num4;
-				vector.X = (vector.Y - p2.Y) / num4 + p2.X;
+				center.Y = (0.0 - startSlope) / endSlope * p2.Y + startSlope * p2.X - startSlope * p1.X + p1.Y;
+				center.Y /= 1.0 - startSlope / endSlope;
+				center.X = (center.Y - p2.Y) / endSlope + p2.X;
 			}
-			else if (num3 != 0.0)
+			else if (startSlope != 0.0)
 			{
-				vector.Y = p2.Y;
-				vector.X = (vector.Y - p1.Y) / num3 + p1.X;
+				center.Y = p2.Y;
+				center.X = (center.Y - p1.Y) / startSlope + p1.X;
 			}
 			else
 			{
-				vector.Y = p1.Y;
-				vector.X = ((!(p1.X < p2.X)) ? (p2.X + num5) : (p1.X + num5));
+				center.Y = p1.Y;
+				center.X = ((!(p1.X < p2.X)) ? (p2.X + radius) : (p1.X + radius));
 			}
 		}
 		else
 		{
 			// For a semicircle the two slope lines are parallel, so the centre is taken as the
 			// chord midpoint.
-			vector.Y = (p1.Y + p2.Y) / 2.0;
-			vector.X = (p1.X + p2.X) / 2.0;
+			center.Y = (p1.Y + p2.Y) / 2.0;
+			center.X = (p1.X + p2.X) / 2.0;
 		}
 		// Math.Atan only returns values in (−π/2, π/2), so the start angle from the centre to p1
 		// is moved into the right quadrant by hand. A zero x offset gives ±π/2 directly.
-		double num6 = 0.0;
-		if (p1.X - vector.X != 0.0)
+		double startAngle = 0.0;
+		if (p1.X - center.X != 0.0)
 		{
-			num6 = Math.Atan((p1.Y - vector.Y) / (p1.X - vector.X));
-			if (p1.X - vector.X < 0.0)
+			startAngle = Math.Atan((p1.Y - center.Y) / (p1.X - center.X));
+			if (p1.X - center.X < 0.0)
 			{
-				if (p1.Y - vector.Y > 0.0 || num6 >= 0.0)
+				if (p1.Y - center.Y > 0.0 || startAngle >= 0.0)
 				{
-					num6 += Math.PI;
+					startAngle += Math.PI;
 				}
 			}
-			else if (p1.Y - vector.Y > 0.0 && num6 < 0.0)
+			else if (p1.Y - center.Y > 0.0 && startAngle < 0.0)
 			{
-				num6 = 0.0 - num6;
+				startAngle = 0.0 - startAngle;
 			}
 		}
 		else
 		{
-			num6 = ((vector.Y - p1.Y < 0.0) ? 1.5707963267948966 : (-1.5707963267948966));
+			startAngle = ((center.Y - p1.Y < 0.0) ? MathHelper.HalfPI : (-MathHelper.HalfPI));
 		}
-		double num7 = 0.0;
-		double num8 = 0.0;
-		num7 = num6;
-		num8 = num6 + num;
+		double fromAngle = startAngle;
+		double toAngle = startAngle + sweep;
 		// The arc is sampled at 36 points over 35 equal steps, so a semicircle steps π/35 per
 		// point.
-		PointF[] array = new PointF[36];
-		PointF[] array2 = new PointF[36];
-		Vector3[] array3 = new Vector3[36];
-		Vector3[] array4 = new Vector3[36];
-		double num9 = (num8 - num7) / (double)(array.Length - 1);
-		for (int i = 0; i < array.Length; i++)
+		PointF[] points = new PointF[36];
+		PointF[] topPoints = new PointF[36];
+		Vector3[] points3d = new Vector3[36];
+		Vector3[] topPoints3d = new Vector3[36];
+		double step = (toAngle - fromAngle) / (points.Length - 1);
+		for (int i = 0; i < points.Length; i++)
 		{
-			double num10 = (double)i * num9 + num7;
-			Vector3 vector2 = new Vector3(vector.X + num5 * Math.Cos(num10), vector.Y + num5 * Math.Sin(num10), vector.Z);
+			double angle = i * step + fromAngle;
+			Vector3 arcPoint = new Vector3(center.X + radius * Math.Cos(angle), center.Y + radius * Math.Sin(angle), center.Z);
 			// Header extents take the point before the view transform and view extents take it
 			// after. Here is3d is true, unlike the straight segments.
-			_FindDrawingExtensionHeader(vector2);
-			Vector3 vector3 = _PointTransform(vector2, normal);
-			array3[i] = vector3;
-			array[i].X = (float)vector3.X;
-			array[i].Y = (float)vector3.Y;
-			_FindDrawingExtensionFromPoint(vector3, is3d: true);
+			_FindDrawingExtensionHeader(arcPoint);
+			Vector3 projected = _PointTransform(arcPoint, normal);
+			points3d[i] = projected;
+			points[i].X = (float)projected.X;
+			points[i].Y = (float)projected.Y;
+			_FindDrawingExtensionFromPoint(projected, is3d: true);
 			if (thickness != 0.0)
 			{
-				Vector3 vector4 = vector2 + new Vector3(0.0, 0.0, thickness);
-				Vector3 vector5 = _PointTransform(vector4, normal);
-				array2[i] = vector5.ToPointF();
-				array4[i] = vector5;
+				Vector3 topPoint = arcPoint + new Vector3(0.0, 0.0, thickness);
+				Vector3 projectedTop = _PointTransform(topPoint, normal);
+				topPoints[i] = projectedTop.ToPointF();
+				topPoints3d[i] = projectedTop;
 				// The vertical edges joining bottom and top samples are drawn only outside shaded
 				// mode.
 				if (m_Rendering != RenderingType.Shaded)
 				{
-					ctlGraphics.DrawLine(pen, array[i].X, array[i].Y, array2[i].X, array2[i].Y);
+					ctlGraphics.DrawLine(pen, points[i].X, points[i].Y, topPoints[i].X, topPoints[i].Y);
 				}
 			}
 		}
@@ -539,45 +535,45 @@ public partial class LorveLiaControl : UserControl
 		{
 			if (usePath == null)
 			{
-				ctlGraphics.DrawCurve(pen, array);
+				ctlGraphics.DrawCurve(pen, points);
 				if (thickness != 0.0)
 				{
-					ctlGraphics.DrawCurve(pen, array2);
+					ctlGraphics.DrawCurve(pen, topPoints);
 				}
 			}
 			else
 			{
-				usePath.AddCurve(array);
+				usePath.AddCurve(points);
 			}
 		}
 		if (!(thickness != 0.0) || !(ViewDirection != Vector3.UnitZ))
 		{
 			return;
 		}
-		for (int j = 0; j < array.Length - 1; j++)
+		for (int j = 0; j < points.Length - 1; j++)
 		{
-			DrawRenderedPolygon(array3[j], array3[j + 1], array4[j + 1], array4[j]);
+			DrawRenderedPolygon(points3d[j], points3d[j + 1], topPoints3d[j + 1], topPoints3d[j]);
 		}
 	}
 	private void DrawMesh(Entities.Mesh mesh)
 	{
 		for (int i = 0; i < mesh.Faces.Count; i++)
 		{
-			int[] array = new int[mesh.Faces[i].Length];
-			PointF[] array2 = new PointF[array.Length];
-			Vector3[] array3 = new Vector3[array.Length];
-			int num = 0;
-			while (num < array.Length)
+			int[] indexes = new int[mesh.Faces[i].Length];
+			PointF[] screenPoints = new PointF[indexes.Length];
+			Vector3[] corners = new Vector3[indexes.Length];
+			int k = 0;
+			while (k < indexes.Length)
 			{
-				array[num] = mesh.Faces[i][num];
-				int num2 = mesh.Faces[i][num];
-				Vector3 vector = new Vector3(mesh.Vertexes[num2].X, mesh.Vertexes[num2].Y, mesh.Vertexes[num2].Z);
-				_FindDrawingExtensionHeader(vector);
-				vector = _PointTransform(vector, mesh.Normal);
-				array3[num] = vector;
-				_FindDrawingExtensionFromPoint(vector, is3d: false);
-				array2[num] = vector.ToPointF();
-				num++;
+				indexes[k] = mesh.Faces[i][k];
+				int vertexIndex = mesh.Faces[i][k];
+				Vector3 vertex = new Vector3(mesh.Vertexes[vertexIndex].X, mesh.Vertexes[vertexIndex].Y, mesh.Vertexes[vertexIndex].Z);
+				_FindDrawingExtensionHeader(vertex);
+				vertex = _PointTransform(vertex, mesh.Normal);
+				corners[k] = vertex;
+				_FindDrawingExtensionFromPoint(vertex, is3d: false);
+				screenPoints[k] = vertex.ToPointF();
+				k++;
 			}
 			switch (m_Rendering)
 			{
@@ -588,7 +584,7 @@ public partial class LorveLiaControl : UserControl
 					// A negative face index skips the edge that leaves it.
 					if (mesh.Faces[i][j] >= 0)
 					{
-						ctlGraphics.DrawLine(myPen, array2[j].X, array2[j].Y, array2[(j + 1) % array2.Length].X, array2[(j + 1) % array2.Length].Y);
+						ctlGraphics.DrawLine(myPen, screenPoints[j].X, screenPoints[j].Y, screenPoints[(j + 1) % screenPoints.Length].X, screenPoints[(j + 1) % screenPoints.Length].Y);
 					}
 				}
 				break;
@@ -599,11 +595,11 @@ public partial class LorveLiaControl : UserControl
 			{
 				// Shading uses at most the first four corners, and a triangle repeats its third
 				// corner as the fourth.
-				Vector3 p = array3[0];
-				Vector3 vector2 = array3[1];
-				Vector3 p2 = array3[2];
-				Vector3 p3 = ((array3.Length == 4) ? array3[3] : array3[2]);
-				DrawRenderedPolygon(p, vector2, p2, p3);
+				Vector3 firstVertex = corners[0];
+				Vector3 secondVertex = corners[1];
+				Vector3 thirdVertex = corners[2];
+				Vector3 fourthVertex = ((corners.Length == 4) ? corners[3] : corners[2]);
+				DrawRenderedPolygon(firstVertex, secondVertex, thirdVertex, fourthVertex);
 				break;
 			}
 			}
@@ -614,24 +610,24 @@ public partial class LorveLiaControl : UserControl
 		// Faces marked ByLayer use this layer-based pen. A zero width makes GDI+ draw one pixel
 		// wide.
 		Color color = ((!polyfacemesh.Color.IsByLayer) ? polyfacemesh.Color.ToColor() : polyfacemesh.Layer.Color.ToColor());
-		Pen pen = new Pen(color, 0f);
-		pen.Width = 0f;
+		Pen byLayerPen = new Pen(color, 0f);
+		byLayerPen.Width = 0f;
 		for (int i = 0; i < polyfacemesh.Faces.Count; i++)
 		{
-			PointF[] array = new PointF[polyfacemesh.Faces[i].VertexIndexes.Count];
-			Vector3[] array2 = new Vector3[polyfacemesh.Faces[i].VertexIndexes.Count];
+			PointF[] screenPoints = new PointF[polyfacemesh.Faces[i].VertexIndexes.Count];
+			Vector3[] corners = new Vector3[polyfacemesh.Faces[i].VertexIndexes.Count];
 			for (int j = 0; j < polyfacemesh.Faces[i].VertexIndexes.Count; j++)
 			{
 				// Vertex indexes are 1-based and signed, and the sign only hides an edge. An index
 				// of −3 reads Vertexes[2].
 				int index = Math.Abs(polyfacemesh.Faces[i].VertexIndexes[j]) - 1;
-				Vector3 vector = new Vector3(polyfacemesh.Vertexes[index].Location.X, polyfacemesh.Vertexes[index].Location.Y, polyfacemesh.Vertexes[index].Location.Z);
-				_FindDrawingExtensionHeader(vector);
-				Vector3 vector2 = _PointTransform(vector, polyfacemesh.Normal);
-				array2[j] = vector2;
-				array[j].X = (float)vector2.X;
-				array[j].Y = (float)vector2.Y;
-				_FindDrawingExtensionFromPoint(vector2, is3d: false);
+				Vector3 vertex = new Vector3(polyfacemesh.Vertexes[index].Location.X, polyfacemesh.Vertexes[index].Location.Y, polyfacemesh.Vertexes[index].Location.Z);
+				_FindDrawingExtensionHeader(vertex);
+				Vector3 projected = _PointTransform(vertex, polyfacemesh.Normal);
+				corners[j] = projected;
+				screenPoints[j].X = (float)projected.X;
+				screenPoints[j].Y = (float)projected.Y;
+				_FindDrawingExtensionFromPoint(projected, is3d: false);
 			}
 			for (int k = 0; k < polyfacemesh.Faces[i].VertexIndexes.Count - 1; k++)
 			{
@@ -643,11 +639,11 @@ public partial class LorveLiaControl : UserControl
 					myPen.Width = 0f;
 					if (polyfacemesh.Faces[i].Color.IsByLayer)
 					{
-						myPen = pen;
+						myPen = byLayerPen;
 					}
 					if (m_Rendering == RenderingType.WireFrame)
 					{
-						ctlGraphics.DrawLine(myPen, array[k].X, array[k].Y, array[k + 1].X, array[k + 1].Y);
+						ctlGraphics.DrawLine(myPen, screenPoints[k].X, screenPoints[k].Y, screenPoints[k + 1].X, screenPoints[k + 1].Y);
 					}
 				}
 			}
@@ -658,11 +654,11 @@ public partial class LorveLiaControl : UserControl
 				myPen.Width = 0f;
 				if (polyfacemesh.Faces[i].Color.IsByLayer)
 				{
-					myPen = pen;
+					myPen = byLayerPen;
 				}
 				if (m_Rendering == RenderingType.WireFrame)
 				{
-					ctlGraphics.DrawLine(myPen, array[polyfacemesh.Faces[i].VertexIndexes.Count - 1].X, array[polyfacemesh.Faces[i].VertexIndexes.Count - 1].Y, array[0].X, array[0].Y);
+					ctlGraphics.DrawLine(myPen, screenPoints[polyfacemesh.Faces[i].VertexIndexes.Count - 1].X, screenPoints[polyfacemesh.Faces[i].VertexIndexes.Count - 1].Y, screenPoints[0].X, screenPoints[0].Y);
 				}
 			}
 			switch (m_Rendering)
@@ -673,11 +669,11 @@ public partial class LorveLiaControl : UserControl
 			{
 				// Shading uses at most the first four corners, and a triangle repeats its third
 				// corner as the fourth.
-				Vector3 p = array2[0];
-				Vector3 vector3 = array2[1];
-				Vector3 p2 = array2[2];
-				Vector3 p3 = ((array2.Length == 4) ? array2[3] : array2[2]);
-				DrawRenderedPolygon(p, vector3, p2, p3);
+				Vector3 firstVertex = corners[0];
+				Vector3 secondVertex = corners[1];
+				Vector3 thirdVertex = corners[2];
+				Vector3 fourthVertex = ((corners.Length == 4) ? corners[3] : corners[2]);
+				DrawRenderedPolygon(firstVertex, secondVertex, thirdVertex, fourthVertex);
 				break;
 			}
 			case RenderingType.WireFrame:
