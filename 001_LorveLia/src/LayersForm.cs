@@ -119,7 +119,7 @@ namespace LorveLia
 			{
 				this.dataGridView1.Rows.Add();
 				System.Drawing.Image value;
-				int num = this.dataGridView1.Rows.Count - 1;
+				int row = this.dataGridView1.Rows.Count - 1;
 				// Exactly one row is expected to match. If none matches, no row is marked current.
 				if (current.Name.Trim().ToLower() == this.currentLayer.Trim().ToLower())
 				{
@@ -127,90 +127,90 @@ namespace LorveLia
 					// not current, 0/1 on/off, 7/6 frozen/thawed, 3/2 locked/unlocked, 8/9 plot
 					// on/off.
 					value = this.imageList1.Images[4];
-					this.dataGridView1.Rows[num].Cells[0].Tag = true;
-					this.dataGridView1.Rows[num].Cells[0].ToolTipText = "Current layer";
+					this.dataGridView1.Rows[row].Cells[0].Tag = true;
+					this.dataGridView1.Rows[row].Cells[0].ToolTipText = "Current layer";
 				}
 				else
 				{
 					value = this.imageList1.Images[5];
-					this.dataGridView1.Rows[num].Cells[0].Tag = false;
-					this.dataGridView1.Rows[num].Cells[0].ToolTipText = "Set current layer";
+					this.dataGridView1.Rows[row].Cells[0].Tag = false;
+					this.dataGridView1.Rows[row].Cells[0].ToolTipText = "Set current layer";
 				}
-				this.dataGridView1.Rows[num].Cells[0].Value = value;
-				this.dataGridView1.Rows[num].Cells[1].Value = current.Name;
+				this.dataGridView1.Rows[row].Cells[0].Value = value;
+				this.dataGridView1.Rows[row].Cells[1].Value = current.Name;
 				if (current.IsVisible)
 				{
 					value = this.imageList1.Images[0];
-					this.dataGridView1.Rows[num].Cells[2].Tag = true;
-					this.dataGridView1.Rows[num].Cells[2].ToolTipText = "Switch Off";
+					this.dataGridView1.Rows[row].Cells[2].Tag = true;
+					this.dataGridView1.Rows[row].Cells[2].ToolTipText = "Switch Off";
 				}
 				else
 				{
 					value = this.imageList1.Images[1];
-					this.dataGridView1.Rows[num].Cells[2].Tag = false;
-					this.dataGridView1.Rows[num].Cells[2].ToolTipText = "Switch On";
+					this.dataGridView1.Rows[row].Cells[2].Tag = false;
+					this.dataGridView1.Rows[row].Cells[2].ToolTipText = "Switch On";
 				}
-				this.dataGridView1.Rows[num].Cells[2].Value = value;
+				this.dataGridView1.Rows[row].Cells[2].Value = value;
 				if (current.IsFrozen)
 				{
 					value = this.imageList1.Images[7];
-					this.dataGridView1.Rows[num].Cells[3].Tag = true;
-					this.dataGridView1.Rows[num].Cells[3].ToolTipText = "Unfrozen";
+					this.dataGridView1.Rows[row].Cells[3].Tag = true;
+					this.dataGridView1.Rows[row].Cells[3].ToolTipText = "Unfrozen";
 				}
 				else
 				{
 					value = this.imageList1.Images[6];
-					this.dataGridView1.Rows[num].Cells[3].Tag = false;
-					this.dataGridView1.Rows[num].Cells[3].ToolTipText = "Frozen";
+					this.dataGridView1.Rows[row].Cells[3].Tag = false;
+					this.dataGridView1.Rows[row].Cells[3].ToolTipText = "Frozen";
 				}
-				this.dataGridView1.Rows[num].Cells[3].Value = value;
+				this.dataGridView1.Rows[row].Cells[3].Value = value;
 				if (current.IsLocked)
 				{
 					value = this.imageList1.Images[3];
-					this.dataGridView1.Rows[num].Cells[4].Tag = true;
-					this.dataGridView1.Rows[num].Cells[4].ToolTipText = "Unlock";
+					this.dataGridView1.Rows[row].Cells[4].Tag = true;
+					this.dataGridView1.Rows[row].Cells[4].ToolTipText = "Unlock";
 				}
 				else
 				{
 					value = this.imageList1.Images[2];
-					this.dataGridView1.Rows[num].Cells[4].Tag = false;
-					this.dataGridView1.Rows[num].Cells[4].ToolTipText = "Lock";
+					this.dataGridView1.Rows[row].Cells[4].Tag = false;
+					this.dataGridView1.Rows[row].Cells[4].ToolTipText = "Lock";
 				}
-				this.dataGridView1.Rows[num].Cells[4].Value = value;
+				this.dataGridView1.Rows[row].Cells[4].Value = value;
 				if (current.Plot)
 				{
 					value = this.imageList1.Images[8];
-					this.dataGridView1.Rows[num].Cells[5].Tag = true;
-					this.dataGridView1.Rows[num].Cells[5].ToolTipText = "Plot off";
+					this.dataGridView1.Rows[row].Cells[5].Tag = true;
+					this.dataGridView1.Rows[row].Cells[5].ToolTipText = "Plot off";
 				}
 				else
 				{
 					value = this.imageList1.Images[9];
-					this.dataGridView1.Rows[num].Cells[5].Tag = false;
-					this.dataGridView1.Rows[num].Cells[5].ToolTipText = "Plot on";
+					this.dataGridView1.Rows[row].Cells[5].Tag = false;
+					this.dataGridView1.Rows[row].Cells[5].ToolTipText = "Plot on";
 				}
-				this.dataGridView1.Rows[num].Cells[5].Value = value;
-				this.dataGridView1.Rows[num].Cells[6].Value = current.Color.ToString();
-				this.dataGridView1.Rows[num].Cells[6].Tag = current.Color;
-				this.dataGridView1.Rows[num].Cells[6].Style.BackColor = current.Color.ToColor();
-				double num2;
-				double num3;
-				double num4;
+				this.dataGridView1.Rows[row].Cells[5].Value = value;
+				this.dataGridView1.Rows[row].Cells[6].Value = current.Color.ToString();
+				this.dataGridView1.Rows[row].Cells[6].Tag = current.Color;
+				this.dataGridView1.Rows[row].Cells[6].Style.BackColor = current.Color.ToColor();
+				double hue;
+				double saturation;
+				double brightness;
 				// Picks readable text over the swatch. Dark colours (value <= 0.5) and hues of 180
 				// or more get white; e.g. pure blue (hue 240) gets white, yellow (hue 60, value 1)
 				// gets black.
-				Global.ColorToHSV(this.dataGridView1.Rows[num].Cells[6].Style.BackColor, out num2, out num3, out num4);
-				if (num4 <= 0.5 || num2 >= 180.0)
+				Global.ColorToHSV(this.dataGridView1.Rows[row].Cells[6].Style.BackColor, out hue, out saturation, out brightness);
+				if (brightness <= 0.5 || hue >= 180.0)
 				{
-					this.dataGridView1.Rows[num].Cells[6].Style.ForeColor = System.Drawing.Color.White;
+					this.dataGridView1.Rows[row].Cells[6].Style.ForeColor = System.Drawing.Color.White;
 				}
 				else
 				{
-					this.dataGridView1.Rows[num].Cells[6].Style.ForeColor = System.Drawing.Color.Black;
+					this.dataGridView1.Rows[row].Cells[6].Style.ForeColor = System.Drawing.Color.Black;
 				}
-				this.dataGridView1.Rows[num].Cells[7].Value = current.Linetype.ToString();
-				this.dataGridView1.Rows[num].Cells[8].Value = current.Lineweight.ToString();
-				this.dataGridView1.Rows[num].Cells[9].Value = current.Transparency.ToString();
+				this.dataGridView1.Rows[row].Cells[7].Value = current.Linetype.ToString();
+				this.dataGridView1.Rows[row].Cells[8].Value = current.Lineweight.ToString();
+				this.dataGridView1.Rows[row].Cells[9].Value = current.Transparency.ToString();
 			}
 		}
 		private void dataGridView1_SelectionChanged(object sender, System.EventArgs e)
@@ -255,19 +255,19 @@ namespace LorveLia
 				case 6:
 				{
 					AciColor aciColor = (AciColor)this.dataGridView1.Rows[e.RowIndex].Cells[6].Tag;
-					AciColor aciColor2 = LorveLiaControl.myDXF.ShowPalette(aciColor, true);
+					AciColor pickedColor = LorveLiaControl.myDXF.ShowPalette(aciColor, true);
 					// Only a different instance coming back counts as a change; otherwise the cell
 					// is left as it was.
-					if (!object.ReferenceEquals(aciColor, aciColor2))
+					if (!object.ReferenceEquals(aciColor, pickedColor))
 					{
-						this.dataGridView1.Rows[e.RowIndex].Cells[6].Value = aciColor2.ToString();
-						this.dataGridView1.Rows[e.RowIndex].Cells[6].Tag = aciColor2;
-						this.dataGridView1.Rows[e.RowIndex].Cells[6].Style.BackColor = aciColor2.ToColor();
-						double num;
-						double num2;
-						double num3;
-						Global.ColorToHSV(this.dataGridView1.Rows[e.RowIndex].Cells[6].Style.BackColor, out num, out num2, out num3);
-						if (num3 <= 0.5 || num >= 180.0)
+						this.dataGridView1.Rows[e.RowIndex].Cells[6].Value = pickedColor.ToString();
+						this.dataGridView1.Rows[e.RowIndex].Cells[6].Tag = pickedColor;
+						this.dataGridView1.Rows[e.RowIndex].Cells[6].Style.BackColor = pickedColor.ToColor();
+						double hue;
+						double saturation;
+						double brightness;
+						Global.ColorToHSV(this.dataGridView1.Rows[e.RowIndex].Cells[6].Style.BackColor, out hue, out saturation, out brightness);
+						if (brightness <= 0.5 || hue >= 180.0)
 						{
 							this.dataGridView1.Rows[e.RowIndex].Cells[6].Style.ForeColor = System.Drawing.Color.White;
 						}
@@ -485,19 +485,19 @@ namespace LorveLia
 			inputDialog.ButtonOk.Text = LorveLiaControl.myDXF.LayersDialogButtoOkText;
 			if (inputDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 			{
-				bool flag = false;
+				bool nameExists = false;
 				// Duplicate check is against the drawing's layer table, trimmed and
 				// case-insensitive. For example, " Walls" matches an existing "walls".
 				foreach (LorveLia.Tables.Layer current in LorveLiaControl.myDXF.DXF.Layers)
 				{
 					if (current.Name.Trim().ToLower() == inputDialog.textBox1.Text.Trim().ToLower())
 					{
-						flag = true;
+						nameExists = true;
 						break;
 					}
 				}
 				// Duplicate and blank names are ignored without a message.
-				if (!flag && inputDialog.textBox1.Text.Trim() != "")
+				if (!nameExists && inputDialog.textBox1.Text.Trim() != "")
 				{
 					// New layers start with colour index 7.
 					LorveLiaControl.myDXF.AddLayer(inputDialog.textBox1.Text.Trim(), 7);
