@@ -183,8 +183,7 @@ namespace LorveLia
                                     if ((arc.Owner == this.selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         // This writes cells 0 to 2 of the last row, so it must
                                         // come after Rows.Add and before the type-specific cells.
                                         HeadColumnsEntityList(ind, arc, myGrid2);
@@ -197,10 +196,10 @@ namespace LorveLia
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[4].Value += LorveLiaControl.DXF.ToFormattedUnit(arc.Radius);
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[4].ToolTipText = arc.Radius.ToString();
                                         // cell 5
-                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[5].Value += LorveLiaControl.DXF.ToFormattedAngle(arc.StartAngle * 0.017453292519943295);
+                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[5].Value += LorveLiaControl.DXF.ToFormattedAngle(arc.StartAngle * MathHelper.DegToRad);
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[5].ToolTipText = arc.StartAngle.ToString();
                                         // cell 6
-                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[6].Value += LorveLiaControl.DXF.ToFormattedAngle(arc.EndAngle * 0.017453292519943295);
+                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[6].Value += LorveLiaControl.DXF.ToFormattedAngle(arc.EndAngle * MathHelper.DegToRad);
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[6].ToolTipText = arc.EndAngle.ToString();
                                         // if the object is not visible change the color of the text
                                         if (!arc.IsVisible)
@@ -242,8 +241,7 @@ namespace LorveLia
                                     if ((cir.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, cir, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(cir.Center.X) + ";";
@@ -301,8 +299,7 @@ namespace LorveLia
                                     if ((line.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, line, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(line.StartPoint.X) + ";";
@@ -352,8 +349,7 @@ namespace LorveLia
                                     if ((pt.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, pt, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(pt.Position.X) + ";";
@@ -396,8 +392,7 @@ namespace LorveLia
                                     if ((lwp.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, lwp, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value += LorveLiaControl.DXF.ToFormattedUnit(lwp.Lenght);
@@ -443,8 +438,7 @@ namespace LorveLia
                                     if ((wo.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, wo, myGrid2);
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = wo.ClippingBoundary.Vertexes.Count;
                                         // if the object is not visible change the color of the text
@@ -483,8 +477,7 @@ namespace LorveLia
                                     if ((f3d.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, f3d, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(f3d.FirstVertex.X) + ";";
@@ -539,8 +532,7 @@ namespace LorveLia
                                     if ((el.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, el, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(el.Center.X) + ";";
@@ -580,8 +572,7 @@ namespace LorveLia
                                     if ((ht.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, ht, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = ht.Pattern.Name.ToString().Trim();
@@ -629,8 +620,7 @@ namespace LorveLia
                                     if ((img.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, img, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(img.Position.X) + ";";
@@ -679,8 +669,7 @@ namespace LorveLia
                                     if ((ins.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, ins, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = ins.Block.Name.ToString().Trim();
@@ -695,7 +684,7 @@ namespace LorveLia
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[5].Value += LorveLiaControl.DXF.ToFormattedUnit(ins.Scale.Z);
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[5].ToolTipText = ins.Scale.ToString();
                                         // cell 6
-                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[6].Value = LorveLiaControl.DXF.ToFormattedAngle(ins.Rotation * 0.017453292519943295);
+                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[6].Value = LorveLiaControl.DXF.ToFormattedAngle(ins.Rotation * MathHelper.DegToRad);
                                         // if the object is not visible change the color of the text
                                         if (!ins.IsVisible)
                                         {
@@ -737,15 +726,14 @@ namespace LorveLia
                                     if ((txt.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, txt, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(txt.Position.X) + ";";
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value += (LorveLiaControl.DXF.ToFormattedUnit(txt.Position.Y) + ";");
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value += LorveLiaControl.DXF.ToFormattedUnit(txt.Position.Z);
                                         // cell 4
-                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[4].Value = LorveLiaControl.DXF.ToFormattedAngle(txt.Rotation * 0.017453292519943295);
+                                        myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[4].Value = LorveLiaControl.DXF.ToFormattedAngle(txt.Rotation * MathHelper.DegToRad);
                                         // cell 5
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[5].Value = LorveLiaControl.DXF.ToFormattedUnit(txt.RectangleWidth);
                                         // cell 6
@@ -786,8 +774,7 @@ namespace LorveLia
                                     if ((pol.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, pol, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value += LorveLiaControl.DXF.ToFormattedUnit(pol.Lenght);
@@ -840,8 +827,7 @@ namespace LorveLia
                                     if ((pol.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, pol, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = pol.Faces.Count;
@@ -883,8 +869,7 @@ namespace LorveLia
                                     if ((sld.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, sld, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(sld.FirstVertex.X) + ";";
@@ -945,8 +930,7 @@ namespace LorveLia
                                     if ((h.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, h, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(h.AxixBasePoint.X) + ";";
@@ -997,8 +981,7 @@ namespace LorveLia
                                     if ((sp.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, sp, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = sp.ControlPoints.Count;
@@ -1041,8 +1024,7 @@ namespace LorveLia
                                     if ((att.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, att, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(att.Position.X) + ";";
@@ -1089,8 +1071,7 @@ namespace LorveLia
                                     if ((vp.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, vp, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = vp.Id.ToString().Trim();
@@ -1136,8 +1117,7 @@ namespace LorveLia
                                     if ((txt.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, txt, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(txt.Position.X) + ";";
@@ -1178,8 +1158,7 @@ namespace LorveLia
                                     if ((tbl.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, tbl, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(tbl.Position.X) + ";";
@@ -1224,8 +1203,7 @@ namespace LorveLia
                                     if ((tc.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, tc, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(tc.FirstVertex.X) + ";";
@@ -1277,8 +1255,7 @@ namespace LorveLia
                                     if ((dim.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, dim, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = dim.DimensionType.ToString();
@@ -1286,7 +1263,7 @@ namespace LorveLia
                                         switch (dim.DimensionType)
                                         {
                                             case DimensionType.Angular:
-                                                myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[4].Value = LorveLiaControl.DXF.ToFormattedAngle(dim.Measurement * 0.017453292519943295);
+                                                myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[4].Value = LorveLiaControl.DXF.ToFormattedAngle(dim.Measurement * MathHelper.DegToRad);
                                                 break;
                                             default:
                                                 myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[4].Value = LorveLiaControl.DXF.ToFormattedUnit(dim.Measurement);
@@ -1323,8 +1300,7 @@ namespace LorveLia
                                     if ((lead.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, lead, myGrid2);
 
                                         // if the object is not visible change the color of the text
@@ -1353,8 +1329,7 @@ namespace LorveLia
                                     if ((msh.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, msh, myGrid2);
 
                                         // if the object is not visible change the color of the text
@@ -1383,8 +1358,7 @@ namespace LorveLia
                                     if ((ml.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, ml, myGrid2);
 
                                         // if the object is not visible change the color of the text
@@ -1418,8 +1392,7 @@ namespace LorveLia
                                     if ((ole.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, ole, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(ole.StartPoint.X) + ";";
@@ -1463,8 +1436,7 @@ namespace LorveLia
                                     if ((tol.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, tol, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(tol.Position.X) + ";";
@@ -1505,8 +1477,7 @@ namespace LorveLia
                                     if ((und.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, und, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(und.Position.X) + ";";
@@ -1539,8 +1510,7 @@ namespace LorveLia
                                     if ((srf.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, srf, myGrid2);
 
                                         // if the object is not visible change the color of the text
@@ -1569,8 +1539,7 @@ namespace LorveLia
                                     if ((reg.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, reg, myGrid2);
 
                                         // if the object is not visible change the color of the text
@@ -1599,8 +1568,7 @@ namespace LorveLia
                                     if ((s3d.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, s3d, myGrid2);
 
                                         // if the object is not visible change the color of the text
@@ -1631,8 +1599,7 @@ namespace LorveLia
                                     if ((ray.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, ray, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(ray.Origin.X) + ";";
@@ -1666,8 +1633,7 @@ namespace LorveLia
                                     if ((xl.Owner == selectedLayout.AssociatedBlock && addToList) || isBlock)
                                     {
                                         myGrid2.Rows.Add();
-                                        int num = ind;
-                                        ind = num + 1;
+                                        ind++;
                                         HeadColumnsEntityList(ind, xl, myGrid2);
                                         // cell 3
                                         myGrid2.Rows[myGrid2.Rows.Count - 1].Cells[3].Value = LorveLiaControl.DXF.ToFormattedUnit(xl.Origin.X) + ";";
