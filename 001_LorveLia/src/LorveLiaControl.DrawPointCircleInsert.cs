@@ -407,23 +407,23 @@ namespace LorveLia
         private void DrawCircle(Circle circle)
         {
             if (MathHelper.IsZero(circle.Radius)) return;
-            int num = 36;
+            int vertexCount = 36;
 
             // Vertex count grows with the radius relative to the visible clip width, then is
             // clamped to 3..36. For example, radius 10 on a width of 1000 gives 10/1000*3600 = 36
             // vertices, and radius 1 gives 3.6, which truncates to 3 and stays 3.
             double circSize = (circle.Radius / ctlGraphics.VisibleClipBounds.Width) * 360d * 10d;
-            num = (int)circSize;
-            if (num < 3) num = 3;
-            if (num > 36) num = 36;
+            vertexCount = (int)circSize;
+            if (vertexCount < 3) vertexCount = 3;
+            if (vertexCount > 36) vertexCount = 36;
 
-            double ang = 360d / num;
+            double ang = 360d / vertexCount;
             
-            PointF[] list = new PointF[num];
-            PointF[] list2 = new PointF[num];
+            PointF[] list = new PointF[vertexCount];
+            PointF[] list2 = new PointF[vertexCount];
 
-            Vector3[] list3d = new Vector3[num];
-            Vector3[] list4d = new Vector3[num];
+            Vector3[] list3d = new Vector3[vertexCount];
+            Vector3[] list4d = new Vector3[vertexCount];
                         
             for (int i = 0; i < list.Length; i++)
             {
@@ -439,8 +439,8 @@ namespace LorveLia
 
                 // With 36 vertices at 10° steps, indices 0, 9, 18 and 27 fall at 0°, 90°, 180° and
                 // 270°. Only these four quadrant points get the false flag in extent tracking;
-                // every other vertex, and every vertex when num is not 36, gets true.
-                if (((i == 0) || (i == 9) || (i == 18) || (i == 27)) && (num == 36))
+                // every other vertex, and every vertex when vertexCount is not 36, gets true.
+                if (((i == 0) || (i == 9) || (i == 18) || (i == 27)) && (vertexCount == 36))
                 {
                     _FindDrawingExtensionHeader(pos);
                     _FindDrawingExtensionFromPoint(trans, false);                   
@@ -462,8 +462,8 @@ namespace LorveLia
 
                     list4d[i] = trans2;
 
-                    // For the top ring these same four indices get the false flag whatever num is,
-                    // because this test does not check num == 36.
+                    // For the top ring these same four indices get the false flag whatever vertexCount is,
+                    // because this test does not check vertexCount == 36.
                     if ((i == 0) || (i == 9) || (i == 18) || (i == 27))
                     {
                         _FindDrawingExtensionHeader(pos2);

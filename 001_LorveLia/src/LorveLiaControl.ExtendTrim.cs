@@ -38,17 +38,17 @@ namespace LorveLia
                         // A candidate for which PointOnArc2D returns zero (within 0.01) is
                         // discarded, and numI1 counts what is left. If both are discarded, numI1
                         // reaches 0 and the arc is left untouched.
-                        if (MathHelper.IsZero(MathHelper.PointOnArc2D(intPoint1, ((Arc)arc).Center.ToVector2()
-                                    , ((Arc)arc).Radius, ((Arc)arc).StartPoint.ToVector2()
-                                    , ((Arc)arc).EndPoint.ToVector2(), 0), 0.01))
+                        if (MathHelper.IsZero(MathHelper.PointOnArc2D(intPoint1, arc.Center.ToVector2()
+                                    , arc.Radius, arc.StartPoint.ToVector2()
+                                    , arc.EndPoint.ToVector2(), 0), 0.01))
                         {
                             intPoint1 = Vector2.NaN;
                             intPoint = intPoint2;
                             numI1--;
                         }
-                        if (MathHelper.IsZero(MathHelper.PointOnArc2D(intPoint2, ((Arc)arc).Center.ToVector2()
-                                    , ((Arc)arc).Radius, ((Arc)arc).StartPoint.ToVector2()
-                                    , ((Arc)arc).EndPoint.ToVector2(), 0), 0.01))
+                        if (MathHelper.IsZero(MathHelper.PointOnArc2D(intPoint2, arc.Center.ToVector2()
+                                    , arc.Radius, arc.StartPoint.ToVector2()
+                                    , arc.EndPoint.ToVector2(), 0), 0.01))
                         {
                             intPoint2 = Vector2.NaN;
                             intPoint = intPoint1;
@@ -73,11 +73,11 @@ namespace LorveLia
                     {
                         // Vector2.Angle gives radians. 57.2957795130823 is 180/π, so this angle is
                         // in degrees, matching StartAngle and EndAngle.
-                        double inpointStartAngle = 57.2957795130823 * Vector2.Angle(((Arc)arc).Center.ToVector2(), intPoint);
-                        double StartAngle = ((Arc)arc).StartAngle;
+                        double inpointStartAngle = 57.2957795130823 * Vector2.Angle(arc.Center.ToVector2(), intPoint);
+                        double StartAngle = arc.StartAngle;
                         double EndAngle;
-                        EndAngle = ((Arc)arc).EndAngle;
-                        double PointerAngle = 57.2957795130823 * Vector2.Angle(((Arc)arc).Center.ToVector2(), Position);
+                        EndAngle = arc.EndAngle;
+                        double PointerAngle = 57.2957795130823 * Vector2.Angle(arc.Center.ToVector2(), Position);
                         // middle splits the arc at half its angular span. Example: start 30 and
                         // end 150 give middle 90. A click between start and middle moves the start
                         // to the intersection, and a click past middle moves the end.
@@ -85,17 +85,17 @@ namespace LorveLia
                         // If the intersection already coincides with an endpoint (within 0.01),
                         // there is nothing to extend, and the method falls through to return
                         // false.
-                        if (!Vector2.Equals(((Arc)arc).StartPoint.ToVector2(), intPoint, 0.01) && !Vector2.Equals(((Arc)arc).EndPoint.ToVector2(), intPoint, 0.01))
+                        if (!Vector2.Equals(arc.StartPoint.ToVector2(), intPoint, 0.01) && !Vector2.Equals(arc.EndPoint.ToVector2(), intPoint, 0.01))
                         {
                             if (EndAngle > StartAngle)
                             {
                                 if (PointerAngle > StartAngle && PointerAngle <= middle)
                                 {
-                                    var result = AddArc(((Arc)arc).Center, ((Arc)arc).Radius, intPoint.ToVector3(), ((Arc)arc).EndPoint, ((Arc)arc).Color.Index, ((Arc)arc).Layer.Name, ((Arc)arc).Linetype.Name);
+                                    var result = AddArc(arc.Center, arc.Radius, intPoint.ToVector3(), arc.EndPoint, arc.Color.Index, arc.Layer.Name, arc.Linetype.Name);
                                 }
                                 if (PointerAngle > middle & PointerAngle < EndAngle)
                                 {
-                                    var result = AddArc(((Arc)arc).Center, ((Arc)arc).Radius, ((Arc)arc).StartPoint, intPoint.ToVector3(), ((Arc)arc).Color.Index, ((Arc)arc).Layer.Name, ((Arc)arc).Linetype.Name);
+                                    var result = AddArc(arc.Center, arc.Radius, arc.StartPoint, intPoint.ToVector3(), arc.Color.Index, arc.Layer.Name, arc.Linetype.Name);
                                 }
                                 m_DXFdoc.RemoveEntity(arc);
                                 m_DXFdoc.Modified = true;
@@ -105,11 +105,11 @@ namespace LorveLia
                             {
                                 if (PointerAngle > StartAngle && PointerAngle <= middle)
                                 {
-                                    var result = AddArc(((Arc)arc).Center, ((Arc)arc).Radius, intPoint.ToVector3(), ((Arc)arc).EndPoint, ((Arc)arc).Color.Index, ((Arc)arc).Layer.Name, ((Arc)arc).Linetype.Name);
+                                    var result = AddArc(arc.Center, arc.Radius, intPoint.ToVector3(), arc.EndPoint, arc.Color.Index, arc.Layer.Name, arc.Linetype.Name);
                                 }
                                 else
                                 {
-                                    var result = AddArc(((Arc)arc).Center, ((Arc)arc).Radius, ((Arc)arc).StartPoint, intPoint.ToVector3(), ((Arc)arc).Color.Index, ((Arc)arc).Layer.Name, ((Arc)arc).Linetype.Name);
+                                    var result = AddArc(arc.Center, arc.Radius, arc.StartPoint, intPoint.ToVector3(), arc.Color.Index, arc.Layer.Name, arc.Linetype.Name);
                                 }
                                 m_DXFdoc.RemoveEntity(arc);
                                 m_DXFdoc.Modified = true;
@@ -122,11 +122,11 @@ namespace LorveLia
                             }
                             if (PointerAngle < middle)
                             {
-                                AddArc(((Arc)arc).Center, ((Arc)arc).Radius, ((Arc)arc).StartAngle, inpointStartAngle, ((Arc)arc).Color.Index, ((Arc)arc).Layer.Name, ((Arc)arc).Linetype.Name);
+                                AddArc(arc.Center, arc.Radius, arc.StartAngle, inpointStartAngle, arc.Color.Index, arc.Layer.Name, arc.Linetype.Name);
                             }
                             else
                             {
-                                AddArc(((Arc)arc).Center, ((Arc)arc).Radius, inpointStartAngle, ((Arc)arc).EndAngle, ((Arc)arc).Color.Index, ((Arc)arc).Layer.Name, ((Arc)arc).Linetype.Name);
+                                AddArc(arc.Center, arc.Radius, inpointStartAngle, arc.EndAngle, arc.Color.Index, arc.Layer.Name, arc.Linetype.Name);
                             }
                             m_DXFdoc.RemoveEntity(arc);
                             m_DXFdoc.Modified = true;
