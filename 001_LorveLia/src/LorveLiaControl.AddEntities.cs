@@ -202,7 +202,7 @@ namespace LorveLia
                 {
                     // The block holds clones, so the caller's own entity objects are not placed in
                     // the document.
-                    var newEnt = (EntityObject)ent.Clone();
+                    var newEnt = ent.Clone();
                     // The counter is advanced before each use, and again for each vertex of a
                     // Polyline. Entities and their vertexes therefore share one gapless numbering.
                     n += 1L;
@@ -210,7 +210,7 @@ namespace LorveLia
                     newEnt.Handle = handle;
                     if (newEnt.Type == EntityType.Polyline)
                     {
-                        foreach (LorveLia.Entities.PolylineVertex v in ((Polyline)(object)newEnt).Vertexes)
+                        foreach (LorveLia.Entities.PolylineVertex v in ((Polyline)newEnt).Vertexes)
                         {
                             n += 1L;
                             handle = n.ToString("X");

@@ -682,7 +682,7 @@ namespace LorveLia {
                         // Entities are cloned, so moving and recolouring them leaves the arrow
                         // block unchanged.
                         foreach (EntityObject lEnt in block.Entities) {
-                            ents.Add((EntityObject)lEnt.Clone());
+                            ents.Add(lEnt.Clone());
                             if (lEnt.Color.Index == 0) ents[ents.Count-1].Color = dimc;
                         }
                         

@@ -101,7 +101,7 @@ namespace LorveLia
                         break;
                     case EntityType.Circle:
                         // A circle has no open form, so it always becomes a path of its own.
-                        edge = new List<EntityObject> { (EntityObject)ent.Clone() };
+                        edge = new List<EntityObject> { ent.Clone() };
                         HatchBoundaryPath circlePath = new HatchBoundaryPath(edge)
                         {
                             PathType = HatchBoundaryPathTypeFlags.External | HatchBoundaryPathTypeFlags.Derived
@@ -114,7 +114,7 @@ namespace LorveLia
                         edge = new List<EntityObject>();
                         if (((Ellipse)ent).IsFullEllipse)
                         {
-                            edge.Add((EntityObject)ent.Clone());
+                            edge.Add(ent.Clone());
                             var p = new HatchBoundaryPath(edge)
                             {
                                 PathType = HatchBoundaryPathTypeFlags.External | HatchBoundaryPathTypeFlags.Derived
@@ -124,17 +124,17 @@ namespace LorveLia
                             hatch.BoundaryPaths.Add(p);
                         }
                         else
-                            edges.AddRange(MathHelper.ToLineEntities((EntityObject)ent.Clone(), 20));
+                            edges.AddRange(MathHelper.ToLineEntities(ent.Clone(), 20));
                         break;
                     case EntityType.Line:
-                        edges.Add((EntityObject)ent.Clone());
+                        edges.Add(ent.Clone());
                         break;
                     case EntityType.Arc:
-                        edges.Add((EntityObject)ent.Clone());
+                        edges.Add(ent.Clone());
                         break;
                     // Unlisted types are treated as open pieces and go into the joined outline.
                     default:
-                        edges.Add((EntityObject)ent.Clone());
+                        edges.Add(ent.Clone());
                         break;
                 }
             }

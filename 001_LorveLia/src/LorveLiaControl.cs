@@ -270,7 +270,7 @@ namespace LorveLia
             {
                 foreach (EntityObject e in Entities)
                 {
-                    EntityObject en = (EntityObject)e.Clone();
+                    EntityObject en = e.Clone();
                     myDXF.DXF.ModifyEntity(ref en, Center, null, 1.0, step * i);
                     res.Add(en);
                 }
@@ -290,7 +290,7 @@ namespace LorveLia
                 {
                     foreach (EntityObject e in Entities)
                     {
-                        EntityObject en = (EntityObject)e.Clone();
+                        EntityObject en = e.Clone();
                         myDXF.DXF.ModifyEntity(ref en, Vector2.Zero, disp);
                         res.Add(en);
                     }
@@ -317,7 +317,7 @@ namespace LorveLia
                     {
                         foreach (EntityObject e in Entities)
                         {
-                            EntityObject en = (EntityObject)e.Clone();
+                            EntityObject en = e.Clone();
                             myDXF.DXF.ModifyEntity(ref en, Vector3.Zero, disp);
                             res.Add(en);
                         }
