@@ -153,31 +153,31 @@ namespace LorveLia
                 // they were.
                 case 0:
                     {
-                        Global.thisDXF.DrawingVariables.LUnits = (LinearUnitType)LinearUnitType.Architectural;
+                        Global.thisDXF.DrawingVariables.LUnits = LinearUnitType.Architectural;
                         Global.thisDXF.DrawingVariables.LUprec = (short)this.comboBoxLengthPrecision.SelectedIndex;
                         break;
                     }
                 case 1:
                     {
-                        Global.thisDXF.DrawingVariables.LUnits = (LinearUnitType)LinearUnitType.Decimal;
+                        Global.thisDXF.DrawingVariables.LUnits = LinearUnitType.Decimal;
                         Global.thisDXF.DrawingVariables.LUprec = (short)this.comboBoxLengthPrecision.SelectedIndex;
                         break;
                     }
                 case 2:
                     {
-                        Global.thisDXF.DrawingVariables.LUnits = (LinearUnitType)LinearUnitType.Engineering;
+                        Global.thisDXF.DrawingVariables.LUnits = LinearUnitType.Engineering;
                         Global.thisDXF.DrawingVariables.LUprec = (short)this.comboBoxLengthPrecision.SelectedIndex;
                         break;
                     }
                 case 3:
                     {
-                        Global.thisDXF.DrawingVariables.LUnits = (LinearUnitType)LinearUnitType.Fractional;
+                        Global.thisDXF.DrawingVariables.LUnits = LinearUnitType.Fractional;
                         Global.thisDXF.DrawingVariables.LUprec = (short)this.comboBoxLengthPrecision.SelectedIndex;
                         break;
                     }
                 case 4:
                     {
-                        Global.thisDXF.DrawingVariables.LUnits = (LinearUnitType)LinearUnitType.Scientific;
+                        Global.thisDXF.DrawingVariables.LUnits = LinearUnitType.Scientific;
                         Global.thisDXF.DrawingVariables.LUprec = (short)this.comboBoxLengthPrecision.SelectedIndex;
                         break;
                     }
@@ -185,7 +185,7 @@ namespace LorveLia
                     {
                         // The precision list is empty and disabled for this type, so LUprec keeps
                         // its previous value.
-                        Global.thisDXF.DrawingVariables.LUnits = (LinearUnitType)LinearUnitType.WindowsDesktop;
+                        Global.thisDXF.DrawingVariables.LUnits = LinearUnitType.WindowsDesktop;
                         break;
                     }
             }
@@ -193,31 +193,31 @@ namespace LorveLia
             {
                 case 0:
                     {
-                        Global.thisDXF.DrawingVariables.AUnits = (AngleUnitType)AngleUnitType.DecimalDegrees;
+                        Global.thisDXF.DrawingVariables.AUnits = AngleUnitType.DecimalDegrees;
                         Global.thisDXF.DrawingVariables.AUprec = (short)this.comboBoxAnglePrecision.SelectedIndex;
                         break;
                     }
                 case 1:
                     {
-                        Global.thisDXF.DrawingVariables.AUnits = (AngleUnitType)AngleUnitType.DegreesMinutesSeconds;
+                        Global.thisDXF.DrawingVariables.AUnits = AngleUnitType.DegreesMinutesSeconds;
                         Global.thisDXF.DrawingVariables.AUprec = (short)this.comboBoxAnglePrecision.SelectedIndex;
                         break;
                     }
                 case 2:
                     {
-                        Global.thisDXF.DrawingVariables.AUnits = (AngleUnitType)AngleUnitType.Gradians;
+                        Global.thisDXF.DrawingVariables.AUnits = AngleUnitType.Gradians;
                         Global.thisDXF.DrawingVariables.AUprec = (short)this.comboBoxAnglePrecision.SelectedIndex;
                         break;
                     }
                 case 3:
                     {
-                        Global.thisDXF.DrawingVariables.AUnits = (AngleUnitType)AngleUnitType.Radians;
+                        Global.thisDXF.DrawingVariables.AUnits = AngleUnitType.Radians;
                         Global.thisDXF.DrawingVariables.AUprec = (short)this.comboBoxAnglePrecision.SelectedIndex;
                         break;
                     }
                 case 4:
                     {
-                        Global.thisDXF.DrawingVariables.AUnits = (AngleUnitType)AngleUnitType.SurveyorUnits;
+                        Global.thisDXF.DrawingVariables.AUnits = AngleUnitType.SurveyorUnits;
                         Global.thisDXF.DrawingVariables.AUprec = (short)this.comboBoxAnglePrecision.SelectedIndex;
                         break;
                     }

@@ -135,7 +135,7 @@ namespace LorveLia
             else
             {
                 if (indexStartContent + 6 > bytesArr.Length) return null;
-                lengthBMP = (int)bytesArr[indexStartContent + 5] * 256 * 256 * 256 + (int)bytesArr[indexStartContent + 4] * 256 * 256 + (int)bytesArr[indexStartContent + 3] * 256 + (int)bytesArr[indexStartContent + 2];
+                lengthBMP = bytesArr[indexStartContent + 5] * 256 * 256 * 256 + bytesArr[indexStartContent + 4] * 256 * 256 + bytesArr[indexStartContent + 3] * 256 + bytesArr[indexStartContent + 2];
             }
             if (lengthBMP < 0 || lengthBMP > bytesArr.Length - indexStartContent) return null;
             byte[] data = new byte[lengthBMP];

@@ -375,7 +375,7 @@ namespace LorveLia
                     Scale = Vector3.Unit;
                 // The insert is built on a clone of the stored block, not on the stored instance.
                 // A missing block name raises error 700 and returns null.
-                Block blk = m_DXFdoc.Blocks[BlockName] is null ? null : (Block)m_DXFdoc.Blocks[BlockName].Clone();
+                Block blk = m_DXFdoc.Blocks[BlockName] is null ? null : m_DXFdoc.Blocks[BlockName].Clone();
                 if (blk is null)
                 {
                     OnError(new ErrorEventArgs(700, "Block not found"));
@@ -683,7 +683,7 @@ namespace LorveLia
                 img.Transparency.Value = Transparency;
                 // These flags show the image, also when it is not aligned with the screen, and
                 // clip it to the boundary above.
-                img.DisplayOptions = (LorveLia.Entities.ImageDisplayFlags)(LorveLia.Entities.ImageDisplayFlags.ShowImage | LorveLia.Entities.ImageDisplayFlags.ShowImageWhenNotAlignedWithScreen | LorveLia.Entities.ImageDisplayFlags.UseClippingBoundary);
+                img.DisplayOptions = LorveLia.Entities.ImageDisplayFlags.ShowImage | LorveLia.Entities.ImageDisplayFlags.ShowImageWhenNotAlignedWithScreen | LorveLia.Entities.ImageDisplayFlags.UseClippingBoundary;
 
                 // Dipose temp bitmap
                 bmp.Dispose();

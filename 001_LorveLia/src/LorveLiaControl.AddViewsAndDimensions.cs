@@ -163,7 +163,7 @@ namespace LorveLia
                     Tables.VPort aViewPort = new Tables.VPort(ViewPortName);
                     // The new viewport copies the "*Active" viewport, so it starts with the
                     // current view settings. This requires a "*Active" entry in the VPorts table.
-                    aViewPort = (Tables.VPort)(m_DXFdoc.VPorts["*Active"].Clone());
+                    aViewPort = m_DXFdoc.VPorts["*Active"].Clone();
                     // The copy would otherwise keep the reserved flag of "*Active".
                     aViewPort.IsReserved = false;
                     // The name is replaced before Add so the table stores the copy under the

@@ -97,7 +97,7 @@ namespace LorveLia
 				// Clones are taken before the dialog opens because non-reserved styles are passed
 				// to the dialog by reference. Cancel rebuilds the list from these clones to undo
 				// any edits.
-				dsBuffer.Add((DimensionStyle)ds.Clone());
+				dsBuffer.Add(ds.Clone());
 				if (!ds.IsReserved) {
 					sf.lorveLiaControl1.DXF.DimensionStyles.Add(ds);
 				} else {

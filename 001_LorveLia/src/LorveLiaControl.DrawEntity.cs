@@ -170,7 +170,7 @@ namespace LorveLia
                 // Height runs from 1 down towards 0 and scales the radius, so the curve is a flat
                 // spiral closing in on the axis. Halfway through, the radius is Radius/2, and
                 // every point keeps the base point's Z.
-                height = 1f - ((float)i / (float)numberOfSegments);
+                height = 1f - ((float)i / numberOfSegments);
                 Vector3 v = new Vector3(helix.AxixBasePoint.X + helix.Radius * (height * Math.Cos(angle)),
                                         helix.AxixBasePoint.Y + helix.Radius * (height * Math.Sin(angle)),
                                         helix.AxixBasePoint.Z);
@@ -583,9 +583,9 @@ namespace LorveLia
                         if (entity.Layer.Transparency.Value == 100) entity.Layer.Transparency.Value = 0;
                         col = Color.FromArgb(
                                 (Int32)(((double)(100 - entity.Transparency.Value) / 100) * 255),
-                                (Int32)col.R, 
-                                (Int32)col.G,
-                                (Int32)col.B);
+                                col.R, 
+                                col.G,
+                                col.B);
                     }
                     if ((entity.Transparency.Value == -1 ||
                         entity.Transparency.IsByLayer || entity.Transparency.IsByBlock) && !OnPrinting)
@@ -595,9 +595,9 @@ namespace LorveLia
                             if (entity.Layer.Transparency.Value == 100) entity.Layer.Transparency.Value = 0;
                             col = Color.FromArgb(
                                 (Int32)(((double)(100 - entity.Layer.Transparency.Value) / 100) * 255),
-                                (Int32)col.R,
-                                (Int32)col.G,
-                                (Int32)col.B);
+                                col.R,
+                                col.G,
+                                col.B);
                         }
                     }
 

@@ -31,7 +31,7 @@ namespace LorveLia
                     var line = (Line)boundary;
                     var intPoint1 = Vector2.NaN;
                     var intPoint2 = Vector2.NaN;
-                    var numI1 = MathHelper._FindLineArcIntersections((Arc)arc, (Line)line, out intPoint1, out intPoint2, Edge, Edge);
+                    var numI1 = MathHelper._FindLineArcIntersections(arc, line, out intPoint1, out intPoint2, Edge, Edge);
                     var intPoint = intPoint1;
                     if (numI1 == 2)
                     {
@@ -139,7 +139,7 @@ namespace LorveLia
                     var arcWhat = arc;
                     var intPointA = Vector2.NaN;
                     var intPointB = Vector2.NaN;
-                    var numI = _FindArcArcIntersections((Arc)arcWhere, (Arc)arcWhat, out intPointA, out intPointB, Edge);
+                    var numI = _FindArcArcIntersections(arcWhere, arcWhat, out intPointA, out intPointB, Edge);
                     if (numI == 0)
                     {
                         // When the arcs do not cross but share an exact centre and radius, they
@@ -183,7 +183,7 @@ namespace LorveLia
                     }
                     if (numI == 2)
                     {
-                        var cloneArc = (Arc)arcWhat.Clone();
+                        var cloneArc = arcWhat.Clone();
                         var cStart = cloneArc.StartAngle;
                         var cEnd = cloneArc.EndAngle;
                         // A start and end angle of both 0 is taken as a full 0–360 sweep, not an

@@ -277,7 +277,7 @@ namespace LorveLia
                 DimensionStyle dimStyle = new DimensionStyle("DimNC");
                 // The style is a clone of ISO-25 renamed DimNC, with oblique ticks and
                 // whole-number lengths and angles.
-                dimStyle = (DimensionStyle)myDXF.DXF.DimensionStyles["ISO-25"].Clone();
+                dimStyle = myDXF.DXF.DimensionStyles["ISO-25"].Clone();
                 myDXF.DXF.DrawingVariables.DimStyle = "DimNC";
                 dimStyle.Name = "DimNC";
                 dimStyle.DimArrow1 = DimensionArrowhead.Oblique;
