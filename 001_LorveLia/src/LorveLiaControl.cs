@@ -452,24 +452,24 @@ namespace LorveLia
         public EntityObject GetEntity(List<EntityObject> Entities, Vector2 Position)
         {
 
-            EntityObject ttt = null;
+            EntityObject found = null;
             if (m_DXFdoc != null)
             {
-                ttt = _FindEntity(Entities, Position, Vector3.Zero, Vector3.Zero, 0, false);
+                found = _FindEntity(Entities, Position, Vector3.Zero, Vector3.Zero, 0, false);
             }
 
-            return ttt;
+            return found;
         }
 
         public EntityObject GetEntity(Vector2 Position)
         {
-            EntityObject ttt = null;
+            EntityObject found = null;
             if (m_DXFdoc != null)
             {
-                ttt = _FindEntity(m_DXFdoc.Entities, Position, Vector3.Zero, Vector3.Zero, 0, false);
+                found = _FindEntity(m_DXFdoc.Entities, Position, Vector3.Zero, Vector3.Zero, 0, false);
             }
 
-            return ttt;
+            return found;
         }
         #endregion
 

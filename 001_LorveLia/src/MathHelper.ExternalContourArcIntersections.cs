@@ -572,8 +572,7 @@ namespace LorveLia
 
             // Reached when no closed entity touched the bounds. Only the connector is passed on,
             // not the gathered candidates, and it may be null.
-            var c =  MathHelper.Contour(Entities, ConnectorEntity);
-            return c;
+            return MathHelper.Contour(Entities, ConnectorEntity);
 
         }
 
