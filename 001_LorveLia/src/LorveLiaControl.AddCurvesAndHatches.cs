@@ -12,7 +12,7 @@ namespace LorveLia
     public partial class LorveLiaControl : UserControl
     {
         // ***
-        public Entities.EntityObject AddEllipse(Vector3 Center, double MajorAxis, double MinorAxis, double Rotation = 0, double StartAngle = 0, double EndAngle = 2 * Math.PI, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddEllipse(Vector3 Center, double MajorAxis, double MinorAxis, double Rotation = 0, double StartAngle = 0, double EndAngle = 2 * Math.PI, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc != null)
@@ -70,7 +70,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddCircle(Vector3 Center, double Radius, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddCircle(Vector3 Center, double Radius, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -101,7 +101,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddCircle(Vector3 FirstPoint, Vector3 SecondPoint, Vector3 ThirdPoint, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddCircle(Vector3 FirstPoint, Vector3 SecondPoint, Vector3 ThirdPoint, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc != null)
@@ -135,7 +135,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddArc(Vector3 Center, double Radius, Vector3 StartPoint, Vector3 EndPoint, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddArc(Vector3 Center, double Radius, Vector3 StartPoint, Vector3 EndPoint, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -176,7 +176,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddArc(Vector3 Center, double Radius, double StartAngle, double EndAngle, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddArc(Vector3 Center, double Radius, double StartAngle, double EndAngle, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -235,7 +235,7 @@ namespace LorveLia
             return Result;
         }
 
-        public Entities.EntityObject AddArc(Vector3 StartPoint, Vector3 MiddlePoint, Vector3 EndPoint, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddArc(Vector3 StartPoint, Vector3 MiddlePoint, Vector3 EndPoint, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -274,7 +274,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddLightWeightPolyline(List<Entities.LwPolylineVertex> Vertexes, bool Closed = true, double Width = 0, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddLightWeightPolyline(List<Entities.LwPolylineVertex> Vertexes, bool Closed = true, double Width = 0, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -309,7 +309,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddSpline(List<Entities.SplineVertex> ControlPoints, bool Closed = true, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddSpline(List<Entities.SplineVertex> ControlPoints, bool Closed = true, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -343,7 +343,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddPolyline(List<Entities.PolylineVertex> Vertexes, bool Closed = true, double Width = 0, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddPolyline(List<Entities.PolylineVertex> Vertexes, bool Closed = true, double Width = 0, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -385,7 +385,7 @@ namespace LorveLia
             return Result;
         }
         // *** PATTERN HATCHING INTRODUCED
-        public Entities.EntityObject AddHatch(string PatternName, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddHatch(string PatternName, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             // An empty name returns null. The name is upper-cased before lookup, so the lookup
             // does not depend on the caller's letter case.
@@ -397,7 +397,7 @@ namespace LorveLia
             return AddHatch(Pattern, Boundary, BoundaryOutermost, Rotation, Scale, ACIColor, LayerName, LineTypeName);
         }
         // ***
-        public Entities.EntityObject AddHatch(string PatternName, Vector2 Position, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddHatch(string PatternName, Vector2 Position, double Rotation = 0, double Scale = 1, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             if (PatternName == "") return null;
             Entities.HatchPattern Pattern = new Entities.HatchPattern("");
@@ -406,7 +406,7 @@ namespace LorveLia
             return AddHatch(Pattern, Position, Rotation, Scale, ACIColor, LayerName, LineTypeName);
         }
         // ***
-        public Entities.EntityObject AddHatch(Entities.HatchPattern Pattern, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddHatch(Entities.HatchPattern Pattern, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -421,7 +421,7 @@ namespace LorveLia
             return AddHatchP(Pattern, Boundary, BoundaryOutermost, Rotation, Scale, ACIColor, LayerName, LineTypeName);
         }
         // ***
-        public Entities.EntityObject AddHatch(Entities.HatchPattern Pattern, Vector2 Position, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddHatch(Entities.HatchPattern Pattern, Vector2 Position, double Rotation = 0, double Scale = 1, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -569,7 +569,7 @@ namespace LorveLia
         }
 
         //PrivateAdd
-        private Entities.EntityObject AddHatchP(Entities.HatchPattern Pattern, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "", Entities.HatchGradientPatternType GradientType = Entities.HatchGradientPatternType.Linear, short AciColor2 = 5, bool Centered = true)
+        private Entities.EntityObject AddHatchP(Entities.HatchPattern Pattern, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "", Entities.HatchGradientPatternType GradientType = Entities.HatchGradientPatternType.Linear, short AciColor2 = 5, bool Centered = true)
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;

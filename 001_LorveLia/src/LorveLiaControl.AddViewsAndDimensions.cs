@@ -29,7 +29,7 @@ namespace LorveLia
 		/// <param name="LayerName">Layer The Entity Will Be Assigned To.</param>
 		/// <param name="LineTypeName">LineType The Entity Will Be Assigned To.</param>
 		/// <returns>A Refernce To The New Pdf Entity</returns>
-		public EntityObject AddPDFUnderlay(string Filename, Vector3 Position, double Rotation = 0, Vector3 Scale = default, short Transparency = 50, short ACIColor = 256, bool Monochrome = false, string LayerName = "", string LineTypeName = "")
+		public EntityObject AddPDFUnderlay(string Filename, Vector3 Position, double Rotation = 0, Vector3 Scale = default, short Transparency = 50, short ACIColor = AciColor.ByLayer, bool Monochrome = false, string LayerName = "", string LineTypeName = "")
 		{
 			// A missing file name returns null before the document is checked.
 			if (Filename == "" || (Filename == null)) return null;
@@ -185,7 +185,7 @@ namespace LorveLia
         /// Adds a leader through three points in order: start, bend and end. Empty names fall back
         /// to the document's current layer, line type and dimension style.
         /// </summary>
-        public EntityObject AddLeader(Vector2 StartPoint, Vector2 SecondPoint, Vector2 EndPoint, string Annotation="",string DimensionStyleName="", short ACIColor = 256 , string LayerName = "", string LineTypeName = "")
+        public EntityObject AddLeader(Vector2 StartPoint, Vector2 SecondPoint, Vector2 EndPoint, string Annotation="",string DimensionStyleName="", short ACIColor = AciColor.ByLayer , string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
             if (m_DXFdoc != null)
@@ -218,7 +218,7 @@ namespace LorveLia
             }
             return retval;
         }
-        public EntityObject AddAngularDimension(Line ReferenceLine1, Line ReferenceLine2, double Offset, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddAngularDimension(Line ReferenceLine1, Line ReferenceLine2, double Offset, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
             if (m_DXFdoc != null)
@@ -243,7 +243,7 @@ namespace LorveLia
             }
             return retval;
         }
-        public EntityObject AddAngularDimension(Line ReferenceLine1, Line ReferenceLine2, Vector3 Position, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddAngularDimension(Line ReferenceLine1, Line ReferenceLine2, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
             if (m_DXFdoc == null) return retval;
@@ -270,14 +270,14 @@ namespace LorveLia
             }
             return retval;
         }
-        public EntityObject AddAngularDimension(Arc ReferenceArc, Vector3 Position, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddAngularDimension(Arc ReferenceArc, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             // The arc overload turns Position into a distance from the arc centre in the XY plane,
             // e.g. centre (0,0) and position (0,6) give an offset of 6.
             double offset = Vector2.Distance(ReferenceArc.Center.ToVector2(), Position.ToVector2());
             return AddAngularDimension(ReferenceArc, offset, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
-        public EntityObject AddAngularDimension(Arc ReferenceArc, double Offset, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddAngularDimension(Arc ReferenceArc, double Offset, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
             if (m_DXFdoc == null) return retval;
@@ -303,7 +303,7 @@ namespace LorveLia
             }
             return retval;
         }
-        public EntityObject AddAngularDimension(Vector3 CenterPoint, Vector3 StartPoint, Vector3 EndPoint, double Offset, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddAngularDimension(Vector3 CenterPoint, Vector3 StartPoint, Vector3 EndPoint, double Offset, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
             if (m_DXFdoc == null) return retval;
@@ -329,14 +329,14 @@ namespace LorveLia
             }
             return retval;
         }
-        public EntityObject AddAngularDimension(Vector3 CenterPoint, Vector3 StartPoint, Vector3 EndPoint, Vector3 Position, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddAngularDimension(Vector3 CenterPoint, Vector3 StartPoint, Vector3 EndPoint, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             // The offset is the XY distance from the centre to Position, so Position only needs to
             // lie at the wanted radius, not on a particular ray.
             double offset = Vector2.Distance(CenterPoint.ToVector2(), Position.ToVector2());
             return AddAngularDimension(CenterPoint, StartPoint, EndPoint, offset, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
-        public EntityObject AddRadialDimension(Circle ReferenceCircle, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddRadialDimension(Circle ReferenceCircle, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
             if (m_DXFdoc == null) return retval;
@@ -361,7 +361,7 @@ namespace LorveLia
             }
             return retval;
         }
-        public EntityObject AddRadialDimension(Circle ReferenceCircle, Vector3 Position, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddRadialDimension(Circle ReferenceCircle, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             double offset = 0.0;
             // The offset is the XY distance from the circle centre to Position.
@@ -372,7 +372,7 @@ namespace LorveLia
             angle = Vector2.Angle(ReferenceCircle.Center.ToVector2(), Position.ToVector2()) * MathHelper.RadToDeg;
             return AddRadialDimension(ReferenceCircle, offset, angle, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
-        public EntityObject AddRadialDimension(Arc ReferenceArc, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddRadialDimension(Arc ReferenceArc, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
             if (m_DXFdoc == null) return retval;
@@ -396,7 +396,7 @@ namespace LorveLia
             }
             return retval;
         }
-        public EntityObject AddRadialDimension(Arc ReferenceArc, Vector3 Position, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddRadialDimension(Arc ReferenceArc, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             double offset = 0.0;
             offset = Vector2.Distance(ReferenceArc.Center.ToVector2(), Position.ToVector2());
@@ -406,7 +406,7 @@ namespace LorveLia
             angle = Vector2.Angle(ReferenceArc.Center.ToVector2(), Position.ToVector2()) * MathHelper.RadToDeg;
             return AddRadialDimension(ReferenceArc, offset, angle, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
-        public EntityObject AddDiametricDimension(Circle ReferenceCircle, Vector3 Position, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddDiametricDimension(Circle ReferenceCircle, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             double offset = 0.0;
             offset = Vector2.Distance(ReferenceCircle.Center.ToVector2(), Position.ToVector2());
@@ -416,7 +416,7 @@ namespace LorveLia
             angle = Vector2.Angle(ReferenceCircle.Center.ToVector2(), Position.ToVector2()) * MathHelper.RadToDeg;
             return AddDiametricDimension(ReferenceCircle, offset, angle, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
-        public EntityObject AddDiametricDimension(Circle ReferenceCircle, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddDiametricDimension(Circle ReferenceCircle, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
             if (m_DXFdoc == null) return retval;
@@ -440,7 +440,7 @@ namespace LorveLia
             }
             return retval;
         }
-        public EntityObject AddDiametricDimension(Arc ReferenceArc, Vector3 Position, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddDiametricDimension(Arc ReferenceArc, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             double offset = 0.0;
             offset = Vector2.Distance(ReferenceArc.Center.ToVector2(), Position.ToVector2());
@@ -448,7 +448,7 @@ namespace LorveLia
             angle = Vector2.Angle(ReferenceArc.Center.ToVector2(), Position.ToVector2()) * MathHelper.RadToDeg;
             return AddDiametricDimension(ReferenceArc, offset, angle, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
-        public EntityObject AddDiametricDimension(Arc ReferenceArc, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddDiametricDimension(Arc ReferenceArc, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
             if (m_DXFdoc == null) return retval;
@@ -472,23 +472,23 @@ namespace LorveLia
             }
             return retval;
         }
-        public EntityObject AddAlignedDimension(Line ReferenceLine, Vector3 Position, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddAlignedDimension(Line ReferenceLine, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             // The line overloads pass on the line's start and end points unchanged, so the
             // direction of the line sets which point is first.
             return AddAlignedDimension(ReferenceLine.StartPoint, ReferenceLine.EndPoint, Position, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
-        public EntityObject AddAlignedDimension(Line ReferenceLine, double Offset, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddAlignedDimension(Line ReferenceLine, double Offset, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             return AddAlignedDimension(ReferenceLine.StartPoint, ReferenceLine.EndPoint, Offset, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
-        public EntityObject AddAlignedDimension(Vector3 StartPoint, Vector3 EndPoint, Vector3 Position, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddAlignedDimension(Vector3 StartPoint, Vector3 EndPoint, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             // Position is turned into an offset with PointDistance against the two reference
             // points before being passed on.
             return AddAlignedDimension(StartPoint, EndPoint, Vector2.PointDistance(Position.ToVector2(), StartPoint.ToVector2(), EndPoint.ToVector2()), DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
-        public EntityObject AddAlignedDimension(Vector3 StartPoint, Vector3 EndPoint, double Offset, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddAlignedDimension(Vector3 StartPoint, Vector3 EndPoint, double Offset, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
             if (m_DXFdoc == null) return retval;
@@ -519,7 +519,7 @@ namespace LorveLia
             }
             return retval;
         }
-        public EntityObject AddLinearDimension(Vector3 StartPoint, Vector3 EndPoint, Vector3 Position, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddLinearDimension(Vector3 StartPoint, Vector3 EndPoint, Vector3 Position, double Rotation = 0, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             // For a horizontal dimension the offset is the vertical distance from the midpoint of
             // the two reference points to Position. For example, start (0,0), end (10,0) and
@@ -535,7 +535,7 @@ namespace LorveLia
             }
             return AddLinearDimension(StartPoint, EndPoint, offset, Rotation, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
-        public EntityObject AddLinearDimension(Vector3 StartPoint, Vector3 EndPoint, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddLinearDimension(Vector3 StartPoint, Vector3 EndPoint, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             EntityObject retval = null;
             if (m_DXFdoc == null) return retval;
@@ -564,11 +564,11 @@ namespace LorveLia
             }
             return retval;
         }
-        public EntityObject AddLinearDimension(Line ReferenceLine, Vector3 Position, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddLinearDimension(Line ReferenceLine, Vector3 Position, double Rotation = 0, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             return AddLinearDimension(ReferenceLine.StartPoint, ReferenceLine.EndPoint, Position, Rotation, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
-        public EntityObject AddLinearDimension(Line ReferenceLine, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public EntityObject AddLinearDimension(Line ReferenceLine, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             return AddLinearDimension(ReferenceLine.StartPoint, ReferenceLine.EndPoint, Offset, Rotation, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }

@@ -109,7 +109,7 @@ namespace LorveLia
                                     // than four vertices, so those faces are skipped.
                                     if(!Double.IsNaN(point0.X))
                                     {
-                                        AddFace3D(point0, point1, point2, point3, 256, "", "");
+                                        AddFace3D(point0, point1, point2, point3, AciColor.ByLayer, "", "");
                                     }
                                   
                                     break;

@@ -147,7 +147,7 @@ namespace LorveLia
                     short nVertAlignment = 0;
 
                     // 256 is the DXF ByLayer colour number.
-                    short nColor = 256;
+                    short nColor = AciColor.ByLayer;
 
                     List<double> X = new List<double>();
                     List<double> Y = new List<double>();
@@ -189,7 +189,7 @@ namespace LorveLia
                                 fStartParam = 0; fEndParam = 0;
                                 nHorizAlignment = 0;
                                 nVertAlignment = 0;
-                                nColor = 256;
+                                nColor = AciColor.ByLayer;
                                 nFlags = 0;
                                 fNormalX = 0; fNormalY = 0; fNormalZ = 1;
                                 bool inVertex = false;
