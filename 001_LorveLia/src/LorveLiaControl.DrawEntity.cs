@@ -276,13 +276,13 @@ namespace LorveLia
 
         #region Entities
         /// <summary>
-        /// Draws one entity with the current pen state. laye is the layer of a parent dimension or
+        /// Draws one entity with the current pen state. parentLayer is the layer of a parent dimension or
         /// table, passed only for ByLayer entities. The method relies on shared fields
         /// (isBlockDimensionEntity, isBlockEntity, the Block* values, BlockColor,
         /// BlockDimensionColor, RootLayerLocked, globalNormal) that callers set, and it changes
         /// several of them itself.
         /// </summary>
-        private void _DrawEntity(EntityObject entity, Layer laye = null)
+        private void _DrawEntity(EntityObject entity, Layer parentLayer = null)
         {
 
             if (entity == null)
@@ -562,12 +562,12 @@ namespace LorveLia
 
                     // Entities on layer "0" inside a dimension or table take the parent's layer
                     // colour, as block contents on layer 0 inherit from their container.
-                    if (laye != null)
+                    if (parentLayer != null)
                     {
                         if (entity.Layer.Name == "0")
                         {
-                            col = laye.Color.ToColor();
-                            if (laye.Color.Index == AciColor.Default.Index)  //Principal escrita en negro "ByLayer"
+                            col = parentLayer.Color.ToColor();
+                            if (parentLayer.Color.Index == AciColor.Default.Index)  //Principal escrita en negro "ByLayer"
                             {
                                 col = ForeColor;
                             }
