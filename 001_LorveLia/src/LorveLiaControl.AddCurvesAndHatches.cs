@@ -474,12 +474,12 @@ namespace LorveLia
                 // The window collects every entity within the enlarged box, including shapes that
                 // lie inside the chosen loop.
                 Selection = GetEntities(pmin.ToVector2(), pmax.ToVector2());
-                List<Entities.EntityObject> held = new List<Entities.EntityObject>();
-                List<Entities.EntityObject> hele = new List<Entities.EntityObject>();
-                // held becomes the outer contour. hele holds everything else, converted to
+                List<Entities.EntityObject> externalContour = new List<Entities.EntityObject>();
+                List<Entities.EntityObject> innerEntities = new List<Entities.EntityObject>();
+                // externalContour becomes the outer contour. innerEntities holds everything else, converted to
                 // LwPolylines, and is passed as the outermost boundary list.
-                FindBoundaries(Selection, out held, out hele);
-                Entities.EntityObject Entity = AddHatchP(Pattern, held, hele, Rotation, Scale, ACIColor, LayerName, LineTypeName);
+                FindBoundaries(Selection, out externalContour, out innerEntities);
+                Entities.EntityObject Entity = AddHatchP(Pattern, externalContour, innerEntities, Rotation, Scale, ACIColor, LayerName, LineTypeName);
                 return Entity;
             }
             return null;
@@ -535,10 +535,10 @@ namespace LorveLia
                 pmax.Y += hol * RetailExtension / 100;
                 List<Entities.EntityObject> Selection = new List<Entities.EntityObject>();
                 Selection = GetEntities(pmin.ToVector2(), pmax.ToVector2());
-                List<Entities.EntityObject> held = new List<Entities.EntityObject>();
-                List<Entities.EntityObject> hele = new List<Entities.EntityObject>();
-                FindBoundaries(Selection, out held, out hele);
-                Entities.EntityObject Entity = AddHatchP(null, held, hele, Rotation, 1, AciColor1, LayerName, "", GradientType, AciColor2, Centered);
+                List<Entities.EntityObject> externalContour = new List<Entities.EntityObject>();
+                List<Entities.EntityObject> innerEntities = new List<Entities.EntityObject>();
+                FindBoundaries(Selection, out externalContour, out innerEntities);
+                Entities.EntityObject Entity = AddHatchP(null, externalContour, innerEntities, Rotation, 1, AciColor1, LayerName, "", GradientType, AciColor2, Centered);
                 return Entity;
             }
             return null;
@@ -563,9 +563,9 @@ namespace LorveLia
             }
             // The list is cleared and refilled so that the out parameter holds the converted
             // polylines instead of the original entities.
-            List<Entities.LwPolyline> held = EntitiesToLwPolylines(innerEntities, 36);
+            List<Entities.LwPolyline> polylines = EntitiesToLwPolylines(innerEntities, 36);
             innerEntities.Clear();
-            innerEntities.AddRange(held);
+            innerEntities.AddRange(polylines);
         }
 
         //PrivateAdd

@@ -629,11 +629,11 @@ namespace LorveLia
             GraphicsPath path = new GraphicsPath();
 
             float fontHeightLines = 1;
-            float breteFontLines = 0;
+            float fontBaseline = 0;
             if (stile.GlyphTypeface != null)
             {
                 fontHeightLines = (float)stile.GlyphTypeface.Height;
-                breteFontLines = (float)stile.GlyphTypeface.Baseline;
+                fontBaseline = (float)stile.GlyphTypeface.Baseline;
             }
 
             if (isBlockEntity)
@@ -641,19 +641,19 @@ namespace LorveLia
                 // Only the baseline is block-scaled, not the glyph height, so the Height /
                 // Baseline ratio changes with BlockScale.Y.
                 altezzaTesto *= BlockScale.Y;
-                breteFontLines *= (float)BlockScale.Y;
+                fontBaseline *= (float)BlockScale.Y;
             }
 
             if (fontHeightLines == 0) fontHeightLines = 1;
             double rapportoFont = altezzaTesto / fontHeightLines;
 
-            if (breteFontLines == 0) breteFontLines = 1;
+            if (fontBaseline == 0) fontBaseline = 1;
 
             // The em size is scaled by Height / Baseline so that the glyph body, not the full em
             // box, matches the text height. Example: height 2.5, glyph Height 1.2, Baseline 0.9
             // gives fontSize 3.33. Zero metrics were replaced by 1 above so this never divides by
             // zero.
-            float fontSize = (float)altezzaTesto * fontHeightLines / breteFontLines;
+            float fontSize = (float)altezzaTesto * fontHeightLines / fontBaseline;
 
             if (fontSize <= 0) fontSize = 1;
 
@@ -740,21 +740,21 @@ namespace LorveLia
 
                     break;
                 case TextAlignment.TopLeft:
-                    ty = -puntoInserimentoReale.Y * 2 - (float)(altezzaTesto - breteFontLines * rapportoFont);
+                    ty = -puntoInserimentoReale.Y * 2 - (float)(altezzaTesto - fontBaseline * rapportoFont);
                     break;
                 case TextAlignment.TopRight:
-                    ty = -puntoInserimentoReale.Y * 2 - (float)(altezzaTesto - breteFontLines * rapportoFont);
+                    ty = -puntoInserimentoReale.Y * 2 - (float)(altezzaTesto - fontBaseline * rapportoFont);
                     break;
                 case TextAlignment.TopCenter:
                     if (posizione == alignmentpoint)
                     {
                         ty = -(float)puntoInserimentoReale.Y * 2 -
-                             (float)(altezzaTesto - breteFontLines * rapportoFont);
+                             (float)(altezzaTesto - fontBaseline * rapportoFont);
                     }
                     else
                     {
                         ty = -(float)(puntoInserimentoReale.Y * 2 - (puntoInserimentoReale.Y - alignmentpoint.Y)) -
-                             breteFontLines / 1.5f;
+                             fontBaseline / 1.5f;
                         tx = -(float)(puntoInserimentoReale.X - alignmentpoint.X);
                     }
 
@@ -778,21 +778,21 @@ namespace LorveLia
                     ty = -puntoInserimentoReale.Y * 2 - fontSize * 1.01f;
                     break;
                 case TextAlignment.BottomLeft:
-                    ty = -puntoInserimentoReale.Y * 2 - fontSize - breteFontLines / 1.5f;
+                    ty = -puntoInserimentoReale.Y * 2 - fontSize - fontBaseline / 1.5f;
                     break;
                 case TextAlignment.BottomRight:
-                    ty = -puntoInserimentoReale.Y * 2 - fontSize - breteFontLines / 1.5f;
+                    ty = -puntoInserimentoReale.Y * 2 - fontSize - fontBaseline / 1.5f;
                     break;
                 case TextAlignment.BottomCenter:
                     if (posizione == alignmentpoint)
                     {
-                        ty = -puntoInserimentoReale.Y * 2 - fontSize - breteFontLines / 1.5f;
+                        ty = -puntoInserimentoReale.Y * 2 - fontSize - fontBaseline / 1.5f;
                     }
                     else
                     {
                         ty = -(float)(puntoInserimentoReale.Y * 2 - (puntoInserimentoReale.Y - alignmentpoint.Y) / scaleY) -
                              fontSize -
-                             breteFontLines / 1.5f;
+                             fontBaseline / 1.5f;
                         tx = -(float)(puntoInserimentoReale.X - alignmentpoint.X) / scaleX;
                     }
 
