@@ -813,15 +813,15 @@ namespace LorveLia
                 // v4 lies on v1's side and v3 on v2's side. They are passed swapped because
                 // solid-type entities take their corners in the order first, second, fourth,
                 // third, and this keeps the outline from crossing itself.
-                var soldTrace = new Trace() { FirstVertex = v1, SecondVertex = v2, ThirdVertex = v4, FourthVertex = v3, LinetypeScale = m_DXFdoc.CurrentLineTypeScale, Color = AciColor.FromCadIndex(ACIColor), Thickness = m_DXFdoc.CurrentThickness, Layer = m_DXFdoc.Layers[LayerName], Linetype = m_DXFdoc.Linetypes[LineTypeName] };
+                var trace = new Trace() { FirstVertex = v1, SecondVertex = v2, ThirdVertex = v4, FourthVertex = v3, LinetypeScale = m_DXFdoc.CurrentLineTypeScale, Color = AciColor.FromCadIndex(ACIColor), Thickness = m_DXFdoc.CurrentThickness, Layer = m_DXFdoc.Layers[LayerName], Linetype = m_DXFdoc.Linetypes[LineTypeName] };
                 // A trace whose length works out to zero is not added and returns null.
-                if (soldTrace.Lenght == 0d)
+                if (trace.Lenght == 0d)
                     return ent;
                 if (!Global.StopBeforeDrawingChangedEvent)
                     myDXF.OnBeforeDrawingChanged();
-                m_DXFdoc.AddEntity(soldTrace);
+                m_DXFdoc.AddEntity(trace);
                 OnDrawingChanged();
-                ent = soldTrace;
+                ent = trace;
             }
             return ent;
         }

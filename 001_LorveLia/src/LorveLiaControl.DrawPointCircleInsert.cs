@@ -705,11 +705,11 @@ namespace LorveLia
                                             {                                                
                                                 // In GDI+ a pen of width 0 always draws one device
                                                 // pixel wide, whatever the zoom.
-                                                Pen pen11 = new Pen(col, 0);
-                                                pen11.Width = 0;
-                                                this.ctlGraphics.DrawPath(pen11, path);
-                                                SolidBrush brush42 = new SolidBrush(pen11.Color);
-                                                this.ctlGraphics.FillPath(brush42, path);
+                                                Pen attributePen = new Pen(col, 0);
+                                                attributePen.Width = 0;
+                                                this.ctlGraphics.DrawPath(attributePen, path);
+                                                SolidBrush attributeBrush = new SolidBrush(attributePen.Color);
+                                                this.ctlGraphics.FillPath(attributeBrush, path);
                                             }
                                         }
                                     }

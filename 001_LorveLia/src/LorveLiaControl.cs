@@ -609,10 +609,10 @@ namespace LorveLia
                 {
                     if (DXFFileName == null) return false;
                     DxfDocument doc1 = new DxfDocument();
-                    LorveLia.Blocks.Block bloc9 = m_DXFdoc.Blocks[BlockName];
-                    if (bloc9.Entities != null)
+                    LorveLia.Blocks.Block block = m_DXFdoc.Blocks[BlockName];
+                    if (block.Entities != null)
                     {
-                        foreach (EntityObject e in bloc9.Entities) doc1.AddEntity(e.Clone());
+                        foreach (EntityObject e in block.Entities) doc1.AddEntity(e.Clone());
                         bool ss = doc1.Save(DXFFileName, Binary);
                         return ss;
                     }
