@@ -470,10 +470,9 @@ namespace LorveLia
                 pmin.Y -= hol * RetailExtension / 100;
                 pmax.X += wol * RetailExtension / 100;
                 pmax.Y += hol * RetailExtension / 100;
-                List<Entities.EntityObject> Selection = new List<Entities.EntityObject>();
                 // The window collects every entity within the enlarged box, including shapes that
                 // lie inside the chosen loop.
-                Selection = GetEntities(pmin.ToVector2(), pmax.ToVector2());
+                List<Entities.EntityObject> Selection = GetEntities(pmin.ToVector2(), pmax.ToVector2());
                 List<Entities.EntityObject> externalContour = new List<Entities.EntityObject>();
                 List<Entities.EntityObject> innerEntities = new List<Entities.EntityObject>();
                 // externalContour becomes the outer contour. innerEntities holds everything else, converted to
@@ -533,8 +532,7 @@ namespace LorveLia
                 pmin.Y -= hol * RetailExtension / 100;
                 pmax.X += wol * RetailExtension / 100;
                 pmax.Y += hol * RetailExtension / 100;
-                List<Entities.EntityObject> Selection = new List<Entities.EntityObject>();
-                Selection = GetEntities(pmin.ToVector2(), pmax.ToVector2());
+                List<Entities.EntityObject> Selection = GetEntities(pmin.ToVector2(), pmax.ToVector2());
                 List<Entities.EntityObject> externalContour = new List<Entities.EntityObject>();
                 List<Entities.EntityObject> innerEntities = new List<Entities.EntityObject>();
                 FindBoundaries(Selection, out externalContour, out innerEntities);

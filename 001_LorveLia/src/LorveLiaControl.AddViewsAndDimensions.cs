@@ -363,13 +363,11 @@ namespace LorveLia
         }
         public EntityObject AddRadialDimension(Circle ReferenceCircle, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
-            double offset = 0.0;
             // The offset is the XY distance from the circle centre to Position.
-            offset = Vector2.Distance(ReferenceCircle.Center.ToVector2(), Position.ToVector2());
-            double angle = 0.0;
+            double offset = Vector2.Distance(ReferenceCircle.Center.ToVector2(), Position.ToVector2());
             // Vector2.Angle yields radians, and it is scaled by RadToDeg because the Rotation
             // parameter is in degrees.
-            angle = Vector2.Angle(ReferenceCircle.Center.ToVector2(), Position.ToVector2()) * MathHelper.RadToDeg;
+            double angle = Vector2.Angle(ReferenceCircle.Center.ToVector2(), Position.ToVector2()) * MathHelper.RadToDeg;
             return AddRadialDimension(ReferenceCircle, offset, angle, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
         public EntityObject AddRadialDimension(Arc ReferenceArc, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
@@ -398,22 +396,18 @@ namespace LorveLia
         }
         public EntityObject AddRadialDimension(Arc ReferenceArc, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
-            double offset = 0.0;
-            offset = Vector2.Distance(ReferenceArc.Center.ToVector2(), Position.ToVector2());
-            double angle = 0.0;
+            double offset = Vector2.Distance(ReferenceArc.Center.ToVector2(), Position.ToVector2());
             // Same conversion as for circles: radians from Vector2.Angle become degrees for
             // Rotation.
-            angle = Vector2.Angle(ReferenceArc.Center.ToVector2(), Position.ToVector2()) * MathHelper.RadToDeg;
+            double angle = Vector2.Angle(ReferenceArc.Center.ToVector2(), Position.ToVector2()) * MathHelper.RadToDeg;
             return AddRadialDimension(ReferenceArc, offset, angle, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
         public EntityObject AddDiametricDimension(Circle ReferenceCircle, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
-            double offset = 0.0;
-            offset = Vector2.Distance(ReferenceCircle.Center.ToVector2(), Position.ToVector2());
-            double angle = 0.0;
+            double offset = Vector2.Distance(ReferenceCircle.Center.ToVector2(), Position.ToVector2());
             // The diameter's direction comes from the centre and Position, converted from radians
             // to degrees.
-            angle = Vector2.Angle(ReferenceCircle.Center.ToVector2(), Position.ToVector2()) * MathHelper.RadToDeg;
+            double angle = Vector2.Angle(ReferenceCircle.Center.ToVector2(), Position.ToVector2()) * MathHelper.RadToDeg;
             return AddDiametricDimension(ReferenceCircle, offset, angle, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
         public EntityObject AddDiametricDimension(Circle ReferenceCircle, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
@@ -442,10 +436,8 @@ namespace LorveLia
         }
         public EntityObject AddDiametricDimension(Arc ReferenceArc, Vector3 Position, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
-            double offset = 0.0;
-            offset = Vector2.Distance(ReferenceArc.Center.ToVector2(), Position.ToVector2());
-            double angle = 0.0;
-            angle = Vector2.Angle(ReferenceArc.Center.ToVector2(), Position.ToVector2()) * MathHelper.RadToDeg;
+            double offset = Vector2.Distance(ReferenceArc.Center.ToVector2(), Position.ToVector2());
+            double angle = Vector2.Angle(ReferenceArc.Center.ToVector2(), Position.ToVector2()) * MathHelper.RadToDeg;
             return AddDiametricDimension(ReferenceArc, offset, angle, DimensionStyleName, ACIColor, LayerName, LineTypeName);
         }
         public EntityObject AddDiametricDimension(Arc ReferenceArc, double Offset, double Rotation = 0, string DimensionStyleName = "", short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")

@@ -340,7 +340,6 @@ namespace LorveLia
             int startSegment = -1;
             int endSegment = -1;
             List<Vector2> orderedPoints = new List<Vector2>();
-            orderedPoints = new List<Vector2>();
             Vector2 intPoint1 = new Vector2();
             Vector2 intPoint2 = new Vector2();
 

@@ -148,8 +148,7 @@ namespace LorveLia
                 // Forced closed so the joined outline can bound a fill even if its ends do not
                 // meet.
                 convert.IsClosed = true;
-                List<EntityObject> polygon = new List<EntityObject>();
-                polygon = new List<EntityObject> { convert };
+                List<EntityObject> polygon = new List<EntityObject> { convert };
                 var p = new HatchBoundaryPath(polygon)
                 {
                     PathType = HatchBoundaryPathTypeFlags.External | HatchBoundaryPathTypeFlags.Polyline | HatchBoundaryPathTypeFlags.Derived

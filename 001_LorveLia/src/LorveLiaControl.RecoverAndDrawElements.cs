@@ -595,9 +595,8 @@ namespace LorveLia
 
             GraphicsPath path = new GraphicsPath();
 
-            FontFamily FontF = null;
             // Only the control's font family is used; the size and style come from the arguments.
-            FontF = new FontFamily(Font.Name);
+            FontFamily FontF = new FontFamily(Font.Name);
 
             // AddString takes the style as an int.
             int FontS = (int)Style;
@@ -634,8 +633,7 @@ namespace LorveLia
             };
             if (Store) DrawTexts.Add(txt);
 
-            FontFamily FontF = null;
-            FontF = new FontFamily(Font.Name);
+            FontFamily FontF = new FontFamily(Font.Name);
 
             int FontS = (int)Style;
             PointF position = Position.ToPointF();

@@ -111,8 +111,7 @@ namespace LorveLia
                         }
                         break;
                     case EntityType.LightWeightPolyline:
-                        List<EntityObject> pl = new List<EntityObject>();
-                        pl = ((LwPolyline)en).Explode();
+                        List<EntityObject> pl = ((LwPolyline)en).Explode();
 
                         foreach (EntityObject ent1 in pl)
                         {
@@ -300,8 +299,7 @@ namespace LorveLia
 
                         break;
                     case EntityType.LightWeightPolyline:
-                        List<EntityObject> pl = new List<EntityObject>();
-                        pl = ((LwPolyline)en).Explode();
+                        List<EntityObject> pl = ((LwPolyline)en).Explode();
 
                         foreach (EntityObject ent1 in pl)
                         {
