@@ -478,8 +478,7 @@ namespace LorveLia
                 // externalContour becomes the outer contour. innerEntities holds everything else, converted to
                 // LwPolylines, and is passed as the outermost boundary list.
                 FindBoundaries(Selection, out externalContour, out innerEntities);
-                Entities.EntityObject Entity = AddHatchP(Pattern, externalContour, innerEntities, Rotation, Scale, ACIColor, LayerName, LineTypeName);
-                return Entity;
+                return AddHatchP(Pattern, externalContour, innerEntities, Rotation, Scale, ACIColor, LayerName, LineTypeName);
             }
             return null;
         }
@@ -493,8 +492,7 @@ namespace LorveLia
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
             // A null pattern makes AddHatchP build a gradient. Scale is fixed at 1, and the empty
             // line type falls back to the current one there.
-            Entities.EntityObject Entity = AddHatchP(null, Boundary, BoundaryOutermost, Rotation, 1, AciColor1, LayerName, "", GradientType, AciColor2, Centered);
-            return Entity;
+            return AddHatchP(null, Boundary, BoundaryOutermost, Rotation, 1, AciColor1, LayerName, "", GradientType, AciColor2, Centered);
         }
         // ***
         public Entities.EntityObject AddGradientHatch(Entities.HatchGradientPatternType GradientType, Vector2 Position, short AciColor1 = 1, short AciColor2 = 5, double Rotation = 0, bool Centered = true, string LayerName = "")
@@ -536,8 +534,7 @@ namespace LorveLia
                 List<Entities.EntityObject> externalContour = new List<Entities.EntityObject>();
                 List<Entities.EntityObject> innerEntities = new List<Entities.EntityObject>();
                 FindBoundaries(Selection, out externalContour, out innerEntities);
-                Entities.EntityObject Entity = AddHatchP(null, externalContour, innerEntities, Rotation, 1, AciColor1, LayerName, "", GradientType, AciColor2, Centered);
-                return Entity;
+                return AddHatchP(null, externalContour, innerEntities, Rotation, 1, AciColor1, LayerName, "", GradientType, AciColor2, Centered);
             }
             return null;
         }

@@ -613,8 +613,7 @@ namespace LorveLia
                     if (block.Entities != null)
                     {
                         foreach (EntityObject e in block.Entities) doc1.AddEntity(e.Clone());
-                        bool ss = doc1.Save(DXFFileName, Binary);
-                        return ss;
+                        return doc1.Save(DXFFileName, Binary);
                     }
                     return false;
                 }

@@ -397,8 +397,7 @@ namespace LorveLia
             
             // Both bounds are inclusive, so a value exactly at ±threshold counts as zero. A
             // negative threshold makes every value non-zero.
-            bool isZero = number >= -threshold && number <= threshold;
-            return isZero;
+            return number >= -threshold && number <= threshold;
         }
 
         public static bool IsEqual(double a, double b)
