@@ -270,7 +270,7 @@ namespace LorveLia
             {
                 foreach (EntityObject e in Entities)
                 {
-                    EntityObject en = (EntityObject)e.Clone();
+                    EntityObject en = e.Clone();
                     myDXF.DXF.ModifyEntity(ref en, Center, null, 1.0, step * i);
                     res.Add(en);
                 }
@@ -290,7 +290,7 @@ namespace LorveLia
                 {
                     foreach (EntityObject e in Entities)
                     {
-                        EntityObject en = (EntityObject)e.Clone();
+                        EntityObject en = e.Clone();
                         myDXF.DXF.ModifyEntity(ref en, Vector2.Zero, disp);
                         res.Add(en);
                     }
@@ -317,7 +317,7 @@ namespace LorveLia
                     {
                         foreach (EntityObject e in Entities)
                         {
-                            EntityObject en = (EntityObject)e.Clone();
+                            EntityObject en = e.Clone();
                             myDXF.DXF.ModifyEntity(ref en, Vector3.Zero, disp);
                             res.Add(en);
                         }
@@ -452,24 +452,24 @@ namespace LorveLia
         public EntityObject GetEntity(List<EntityObject> Entities, Vector2 Position)
         {
 
-            EntityObject ttt = null;
+            EntityObject found = null;
             if (m_DXFdoc != null)
             {
-                ttt = _FindEntity(Entities, Position, Vector3.Zero, Vector3.Zero, 0, false);
+                found = _FindEntity(Entities, Position, Vector3.Zero, Vector3.Zero, 0, false);
             }
 
-            return ttt;
+            return found;
         }
 
         public EntityObject GetEntity(Vector2 Position)
         {
-            EntityObject ttt = null;
+            EntityObject found = null;
             if (m_DXFdoc != null)
             {
-                ttt = _FindEntity(m_DXFdoc.Entities, Position, Vector3.Zero, Vector3.Zero, 0, false);
+                found = _FindEntity(m_DXFdoc.Entities, Position, Vector3.Zero, Vector3.Zero, 0, false);
             }
 
-            return ttt;
+            return found;
         }
         #endregion
 
@@ -609,12 +609,11 @@ namespace LorveLia
                 {
                     if (DXFFileName == null) return false;
                     DxfDocument doc1 = new DxfDocument();
-                    LorveLia.Blocks.Block bloc9 = m_DXFdoc.Blocks[BlockName];
-                    if (bloc9.Entities != null)
+                    LorveLia.Blocks.Block block = m_DXFdoc.Blocks[BlockName];
+                    if (block.Entities != null)
                     {
-                        foreach (EntityObject e in bloc9.Entities) doc1.AddEntity(e.Clone());
-                        bool ss = doc1.Save(DXFFileName, Binary);
-                        return ss;
+                        foreach (EntityObject e in block.Entities) doc1.AddEntity(e.Clone());
+                        return doc1.Save(DXFFileName, Binary);
                     }
                     return false;
                 }

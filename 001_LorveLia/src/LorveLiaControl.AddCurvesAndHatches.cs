@@ -12,7 +12,7 @@ namespace LorveLia
     public partial class LorveLiaControl : UserControl
     {
         // ***
-        public Entities.EntityObject AddEllipse(Vector3 Center, double MajorAxis, double MinorAxis, double Rotation = 0, double StartAngle = 0, double EndAngle = 2 * Math.PI, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddEllipse(Vector3 Center, double MajorAxis, double MinorAxis, double Rotation = 0, double StartAngle = 0, double EndAngle = 2 * Math.PI, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc != null)
@@ -70,7 +70,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddCircle(Vector3 Center, double Radius, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddCircle(Vector3 Center, double Radius, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -101,7 +101,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddCircle(Vector3 FirstPoint, Vector3 SecondPoint, Vector3 ThirdPoint, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddCircle(Vector3 FirstPoint, Vector3 SecondPoint, Vector3 ThirdPoint, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc != null)
@@ -135,7 +135,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddArc(Vector3 Center, double Radius, Vector3 StartPoint, Vector3 EndPoint, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddArc(Vector3 Center, double Radius, Vector3 StartPoint, Vector3 EndPoint, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -176,7 +176,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddArc(Vector3 Center, double Radius, double StartAngle, double EndAngle, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddArc(Vector3 Center, double Radius, double StartAngle, double EndAngle, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -235,7 +235,7 @@ namespace LorveLia
             return Result;
         }
 
-        public Entities.EntityObject AddArc(Vector3 StartPoint, Vector3 MiddlePoint, Vector3 EndPoint, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddArc(Vector3 StartPoint, Vector3 MiddlePoint, Vector3 EndPoint, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -274,7 +274,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddLightWeightPolyline(List<Entities.LwPolylineVertex> Vertexes, bool Closed = true, double Width = 0, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddLightWeightPolyline(List<Entities.LwPolylineVertex> Vertexes, bool Closed = true, double Width = 0, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -309,7 +309,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddSpline(List<Entities.SplineVertex> ControlPoints, bool Closed = true, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddSpline(List<Entities.SplineVertex> ControlPoints, bool Closed = true, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -343,7 +343,7 @@ namespace LorveLia
             return Result;
         }
         // ***
-        public Entities.EntityObject AddPolyline(List<Entities.PolylineVertex> Vertexes, bool Closed = true, double Width = 0, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddPolyline(List<Entities.PolylineVertex> Vertexes, bool Closed = true, double Width = 0, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -385,7 +385,7 @@ namespace LorveLia
             return Result;
         }
         // *** PATTERN HATCHING INTRODUCED
-        public Entities.EntityObject AddHatch(string PatternName, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddHatch(string PatternName, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             // An empty name returns null. The name is upper-cased before lookup, so the lookup
             // does not depend on the caller's letter case.
@@ -397,7 +397,7 @@ namespace LorveLia
             return AddHatch(Pattern, Boundary, BoundaryOutermost, Rotation, Scale, ACIColor, LayerName, LineTypeName);
         }
         // ***
-        public Entities.EntityObject AddHatch(string PatternName, Vector2 Position, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddHatch(string PatternName, Vector2 Position, double Rotation = 0, double Scale = 1, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             if (PatternName == "") return null;
             Entities.HatchPattern Pattern = new Entities.HatchPattern("");
@@ -406,7 +406,7 @@ namespace LorveLia
             return AddHatch(Pattern, Position, Rotation, Scale, ACIColor, LayerName, LineTypeName);
         }
         // ***
-        public Entities.EntityObject AddHatch(Entities.HatchPattern Pattern, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddHatch(Entities.HatchPattern Pattern, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -421,7 +421,7 @@ namespace LorveLia
             return AddHatchP(Pattern, Boundary, BoundaryOutermost, Rotation, Scale, ACIColor, LayerName, LineTypeName);
         }
         // ***
-        public Entities.EntityObject AddHatch(Entities.HatchPattern Pattern, Vector2 Position, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "")
+        public Entities.EntityObject AddHatch(Entities.HatchPattern Pattern, Vector2 Position, double Rotation = 0, double Scale = 1, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "")
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;
@@ -470,17 +470,15 @@ namespace LorveLia
                 pmin.Y -= hol * RetailExtension / 100;
                 pmax.X += wol * RetailExtension / 100;
                 pmax.Y += hol * RetailExtension / 100;
-                List<Entities.EntityObject> Selection = new List<Entities.EntityObject>();
                 // The window collects every entity within the enlarged box, including shapes that
                 // lie inside the chosen loop.
-                Selection = GetEntities(pmin.ToVector2(), pmax.ToVector2());
-                List<Entities.EntityObject> held = new List<Entities.EntityObject>();
-                List<Entities.EntityObject> hele = new List<Entities.EntityObject>();
-                // held becomes the outer contour. hele holds everything else, converted to
+                List<Entities.EntityObject> Selection = GetEntities(pmin.ToVector2(), pmax.ToVector2());
+                List<Entities.EntityObject> externalContour = new List<Entities.EntityObject>();
+                List<Entities.EntityObject> innerEntities = new List<Entities.EntityObject>();
+                // externalContour becomes the outer contour. innerEntities holds everything else, converted to
                 // LwPolylines, and is passed as the outermost boundary list.
-                FindBoundaries(Selection, out held, out hele);
-                Entities.EntityObject Entity = AddHatchP(Pattern, held, hele, Rotation, Scale, ACIColor, LayerName, LineTypeName);
-                return Entity;
+                FindBoundaries(Selection, out externalContour, out innerEntities);
+                return AddHatchP(Pattern, externalContour, innerEntities, Rotation, Scale, ACIColor, LayerName, LineTypeName);
             }
             return null;
         }
@@ -494,8 +492,7 @@ namespace LorveLia
             if (m_DXFdoc.Layers[LayerName] == null) LayerName = m_DXFdoc.CurrentLayer;
             // A null pattern makes AddHatchP build a gradient. Scale is fixed at 1, and the empty
             // line type falls back to the current one there.
-            Entities.EntityObject Entity = AddHatchP(null, Boundary, BoundaryOutermost, Rotation, 1, AciColor1, LayerName, "", GradientType, AciColor2, Centered);
-            return Entity;
+            return AddHatchP(null, Boundary, BoundaryOutermost, Rotation, 1, AciColor1, LayerName, "", GradientType, AciColor2, Centered);
         }
         // ***
         public Entities.EntityObject AddGradientHatch(Entities.HatchGradientPatternType GradientType, Vector2 Position, short AciColor1 = 1, short AciColor2 = 5, double Rotation = 0, bool Centered = true, string LayerName = "")
@@ -533,13 +530,11 @@ namespace LorveLia
                 pmin.Y -= hol * RetailExtension / 100;
                 pmax.X += wol * RetailExtension / 100;
                 pmax.Y += hol * RetailExtension / 100;
-                List<Entities.EntityObject> Selection = new List<Entities.EntityObject>();
-                Selection = GetEntities(pmin.ToVector2(), pmax.ToVector2());
-                List<Entities.EntityObject> held = new List<Entities.EntityObject>();
-                List<Entities.EntityObject> hele = new List<Entities.EntityObject>();
-                FindBoundaries(Selection, out held, out hele);
-                Entities.EntityObject Entity = AddHatchP(null, held, hele, Rotation, 1, AciColor1, LayerName, "", GradientType, AciColor2, Centered);
-                return Entity;
+                List<Entities.EntityObject> Selection = GetEntities(pmin.ToVector2(), pmax.ToVector2());
+                List<Entities.EntityObject> externalContour = new List<Entities.EntityObject>();
+                List<Entities.EntityObject> innerEntities = new List<Entities.EntityObject>();
+                FindBoundaries(Selection, out externalContour, out innerEntities);
+                return AddHatchP(null, externalContour, innerEntities, Rotation, 1, AciColor1, LayerName, "", GradientType, AciColor2, Centered);
             }
             return null;
         }
@@ -563,13 +558,13 @@ namespace LorveLia
             }
             // The list is cleared and refilled so that the out parameter holds the converted
             // polylines instead of the original entities.
-            List<Entities.LwPolyline> held = EntitiesToLwPolylines(innerEntities, 36);
+            List<Entities.LwPolyline> polylines = EntitiesToLwPolylines(innerEntities, 36);
             innerEntities.Clear();
-            innerEntities.AddRange(held);
+            innerEntities.AddRange(polylines);
         }
 
         //PrivateAdd
-        private Entities.EntityObject AddHatchP(Entities.HatchPattern Pattern, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = 256, string LayerName = "", string LineTypeName = "", Entities.HatchGradientPatternType GradientType = Entities.HatchGradientPatternType.Linear, short AciColor2 = 5, bool Centered = true)
+        private Entities.EntityObject AddHatchP(Entities.HatchPattern Pattern, List<Entities.EntityObject> Boundary, List<Entities.EntityObject> BoundaryOutermost = null, double Rotation = 0, double Scale = 1, short ACIColor = AciColor.ByLayer, string LayerName = "", string LineTypeName = "", Entities.HatchGradientPatternType GradientType = Entities.HatchGradientPatternType.Linear, short AciColor2 = 5, bool Centered = true)
         {
             Entities.EntityObject Result = null;
             if (m_DXFdoc == null) return Result;

@@ -111,8 +111,7 @@ namespace LorveLia
                         }
                         break;
                     case EntityType.LightWeightPolyline:
-                        List<EntityObject> pl = new List<EntityObject>();
-                        pl = ((LwPolyline)en).Explode();
+                        List<EntityObject> pl = ((LwPolyline)en).Explode();
 
                         foreach (EntityObject ent1 in pl)
                         {
@@ -300,8 +299,7 @@ namespace LorveLia
 
                         break;
                     case EntityType.LightWeightPolyline:
-                        List<EntityObject> pl = new List<EntityObject>();
-                        pl = ((LwPolyline)en).Explode();
+                        List<EntityObject> pl = ((LwPolyline)en).Explode();
 
                         foreach (EntityObject ent1 in pl)
                         {
@@ -572,8 +570,7 @@ namespace LorveLia
 
             // Reached when no closed entity touched the bounds. Only the connector is passed on,
             // not the gathered candidates, and it may be null.
-            var c =  MathHelper.Contour(Entities, ConnectorEntity);
-            return c;
+            return MathHelper.Contour(Entities, ConnectorEntity);
 
         }
 

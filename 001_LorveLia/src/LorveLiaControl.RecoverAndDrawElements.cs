@@ -147,7 +147,7 @@ namespace LorveLia
                     short nVertAlignment = 0;
 
                     // 256 is the DXF ByLayer colour number.
-                    short nColor = 256;
+                    short nColor = AciColor.ByLayer;
 
                     List<double> X = new List<double>();
                     List<double> Y = new List<double>();
@@ -189,7 +189,7 @@ namespace LorveLia
                                 fStartParam = 0; fEndParam = 0;
                                 nHorizAlignment = 0;
                                 nVertAlignment = 0;
-                                nColor = 256;
+                                nColor = AciColor.ByLayer;
                                 nFlags = 0;
                                 fNormalX = 0; fNormalY = 0; fNormalZ = 1;
                                 bool inVertex = false;
@@ -595,9 +595,8 @@ namespace LorveLia
 
             GraphicsPath path = new GraphicsPath();
 
-            FontFamily FontF = null;
             // Only the control's font family is used; the size and style come from the arguments.
-            FontF = new FontFamily(Font.Name);
+            FontFamily FontF = new FontFamily(Font.Name);
 
             // AddString takes the style as an int.
             int FontS = (int)Style;
@@ -634,8 +633,7 @@ namespace LorveLia
             };
             if (Store) DrawTexts.Add(txt);
 
-            FontFamily FontF = null;
-            FontF = new FontFamily(Font.Name);
+            FontFamily FontF = new FontFamily(Font.Name);
 
             int FontS = (int)Style;
             PointF position = Position.ToPointF();

@@ -202,7 +202,7 @@ namespace LorveLia
                 {
                     // The block holds clones, so the caller's own entity objects are not placed in
                     // the document.
-                    var newEnt = (EntityObject)ent.Clone();
+                    var newEnt = ent.Clone();
                     // The counter is advanced before each use, and again for each vertex of a
                     // Polyline. Entities and their vertexes therefore share one gapless numbering.
                     n += 1L;
@@ -210,7 +210,7 @@ namespace LorveLia
                     newEnt.Handle = handle;
                     if (newEnt.Type == EntityType.Polyline)
                     {
-                        foreach (LorveLia.Entities.PolylineVertex v in ((Polyline)(object)newEnt).Vertexes)
+                        foreach (LorveLia.Entities.PolylineVertex v in ((Polyline)newEnt).Vertexes)
                         {
                             n += 1L;
                             handle = n.ToString("X");
@@ -375,7 +375,7 @@ namespace LorveLia
                     Scale = Vector3.Unit;
                 // The insert is built on a clone of the stored block, not on the stored instance.
                 // A missing block name raises error 700 and returns null.
-                Block blk = m_DXFdoc.Blocks[BlockName] is null ? null : (Block)m_DXFdoc.Blocks[BlockName].Clone();
+                Block blk = m_DXFdoc.Blocks[BlockName] is null ? null : m_DXFdoc.Blocks[BlockName].Clone();
                 if (blk is null)
                 {
                     OnError(new ErrorEventArgs(700, "Block not found"));
@@ -683,7 +683,7 @@ namespace LorveLia
                 img.Transparency.Value = Transparency;
                 // These flags show the image, also when it is not aligned with the screen, and
                 // clip it to the boundary above.
-                img.DisplayOptions = (LorveLia.Entities.ImageDisplayFlags)(LorveLia.Entities.ImageDisplayFlags.ShowImage | LorveLia.Entities.ImageDisplayFlags.ShowImageWhenNotAlignedWithScreen | LorveLia.Entities.ImageDisplayFlags.UseClippingBoundary);
+                img.DisplayOptions = LorveLia.Entities.ImageDisplayFlags.ShowImage | LorveLia.Entities.ImageDisplayFlags.ShowImageWhenNotAlignedWithScreen | LorveLia.Entities.ImageDisplayFlags.UseClippingBoundary;
 
                 // Dipose temp bitmap
                 bmp.Dispose();
@@ -813,15 +813,15 @@ namespace LorveLia
                 // v4 lies on v1's side and v3 on v2's side. They are passed swapped because
                 // solid-type entities take their corners in the order first, second, fourth,
                 // third, and this keeps the outline from crossing itself.
-                var soldTrace = new Trace() { FirstVertex = v1, SecondVertex = v2, ThirdVertex = v4, FourthVertex = v3, LinetypeScale = m_DXFdoc.CurrentLineTypeScale, Color = AciColor.FromCadIndex(ACIColor), Thickness = m_DXFdoc.CurrentThickness, Layer = m_DXFdoc.Layers[LayerName], Linetype = m_DXFdoc.Linetypes[LineTypeName] };
+                var trace = new Trace() { FirstVertex = v1, SecondVertex = v2, ThirdVertex = v4, FourthVertex = v3, LinetypeScale = m_DXFdoc.CurrentLineTypeScale, Color = AciColor.FromCadIndex(ACIColor), Thickness = m_DXFdoc.CurrentThickness, Layer = m_DXFdoc.Layers[LayerName], Linetype = m_DXFdoc.Linetypes[LineTypeName] };
                 // A trace whose length works out to zero is not added and returns null.
-                if (soldTrace.Lenght == 0d)
+                if (trace.Lenght == 0d)
                     return ent;
                 if (!Global.StopBeforeDrawingChangedEvent)
                     myDXF.OnBeforeDrawingChanged();
-                m_DXFdoc.AddEntity(soldTrace);
+                m_DXFdoc.AddEntity(trace);
                 OnDrawingChanged();
-                ent = soldTrace;
+                ent = trace;
             }
             return ent;
         }

@@ -109,7 +109,7 @@ namespace LorveLia
                                     // than four vertices, so those faces are skipped.
                                     if(!Double.IsNaN(point0.X))
                                     {
-                                        AddFace3D(point0, point1, point2, point3, 256, "", "");
+                                        AddFace3D(point0, point1, point2, point3, AciColor.ByLayer, "", "");
                                     }
                                   
                                     break;
@@ -277,7 +277,7 @@ namespace LorveLia
                 DimensionStyle dimStyle = new DimensionStyle("DimNC");
                 // The style is a clone of ISO-25 renamed DimNC, with oblique ticks and
                 // whole-number lengths and angles.
-                dimStyle = (DimensionStyle)myDXF.DXF.DimensionStyles["ISO-25"].Clone();
+                dimStyle = myDXF.DXF.DimensionStyles["ISO-25"].Clone();
                 myDXF.DXF.DrawingVariables.DimStyle = "DimNC";
                 dimStyle.Name = "DimNC";
                 dimStyle.DimArrow1 = DimensionArrowhead.Oblique;

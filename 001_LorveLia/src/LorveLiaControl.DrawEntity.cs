@@ -170,7 +170,7 @@ namespace LorveLia
                 // Height runs from 1 down towards 0 and scales the radius, so the curve is a flat
                 // spiral closing in on the axis. Halfway through, the radius is Radius/2, and
                 // every point keeps the base point's Z.
-                height = 1f - ((float)i / (float)numberOfSegments);
+                height = 1f - ((float)i / numberOfSegments);
                 Vector3 v = new Vector3(helix.AxixBasePoint.X + helix.Radius * (height * Math.Cos(angle)),
                                         helix.AxixBasePoint.Y + helix.Radius * (height * Math.Sin(angle)),
                                         helix.AxixBasePoint.Z);
@@ -276,13 +276,13 @@ namespace LorveLia
 
         #region Entities
         /// <summary>
-        /// Draws one entity with the current pen state. laye is the layer of a parent dimension or
+        /// Draws one entity with the current pen state. parentLayer is the layer of a parent dimension or
         /// table, passed only for ByLayer entities. The method relies on shared fields
         /// (isBlockDimensionEntity, isBlockEntity, the Block* values, BlockColor,
         /// BlockDimensionColor, RootLayerLocked, globalNormal) that callers set, and it changes
         /// several of them itself.
         /// </summary>
-        private void _DrawEntity(EntityObject entity, Layer laye = null)
+        private void _DrawEntity(EntityObject entity, Layer parentLayer = null)
         {
 
             if (entity == null)
@@ -562,12 +562,12 @@ namespace LorveLia
 
                     // Entities on layer "0" inside a dimension or table take the parent's layer
                     // colour, as block contents on layer 0 inherit from their container.
-                    if (laye != null)
+                    if (parentLayer != null)
                     {
                         if (entity.Layer.Name == "0")
                         {
-                            col = laye.Color.ToColor();
-                            if (laye.Color.Index == AciColor.Default.Index)  //Principal escrita en negro "ByLayer"
+                            col = parentLayer.Color.ToColor();
+                            if (parentLayer.Color.Index == AciColor.Default.Index)  //Principal escrita en negro "ByLayer"
                             {
                                 col = ForeColor;
                             }
@@ -583,9 +583,9 @@ namespace LorveLia
                         if (entity.Layer.Transparency.Value == 100) entity.Layer.Transparency.Value = 0;
                         col = Color.FromArgb(
                                 (Int32)(((double)(100 - entity.Transparency.Value) / 100) * 255),
-                                (Int32)col.R, 
-                                (Int32)col.G,
-                                (Int32)col.B);
+                                col.R, 
+                                col.G,
+                                col.B);
                     }
                     if ((entity.Transparency.Value == -1 ||
                         entity.Transparency.IsByLayer || entity.Transparency.IsByBlock) && !OnPrinting)
@@ -595,9 +595,9 @@ namespace LorveLia
                             if (entity.Layer.Transparency.Value == 100) entity.Layer.Transparency.Value = 0;
                             col = Color.FromArgb(
                                 (Int32)(((double)(100 - entity.Layer.Transparency.Value) / 100) * 255),
-                                (Int32)col.R,
-                                (Int32)col.G,
-                                (Int32)col.B);
+                                col.R,
+                                col.G,
+                                col.B);
                         }
                     }
 
