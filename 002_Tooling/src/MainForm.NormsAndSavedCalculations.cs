@@ -8,7 +8,7 @@ public sealed partial class MainForm : RibbonForm
 	/// show it modally, then refresh the menu. Dialogs that share a module key are gated together,
 	/// so one licensed module unlocks all of them.
 	/// </summary>
-	private void OpenNormativyStehovani(object a, EventArgs k)
+	private void OpenNormativyStehovani(object sender, EventArgs e)
 
 	{
 
@@ -38,7 +38,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenStehovani2OstPrimary(object a, EventArgs k)
+	private void OpenStehovani2OstPrimary(object sender, EventArgs e)
 
 	{
 
@@ -66,7 +66,7 @@ public sealed partial class MainForm : RibbonForm
 	/// This has the same body as OpenStehovani2OstPrimary and opens the same form under the same
 	/// module check.
 	/// </summary>
-	private void OpenStehovani2OstSecondary(object a, EventArgs k)
+	private void OpenStehovani2OstSecondary(object sender, EventArgs e)
 
 	{
 
@@ -90,19 +90,19 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OnPlaceholderOneClick(object a, EventArgs k)
+	private void OnPlaceholderOneClick(object sender, EventArgs e)
 
 	{
 
 	}
 
-	private void OnPlaceholderTwoClick(object a, EventArgs k)
+	private void OnPlaceholderTwoClick(object sender, EventArgs e)
 
 	{
 
 	}
 
-	private void OpenSvarPolohy(object a, EventArgs k)
+	private void OpenSvarPolohy(object sender, EventArgs e)
 
 	{
 
@@ -126,7 +126,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenBrouseniSv(object a, EventArgs k)
+	private void OpenBrouseniSv(object sender, EventArgs e)
 
 	{
 
@@ -150,7 +150,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenSvarPracnost(object a, EventArgs k)
+	private void OpenSvarPracnost(object sender, EventArgs e)
 
 	{
 
@@ -172,7 +172,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenLisyOhyby(object a, EventArgs k)
+	private void OpenLisyOhyby(object sender, EventArgs e)
 
 	{
 
@@ -196,7 +196,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenOhybackyCasDelka(object a, EventArgs k)
+	private void OpenOhybackyCasDelka(object sender, EventArgs e)
 
 	{
 
@@ -220,7 +220,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenOhybackyCasVaha(object a, EventArgs k)
+	private void OpenOhybackyCasVaha(object sender, EventArgs e)
 
 	{
 
@@ -244,7 +244,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenPanelOhybCasDelka(object a, EventArgs k)
+	private void OpenPanelOhybCasDelka(object sender, EventArgs e)
 
 	{
 
@@ -268,7 +268,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenPanelOhybCasVaha(object a, EventArgs k)
+	private void OpenPanelOhybCasVaha(object sender, EventArgs e)
 
 	{
 
@@ -292,7 +292,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenOtManipulace(object a, EventArgs k)
+	private void OpenOtManipulace(object sender, EventArgs e)
 
 	{
 
@@ -316,7 +316,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenVysekavacky(object a, EventArgs k)
+	private void OpenVysekavacky(object sender, EventArgs e)
 
 	{
 
@@ -341,7 +341,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenVysekavacNastroje(object a, EventArgs k)
+	private void OpenVysekavacNastroje(object sender, EventArgs e)
 
 	{
 
@@ -365,7 +365,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenVysekavacUstaveni(object a, EventArgs k)
+	private void OpenVysekavacUstaveni(object sender, EventArgs e)
 
 	{
 
@@ -389,7 +389,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenKlempDilyDelka(object a, EventArgs k)
+	private void OpenKlempDilyDelka(object sender, EventArgs e)
 
 	{
 
@@ -414,7 +414,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenSPTlMat(object a, EventArgs k)
+	private void OpenSPTlMat(object sender, EventArgs e)
 
 	{
 
@@ -438,7 +438,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenNateryKoef(object a, EventArgs k)
+	private void OpenNateryKoef(object sender, EventArgs e)
 
 	{
 
@@ -464,7 +464,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenNormativyNatery(object a, EventArgs k)
+	private void OpenNormativyNatery(object sender, EventArgs e)
 
 	{
 
@@ -488,7 +488,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenNormativyPomocne(object a, EventArgs k)
+	private void OpenNormativyPomocne(object sender, EventArgs e)
 
 	{
 
@@ -512,7 +512,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenNateryBarvy(object a, EventArgs k)
+	private void OpenNateryBarvy(object sender, EventArgs e)
 
 	{
 
@@ -536,7 +536,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenNormativyTZ(object a, EventArgs k)
+	private void OpenNormativyTZ(object sender, EventArgs e)
 
 	{
 
@@ -562,7 +562,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void OpenMoreni(object a, EventArgs k)
+	private void OpenMoreni(object sender, EventArgs e)
 
 	{
 
@@ -587,7 +587,7 @@ public sealed partial class MainForm : RibbonForm
 
 	}
 
-	private void RunFilteredSelection(object sender, EventArgs k)
+	private void RunFilteredSelection(object sender, EventArgs e)
 
 	{
 
@@ -603,11 +603,10 @@ public sealed partial class MainForm : RibbonForm
 
 			new tpv.Localization(frmLoad, toolTip);
 
-			// The local named DialogResult hides the property, but DialogResult.OK below still
-			// resolves to the enum member. Cancelling or closing the list ends the handler.
-			DialogResult DialogResult = frmLoad.ShowDialog();
+			// Cancelling or closing the list ends the handler.
+			DialogResult result = frmLoad.ShowDialog();
 
-			if (DialogResult != DialogResult.OK)
+			if (result != DialogResult.OK)
 
 			{
 
@@ -616,9 +615,9 @@ public sealed partial class MainForm : RibbonForm
 			}
 
 			// -1 means no row is selected, and then nothing is opened.
-			int num = AppHelpers.SelectedRow(frmLoad.dataGridView1);
+			int row = AppHelpers.SelectedRow(frmLoad.dataGridView1);
 
-			if (num == -1)
+			if (row == -1)
 
 			{
 
@@ -628,18 +627,18 @@ public sealed partial class MainForm : RibbonForm
 
 			// int.Parse throws on an empty or non-numeric ID_Typ cell. The catch below logs that
 			// failure instead of letting it leave the click handler.
-			int a = int.Parse(frmLoad.dataGridView1.Rows[num].Cells["ID_Typ"].FormattedValue.ToString());
+			int idTyp = int.Parse(frmLoad.dataGridView1.Rows[row].Cells["ID_Typ"].FormattedValue.ToString());
 
-			OpenFormForType(a, frmLoad, num);
+			OpenFormForType(idTyp, frmLoad, row);
 
 		}
 
-		catch (Exception e)
+		catch (Exception ex)
 
 		{
 
 			// Any failure in parsing, querying or building the form ends up here and is logged.
-			new tpv.ErrToLog("Chyba: ", e, true, "chyba nacteni modulu");
+			new tpv.ErrToLog("Chyba: ", ex, true, "chyba nacteni modulu");
 
 		}
 
@@ -650,7 +649,7 @@ public sealed partial class MainForm : RibbonForm
 	/// frm. An ID with no branch below, such as anything from 19 to 35, opens nothing and returns
 	/// without a message, though the query and button lookup still run.
 	/// </summary>
-	private void OpenFormForType(int ID_Typp, tpv.frmBaseFiltered frm, int rowIndd)
+	private void OpenFormForType(int ID_Typp, tpv.frmBaseFiltered frm, int rowIndex)
 
 	{
 
@@ -660,13 +659,13 @@ public sealed partial class MainForm : RibbonForm
 
 		adoSQLite.AddParameter("@paramTyp", ID_Typp);
 
-		string s = adoSQLite.ReturnOneValue();
+		string typEdit = adoSQLite.ReturnOneValue();
 
-		// s is the TypEdit value stored for this type. Every branch below reads this button's
+		// typEdit is the value stored for this type. Every branch below reads this button's
 		// LargeImage and SmallImage, so each type handled here needs a ribbon button that
 		// FindRibbonButton can find under that value. An exception raised here is caught and
 		// logged in RunFilteredSelection.
-		RibbonButton ribbonButton = FindRibbonButton(s);
+		RibbonButton ribbonButton = FindRibbonButton(typEdit);
 
 		if (ID_Typp == 1)
 
@@ -1113,14 +1112,14 @@ public sealed partial class MainForm : RibbonForm
 		}
 
 		// Only type 57 needs a second key from the grid: the ID_Vlast cell of the chosen row, read
-		// with -1 passed as the fallback argument. This is the only use of rowIndd.
+		// with -1 passed as the fallback argument. This is the only use of rowIndex.
 		if (ID_Typp == 57)
 
 		{
 
-			int num = AppHelpers.IsInteger2(frm.dataGridView1.Rows[rowIndd].Cells["ID_Vlast"].FormattedValue.ToString(), -1, true);
+			int idVlast = AppHelpers.IsInteger2(frm.dataGridView1.Rows[rowIndex].Cells["ID_Vlast"].FormattedValue.ToString(), -1, true);
 
-			tpv_m.frmVlastniM frmVlastniM = new tpv_m.frmVlastniM(frm, num);
+			tpv_m.frmVlastniM frmVlastniM = new tpv_m.frmVlastniM(frm, idVlast);
 
 			AddChildFormButton(frmVlastniM, ribbonButton.LargeImage, ribbonButton.SmallImage, false, null, string.Empty);
 
@@ -1222,7 +1221,7 @@ public sealed partial class MainForm : RibbonForm
 	/// This runs when the main form is first shown. The licence dialog is modal, so every step
 	/// after it sees the settings as that dialog left them.
 	/// </summary>
-	private void OnMainFormShown(object a, EventArgs k)
+	private void OnMainFormShown(object sender, EventArgs e)
 
 	{
 
