@@ -4,9 +4,9 @@ using System.Windows.Forms;
 
 	sealed public partial class MainForm:RibbonForm
 	{
-		IContainer ComponentContainer = null;
+		IContainer components = null;
 
-void ConfirmCloseAllChildren(object a,EventArgs b)
+void ConfirmCloseAllChildren(object sender,EventArgs e)
 {
 // No children, no prompt.
 if(MdiChildren.Length==0){return;}
@@ -18,10 +18,10 @@ foreach(Form f in MdiChildren){f.Close();}
 /// <summary>
 /// Null sender and arguments are passed, so the target handlers must not read them.
 /// </summary>
-void ForwardFirstCommand(object a,EventArgs b){OnSupportWebClick(null,null);}
-void ForwardSecondCommand(object a,EventArgs b){OnRegistrationClick(null,null);}
+void OnSupportWebButtonClick(object sender,EventArgs e){OnSupportWebClick(null,null);}
+void OnRegistrationButtonClick(object sender,EventArgs e){OnRegistrationClick(null,null);}
 
-void OpenExternalLink(object a,EventArgs b)
+void OpenExternalLink(object sender,EventArgs e)
 {
 System.Diagnostics.Process.Start(ResourceStrings.LookupString(1733076691));
 }
@@ -30,9 +30,9 @@ protected override void Dispose(bool disposing)
 {
 if(disposing)
 {
-if(ComponentContainer!=null)
+if(components!=null)
 {
-ComponentContainer.Dispose();
+components.Dispose();
 }
 }
 base.Dispose(disposing);

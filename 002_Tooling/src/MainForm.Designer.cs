@@ -9,8 +9,8 @@ public sealed partial class MainForm : RibbonForm
 {
     private void InitializeComponent()
     {
-        this.ComponentContainer = new System.ComponentModel.Container();
-        this.toolTip = new ToolTip(this.ComponentContainer);
+        this.components = new System.ComponentModel.Container();
+        this.toolTip = new ToolTip(this.components);
         this.mainRibbon = new Ribbon();
         this.Tab01 = new RibbonTab();
         this.Panel01 = new RibbonPanel();
@@ -1258,12 +1258,12 @@ public sealed partial class MainForm : RibbonForm
         this.Button123.Tag = "Button123";
         this.Button123.Text = "Stránka podpory";
         this.Button123.MinSizeMode = RibbonElementSizeMode.Medium;
-        this.Button123.Click += new System.EventHandler(this.ForwardFirstCommand);
+        this.Button123.Click += new System.EventHandler(this.OnSupportWebButtonClick);
         this.Button124.Name = "Button124";
         this.Button124.Tag = "Button124";
         this.Button124.Text = "Registrovat";
         this.Button124.MinSizeMode = RibbonElementSizeMode.Medium;
-        this.Button124.Click += new System.EventHandler(this.ForwardSecondCommand);
+        this.Button124.Click += new System.EventHandler(this.OnRegistrationButtonClick);
         this.Button125.Name = "Button125";
         this.Button125.Tag = "Button125";
         this.Button125.Text = "Diskuse";
