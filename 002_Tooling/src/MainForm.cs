@@ -507,28 +507,28 @@ public sealed partial class MainForm : RibbonForm
         this.Aktualizace_DrzakMat1();
     }
 
-    private void ShowNoticeFirst(object sender, System.EventArgs e)
+    private void OpenMergingWorkPerformance(object sender, System.EventArgs e)
     {
-            // Each ShowNotice handler passes a fixed key. Changing a literal here changes what is
+            // Each of these four handlers passes a fixed key. Changing a literal here changes what is
             // handed to the editor, and the compiler does not check it.
             OpenPerformanceEditor("slucovaciPrace");
     }
-    private void ShowNoticeSecond(object sender, System.EventArgs e)
+    private void OpenMainWorkPerformance(object sender, System.EventArgs e)
     {
             OpenPerformanceEditor("hlavniPrace");
     }
-    private void ShowNoticeThird(object sender, System.EventArgs e)
+    private void OpenAuxiliaryWorkPerformance(object sender, System.EventArgs e)
     {
             OpenPerformanceEditor("pomocnePrace");
     }
 
-    private void ShowNoticeFourth(object sender, System.EventArgs e)
+    private void OpenOwnProductionPerformance(object sender, System.EventArgs e)
     {
         OpenPerformanceEditor("vlastniVyr");
     }
 
     /// <summary>
-    /// Shared body for the four ShowNotice handlers. The vykon string is passed unchanged to the
+    /// Shared body for the four handlers above. The vykon string is passed unchanged to the
     /// frmKalkVykonyEdit constructor, so each ribbon button differs from the others only in that
     /// key.
     /// </summary>
