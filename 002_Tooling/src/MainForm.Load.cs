@@ -50,9 +50,9 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
             // item is ComboBox01 itself.
             mainRibbon.QuickAccessToolbar.Items[0].Visible = false;
 
-            Thread t = new Thread(this.CheckActivation);
+            Thread t = new Thread(this.CheckForUpdatesWhenDue);
 
-            // The flag is set before Start so CheckActivation already sees it when the thread
+            // The flag is set before Start so CheckForUpdatesWhenDue already sees it when the thread
             // begins.
             App.bKontrolaAktQuiet = true;
 

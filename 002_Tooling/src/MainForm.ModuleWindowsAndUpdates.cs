@@ -12,7 +12,7 @@ using tpv_m;
 
 public sealed partial class MainForm : RibbonForm
 {
-    private void CheckActivation()
+    private void CheckForUpdatesWhenDue()
     {
         cXML ogCXML = new cXML();
         ModifyRegistry ogMf = new ModifyRegistry();
@@ -205,10 +205,10 @@ public sealed partial class MainForm : RibbonForm
         string sFormName = obForm.AccessibleName.NullSafeToString();
         foreach (var item in Panel07.Items)
         {
-            if (sFormName == ((RibbonItem)item).Tag.NullSafeToString())
+            if (sFormName == item.Tag.NullSafeToString())
             {
-                ((RibbonItem)item).Visible = false;
-                Panel07.Items.Remove(((RibbonItem)item));
+                item.Visible = false;
+                Panel07.Items.Remove(item);
                 break;
             }
         }
@@ -216,19 +216,19 @@ public sealed partial class MainForm : RibbonForm
         RibbonButton obButtonTmp = new RibbonButton();
         foreach (var item2 in ComboBox01.DropDownItems)
         {
-            if (sFormName == ((RibbonItem)item2).Tag.NullSafeToString())
+            if (sFormName == item2.Tag.NullSafeToString())
             {
-                ((RibbonItem)item2).Visible = false;
-                ComboBox01.DropDownItems.Remove(((RibbonItem)item2));
+                item2.Visible = false;
+                ComboBox01.DropDownItems.Remove(item2);
                 break;
             }
 
         }
         foreach (var item in ComboBox01.DropDownItems)
         {
-            if ("Úvodní_obrazovka" == ((RibbonItem)item).Tag.NullSafeToString())
+            if ("Úvodní_obrazovka" == item.Tag.NullSafeToString())
             {
-                ComboBox01.DropDownItems.Remove(((RibbonItem)item));
+                ComboBox01.DropDownItems.Remove(item);
                 break;
             }
         }
