@@ -58,7 +58,7 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
 
             t.Start();
 
-            ComboBox01.TextBoxTextChanged += (drawingControl, events) =>
+            ComboBox01.TextBoxTextChanged += (s, args) =>
             {
                 return;
             };
@@ -361,10 +361,10 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
                 int thread_count2 = Process.GetCurrentProcess().HandleCount;
             }
         }
-        catch (Exception f)
+        catch (Exception ex)
         {
             // Any startup failure ends here; the error is logged with the caption "TPV výpočty".
-            new ErrToLog("Chyba inicializace zobrazovacího systému", f, true, "TPV výpočty");
+            new ErrToLog("Chyba inicializace zobrazovacího systému", ex, true, "TPV výpočty");
 
         }
 
