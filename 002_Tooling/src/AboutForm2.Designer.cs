@@ -40,13 +40,13 @@ public sealed class AboutForm2 : Form
 		InitializeComponent();
 	}
 
-	protected override void Dispose(bool a)
+	protected override void Dispose(bool disposing)
 	{
-		if (a && this.components != null)
+		if (disposing && this.components != null)
 		{
 			this.components.Dispose();
 		}
-		base.Dispose(a);
+		base.Dispose(disposing);
 	}
 
 	private void InitializeComponent()
@@ -289,7 +289,7 @@ public sealed class AboutForm2 : Form
 		base.PerformLayout();
 	}
 
-	private void AboutForm2_Load(object a, EventArgs k)
+	private void AboutForm2_Load(object sender, EventArgs e)
 	{
 		CheckBox checkBox = new CheckBox
 		{
@@ -314,17 +314,17 @@ public sealed class AboutForm2 : Form
 		Pismo.ZmenaPisma(this);
 	}
 
-	private void RichText_LinkClicked(object a, LinkClickedEventArgs k)
+	private void RichText_LinkClicked(object sender, LinkClickedEventArgs e)
 	{
-		Process.Start(k.LinkText);
+		Process.Start(e.LinkText);
 	}
 
-	private void DownloadLink_Click(object a, EventArgs k)
+	private void DownloadLink_Click(object sender, EventArgs e)
 	{
 		Process.Start(ResourceStrings.LookupString(1733067612));
 	}
 
-	private void SupportLink_Click(object a, EventArgs k)
+	private void SupportLink_Click(object sender, EventArgs e)
 	{
 		if (AppHelpers.RegistrationUser() == string.Empty)
 		{
@@ -339,7 +339,7 @@ public sealed class AboutForm2 : Form
 		Process.Start((App.Jazyk == 2) ? ResourceStrings.LookupString(1733067775) : ResourceStrings.LookupString(1733067557));
 	}
 
-	private void RichText_TextChanged(object a, EventArgs k)
+	private void RichText_TextChanged(object sender, EventArgs e)
 	{
 	}
 }
