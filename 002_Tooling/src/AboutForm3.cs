@@ -122,17 +122,17 @@ public sealed class AboutForm3 : Form
     /// every order is equally likely; an empty or one-item list is left unchanged. A new Random is
     /// seeded from the clock on each call.
     /// </summary>
-    public static void Shuffle(List<string> k)
+    public static void Shuffle(List<string> list)
     {
         Random rng = new Random();
-        int n = k.Count;
+        int n = list.Count;
         while (n > 1)
         {
             n--;
-            int k2 = rng.Next(n + 1);
-            string value = k[k2];
-            k[k2] = k[n];
-            k[n] = value;
+            int j = rng.Next(n + 1);
+            string value = list[j];
+            list[j] = list[n];
+            list[n] = value;
         }
     }
 
