@@ -12,13 +12,13 @@ internal sealed class FileHelper {
     /// <param name="intRowStart">Kolikátým řádkem se má čtení aktuálního plánu zahájit</param>
     public static List<string> ExtractAndReadLines(string strInput, string strExtractFileName, string strExtractDir, int intRowStart)
     {
-        Boolean bError = false;
+        Boolean bExtracted = false;
         if (!System.IO.Directory.Exists(strExtractDir))
         {
             System.IO.Directory.CreateDirectory(strExtractDir);
         }
-        bError = tpv_m.BusinessLogic.extract (strInput, strExtractFileName, strExtractDir);
-        if (bError == true)
+        bExtracted = tpv_m.BusinessLogic.extract (strInput, strExtractFileName, strExtractDir);
+        if (bExtracted == true)
         {   //všechno ok
             return nactiAktualniPlan(strExtractFileName, strExtractDir, intRowStart);
         }
@@ -37,7 +37,7 @@ internal sealed class FileHelper {
     public static void StageFile(String strInput, string strExtractFileName, string strExtractDir, bool presunDola)
     {
         //načtu vstup
-        Boolean bError = tpv_m.BusinessLogic.extract (strInput, strExtractFileName, strExtractDir);
+        Boolean bExtracted = tpv_m.BusinessLogic.extract (strInput, strExtractFileName, strExtractDir);
         if (presunDola)
         {
             extractSimple(strExtractDir + strExtractFileName, strExtractDir);
