@@ -19,11 +19,11 @@ public struct UpdateInfo
 
 }
 
-public delegate bool UpdateInfoCallback(UpdateInfo uzaRetazec);
+public delegate bool UpdateInfoCallback(UpdateInfo info);
 
 public delegate void ActionHandler(ValueEventArgs e);
 
-public delegate void DownloadResultCallback(DownloadResult uzaMsg);
+public delegate void DownloadResultCallback(DownloadResult result);
 public struct DownloadResult
 {
     public bool failed;
@@ -200,15 +200,15 @@ sealed class UpdateChecker
             {
                 try
                 {
-                    var key = response.Headers.Get(i);
+                    var value = response.Headers.Get(i);
 
                     switch (response.Headers.GetKey(i).ToLower())
                     {
                         case "content-length":
-                            contentLen = Convert.ToInt32(key);
+                            contentLen = Convert.ToInt32(value);
                             break;
                         case "content-disposition":
-                            var parts = key.Split(';');
+                            var parts = value.Split(';');
                             foreach (string part in parts)
                             {
                                 var subpart = part.Split('=');
@@ -259,16 +259,16 @@ sealed class UpdateChecker
                 if (contentLen != 0 && current + toRead > contentLen)
                     toRead = contentLen - current;
 
-                int startsAt = responseStream.Read(buffer, 0, toRead);
-                if (startsAt <= 0)
+                int bytesRead = responseStream.Read(buffer, 0, toRead);
+                if (bytesRead <= 0)
                     break;
 
-                downloadedFileStream.Write(buffer, 0, startsAt);
+                downloadedFileStream.Write(buffer, 0, bytesRead);
 
                 if (IsNestahuj())
                     return;
 
-                current += startsAt;
+                current += bytesRead;
             }
 
             downloadedFileStream.Close();
@@ -307,7 +307,7 @@ sealed class UpdateChecker
 public sealed class UpdateDialog : System.Windows.Forms.Form
 {
     // formular + komponenty na formulari + ostatni promene
-    System.ComponentModel.IContainer pcaCont = null;
+    System.ComponentModel.IContainer components = null;
     private TpvControls.MylblGradient mylblGradient1;
     private System.Windows.Forms.Label lblVerziServer;
     private System.Windows.Forms.Label lblVerziAktualni;
@@ -319,7 +319,7 @@ public sealed class UpdateDialog : System.Windows.Forms.Form
     private TpvControls.MyButton btnChangeLog;
 
     // pouzite promene
-    private int NestahovatVerzi;
+    private int PocetOtevrenychOken;
 
     public string TitleCaption = Translate.LngM(ResourceStrings.LookupString(1733086891), ResourceStrings.LookupString(1733086869));
     public string SecondaryCaption = Translate.LngM(ResourceStrings.LookupString(1733087066), ResourceStrings.LookupString(1733087044));
@@ -334,13 +334,13 @@ public sealed class UpdateDialog : System.Windows.Forms.Form
     public static List<string> ExtractedFiles = new List<string>();
 
     // konstruktor formulare
-    public UpdateDialog(string VerziAktualni, string vy, int stahujVerzi)
+    public UpdateDialog(string VerziAktualni, string VerziServer, int pocetOtevrenychOken)
     {
         InitializeComponent();
 
-        label1.Text = Translate.LngM("UpDateVersion.lblVerziServer.Text", "") + " " + vy;
+        label1.Text = Translate.LngM("UpDateVersion.lblVerziServer.Text", "") + " " + VerziServer;
         lblVerziAktualni.Text = Translate.LngM("UpDateVersion.lblVerziAktualni.Text", "") + " " + VerziAktualni;
-        NestahovatVerzi = stahujVerzi;
+        PocetOtevrenychOken = pocetOtevrenychOken;
     }
 
     /// <param name="disposing">Hodnota, která určuje, jestli se zdroje, které uchovávají, máé být uvolnovány nebo nemají be uvolňovány. Hodnota false znamená, že se uvolňují jen neřízené zdroje.</param>
@@ -348,9 +348,9 @@ public sealed class UpdateDialog : System.Windows.Forms.Form
     {
         if (disposing)
         {
-            if (pcaCont != null)
+            if (components != null)
             {
-                pcaCont.Dispose();
+                components.Dispose();
             }
         }
         base.Dispose(disposing);
@@ -360,14 +360,14 @@ public sealed class UpdateDialog : System.Windows.Forms.Form
     // generovano designerem 
     private void InitializeComponent()
     {
-        this.pcaCont = new System.ComponentModel.Container();
+        this.components = new System.ComponentModel.Container();
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UpdateDialog));
         this.mylblGradient1 = new TpvControls.MylblGradient();
         this.lblVerziServer = new System.Windows.Forms.Label();
         this.lblVerziAktualni = new System.Windows.Forms.Label();
         this.label1 = new System.Windows.Forms.Label();
         this.myBtUpgrade = new TpvControls.MyButton();
-        this.imageList1 = new System.Windows.Forms.ImageList(this.pcaCont);
+        this.imageList1 = new System.Windows.Forms.ImageList(this.components);
         this.btnWebsite = new TpvControls.MyButton();
         this.btnZrus = new TpvControls.MyButton();
         this.btnChangeLog = new TpvControls.MyButton();
@@ -560,7 +560,7 @@ public sealed class UpdateDialog : System.Windows.Forms.Form
                 }
             }
 
-            if (NestahovatVerzi > 0)
+            if (PocetOtevrenychOken > 0)
             {
                 DialogResult dialogResult = MessageBox.Show(Translate.LngM(ResourceStrings.LookupString(1733084479), ResourceStrings.LookupString(1733084457)), Translate.LngM(ResourceStrings.LookupString(1733084556), ResourceStrings.LookupString(1733084790)),
                                 MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -568,14 +568,14 @@ public sealed class UpdateDialog : System.Windows.Forms.Form
                     return;
             }
 
-            if (NestahovatVerzi == 1)
+            if (PocetOtevrenychOken == 1)
             {
                 DialogResult dialogResult = MessageBox.Show(Translate.LngM(ResourceStrings.LookupString(1733084755), ResourceStrings.LookupString(1733084765)), ResourceStrings.LookupString(1733090603),
                                 MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
                 if (dialogResult == DialogResult.No)
                     return;
             }
-            else if (NestahovatVerzi > 1)
+            else if (PocetOtevrenychOken > 1)
             {
                 DialogResult dialogResult = MessageBox.Show(Translate.LngM(ResourceStrings.LookupString(1733085032), ResourceStrings.LookupString(1733085010)), ResourceStrings.LookupString(1733090603),
                                 MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
