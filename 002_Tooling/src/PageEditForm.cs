@@ -279,9 +279,8 @@ public sealed class PageEditForm : Form
 
     private void Form_Load(object sender, EventArgs args)
         {
-        string _GetSQL = "SELECT email, email_message, email_signpic FROM signature WHERE id=@Id";
         tpv.AdoSQLite _tpvdb = new tpv.AdoSQLite();
-        _tpvdb.SetQuery = _GetSQL;
+        _tpvdb.SetQuery = "SELECT email, email_message, email_signpic FROM signature WHERE id=@Id";
         _tpvdb.AddParameter("@Id", _Id);
 
         DataTable data = _tpvdb.ReturnDataTable();
@@ -440,8 +439,7 @@ public sealed class PageEditForm : Form
         using (MemoryStream ms = new MemoryStream())
             {
             imageIn.Save(ms, format);
-            byte[] _im = ms.ToArray();
-            result = _im;
+            result = ms.ToArray();
             }
         return result;
         }
