@@ -110,13 +110,13 @@ public sealed partial class RecordListForm : Form
 
         //nacitam checkbox z databaze
         a.SetQuery = "select LoginJenUzPrednastavenych, OtevritPriOtevreni, AktualizovatJMEprezBcUzivatel, ZobrazitJenVlastniKalkulace from NastaveniModul ";
-        DataTable a1 = a.ReturnDataTable();
+        DataTable nastaveni = a.ReturnDataTable();
 
         //update checkboxu
-        this.cbxOtevritPriOtevreni.Checked = bool.Parse(a1.Rows[0]["OtevritPriOtevreni"].ToString());//otevrit programy pri otvereni
-        checkBox1.Checked = bool.Parse(a1.Rows[0]["AktualizovatJMEprezBcUzivatel"].ToString());
-        this.cbxLoginJenUzPrednastavenych.Checked = bool.Parse(a1.Rows[0]["LoginJenUzPrednastavenych"].ToString());
-        this.cbxZobrazitJenVlastniKalk.Checked = bool.Parse(a1.Rows[0]["ZobrazitJenVlastniKalkulace"].ToString());
+        this.cbxOtevritPriOtevreni.Checked = bool.Parse(nastaveni.Rows[0]["OtevritPriOtevreni"].ToString());//otevrit programy pri otvereni
+        checkBox1.Checked = bool.Parse(nastaveni.Rows[0]["AktualizovatJMEprezBcUzivatel"].ToString());
+        this.cbxLoginJenUzPrednastavenych.Checked = bool.Parse(nastaveni.Rows[0]["LoginJenUzPrednastavenych"].ToString());
+        this.cbxZobrazitJenVlastniKalk.Checked = bool.Parse(nastaveni.Rows[0]["ZobrazitJenVlastniKalkulace"].ToString());
         //Prava pro Checkboxu - adm
         this.cbxLoginJenUzPrednastavenych.Enabled = (tpv.App.Opravneni.IsAdmin == true) ? true : false;
         // Non-admins can see these options but cannot change them. They are still written back
@@ -155,12 +155,12 @@ public sealed partial class RecordListForm : Form
 
         RecordEditForm f = new RecordEditForm(ID, prijmeni, cislo, isAd, akt);
         f.StartPosition = FormStartPosition.CenterParent;
-        new Localization((Form)f, this.toolTip1);
+        new Localization(f, this.toolTip1);
 
-        DialogResult a1 = f.ShowDialog();
+        DialogResult result = f.ShowDialog();
 
         //update bdgwID
-        if (a1 == DialogResult.OK)
+        if (result == DialogResult.OK)
         {
             // Rebinding drops the selection, so the same row index is selected again. It is the
             // same user only if the query returns the rows in the same order.
@@ -182,7 +182,7 @@ public sealed partial class RecordListForm : Form
 
         PasswordChangeDialog f = new PasswordChangeDialog(prijmeni, dgw);
         f.StartPosition = FormStartPosition.CenterParent;
-        new Localization((Form)f, this.toolTip1);
+        new Localization(f, this.toolTip1);
         f.ShowDialog();
     }
 
@@ -204,8 +204,8 @@ public sealed partial class RecordListForm : Form
             return;
         }
 
-        DialogResult a1 = MessageBox.Show(tpv.Translate.LngM("Opravdu chcete uživatele","Are you sure you want to user"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-        if (a1 == DialogResult.Yes)
+        DialogResult result = MessageBox.Show(tpv.Translate.LngM("Opravdu chcete uživatele","Are you sure you want to user"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+        if (result == DialogResult.Yes)
         {
             AdoSQLite bd = new AdoSQLite(); 
 
