@@ -68,8 +68,8 @@ public sealed class PasswordChangeDialog : System.Windows.Forms.Form
             tpv.AdoSQLite sql = new tpv.AdoSQLite();
             string oldHash = AppHelpers.GeneratePasswordHash2(mtbStarehesle.Text.Trim());
             sql.SetQuery = ResourceStrings.LookupString(1733097737);
-            sql.AddParameter(ResourceStrings.LookupString(1733097891), (object)_userName);
-            sql.AddParameter(ResourceStrings.LookupString(1733097898), (object)oldHash);
+            sql.AddParameter(ResourceStrings.LookupString(1733097891), _userName);
+            sql.AddParameter(ResourceStrings.LookupString(1733097898), oldHash);
             DataTable found = sql.ReturnDataTable();
             if (found.Rows.Count == 0)
             {
@@ -124,8 +124,8 @@ public sealed class PasswordChangeDialog : System.Windows.Forms.Form
         tpv.AdoSQLite sql = new tpv.AdoSQLite();
         string newHash = AppHelpers.GeneratePasswordHash2(mtbNovehesle.Text);
         sql.SetQuery = ResourceStrings.LookupString(1733098013);
-        sql.AddParameter(ResourceStrings.LookupString(1733098223), (object)userId);
-        sql.AddParameter(ResourceStrings.LookupString(1733098201), (object)newHash);
+        sql.AddParameter(ResourceStrings.LookupString(1733098223), userId);
+        sql.AddParameter(ResourceStrings.LookupString(1733098201), newHash);
         sql.ExecuteCommand();
         MessageBox.Show(tpv.Translate.LngM(ResourceStrings.LookupString(1733098178), ResourceStrings.LookupString(1733098188)), ResourceStrings.LookupString(1733090603), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         // Set before Close so a caller using ShowDialog sees OK. The close button returns Cancel.
