@@ -345,7 +345,7 @@ public sealed partial class MainForm : RibbonForm
         OpenModuleWindow(ogfrmTabulkaPlechu, (RibbonButton)sender, null);
     }
 
-    private void OpenDeleteOptions(object sender, EventArgs e)
+    private void OpenLengthOptimization(object sender, EventArgs e)
     {
         if (!AppHelpers.CheckPermission(App.TypOpravneni.Uzivatel, (int)Moduly.Id_Typ.OptimalizaceDelkyPlechu, true)) return;
         frmOptDel ogfrmOptDel = new frmOptDel();
@@ -451,7 +451,7 @@ public sealed partial class MainForm : RibbonForm
         OpenModuleWindow(ogfrmPera, (RibbonButton)sender, null);
     }
 
-    private void OpenMaterialsList(object sender, EventArgs e)
+    private void OpenCoatings(object sender, EventArgs e)
     {
         if (!AppHelpers.CheckPermission(App.TypOpravneni.Uzivatel, (int)Moduly.Id_Typ.Natery_V_GI2, true)) return;
         frmNatery ogfrmNatery = new frmNatery();

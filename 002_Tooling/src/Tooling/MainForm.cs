@@ -84,14 +84,14 @@ private void OpenKnifePatterns(object sender, EventArgs e){if(AppHelpers.HlaskaO
 /// <summary>
 /// 61 appears only with NORM_DRATOREZ_NASTR.
 /// </summary>
-private void OpenDrationSixtyOne(object sender, EventArgs e){if(AppHelpers.HlaskaONeregModulu(ModulyProg.ModulyProgramu.NORM_DRATOREZ_NASTR.ToString())==false){return;} frmDratorez dialog = new frmDratorez(61); dialog.StartPosition = FormStartPosition.CenterParent; new tpv.Localization(dialog, toolTip); dialog.ShowDialog();  adp(); }
-private void OpenDrationNorms(object sender, EventArgs e){if(AppHelpers.HlaskaONeregModulu(ModulyProg.ModulyProgramu.NORM_DRATOREZ_NASTR.ToString())==false){return;} frmDratorezNorm dialog = new frmDratorezNorm(); dialog.StartPosition = FormStartPosition.CenterParent; new tpv.Localization(dialog, toolTip); dialog.ShowDialog();  adp(); }
+private void OpenWireCuttingSixtyOne(object sender, EventArgs e){if(AppHelpers.HlaskaONeregModulu(ModulyProg.ModulyProgramu.NORM_DRATOREZ_NASTR.ToString())==false){return;} frmDratorez dialog = new frmDratorez(61); dialog.StartPosition = FormStartPosition.CenterParent; new tpv.Localization(dialog, toolTip); dialog.ShowDialog();  adp(); }
+private void OpenWireCuttingNorms(object sender, EventArgs e){if(AppHelpers.HlaskaONeregModulu(ModulyProg.ModulyProgramu.NORM_DRATOREZ_NASTR.ToString())==false){return;} frmDratorezNorm dialog = new frmDratorezNorm(); dialog.StartPosition = FormStartPosition.CenterParent; new tpv.Localization(dialog, toolTip); dialog.ShowDialog();  adp(); }
 /// <summary>
 /// The label goes through Translate.LngF before the dialog is constructed, so the dialog receives
 /// text that is already translated. The code string is passed through unchanged.
 /// </summary>
-private void OpenDrationMaterial(object sender, EventArgs e){if(AppHelpers.HlaskaONeregModulu(ModulyProg.ModulyProgramu.NORM_DRATOREZ_NASTR.ToString())==false){return;} frmDratorez_Mat dialog = new frmDratorez_Mat("5xg3kse78n", tpv.Translate.LngF("PERLITICKÁ drát PEDS")); new tpv.Localization(dialog, toolTip); dialog.ShowDialog();  adp(); }
-private void OpenDrationMaterialAlt(object sender, EventArgs e){frmDratorez_Mat dialog = new frmDratorez_Mat("bsx058c7nb", tpv.Translate.LngF("Ocel nízkolegovaná")); new tpv.Localization(dialog, toolTip); dialog.ShowDialog();  adp(); }
+private void OpenWireCuttingMaterial(object sender, EventArgs e){if(AppHelpers.HlaskaONeregModulu(ModulyProg.ModulyProgramu.NORM_DRATOREZ_NASTR.ToString())==false){return;} frmDratorez_Mat dialog = new frmDratorez_Mat("5xg3kse78n", tpv.Translate.LngF("PERLITICKÁ drát PEDS")); new tpv.Localization(dialog, toolTip); dialog.ShowDialog();  adp(); }
+private void OpenWireCuttingMaterialAlt(object sender, EventArgs e){frmDratorez_Mat dialog = new frmDratorez_Mat("bsx058c7nb", tpv.Translate.LngF("Ocel nízkolegovaná")); new tpv.Localization(dialog, toolTip); dialog.ShowDialog();  adp(); }
 /// <summary>
 /// Joins the captions of all open MDI children, each followed by one space. With no children it
 /// returns String.Empty. Children titled "A" and "B" give "A B ", with a trailing space.
