@@ -27,7 +27,6 @@ internal static class Launcher
         DialogResult dr = default;
         string[] soubory = default;
         int i = default;
-        string[] soubory2 = default;
 
         // kontrolní adresář
         string adresar = AppDomain.CurrentDomain.BaseDirectory;
@@ -69,12 +68,11 @@ internal static class Launcher
                 "TPV-Updater.exe", 
                 "tpv.core.dll", 
                 "log4net.dll" };
-            soubory2 = soubory;
-            for (i = 0; i < soubory2.Count(); i++)
+            for (i = 0; i < soubory.Count(); i++)
             {
-                if (!System.IO.File.Exists(System.IO.Path.Combine(adresar, soubory2[i])))
+                if (!System.IO.File.Exists(System.IO.Path.Combine(adresar, soubory[i])))
                 {
-                    chyby += string.Format(Translate.LngM("Soubor: {0} neexistuje!", "File: {0} does not exist!"), soubory2[i]) + "\r\n";
+                    chyby += string.Format(Translate.LngM("Soubor: {0} neexistuje!", "File: {0} does not exist!"), soubory[i]) + "\r\n";
                 }
             }
             // kontrola existence databáze
