@@ -32,10 +32,10 @@ internal static class Launcher
         string adresar = AppDomain.CurrentDomain.BaseDirectory;
 
         // kontrola konfiguračního souboru
-        string s0 = System.IO.Path.Combine(adresar, "2.config");
+        string konfigurace = System.IO.Path.Combine(adresar, "2.config");
         // This check runs outside the try, so a missing config file ends startup with a plain
         // message box and no logging.
-        if (!System.IO.File.Exists(s0))
+        if (!System.IO.File.Exists(konfigurace))
         {
             MessageBox.Show("Soubor 2.config neexistuje!", "TPV-Výpočty", MessageBoxButtons.OK, MessageBoxIcon.Error);
             return;
@@ -79,9 +79,9 @@ internal static class Launcher
             string baze = System.IO.Path.Combine(adresar, "vypocty-baza.mdb");
             string baze2 = System.IO.Path.Combine(adresar, "vypocty-baza2.mdb");
             string baze3 = System.IO.Path.Combine(adresar, "22-vypocty-baza.mdbv9");
-            if (!System.IO.File.Exists(s0))
+            if (!System.IO.File.Exists(konfigurace))
             {
-                chyby += string.Format(Translate.LngM("Soubor: {0} neexistuje!", "File: {0} does not exist!"), s0) + "\r\n";
+                chyby += string.Format(Translate.LngM("Soubor: {0} neexistuje!", "File: {0} does not exist!"), konfigurace) + "\r\n";
             }
             if (!System.IO.File.Exists(baze))
             {
@@ -145,12 +145,12 @@ internal static class Launcher
             }
 
             // disk
-            long fs = DiskHelper.FreeSpace(System.IO.Path.GetDirectoryName(baze), 1);
+            long volneMB = DiskHelper.FreeSpace(System.IO.Path.GetDirectoryName(baze), 1);
             // A value of -1 skips the warning. Otherwise a result under 50 is reported to the user
             // as megabytes, and answering No ends startup.
-            if (fs < 50 && fs != -1)
+            if (volneMB < 50 && volneMB != -1)
             {
-                dr = MessageBox.Show(string.Format("Na disku pro datový soubor je malý prostor (méně než 50MB) Zbývá asi {0} MB\r\n" + "Chcete pokračovat v programu ?", fs), "TPV-Výpočty", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                dr = MessageBox.Show(string.Format("Na disku pro datový soubor je malý prostor (méně než 50MB) Zbývá asi {0} MB\r\n" + "Chcete pokračovat v programu ?", volneMB), "TPV-Výpočty", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dr == DialogResult.No)
                 {
                     return;
@@ -162,7 +162,7 @@ internal static class Launcher
             // chyba při první kontrole
             // ------------------------
 
-            if (System.IO.File.Exists(s0))
+            if (System.IO.File.Exists(konfigurace))
             {
                 new ErrToLog(ex, true, Translate.LngM("Chyba spouštění aplikace", "Application error"), string.Empty);
             }
