@@ -295,7 +295,7 @@ public sealed class MainForm2 : Form
         ShowIcon = false;
         ShowInTaskbar = false;
         Text = "Zavření-úprava cen akce zákazníkům";
-        Load += new EventHandler(Lucky_Load);
+        Load += new EventHandler(MainForm2_Load);
         myGroupBoxMOD1.ResumeLayout(false);
         myGroupBoxMOD1.PerformLayout();
         myGroupBoxMOD2.ResumeLayout(false);
@@ -303,7 +303,7 @@ public sealed class MainForm2 : Form
         ResumeLayout(false);
     }
 
-    private void Lucky_Load(object sender, EventArgs e)
+    private void MainForm2_Load(object sender, EventArgs e)
     {
         myDataGridView1.UseBorderSelectedRow = AppSettings.App_UseBorderSelectedRow;
         myDataGridView1.UseAlternateRowsCellsStyle = AppSettings.App_AlternateRowsStyle;
@@ -350,10 +350,7 @@ public sealed class MainForm2 : Form
         AdoSQLiteSaveDb adoSQLiteSaveDb = new AdoSQLiteSaveDb(false, false);
         adoSQLiteSaveDb.SetQuery = "ZavUzZavodFull";
         adoSQLiteSaveDb.AddParameter("@pocomoduzavZavodTypobj", myComboBox_Typobjektu.SelectedValue);
-        AdoSQLiteSaveDb adoSQLiteSaveDb2 = adoSQLiteSaveDb;
-        string parameterName = "@p1";
-        DateTime value = myDateTimePicker_Od.Value.Date;
-        adoSQLiteSaveDb2.AddParameterAsDate(parameterName, value.ToString("yyyy/MM/dd"));
+        adoSQLiteSaveDb.AddParameterAsDate("@p1", myDateTimePicker_Od.Value.Date.ToString("yyyy/MM/dd"));
         DateTime dateTime = myDateTimePicker_Do.Value.AddDays(1.0);
         adoSQLiteSaveDb.AddParameterAsDate("@p2", dateTime.ToString("yyyy/MM/dd"));
         myDataGridView1.DataSource = adoSQLiteSaveDb.ReturnDataTable();
