@@ -452,14 +452,14 @@ public sealed partial class MainForm : RibbonForm
         EnsureInstallerDownloaded(file, fileSize);
     }
 
-    private void EnsureInstallerDownloaded(string file, long test_filesize)
+    private void EnsureInstallerDownloaded(string file, long expectedSize)
     {
         try
         {
             if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file)))
             {
                 long filesize = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file)).Length;
-                if (filesize != test_filesize)
+                if (filesize != expectedSize)
                     File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file));
                 else
                 {
@@ -480,8 +480,8 @@ public sealed partial class MainForm : RibbonForm
                 var press = f.ShowDialog();
                 if (press == DialogResult.OK)
                 {
-                    long test_fileSize = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file)).Length;
-                    if (test_fileSize != test_filesize)
+                    long downloadedSize = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file)).Length;
+                    if (downloadedSize != expectedSize)
                     {
                         File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file));
                         MessageBox.Show(Translate.LngM(ResourceStrings.LookupString(1733056884), ResourceStrings.LookupString(1733056864)), ResourceStrings.LookupString(1733090603), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -490,8 +490,8 @@ public sealed partial class MainForm : RibbonForm
                         DialogResult press1 = f1.ShowDialog();
                         if (press1 == DialogResult.OK)
                         {
-                            test_fileSize = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file)).Length;
-                            if (test_fileSize != test_filesize)
+                            downloadedSize = new FileInfo(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file)).Length;
+                            if (downloadedSize != expectedSize)
                             {
                                 MessageBox.Show(Translate.LngM(ResourceStrings.LookupString(1733075055), ResourceStrings.LookupString(1733075032)), ResourceStrings.LookupString(1733090603), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                 return;
