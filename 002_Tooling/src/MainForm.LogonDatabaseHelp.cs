@@ -145,13 +145,13 @@ public sealed partial class MainForm : RibbonForm
 
     private void OnCheckUpdateClick(object sender, EventArgs e)
     {
-        var f = new System.Threading.Thread(() =>
+        var thread = new System.Threading.Thread(() =>
                 {
                     App.bKontrolaAktQuiet = false;
                     Controller.Start();
                 });
         App.bKontrolaAktQuiet = false;
-        f.Start();
+        thread.Start();
     }
     private void OnRestrictedFormClick(object sender, EventArgs e)
     {
