@@ -481,7 +481,7 @@ public sealed partial class MainForm : RibbonForm
         string sVerze = AppHelpers.AssemblyFileVersion;
         string sNejVerze = ogAktualizace.version.ToString();
 
-        WebBrowser FormServer;
+        WebBrowser ogProhlizec;
         string sAdr = "";
 
         try
@@ -492,15 +492,15 @@ public sealed partial class MainForm : RibbonForm
 
         try
         {
-            FormServer = new WebBrowser();
+            ogProhlizec = new WebBrowser();
 
-            FormServer.ScriptErrorsSuppressed = true;
+            ogProhlizec.ScriptErrorsSuppressed = true;
             string sUser = System.Net.WebUtility.HtmlEncode(System.Environment.UserName);
             string sPC = System.Net.WebUtility.HtmlEncode((System.Environment.MachineName));
             string sSerCislo = AppSettings.App_RegName;
             string sKom = AppSettings.App_TypeOfLicence + " , v" + sVerze;
-            FormServer.Navigate(string.Format("http://{5}:9999/logic/OznamiUzivateliOAktualizaci.ashx?Akce=Custom&Vzkaz=OtevřenoOknoOAktualizaci&Kom={0}&PC={1}&User={2}&Domena={3}&SerCislo={4}", sKom, sPC, sUser, sAdr, sSerCislo, AppSettings.GetValueFromGlobalXML("App_AdresaAktualizace")));
-            FormServer = null;
+            ogProhlizec.Navigate(string.Format("http://{5}:9999/logic/OznamiUzivateliOAktualizaci.ashx?Akce=Custom&Vzkaz=OtevřenoOknoOAktualizaci&Kom={0}&PC={1}&User={2}&Domena={3}&SerCislo={4}", sKom, sPC, sUser, sAdr, sSerCislo, AppSettings.GetValueFromGlobalXML("App_AdresaAktualizace")));
+            ogProhlizec = null;
         }
         catch { }
 
@@ -519,9 +519,9 @@ public sealed partial class MainForm : RibbonForm
         return false;
     }
 
-    public void InstallUpdate(DownloadResult obVytvorVzkaz)
+    public void InstallUpdate(DownloadResult obVysledekStazeni)
     {
-        if (obVytvorVzkaz.failed)
+        if (obVysledekStazeni.failed)
         {
             DialogResult dlg = MessageBox.Show(this, tpv.Translate.LngM("Z důvodu nutné opravy, která se týká Vašeho modulu nelze aktualizovat. Kontaktujte Výpočetní středisko Brasatec s.r.o.", ResourceStrings.LookupString(1733157984)), tpv.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.OK, MessageBoxIcon.Error);
             return;
@@ -531,20 +531,20 @@ public sealed partial class MainForm : RibbonForm
 
         if (DialogResult.Yes != MessageBox.Show(this, tpv.Translate.LngM("Je nová verze programu, kterou je nyní nutné stáhnout a nainstalovat. Chcete tak učinit?", ResourceStrings.LookupString(1733157891)), tpv.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.YesNo, MessageBoxIcon.Question))
         {
-            try { File.Delete(obVytvorVzkaz.filePath); }
+            try { File.Delete(obVysledekStazeni.filePath); }
             catch { }
             return;
         }
 
         try
         {
-            System.Diagnostics.Process.Start(obVytvorVzkaz.filePath);
+            System.Diagnostics.Process.Start(obVysledekStazeni.filePath);
             this.Close();
         }
         catch (Exception)
         {
             MessageBox.Show(this, tpv.Translate.LngM("Nepodařilo se spustit instalaci aktualizace, která byla stažena, je nutné spustit jí manuálně.", ResourceStrings.LookupString(1733158098)), tpv.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.OK, MessageBoxIcon.Error);
-            try { File.Delete(obVytvorVzkaz.filePath); }
+            try { File.Delete(obVysledekStazeni.filePath); }
             catch { }
         }
     }
