@@ -85,10 +85,10 @@ public sealed partial class MainForm : RibbonForm
             obChildForm.MaximizeBox = true;
             obChildForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
-            RibbonButton ogmy = new RibbonButton(ogNewModuleItem == null ? ((strNewModuleText == string.Empty) ? obChildForm.Text : strNewModuleText) : ogNewModuleItem.Text);
-            ogmy.Tag = (ogNewModuleItem == null) ? obChildForm.Tag : ogNewModuleItem.Tag;
-            ogmy.MinSizeMode = RibbonElementSizeMode.Medium;
-            ogmy.Click += new EventHandler(
+            RibbonButton ogTlacitkoPanelu = new RibbonButton(ogNewModuleItem == null ? ((strNewModuleText == string.Empty) ? obChildForm.Text : strNewModuleText) : ogNewModuleItem.Text);
+            ogTlacitkoPanelu.Tag = (ogNewModuleItem == null) ? obChildForm.Tag : ogNewModuleItem.Tag;
+            ogTlacitkoPanelu.MinSizeMode = RibbonElementSizeMode.Medium;
+            ogTlacitkoPanelu.Click += new EventHandler(
              delegate (object obSender, EventArgs ogEventa)
              {
                  RibbonButton obNovaPolozka = ((RibbonButton)obSender);
@@ -107,17 +107,17 @@ public sealed partial class MainForm : RibbonForm
              });
             if (ogNewModuleItem != null)
             {
-                ogmy.Image = ImageResources.GetBitmap006();
+                ogTlacitkoPanelu.Image = ImageResources.GetBitmap006();
             }
             else
             {
-                ogmy.LargeImage = ogImg;
-                ogmy.SmallImage = ogSmallImg;
+                ogTlacitkoPanelu.LargeImage = ogImg;
+                ogTlacitkoPanelu.SmallImage = ogSmallImg;
             }
 
             RibbonButton ogButton = new RibbonButton(ogNewModuleItem == null ? ((strNewModuleText == string.Empty) ? obChildForm.Text : strNewModuleText) : ogNewModuleItem.Text);
             ogButton.Tag = (ogNewModuleItem == null) ? obChildForm.Text : ogNewModuleItem.Tag;
-            Image image = AppHelpers.ScaleImage(ogmy.Image, 16, 16, true);
+            Image image = AppHelpers.ScaleImage(ogTlacitkoPanelu.Image, 16, 16, true);
             if (ogButton.SmallImage != null) ogButton.SmallImage.Dispose();
             ogButton.SmallImage = image;
             foreach (RibbonItem obButton in ComboBox01.DropDownItems)
@@ -129,7 +129,7 @@ public sealed partial class MainForm : RibbonForm
                 }
             }
             
-            ogmy.SmallImage = image;
+            ogTlacitkoPanelu.SmallImage = image;
 
             ogButton.Click += new EventHandler(
             delegate (object obSender, EventArgs ogEventa)
@@ -150,7 +150,7 @@ public sealed partial class MainForm : RibbonForm
             });
 
             ComboBox01.DropDownItems.Add(ogButton);
-            Panel07.Items.Add(ogmy);
+            Panel07.Items.Add(ogTlacitkoPanelu);
 
             if (mainRibbon.ActiveTab == Tab04)
             {
@@ -160,7 +160,7 @@ public sealed partial class MainForm : RibbonForm
 
             string sForm = Guid.NewGuid().ToString();
 
-            ogmy.Tag = sForm;
+            ogTlacitkoPanelu.Tag = sForm;
             ogButton.Tag = sForm;
             obChildForm.AccessibleName = sForm;
 
