@@ -9,8 +9,8 @@ public sealed partial class MainForm : RibbonForm
 {
     private void InitializeComponent()
     {
-        this.ComponentContainer = new System.ComponentModel.Container();
-        this.toolTip = new ToolTip(this.ComponentContainer);
+        this.components = new System.ComponentModel.Container();
+        this.toolTip = new ToolTip(this.components);
         this.mainRibbon = new Ribbon();
         this.Tab01 = new RibbonTab();
         this.Panel01 = new RibbonPanel();
@@ -692,7 +692,7 @@ public sealed partial class MainForm : RibbonForm
         this.Button06.Tag = "Button06";
         this.Button06.Text = "Optimalizace délky plechu";
         this.Button06.MinSizeMode = RibbonElementSizeMode.Medium;
-        this.Button06.Click += new System.EventHandler(this.OpenDeleteOptions);
+        this.Button06.Click += new System.EventHandler(this.OpenLengthOptimization);
         this.Button07.Name = "frmKalkulace";
         this.Button07.Tag = "Button07";
         this.Button07.Text = "Kalkulace";
@@ -732,7 +732,7 @@ public sealed partial class MainForm : RibbonForm
         this.Button14.Tag = "Button14";
         this.Button14.Text = "Nátěry";
         this.Button14.MinSizeMode = RibbonElementSizeMode.Medium;
-        this.Button14.Click += new System.EventHandler(this.OpenMaterialsList);
+        this.Button14.Click += new System.EventHandler(this.OpenCoatings);
         this.Button15.Name = "frmPera";
         this.Button15.Tag = "Button15";
         this.Button15.Text = "Pera";
@@ -804,19 +804,19 @@ public sealed partial class MainForm : RibbonForm
         this.Button30.Name = "Button30";
         this.Button30.Tag = "Button30";
         this.Button30.Text = "Slučovací práce";
-        this.Button30.Click += new System.EventHandler(this.ShowNoticeFirst);
+        this.Button30.Click += new System.EventHandler(this.OpenMergingWorkPerformance);
         this.Button31.Name = "Button31";
         this.Button31.Tag = "Button31";
         this.Button31.Text = "Hlavní práce";
-        this.Button31.Click += new System.EventHandler(this.ShowNoticeSecond);
+        this.Button31.Click += new System.EventHandler(this.OpenMainWorkPerformance);
         this.Button32.Name = "Button32";
         this.Button32.Tag = "Button32";
         this.Button32.Text = "Pomocné práce";
-        this.Button32.Click += new System.EventHandler(this.ShowNoticeThird);
+        this.Button32.Click += new System.EventHandler(this.OpenAuxiliaryWorkPerformance);
         this.Button33.Name = "Button33";
         this.Button33.Tag = "Button33";
         this.Button33.Text = "Vlastní výroba";
-        this.Button33.Click += new System.EventHandler(this.ShowNoticeFourth);
+        this.Button33.Click += new System.EventHandler(this.OpenOwnProductionPerformance);
         this.Button34.Name = "Button34";
         this.Button34.Tag = "Button34";
         this.Button34.Text = "Kalkulace koeficientem";
@@ -1007,22 +1007,22 @@ public sealed partial class MainForm : RibbonForm
         this.Button72.Tag = "Button72";
         this.Button72.Text = "Drátořez";
         this.Button72.MinSizeMode = RibbonElementSizeMode.Medium;
-        this.Button72.Click += new System.EventHandler(this.OpenDrationSixtyOne);
+        this.Button72.Click += new System.EventHandler(this.OpenWireCuttingSixtyOne);
         this.Button73.Name = "Button73";
         this.Button73.Tag = "Button73";
         this.Button73.Text = "Normy drátořezu";
         this.Button73.MinSizeMode = RibbonElementSizeMode.Medium;
-        this.Button73.Click += new System.EventHandler(this.OpenDrationNorms);
+        this.Button73.Click += new System.EventHandler(this.OpenWireCuttingNorms);
         this.Button74.Name = "Button74";
         this.Button74.Tag = "Button74";
         this.Button74.Text = "Materiál drátořezu";
         this.Button74.MinSizeMode = RibbonElementSizeMode.Medium;
-        this.Button74.Click += new System.EventHandler(this.OpenDrationMaterial);
+        this.Button74.Click += new System.EventHandler(this.OpenWireCuttingMaterial);
         this.Button75.Name = "Button75";
         this.Button75.Tag = "Button75";
         this.Button75.Text = "Materiál drátořezu 2";
         this.Button75.MinSizeMode = RibbonElementSizeMode.Medium;
-        this.Button75.Click += new System.EventHandler(this.OpenDrationMaterialAlt);
+        this.Button75.Click += new System.EventHandler(this.OpenWireCuttingMaterialAlt);
         this.Button76.Name = "Button76";
         this.Button76.Tag = "Button76";
         this.Button76.Text = "Obrobitelnost";
@@ -1258,12 +1258,12 @@ public sealed partial class MainForm : RibbonForm
         this.Button123.Tag = "Button123";
         this.Button123.Text = "Stránka podpory";
         this.Button123.MinSizeMode = RibbonElementSizeMode.Medium;
-        this.Button123.Click += new System.EventHandler(this.ForwardFirstCommand);
+        this.Button123.Click += new System.EventHandler(this.OnSupportWebButtonClick);
         this.Button124.Name = "Button124";
         this.Button124.Tag = "Button124";
         this.Button124.Text = "Registrovat";
         this.Button124.MinSizeMode = RibbonElementSizeMode.Medium;
-        this.Button124.Click += new System.EventHandler(this.ForwardSecondCommand);
+        this.Button124.Click += new System.EventHandler(this.OnRegistrationButtonClick);
         this.Button125.Name = "Button125";
         this.Button125.Tag = "Button125";
         this.Button125.Text = "Diskuse";

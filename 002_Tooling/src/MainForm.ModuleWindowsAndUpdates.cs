@@ -12,7 +12,7 @@ using tpv_m;
 
 public sealed partial class MainForm : RibbonForm
 {
-    private void CheckActivation()
+    private void CheckForUpdatesWhenDue()
     {
         cXML ogCXML = new cXML();
         ModifyRegistry ogMf = new ModifyRegistry();
@@ -85,10 +85,10 @@ public sealed partial class MainForm : RibbonForm
             obChildForm.MaximizeBox = true;
             obChildForm.FormClosed += new FormClosedEventHandler(OnChildFormClosed);
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
-            RibbonButton ogmy = new RibbonButton(ogNewModuleItem == null ? ((strNewModuleText == string.Empty) ? obChildForm.Text : strNewModuleText) : ogNewModuleItem.Text);
-            ogmy.Tag = (ogNewModuleItem == null) ? obChildForm.Tag : ogNewModuleItem.Tag;
-            ogmy.MinSizeMode = RibbonElementSizeMode.Medium;
-            ogmy.Click += new EventHandler(
+            RibbonButton ogTlacitkoPanelu = new RibbonButton(ogNewModuleItem == null ? ((strNewModuleText == string.Empty) ? obChildForm.Text : strNewModuleText) : ogNewModuleItem.Text);
+            ogTlacitkoPanelu.Tag = (ogNewModuleItem == null) ? obChildForm.Tag : ogNewModuleItem.Tag;
+            ogTlacitkoPanelu.MinSizeMode = RibbonElementSizeMode.Medium;
+            ogTlacitkoPanelu.Click += new EventHandler(
              delegate (object obSender, EventArgs ogEventa)
              {
                  RibbonButton obNovaPolozka = ((RibbonButton)obSender);
@@ -107,17 +107,17 @@ public sealed partial class MainForm : RibbonForm
              });
             if (ogNewModuleItem != null)
             {
-                ogmy.Image = ImageResources.GetBitmap006();
+                ogTlacitkoPanelu.Image = ImageResources.GetBitmap006();
             }
             else
             {
-                ogmy.LargeImage = ogImg;
-                ogmy.SmallImage = ogSmallImg;
+                ogTlacitkoPanelu.LargeImage = ogImg;
+                ogTlacitkoPanelu.SmallImage = ogSmallImg;
             }
 
             RibbonButton ogButton = new RibbonButton(ogNewModuleItem == null ? ((strNewModuleText == string.Empty) ? obChildForm.Text : strNewModuleText) : ogNewModuleItem.Text);
             ogButton.Tag = (ogNewModuleItem == null) ? obChildForm.Text : ogNewModuleItem.Tag;
-            Image image = AppHelpers.ScaleImage(ogmy.Image, 16, 16, true);
+            Image image = AppHelpers.ScaleImage(ogTlacitkoPanelu.Image, 16, 16, true);
             if (ogButton.SmallImage != null) ogButton.SmallImage.Dispose();
             ogButton.SmallImage = image;
             foreach (RibbonItem obButton in ComboBox01.DropDownItems)
@@ -129,7 +129,7 @@ public sealed partial class MainForm : RibbonForm
                 }
             }
             
-            ogmy.SmallImage = image;
+            ogTlacitkoPanelu.SmallImage = image;
 
             ogButton.Click += new EventHandler(
             delegate (object obSender, EventArgs ogEventa)
@@ -150,7 +150,7 @@ public sealed partial class MainForm : RibbonForm
             });
 
             ComboBox01.DropDownItems.Add(ogButton);
-            Panel07.Items.Add(ogmy);
+            Panel07.Items.Add(ogTlacitkoPanelu);
 
             if (mainRibbon.ActiveTab == Tab04)
             {
@@ -160,7 +160,7 @@ public sealed partial class MainForm : RibbonForm
 
             string sForm = Guid.NewGuid().ToString();
 
-            ogmy.Tag = sForm;
+            ogTlacitkoPanelu.Tag = sForm;
             ogButton.Tag = sForm;
             obChildForm.AccessibleName = sForm;
 
@@ -205,10 +205,10 @@ public sealed partial class MainForm : RibbonForm
         string sFormName = obForm.AccessibleName.NullSafeToString();
         foreach (var item in Panel07.Items)
         {
-            if (sFormName == ((RibbonItem)item).Tag.NullSafeToString())
+            if (sFormName == item.Tag.NullSafeToString())
             {
-                ((RibbonItem)item).Visible = false;
-                Panel07.Items.Remove(((RibbonItem)item));
+                item.Visible = false;
+                Panel07.Items.Remove(item);
                 break;
             }
         }
@@ -216,19 +216,19 @@ public sealed partial class MainForm : RibbonForm
         RibbonButton obButtonTmp = new RibbonButton();
         foreach (var item2 in ComboBox01.DropDownItems)
         {
-            if (sFormName == ((RibbonItem)item2).Tag.NullSafeToString())
+            if (sFormName == item2.Tag.NullSafeToString())
             {
-                ((RibbonItem)item2).Visible = false;
-                ComboBox01.DropDownItems.Remove(((RibbonItem)item2));
+                item2.Visible = false;
+                ComboBox01.DropDownItems.Remove(item2);
                 break;
             }
 
         }
         foreach (var item in ComboBox01.DropDownItems)
         {
-            if ("Úvodní_obrazovka" == ((RibbonItem)item).Tag.NullSafeToString())
+            if ("Úvodní_obrazovka" == item.Tag.NullSafeToString())
             {
-                ComboBox01.DropDownItems.Remove(((RibbonItem)item));
+                ComboBox01.DropDownItems.Remove(item);
                 break;
             }
         }
@@ -345,7 +345,7 @@ public sealed partial class MainForm : RibbonForm
         OpenModuleWindow(ogfrmTabulkaPlechu, (RibbonButton)sender, null);
     }
 
-    private void OpenDeleteOptions(object sender, EventArgs e)
+    private void OpenLengthOptimization(object sender, EventArgs e)
     {
         if (!AppHelpers.CheckPermission(App.TypOpravneni.Uzivatel, (int)Moduly.Id_Typ.OptimalizaceDelkyPlechu, true)) return;
         frmOptDel ogfrmOptDel = new frmOptDel();
@@ -451,7 +451,7 @@ public sealed partial class MainForm : RibbonForm
         OpenModuleWindow(ogfrmPera, (RibbonButton)sender, null);
     }
 
-    private void OpenMaterialsList(object sender, EventArgs e)
+    private void OpenCoatings(object sender, EventArgs e)
     {
         if (!AppHelpers.CheckPermission(App.TypOpravneni.Uzivatel, (int)Moduly.Id_Typ.Natery_V_GI2, true)) return;
         frmNatery ogfrmNatery = new frmNatery();
@@ -481,7 +481,7 @@ public sealed partial class MainForm : RibbonForm
         string sVerze = AppHelpers.AssemblyFileVersion;
         string sNejVerze = ogAktualizace.version.ToString();
 
-        WebBrowser FormServer;
+        WebBrowser ogProhlizec;
         string sAdr = "";
 
         try
@@ -492,15 +492,15 @@ public sealed partial class MainForm : RibbonForm
 
         try
         {
-            FormServer = new WebBrowser();
+            ogProhlizec = new WebBrowser();
 
-            FormServer.ScriptErrorsSuppressed = true;
+            ogProhlizec.ScriptErrorsSuppressed = true;
             string sUser = System.Net.WebUtility.HtmlEncode(System.Environment.UserName);
             string sPC = System.Net.WebUtility.HtmlEncode((System.Environment.MachineName));
             string sSerCislo = AppSettings.App_RegName;
             string sKom = AppSettings.App_TypeOfLicence + " , v" + sVerze;
-            FormServer.Navigate(string.Format("http://{5}:9999/logic/OznamiUzivateliOAktualizaci.ashx?Akce=Custom&Vzkaz=OtevřenoOknoOAktualizaci&Kom={0}&PC={1}&User={2}&Domena={3}&SerCislo={4}", sKom, sPC, sUser, sAdr, sSerCislo, AppSettings.GetValueFromGlobalXML("App_AdresaAktualizace")));
-            FormServer = null;
+            ogProhlizec.Navigate(string.Format("http://{5}:9999/logic/OznamiUzivateliOAktualizaci.ashx?Akce=Custom&Vzkaz=OtevřenoOknoOAktualizaci&Kom={0}&PC={1}&User={2}&Domena={3}&SerCislo={4}", sKom, sPC, sUser, sAdr, sSerCislo, AppSettings.GetValueFromGlobalXML("App_AdresaAktualizace")));
+            ogProhlizec = null;
         }
         catch { }
 
@@ -519,9 +519,9 @@ public sealed partial class MainForm : RibbonForm
         return false;
     }
 
-    public void InstallUpdate(DownloadResult obVytvorVzkaz)
+    public void InstallUpdate(DownloadResult obVysledekStazeni)
     {
-        if (obVytvorVzkaz.failed)
+        if (obVysledekStazeni.failed)
         {
             DialogResult dlg = MessageBox.Show(this, tpv.Translate.LngM("Z důvodu nutné opravy, která se týká Vašeho modulu nelze aktualizovat. Kontaktujte Výpočetní středisko Brasatec s.r.o.", ResourceStrings.LookupString(1733157984)), tpv.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.OK, MessageBoxIcon.Error);
             return;
@@ -531,20 +531,20 @@ public sealed partial class MainForm : RibbonForm
 
         if (DialogResult.Yes != MessageBox.Show(this, tpv.Translate.LngM("Je nová verze programu, kterou je nyní nutné stáhnout a nainstalovat. Chcete tak učinit?", ResourceStrings.LookupString(1733157891)), tpv.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.YesNo, MessageBoxIcon.Question))
         {
-            try { File.Delete(obVytvorVzkaz.filePath); }
+            try { File.Delete(obVysledekStazeni.filePath); }
             catch { }
             return;
         }
 
         try
         {
-            System.Diagnostics.Process.Start(obVytvorVzkaz.filePath);
+            System.Diagnostics.Process.Start(obVysledekStazeni.filePath);
             this.Close();
         }
         catch (Exception)
         {
             MessageBox.Show(this, tpv.Translate.LngM("Nepodařilo se spustit instalaci aktualizace, která byla stažena, je nutné spustit jí manuálně.", ResourceStrings.LookupString(1733158098)), tpv.Translate.LngM("Aktualizace programu", ResourceStrings.LookupString(1733157753)), MessageBoxButtons.OK, MessageBoxIcon.Error);
-            try { File.Delete(obVytvorVzkaz.filePath); }
+            try { File.Delete(obVysledekStazeni.filePath); }
             catch { }
         }
     }

@@ -50,15 +50,15 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
             // item is ComboBox01 itself.
             mainRibbon.QuickAccessToolbar.Items[0].Visible = false;
 
-            Thread t = new Thread(this.CheckActivation);
+            Thread t = new Thread(this.CheckForUpdatesWhenDue);
 
-            // The flag is set before Start so CheckActivation already sees it when the thread
+            // The flag is set before Start so CheckForUpdatesWhenDue already sees it when the thread
             // begins.
             App.bKontrolaAktQuiet = true;
 
             t.Start();
 
-            ComboBox01.TextBoxTextChanged += (drawingControl, events) =>
+            ComboBox01.TextBoxTextChanged += (s, args) =>
             {
                 return;
             };
@@ -361,10 +361,10 @@ public sealed partial class MainForm : System.Windows.Forms.RibbonForm
                 int thread_count2 = Process.GetCurrentProcess().HandleCount;
             }
         }
-        catch (Exception f)
+        catch (Exception ex)
         {
             // Any startup failure ends here; the error is logged with the caption "TPV výpočty".
-            new ErrToLog("Chyba inicializace zobrazovacího systému", f, true, "TPV výpočty");
+            new ErrToLog("Chyba inicializace zobrazovacího systému", ex, true, "TPV výpočty");
 
         }
 
