@@ -49,30 +49,30 @@ public sealed class RowEditForm : OperationForm
     /// <summary>
     /// Edit mode: the row whose values fill the fields when the form loads.
     /// </summary>
-    public RowEditForm(DataGridViewRow a)
+    public RowEditForm(DataGridViewRow row)
     {
         this.InitializeComponent();
-        this.SelectedRow = a;
+        this.SelectedRow = row;
         this.HeaderBar.Text = Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
         Text = this.HeaderBar.Text;
         base.Icon = System.Drawing.Icon.FromHandle(((Bitmap)this.Images.Images[3]).GetHicon());
     }
 
-    protected override void load_From_Link(bool a = true)
+    protected override void load_From_Link(bool flagCompareData = true)
     {
         // The row's category value is matched against each tab's Tag, so tab Tags and stored
         // category values must use the same strings. If none match, the current tab stays
         // selected.
-        string k = this.SelectedRow.Cells[StringResolver.ResolveString(-1194235112)].Value.ToString();
-        for (int x = 0; x < this.CategoryTabs.TabPages.Count; x++)
+        string category = this.SelectedRow.Cells[StringResolver.ResolveString(-1194235112)].Value.ToString();
+        for (int tabIndex = 0; tabIndex < this.CategoryTabs.TabPages.Count; tabIndex++)
         {
-            if (this.CategoryTabs.TabPages[x].Tag.ToString() == k)
+            if (this.CategoryTabs.TabPages[tabIndex].Tag.ToString() == category)
             {
-                this.CategoryTabs.SelectedIndex = x;
+                this.CategoryTabs.SelectedIndex = tabIndex;
                 break;
             }
         }
-        if (k == StringResolver.ResolveString(-1194072533))
+        if (category == StringResolver.ResolveString(-1194072533))
         {
             ValueHelpers.SetValueToNumericUpDown(this.QuantityInput, ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             this.ValueTextBox.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194071483)].FormattedValue.ToString();
@@ -85,14 +85,14 @@ public sealed class RowEditForm : OperationForm
                 return;
             }
         }
-        else if (k == StringResolver.ResolveString(-1194251880))
+        else if (category == StringResolver.ResolveString(-1194251880))
         {
             ValueHelpers.SetValueToNumericUpDown(this.CountInput, ValueHelpers.NullSafeToString(this.SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             // The stored total is divided by the count to show a per-unit amount, e.g. total 12
             // with count 4 gives 3. CountInput's minimum of 1 keeps the divisor non-zero. This
             // line must follow setting CountInput, or it would divide by the old count.
-            double y = (double.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194250870)].Value.ToString()) / (double)this.CountInput.Value);
-            this.PerUnitTextBox.Text = y.ToString();
+            double perUnit = (double.Parse(this.SelectedRow.Cells[StringResolver.ResolveString(-1194250870)].Value.ToString()) / (double)this.CountInput.Value);
+            this.PerUnitTextBox.Text = perUnit.ToString();
             this.CodeTextBox.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194250828)].Value.ToString();
             this.NameTextBox.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194250655)].Value.ToString();
             this.RemarkTextBox.Text = this.SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].Value.ToString();
@@ -101,48 +101,48 @@ public sealed class RowEditForm : OperationForm
 
     private bool ValidateInputs()
     {
-        string a = this.CategoryTabs.SelectedTab.Tag.ToString();
-        int k = 0;
-        // Clears earlier error marks so only the current problems are shown. k counts the
+        string category = this.CategoryTabs.SelectedTab.Tag.ToString();
+        int errorCount = 0;
+        // Clears earlier error marks so only the current problems are shown. errorCount counts the
         // failures; zero means valid.
         this.Errors.Clear();
-        if (a == StringResolver.ResolveString(-1194072533))
+        if (category == StringResolver.ResolveString(-1194072533))
         {
             if (!ValueHelpers.IsDouble(this.ValueTextBox.Text))
             {
                 this.Errors.SetError(this.ValueTextBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                k++;
+                errorCount++;
             }
         }
-        else if (a == StringResolver.ResolveString(-1194251880))
+        else if (category == StringResolver.ResolveString(-1194251880))
         {
             if (!ValueHelpers.IsDouble(this.CountInput.Value.ToString()))
             {
                 this.Errors.SetError(this.CountInput, Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
-                k++;
+                errorCount++;
             }
             if ((this.PerUnitTextBox.Text.Trim().Length > 0) && !ValueHelpers.IsDouble(this.PerUnitTextBox.Text))
             {
                 this.Errors.SetError(this.PerUnitTextBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                k++;
+                errorCount++;
             }
             if ((this.CodeTextBox.Text.Trim().Length > 0) && !ValueHelpers.IsDouble(this.CodeTextBox.Text))
             {
                 this.Errors.SetError(this.CodeTextBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                k++;
+                errorCount++;
             }
             // Runs only when every field passed its own check, so an empty per-unit amount is
             // flagged only if the code is empty too. At least one of the two must be filled.
-            if ((k == 0) && ((this.PerUnitTextBox.Text.Trim().Length == 0) && (this.CodeTextBox.Text.Trim().Length == 0)))
+            if ((errorCount == 0) && ((this.PerUnitTextBox.Text.Trim().Length == 0) && (this.CodeTextBox.Text.Trim().Length == 0)))
             {
                 this.Errors.SetError(this.PerUnitTextBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                k++;
+                errorCount++;
             }
         }
-        return (k == 0);
+        return (errorCount == 0);
     }
 
-    private void OnOkClick(object a, EventArgs k)
+    private void OnOkClick(object sender, EventArgs e)
     {
         // Saving needs the form's own checks to pass, plus the calculator's rules when any are
         // registered. With no rules, only ValidateInputs decides.
@@ -153,7 +153,7 @@ public sealed class RowEditForm : OperationForm
         }
     }
 
-    private void OnOkAndCheckClick(object a, EventArgs k)
+    private void OnOkAndCheckClick(object sender, EventArgs e)
     {
         // The hidden OkCheckBox carries the "checked" choice out to the caller. It stays set even
         // if validation then fails and the dialog remains open.
@@ -161,53 +161,53 @@ public sealed class RowEditForm : OperationForm
         this.OnOkClick(null, null);
     }
 
-    private void OnTabChanged(object a, EventArgs k)
+    private void OnTabChanged(object sender, EventArgs e)
     {
         // Keeps the title label in step with the selected tab's caption.
         this.TitleLabel.Text = this.CategoryTabs.TabPages[this.CategoryTabs.SelectedIndex].Text;
     }
 
-    private void OnSaveTemplateClick(object a, EventArgs k)
+    private void OnSaveTemplateClick(object sender, EventArgs e)
     {
         this.TemplateStore.SaveAsTemplate(true);
     }
 
-    private void OnLoadTemplatesClick(object a, EventArgs k)
+    private void OnLoadTemplatesClick(object sender, EventArgs e)
     {
         this.TemplateStore.NactiSablonyClick();
     }
 
-    private void OnPickRowClick(object a, EventArgs k)
+    private void OnPickRowClick(object sender, EventArgs e)
     {
         // The picker is filtered by the Tag of the current tab, so only entries of that category
         // are offered.
-        FilteredGridForm x = new FilteredGridForm(this.Columns, 49, ValueHelpers.NullSafeToString(this.CategoryTabs.SelectedTab.Tag), -1);
-        DialogResult y = x.ShowDialog();
-        if (y == DialogResult.OK)
+        FilteredGridForm picker = new FilteredGridForm(this.Columns, 49, ValueHelpers.NullSafeToString(this.CategoryTabs.SelectedTab.Tag), -1);
+        DialogResult result = picker.ShowDialog();
+        if (result == DialogResult.OK)
         {
             // The chosen row replaces SelectedRow, and all fields are refilled from it.
-            int @as = ValueHelpers.SelectedRow(x.DataGrid);
-            this.SelectedRow = x.DataGrid.Rows[@as];
+            int rowIndex = ValueHelpers.SelectedRow(picker.DataGrid);
+            this.SelectedRow = picker.DataGrid.Rows[rowIndex];
             this.load_From_Link(true);
         }
     }
 
-    protected override void Dispose(bool a)
+    protected override void Dispose(bool disposing)
     {
         // Disposes the designer's container, which owns the image list, error provider and
         // tooltips.
-        if (a && (this.components != null))
+        if (disposing && (this.components != null))
         {
             this.components.Dispose();
         }
-        base.Dispose(a);
+        base.Dispose(disposing);
     }
 
     private void InitializeComponent()
     {
         this.components = new global::System.ComponentModel.Container();
-        System.ComponentModel.ComponentResourceManager x = new System.ComponentModel.ComponentResourceManager(typeof(RowEditForm));
-        PresentationControls.CheckBoxProperties y = new PresentationControls.CheckBoxProperties();
+        System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RowEditForm));
+        PresentationControls.CheckBoxProperties checkBoxProperties = new PresentationControls.CheckBoxProperties();
         this.TitleLabel = new MylblGradient();
         this.OkCheckBox = new CheckBox();
         this.CancelBtn = new MyButton();
@@ -282,8 +282,8 @@ public sealed class RowEditForm : OperationForm
         this.CancelBtn.Size = new Size(0x65, 0x17);
         this.CancelBtn.TabIndex = 50;
         this.CancelBtn.Text = StringResolver.ResolveString(-1194231742);
-        this.CancelBtn.Click += (a,k) => {this.Close();};
-        this.Images.ImageStream = (ImageListStreamer)x.GetObject(StringResolver.ResolveString(-1194232438));
+        this.CancelBtn.Click += (sender,e) => {this.Close();};
+        this.Images.ImageStream = (ImageListStreamer)resources.GetObject(StringResolver.ResolveString(-1194232438));
         this.Images.TransparentColor = Color.Transparent;
         this.Images.Images.SetKeyName(0, StringResolver.ResolveString(-1194232753));
         this.Images.Images.SetKeyName(1, StringResolver.ResolveString(-1194242992));
@@ -360,8 +360,8 @@ public sealed class RowEditForm : OperationForm
         this.CheckItemsLabel.Text = StringResolver.ResolveString(-1194248487);
         this.CheckItemsCombo.BorderColor = Color.Black;
         this.CheckItemsCombo.BorderStyle = ButtonBorderStyle.Solid;
-        y.ForeColor = SystemColors.ControlText;
-        this.CheckItemsCombo.CheckBoxProperties = y;
+        checkBoxProperties.ForeColor = SystemColors.ControlText;
+        this.CheckItemsCombo.CheckBoxProperties = checkBoxProperties;
         this.CheckItemsCombo.CrossDisabled = false;
         this.CheckItemsCombo.DisplayMemberSingleItem = string.Empty;
         this.CheckItemsCombo.Font = new Font(StringResolver.ResolveString(-1194236069), 8.25f);
@@ -381,13 +381,13 @@ public sealed class RowEditForm : OperationForm
         this.CalculateButton.Size = new Size(0x15, 0x15);
         this.CalculateButton.TabIndex = 0x86;
         this.CalculateButton.TabStop = false;
-        this.CalculateButton.Click += delegate (object a, EventArgs k) {
-            frmVypocetHm @add = new frmVypocetHm();
-            new Localization(@add, this.ToolTips);
-            DialogResult @and = @add.ShowDialog();
-            if (@and == DialogResult.OK)
+        this.CalculateButton.Click += delegate (object sender, EventArgs e) {
+            frmVypocetHm calculator = new frmVypocetHm();
+            new Localization(calculator, this.ToolTips);
+            DialogResult result = calculator.ShowDialog();
+            if (result == DialogResult.OK)
             {
-                this.ValueTextBox.Text = @add.Vysledek.ToString(StringResolver.ResolveString(-1194244767));
+                this.ValueTextBox.Text = calculator.Vysledek.ToString(StringResolver.ResolveString(-1194244767));
             }
         };
         this.QuantityInput.Font = new Font(StringResolver.ResolveString(-1194236069), 8.25f);
@@ -604,7 +604,7 @@ public sealed class RowEditForm : OperationForm
         base.Name = StringResolver.ResolveString(-1194071303);
         base.StartPosition = FormStartPosition.Manual;
         this.Text = StringResolver.ResolveString(-1194071451);
-        base.Load += delegate (object a, EventArgs k) {
+        base.Load += delegate (object sender, EventArgs e) {
             if (AppSettings.App_ZarovnaniZal == 1)
             {
                 this.CategoryTabs.ZarovnaniTextu = TpvControls.TextAlign.Right;
