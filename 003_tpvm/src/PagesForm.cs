@@ -563,7 +563,7 @@ public sealed class PagesForm
         this.CsvMenuItem.Name = StringResolver.ResolveString(-1194231522);
         this.CsvMenuItem.Size = new System.Drawing.Size(253, 22);
         this.CsvMenuItem.Text = StringResolver.ResolveString(-1194231491);
-        this.CsvMenuItem.Click += delegate (object S, EventArgs O) {
+        this.CsvMenuItem.Click += delegate (object sender, EventArgs e) {
             if (!ValueHelpers.HlaskaONeregModulu(moduleId))
                 return;
             if (!ValueHelpers.CheckPermission(tpv.App.TypOpravneni.Tisk, moduleId, true))
@@ -676,7 +676,7 @@ public sealed class PagesForm
         this.Name = StringResolver.ResolveString(-1194110398);
         this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
         this.Text = StringResolver.ResolveString(-1194110142);
-        this.FormClosing += delegate (object S, FormClosingEventArgs O) {
+        this.FormClosing += delegate (object sender, FormClosingEventArgs e) {
             SaveColumnVisibility();
 
             tpv.AppSettings.WriteValueToUserXML(StringResolver.ResolveString(-1194111739), this.cbFocus.Checked.ToString());
@@ -787,7 +787,7 @@ public sealed class PagesForm
     /// any sorting. Pages 0 and 1 get only their index and name. Every other page is read from
     /// controls found by name, and a missing control or one of a different type throws.
     /// </summary>
-    private void LoadPages(object S, EventArgs O)
+    private void LoadPages(object sender, EventArgs e)
     {
         PagesGrid.UseBorderSelectedRow = AppSettings.App_UseBorderSelectedRow;
         PagesGrid.UseAlternateRowsCellsStyle = AppSettings.App_AlternateRowsStyle;
@@ -1073,7 +1073,7 @@ public sealed class PagesForm
     }
 
     // Zobrazeni dat pri vyberu radku
-    private void DGV_CellClick(object S, DataGridViewCellEventArgs O)
+    private void DGV_CellClick(object sender, DataGridViewCellEventArgs e)
     {
         // Blocks DGV_SelectionChanged while the click itself moves the main form's tab.
         suppressSelection = true;
@@ -1083,7 +1083,7 @@ public sealed class PagesForm
             return;
         }
 
-        int selectedIndex = O.RowIndex;
+        int selectedIndex = e.RowIndex;
         if (selectedIndex != -1)
         {
             // Uses the stored tab index, not the row position, so the click still hits the right
@@ -1096,13 +1096,13 @@ public sealed class PagesForm
     }
 
     // Stisknuti schovej dialog
-    private void CancelBtn_Click(object S, EventArgs O)
+    private void CancelBtn_Click(object sender, EventArgs e)
     {
         Close();
     }
 
     // Zvyraznovani radku nemusi byt zpusoben mysi
-    private void DGV_SelectionChanged(object S, EventArgs O)
+    private void DGV_SelectionChanged(object sender, EventArgs e)
     {
         if (suppressSelection)
         {
@@ -1124,14 +1124,14 @@ public sealed class PagesForm
     }
 
     // Tisk
-    private void PrintMenuItem_Click(object S, EventArgs O)
+    private void PrintMenuItem_Click(object sender, EventArgs e)
     {
         PrintList(false);
     }
 
 
     // Export do XLSX OXML
-    private void XlsxMenuItem_Click(object S, EventArgs O)
+    private void XlsxMenuItem_Click(object sender, EventArgs e)
     {
         if (!tpv.ValueHelpers.HlaskaONeregModulu(moduleId))
             return;
@@ -1210,16 +1210,16 @@ public sealed class PagesForm
     }
 
     // zobrazení filtru
-    private void ShowFilterPopup(object S, MouseEventArgs O)
+    private void ShowFilterPopup(object sender, MouseEventArgs e)
     {
         try
         {
-            var ht = PagesGrid.HitTest(O.X, O.Y);
+            var ht = PagesGrid.HitTest(e.X, e.Y);
             if (ht.ColumnIndex > -1 && ht.RowIndex < 0)
             {
                 // Reacts only to a click inside the arrow rectangle recorded while painting that
                 // header. A click elsewhere on the header is left to the grid's normal handling.
-                if (sortArrowBounds[ht.ColumnIndex].Contains(O.X, O.Y))
+                if (sortArrowBounds[ht.ColumnIndex].Contains(e.X, e.Y))
                 {
                     filterManager.ShowPopup(ht.ColumnIndex);
                     SendKeys.Send(StringResolver.ResolveString(-1194200729));
@@ -1239,16 +1239,16 @@ public sealed class PagesForm
     }
 
     // změna kurzouru
-    private void UpdateCursor(object S, MouseEventArgs O)
+    private void UpdateCursor(object sender, MouseEventArgs e)
     {
         try
         {
-            var ht = PagesGrid.HitTest(O.X, O.Y);
+            var ht = PagesGrid.HitTest(e.X, e.Y);
             // On a header the hand cursor marks the filter arrow. On a body cell it marks the
             // image column.
             if (ht.ColumnIndex != -1 && ht.RowIndex < 0)
             {
-                if (sortArrowBounds[ht.ColumnIndex].Contains(O.X, O.Y))
+                if (sortArrowBounds[ht.ColumnIndex].Contains(e.X, e.Y))
                 {
                     PagesGrid.Cursor = Cursors.Hand;
                 }
@@ -1281,7 +1281,7 @@ public sealed class PagesForm
 
 
     // Predani vybraneho radku
-    private void SelectPageMenuItem_Click(object S, EventArgs O)
+    private void SelectPageMenuItem_Click(object sender, EventArgs e)
     {
         int selectedIndex = tpv.ValueHelpers.SelectedRow(PagesGrid);
         if (selectedIndex != -1)
@@ -1299,7 +1299,7 @@ public sealed class PagesForm
     }
 
     // Znovunacteni zalozek
-    private void ReloadMenuItem_Click(object S, EventArgs O)
+    private void ReloadMenuItem_Click(object sender, EventArgs e)
     {
         ReloadPages(tabs, options);
     }
@@ -1470,26 +1470,26 @@ public sealed class PagesForm
     }
 
     // StayOnTop
-    private void cbStayOnTop_CheckedChanged(object S, EventArgs O)
+    private void cbStayOnTop_CheckedChanged(object sender, EventArgs e)
     {
         TopMost = cbStayOnTop.Checked;
     }
 
-    private void DGV_CellPainting(Object S, DataGridViewCellPaintingEventArgs O)
+    private void DGV_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
     {
         if (PagesGrid.Columns.Count == 0)
             return;
 
         // Paints column headers only. The background is painted without the focus rectangle, then
         // the caption and sort arrow are drawn by hand.
-        if (O.ColumnIndex > -1 && O.RowIndex < 0)
+        if (e.ColumnIndex > -1 && e.RowIndex < 0)
         {
-            O.Paint(O.CellBounds, O.PaintParts & ~DataGridViewPaintParts.Focus);
+            e.Paint(e.CellBounds, e.PaintParts & ~DataGridViewPaintParts.Focus);
 
             System.Drawing.Brush hbb = new System.Drawing.SolidBrush(System.Drawing.Color.Black);
-            if (PagesGrid.Columns[O.ColumnIndex].Visible && PagesGrid.Columns[O.ColumnIndex].GetType() != typeof(DataGridViewImageColumn))
+            if (PagesGrid.Columns[e.ColumnIndex].Visible && PagesGrid.Columns[e.ColumnIndex].GetType() != typeof(DataGridViewImageColumn))
             {
-                string nazevSloupce = PagesGrid.Columns[O.ColumnIndex].Name;
+                string nazevSloupce = PagesGrid.Columns[e.ColumnIndex].Name;
                 try
                 {
                     // A blue caption marks a column with an active, non-blank filter. Any lookup
@@ -1508,7 +1508,7 @@ public sealed class PagesForm
                 }
             }
             var strf = new System.Drawing.StringFormat();
-            switch (O.CellStyle.Alignment)
+            switch (e.CellStyle.Alignment)
             {
                 case DataGridViewContentAlignment.TopLeft:
                 case DataGridViewContentAlignment.MiddleLeft:
@@ -1535,7 +1535,7 @@ public sealed class PagesForm
                     }
             }
 
-            switch (O.CellStyle.Alignment)
+            switch (e.CellStyle.Alignment)
             {
                 case DataGridViewContentAlignment.TopLeft:
                 case DataGridViewContentAlignment.TopCenter:
@@ -1562,11 +1562,11 @@ public sealed class PagesForm
                     }
             }
 
-            // O.Value is the header text, and it throws if that text is null.
-            O.Graphics.DrawString(O.Value.ToString(), O.CellStyle.Font, hbb, O.CellBounds, strf);
+            // e.Value is the header text, and it throws if that text is null.
+            e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font, hbb, e.CellBounds, strf);
 
             // Malování šipek
-            if (!string.IsNullOrEmpty(O.Value.ToString()))
+            if (!string.IsNullOrEmpty(e.Value.ToString()))
             {
                 System.Drawing.Bitmap BMP;
                 var sortedColumn = PagesGrid.SortedColumn;
@@ -1575,7 +1575,7 @@ public sealed class PagesForm
                     // Image 0 is drawn for unsorted columns, 1 for ascending and 2 for descending.
                     BMP = new System.Drawing.Bitmap(sortImages.Images[0]);
                 }
-                else if (sortedColumn.Index != O.ColumnIndex)
+                else if (sortedColumn.Index != e.ColumnIndex)
                 {
                     BMP = new System.Drawing.Bitmap(sortImages.Images[0]);
                 }
@@ -1588,19 +1588,19 @@ public sealed class PagesForm
                     BMP = new System.Drawing.Bitmap(sortImages.Images[2]);
                 }
 
-                if (sortArrowBounds is not null && O.ColumnIndex + 1 <= sortArrowBounds.Length)
+                if (sortArrowBounds is not null && e.ColumnIndex + 1 <= sortArrowBounds.Length)
                 {
-                    Rectangle R = O.CellBounds;
+                    Rectangle R = e.CellBounds;
                     // A 14x14 arrow sits 16 px from the right edge and 2 px from the top. For a
                     // header with Right=200 and Top=0 this gives (184,2,14,14).
-                    System.Drawing.Rectangle R2 = new System.Drawing.Rectangle(R.Right - 16, O.CellBounds.Top + 2, 14, 14);
-                    sortArrowBounds[O.ColumnIndex] = R2;
+                    System.Drawing.Rectangle R2 = new System.Drawing.Rectangle(R.Right - 16, e.CellBounds.Top + 2, 14, 14);
+                    sortArrowBounds[e.ColumnIndex] = R2;
 
-                    O.Graphics.DrawImage(BMP, R2);
+                    e.Graphics.DrawImage(BMP, R2);
                 }
             }
 
-            O.Handled = true;
+            e.Handled = true;
         }
     }
 
