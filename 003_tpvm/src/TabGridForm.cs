@@ -24,14 +24,14 @@ public sealed class TabGridForm : Form
     public TreeEditorControl grid;
 
     /// <summary>
-    /// Text1 is the tree data and tb the tab control for the editor.
+    /// Hands the tree data and the tab control to the editor.
     /// </summary>
-    public TabGridForm(TabControl tb, string Text1)
+    public TabGridForm(TabControl tabControl, string treeData)
     {
         // The editor exists only after this call, so its data is set afterwards.
         InitializeComponent();
-        this.grid.treeData = Text1;
-        this.grid.tabControl = tb;
+        this.grid.treeData = treeData;
+        this.grid.tabControl = tabControl;
     }
 
     protected override void Dispose(bool disposing)
@@ -53,19 +53,19 @@ public sealed class TabGridForm : Form
         lblGradient1 = new MylblGradient();
         grid = new TreeEditorControl();
         SuspendLayout();
-        ((Control)But_Cancel).Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
-        ((Control)But_Cancel).BackColor = System.Drawing.Color.Gainsboro;
-        ((CustomButton)But_Cancel).DialogResult = DialogResult.Cancel;
-        ((CustomButton)But_Cancel).ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-        ((CustomButton)But_Cancel).ImageIndex = 1;
-        ((CustomButton)But_Cancel).ImageList = il_List;
-        ((Control)But_Cancel).Location = new System.Drawing.Point(433, 560);
-        ((Control)But_Cancel).Name = "But_Cancel";
-        ((CustomButton)But_Cancel).RoundCorners = Corners.All;
-        ((Control)But_Cancel).Size = new System.Drawing.Size(101, 23);
-        ((Control)But_Cancel).TabIndex = 52;
-        ((Control)But_Cancel).Text = "Stornovat";
-        ((Control)But_Cancel).Click += delegate(object a0, EventArgs a1)
+        But_Cancel.Anchor = (AnchorStyles.Bottom | AnchorStyles.Right);
+        But_Cancel.BackColor = System.Drawing.Color.Gainsboro;
+        But_Cancel.DialogResult = DialogResult.Cancel;
+        But_Cancel.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        But_Cancel.ImageIndex = 1;
+        But_Cancel.ImageList = il_List;
+        But_Cancel.Location = new System.Drawing.Point(433, 560);
+        But_Cancel.Name = "But_Cancel";
+        But_Cancel.RoundCorners = Corners.All;
+        But_Cancel.Size = new System.Drawing.Size(101, 23);
+        But_Cancel.TabIndex = 52;
+        But_Cancel.Text = "Stornovat";
+        But_Cancel.Click += delegate(object sender, EventArgs e)
         {
             Close();
         };
@@ -73,30 +73,30 @@ public sealed class TabGridForm : Form
         il_List.TransparentColor = System.Drawing.Color.Transparent;
         il_List.Images.SetKeyName(0, "49.bmp");
         il_List.Images.SetKeyName(1, "2015_1.png");
-        ((Control)But_Ok).BackColor = System.Drawing.Color.Gainsboro;
-        ((CustomButton)But_Ok).ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-        ((CustomButton)But_Ok).ImageIndex = 0;
-        ((CustomButton)But_Ok).ImageList = il_List;
-        ((Control)But_Ok).Location = new System.Drawing.Point(433, 61);
-        ((Control)But_Ok).Name = "But_Ok";
-        ((CustomButton)But_Ok).RoundCorners = Corners.All;
-        ((Control)But_Ok).Size = new System.Drawing.Size(101, 23);
-        ((Control)But_Ok).TabIndex = 51;
-        ((Control)But_Ok).Text = "Uložit";
-        ((Control)But_Ok).Visible = false;
-        ((lblGradient)lblGradient1).Barva1 = System.Drawing.Color.DimGray;
-        ((lblGradient)lblGradient1).Barva2 = System.Drawing.Color.Black;
-        ((lblGradient)lblGradient1).BarvaPera = System.Drawing.Color.Black;
-        ((Control)lblGradient1).Dock = DockStyle.Top;
-        ((Control)lblGradient1).Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 238);
-        ((Control)lblGradient1).ForeColor = System.Drawing.Color.White;
-        ((lblGradient)lblGradient1).LinGradMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
-        ((Control)lblGradient1).Location = new System.Drawing.Point(0, 0);
-        ((Control)lblGradient1).Name = "lblGradient1";
-        ((Control)lblGradient1).Size = new System.Drawing.Size(541, 46);
-        ((Control)lblGradient1).TabIndex = 50;
-        ((Control)lblGradient1).Text = "Priority seznamu PDF";
-        ((Label)lblGradient1).TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+        But_Ok.BackColor = System.Drawing.Color.Gainsboro;
+        But_Ok.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+        But_Ok.ImageIndex = 0;
+        But_Ok.ImageList = il_List;
+        But_Ok.Location = new System.Drawing.Point(433, 61);
+        But_Ok.Name = "But_Ok";
+        But_Ok.RoundCorners = Corners.All;
+        But_Ok.Size = new System.Drawing.Size(101, 23);
+        But_Ok.TabIndex = 51;
+        But_Ok.Text = "Uložit";
+        But_Ok.Visible = false;
+        lblGradient1.Barva1 = System.Drawing.Color.DimGray;
+        lblGradient1.Barva2 = System.Drawing.Color.Black;
+        lblGradient1.BarvaPera = System.Drawing.Color.Black;
+        lblGradient1.Dock = DockStyle.Top;
+        lblGradient1.Font = new System.Drawing.Font("Microsoft Sans Serif", 11.25f, FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 238);
+        lblGradient1.ForeColor = System.Drawing.Color.White;
+        lblGradient1.LinGradMode = System.Drawing.Drawing2D.LinearGradientMode.Vertical;
+        lblGradient1.Location = new System.Drawing.Point(0, 0);
+        lblGradient1.Name = "lblGradient1";
+        lblGradient1.Size = new System.Drawing.Size(541, 46);
+        lblGradient1.TabIndex = 50;
+        lblGradient1.Text = "Priority seznamu PDF";
+        lblGradient1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
         grid.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
         grid.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f);
         grid.Location = new System.Drawing.Point(3, 49);
