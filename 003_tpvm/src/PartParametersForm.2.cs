@@ -3,171 +3,171 @@ using System.Windows.Forms;
 
 public sealed partial class PartParametersForm : OperationForm {
     /// <summary>
-    /// Only the fields of the selected tab are checked. i counts hard errors, which block saving. j
-    /// counts lengths outside minLimit..maxLimit, which only trigger a Yes/No prompt. Returns true
-    /// when i is 0 and either j is 0 or the user answers Yes.
+    /// Only the fields of the selected tab are checked. errorCount counts hard errors, which block
+    /// saving. rangeWarningCount counts lengths outside minLimit..maxLimit, which only trigger a
+    /// Yes/No prompt. Returns true when errorCount is 0 and rangeWarningCount is 0 or the user says Yes.
     /// </summary>
     private bool Validate()
     {
-        int i = 0;
-        int j = 0;
+        int errorCount = 0;
+        int rangeWarningCount = 0;
         // Clears the error icons left by an earlier run, so only this run's problems stay marked.
         validationErrors.Clear();
         if (MainTabControl.SelectedIndex == 0)
-        {  var x9 = Tab0Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab0Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!tpv.ValueHelpers.IsDouble(Tab0Text1.Text)) { validationErrors.SetError(Tab0Text1, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++;}
-            if (!tpv.ValueHelpers.IsDouble(Tab0Text2.Text)) { validationErrors.SetError(Tab0Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++;}
-            if (!tpv.ValueHelpers.IsDouble(Tab0Text3.Text)) { validationErrors.SetError(Tab0Text3, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+        {  var quantity = Tab0Quantity.Value; if (!tpv.ValueHelpers.IsDouble(quantity.ToString())) { validationErrors.SetError(Tab0Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); errorCount++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab0Text1.Text)) { validationErrors.SetError(Tab0Text1, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++;}
+            if (!tpv.ValueHelpers.IsDouble(Tab0Text2.Text)) { validationErrors.SetError(Tab0Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++;}
+            if (!tpv.ValueHelpers.IsDouble(Tab0Text3.Text)) { validationErrors.SetError(Tab0Text3, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
         }
         else if (MainTabControl.SelectedIndex == 1)
         {
-            var x9 = Tab1Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab1Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!tpv.ValueHelpers.IsDouble(Tab1Length.Text)) { validationErrors.SetError(Tab1Length, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var quantity = Tab1Quantity.Value; if (!tpv.ValueHelpers.IsDouble(quantity.ToString())) { validationErrors.SetError(Tab1Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); errorCount++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab1Length.Text)) { validationErrors.SetError(Tab1Length, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
             else
             {
                 // double.Parse runs only after IsDouble accepted the text. The bounds are
                 // inclusive, so a value equal to minLimit or maxLimit passes.
-                var x = double.Parse(Tab1Length.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab1Length, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var length = double.Parse(Tab1Length.Text); if (length < minLimit || length > maxLimit) { validationErrors.SetError(Tab1Length, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); rangeWarningCount++; }
 
             }
-            if (LowerTolerance.Cislo == -1) { validationErrors.SetError(LowerTolerance, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (UpperTolerance.Cislo == -1) { validationErrors.SetError(UpperTolerance, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (Tab1Combo.SelectedIndex == -1) { validationErrors.SetError(Tab1Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (LowerTolerance.Cislo == -1) { validationErrors.SetError(LowerTolerance, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
+            if (UpperTolerance.Cislo == -1) { validationErrors.SetError(UpperTolerance, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
+            if (Tab1Combo.SelectedIndex == -1) { validationErrors.SetError(Tab1Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); errorCount++; }
             // An empty or whitespace-only entry is accepted. Only a non-blank value must be
             // numeric.
-            if (OptionalText.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(OptionalText.Text)) { validationErrors.SetError(OptionalText, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (OptionalText.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(OptionalText.Text)) { validationErrors.SetError(OptionalText, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
             // Thickness is optional. When filled in it must be numeric and between 10 and 100
             // inclusive.
             if (ThicknessText.Text.Trim().Length > 0)
             {
-                if (!tpv.ValueHelpers.IsDouble(ThicknessText.Text)) { validationErrors.SetError(ThicknessText, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+                if (!tpv.ValueHelpers.IsDouble(ThicknessText.Text)) { validationErrors.SetError(ThicknessText, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
                 else
                 {
-                    // A thickness outside 10..100 adds to i, not j, so it blocks saving with no
-                    // option to continue.
-                    var x = tpv.ValueHelpers.IsDouble2(ThicknessText.Text, 0); if (x < 10 || x > 100) { validationErrors.SetError(ThicknessText, String.Format(tpv.Translate.LngF("Parametr musí být v rozmezí %n až %n."), (10).ToString(), (100).ToString())); i++; i++; }
+                    // A thickness outside 10..100 adds to errorCount, not rangeWarningCount, so it
+                    // blocks saving with no option to continue.
+                    var thickness = tpv.ValueHelpers.IsDouble2(ThicknessText.Text, 0); if (thickness < 10 || thickness > 100) { validationErrors.SetError(ThicknessText, String.Format(tpv.Translate.LngF("Parametr musí být v rozmezí %n až %n."), (10).ToString(), (100).ToString())); errorCount++; errorCount++; }
 
                 }
             }
         }
         else if (MainTabControl.SelectedIndex == 2)
         {
-            var x9 = Tab2Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab2Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!tpv.ValueHelpers.IsDouble(Tab2Value.Text)) { validationErrors.SetError(Tab2Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var quantity = Tab2Quantity.Value; if (!tpv.ValueHelpers.IsDouble(quantity.ToString())) { validationErrors.SetError(Tab2Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); errorCount++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab2Value.Text)) { validationErrors.SetError(Tab2Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
             else
             {
-                var x = double.Parse(Tab2Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab2Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var length = double.Parse(Tab2Value.Text); if (length < minLimit || length > maxLimit) { validationErrors.SetError(Tab2Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); rangeWarningCount++; }
 
             }
-            if (Tab2StartValue.Cislo == -1) { validationErrors.SetError(Tab2StartValue, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (Tab2StartValue.Cislo == -1) { validationErrors.SetError(Tab2StartValue, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
             // The end value may be left empty. If text is present it must resolve to a number.
-            if (Tab2EndValue.Text.Length > 0 && Tab2EndValue.Cislo == -1) { validationErrors.SetError(Tab2EndValue, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (Tab2EndValue.Text.Length > 0 && Tab2EndValue.Cislo == -1) { validationErrors.SetError(Tab2EndValue, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
             // The end value must be strictly lower than the start value. For example, start 50
             // with end 50 is rejected, and start 50 with end 40 passes.
-            if (Tab2StartValue.Cislo != -1 && Tab2EndValue.Cislo != -1 && Tab2EndValue.Cislo >= Tab2StartValue.Cislo) { validationErrors.SetError(Tab2EndValue, tpv.Translate.LngM("Hodnota musí být menší jak horní.", "The value must be less than the upper one.")); i++; }
-            if (Tab2Combo.SelectedIndex == -1) { validationErrors.SetError(Tab2Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (Tab2StartValue.Cislo != -1 && Tab2EndValue.Cislo != -1 && Tab2EndValue.Cislo >= Tab2StartValue.Cislo) { validationErrors.SetError(Tab2EndValue, tpv.Translate.LngM("Hodnota musí být menší jak horní.", "The value must be less than the upper one.")); errorCount++; }
+            if (Tab2Combo.SelectedIndex == -1) { validationErrors.SetError(Tab2Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); errorCount++; }
         }
         else if (MainTabControl.SelectedIndex == 3)
         {
-            var x9 = Tab3Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab3Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!tpv.ValueHelpers.IsDouble(Tab3Value.Text)) { validationErrors.SetError(Tab3Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var quantity = Tab3Quantity.Value; if (!tpv.ValueHelpers.IsDouble(quantity.ToString())) { validationErrors.SetError(Tab3Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); errorCount++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab3Value.Text)) { validationErrors.SetError(Tab3Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
             else
             {
-                var x = double.Parse(Tab3Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab3Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var length = double.Parse(Tab3Value.Text); if (length < minLimit || length > maxLimit) { validationErrors.SetError(Tab3Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); rangeWarningCount++; }
 
             }
-            if (Tab3Tolerance.Cislo == -1) { validationErrors.SetError(Tab3Tolerance, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (Tab3Combo.SelectedIndex == -1) { validationErrors.SetError(Tab3Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (Tab3Tolerance.Cislo == -1) { validationErrors.SetError(Tab3Tolerance, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
+            if (Tab3Combo.SelectedIndex == -1) { validationErrors.SetError(Tab3Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); errorCount++; }
         }
         else if (MainTabControl.SelectedIndex == 4)
         {
-            var x9 = Tab4Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab4Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!tpv.ValueHelpers.IsDouble(Tab4Value.Text)) { validationErrors.SetError(Tab4Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var quantity = Tab4Quantity.Value; if (!tpv.ValueHelpers.IsDouble(quantity.ToString())) { validationErrors.SetError(Tab4Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); errorCount++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab4Value.Text)) { validationErrors.SetError(Tab4Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
             else
             {
-                var x = double.Parse(Tab4Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab4Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var length = double.Parse(Tab4Value.Text); if (length < minLimit || length > maxLimit) { validationErrors.SetError(Tab4Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); rangeWarningCount++; }
 
             }
-            if (!tpv.ValueHelpers.IsDouble(Tab4Text1.Text)) { validationErrors.SetError(Tab4Text1, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (!tpv.ValueHelpers.IsDouble(Tab4Text2.Text)) { validationErrors.SetError(Tab4Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (Tab4OptionalText.Text.Length > 0 && !tpv.ValueHelpers.IsDouble(Tab4OptionalText.Text)) { validationErrors.SetError(Tab4OptionalText, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (Tab4Combo.SelectedIndex == -1) { validationErrors.SetError(Tab4Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab4Text1.Text)) { validationErrors.SetError(Tab4Text1, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab4Text2.Text)) { validationErrors.SetError(Tab4Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
+            if (Tab4OptionalText.Text.Length > 0 && !tpv.ValueHelpers.IsDouble(Tab4OptionalText.Text)) { validationErrors.SetError(Tab4OptionalText, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
+            if (Tab4Combo.SelectedIndex == -1) { validationErrors.SetError(Tab4Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); errorCount++; }
         }
         else if (MainTabControl.SelectedIndex == 5)
         {
-            var x9 = Tab5Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab5Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!tpv.ValueHelpers.IsDouble(Tab5Value.Text)) { validationErrors.SetError(Tab5Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var quantity = Tab5Quantity.Value; if (!tpv.ValueHelpers.IsDouble(quantity.ToString())) { validationErrors.SetError(Tab5Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); errorCount++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab5Value.Text)) { validationErrors.SetError(Tab5Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
             else
             {
-                var x = double.Parse(Tab5Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab5Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var length = double.Parse(Tab5Value.Text); if (length < minLimit || length > maxLimit) { validationErrors.SetError(Tab5Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); rangeWarningCount++; }
 
             }
-            if (!tpv.ValueHelpers.IsDouble(Tab5Text.Text)) { validationErrors.SetError(Tab5Text, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (Tab5Combo.SelectedIndex == -1) { validationErrors.SetError(Tab5Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab5Text.Text)) { validationErrors.SetError(Tab5Text, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
+            if (Tab5Combo.SelectedIndex == -1) { validationErrors.SetError(Tab5Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); errorCount++; }
         }
         else if (MainTabControl.SelectedIndex == 6)
         {
-            var x9 = Tab6Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab6Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!tpv.ValueHelpers.IsDouble(Tab6Value.Text)) { validationErrors.SetError(Tab6Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var quantity = Tab6Quantity.Value; if (!tpv.ValueHelpers.IsDouble(quantity.ToString())) { validationErrors.SetError(Tab6Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); errorCount++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab6Value.Text)) { validationErrors.SetError(Tab6Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
             else
             {
-                // On this tab an out-of-range value adds to i, so it blocks saving instead of
+                // On this tab an out-of-range value adds to errorCount, so it blocks saving instead of
                 // prompting.
-                var x = double.Parse(Tab6Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab6Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); i++; }
+                var length = double.Parse(Tab6Value.Text); if (length < minLimit || length > maxLimit) { validationErrors.SetError(Tab6Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); errorCount++; }
 
             }
         }
         else if (MainTabControl.SelectedIndex == 7)
         {
-            var x9 = Tab7Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab7Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!tpv.ValueHelpers.IsDouble(Tab7Value.Text)) { validationErrors.SetError(Tab7Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var quantity = Tab7Quantity.Value; if (!tpv.ValueHelpers.IsDouble(quantity.ToString())) { validationErrors.SetError(Tab7Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); errorCount++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab7Value.Text)) { validationErrors.SetError(Tab7Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
             else
             {
-                // On this tab an out-of-range value also adds to i and blocks saving.
-                var x = double.Parse(Tab7Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab7Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); i++; }
+                // On this tab an out-of-range value also adds to errorCount and blocks saving.
+                var length = double.Parse(Tab7Value.Text); if (length < minLimit || length > maxLimit) { validationErrors.SetError(Tab7Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); errorCount++; }
 
             }
-            if (!tpv.ValueHelpers.IsDouble(Tab7Text2.Text)) { validationErrors.SetError(Tab7Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab7Text2.Text)) { validationErrors.SetError(Tab7Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
         }
         else if (MainTabControl.SelectedIndex == 8)
         {
-            var x9 = Tab8Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab8Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!tpv.ValueHelpers.IsDouble(Tab8Value.Text)) { validationErrors.SetError(Tab8Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var quantity = Tab8Quantity.Value; if (!tpv.ValueHelpers.IsDouble(quantity.ToString())) { validationErrors.SetError(Tab8Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); errorCount++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab8Value.Text)) { validationErrors.SetError(Tab8Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
             else
             {
-                var x = double.Parse(Tab8Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab8Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var length = double.Parse(Tab8Value.Text); if (length < minLimit || length > maxLimit) { validationErrors.SetError(Tab8Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); rangeWarningCount++; }
 
             }
-            if (!tpv.ValueHelpers.IsDouble(Tab8Text2.Text)) { validationErrors.SetError(Tab8Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
-            if (Tab8Combo.SelectedIndex == -1) { validationErrors.SetError(Tab8Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab8Text2.Text)) { validationErrors.SetError(Tab8Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
+            if (Tab8Combo.SelectedIndex == -1) { validationErrors.SetError(Tab8Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); errorCount++; }
         }
         else if (MainTabControl.SelectedIndex == 9)
         {
-            var x9 = Tab9Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab9Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
-            if (!tpv.ValueHelpers.IsDouble(Tab9Value.Text)) { validationErrors.SetError(Tab9Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++; }
+            var quantity = Tab9Quantity.Value; if (!tpv.ValueHelpers.IsDouble(quantity.ToString())) { validationErrors.SetError(Tab9Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); errorCount++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab9Value.Text)) { validationErrors.SetError(Tab9Value, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++; }
             else
             {
-                var x = double.Parse(Tab9Value.Text); if (x < minLimit || x > maxLimit) { validationErrors.SetError(Tab9Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); j++; }
+                var length = double.Parse(Tab9Value.Text); if (length < minLimit || length > maxLimit) { validationErrors.SetError(Tab9Value, String.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())); rangeWarningCount++; }
 
             }
-            if (!tpv.ValueHelpers.IsDouble(Tab9Text2.Text)) { validationErrors.SetError(Tab9Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); i++;            }
-            if (Tab9Combo.SelectedIndex == -1) { validationErrors.SetError(Tab9Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab9Text2.Text)) { validationErrors.SetError(Tab9Text2, tpv.Translate.LngM("Chybí parametr", "Missing parameter")); errorCount++;            }
+            if (Tab9Combo.SelectedIndex == -1) { validationErrors.SetError(Tab9Combo, tpv.Translate.LngM("Vyberte řádek", "Select a line")); errorCount++; }
         }
         else if (MainTabControl.SelectedIndex == 10)
         {
-            var x9 = Tab10Quantity.Value; if (!tpv.ValueHelpers.IsDouble(x9.ToString())) { validationErrors.SetError(Tab10Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); i++; }
+            var quantity = Tab10Quantity.Value; if (!tpv.ValueHelpers.IsDouble(quantity.ToString())) { validationErrors.SetError(Tab10Quantity, tpv.Translate.LngM("Neplatné Z", "Invalid Z")); errorCount++; }
             // This tab checks only the quantity and the bevel length.
-            if (!tpv.ValueHelpers.IsDouble(Tab10Text.Text)) { validationErrors.SetError(Tab10Text, tpv.Translate.LngM("Chybí délka zkosení", "Missing bevel length")); i++; }
+            if (!tpv.ValueHelpers.IsDouble(Tab10Text.Text)) { validationErrors.SetError(Tab10Text, tpv.Translate.LngM("Chybí délka zkosení", "Missing bevel length")); errorCount++; }
         }
         // Hard errors are checked first, so the continue prompt never appears while any field is
         // still invalid.
-        if (i == 0)
+        if (errorCount == 0)
         {
-            if (j == 0) return true;
+            if (rangeWarningCount == 0) return true;
             // The prompt shows the general limits, not which field broke them. The fields
             // themselves carry the error icons.
-            var vol = MessageBox.Show(string.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())+ tpv.Translate.LngM("\r\nPokračovat?", "\r\nContinue?"), "Varování", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
-            if (vol == DialogResult.Yes) return true;
+            var answer = MessageBox.Show(string.Format(tpv.Translate.LngM("Parametr musí být v rozmezí {0} až {1}.", "Parameter must be in the range {0} to {1}."), minLimit.ToString(), maxLimit.ToString())+ tpv.Translate.LngM("\r\nPokračovat?", "\r\nContinue?"), "Varování", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
+            if (answer == DialogResult.Yes) return true;
             return false;
         }
         return false;
