@@ -223,53 +223,53 @@ using PresentationControls;
         /// Constructor for a new record. The category, the starting text and the record id are kept
         /// for the load step. One flag sets the initial state of all five option check boxes.
         /// </summary>
-        public PartParametersForm(string kat, string sq, int sqlng, bool enabled,bool enable12)
+        public PartParametersForm(string category, string text, int recordId, bool enabled,bool optionsChecked)
         {
             InitializeComponent();
-            initialValue = kat;
+            initialValue = category;
             controlsEnabled = enabled;
-            initialText = sq;
-            this.recordId = sqlng;
+            initialText = text;
+            this.recordId = recordId;
             // The window icon is taken from the image list by index: 2 for new records, 3 for
             // edits. The list must therefore hold at least four images.
             this.Icon = System.Drawing.Icon.FromHandle(((Bitmap)statusIcons.Images[2]).GetHicon());
 
-            activeCheck.Checked = enable12;
-            visibleCheck.Checked = enable12;
-            taxableCheck.Checked = enable12;
-            discontinuedCheck.Checked = enable12;
-            reorderCheck.Checked = enable12;
+            activeCheck.Checked = optionsChecked;
+            visibleCheck.Checked = optionsChecked;
+            taxableCheck.Checked = optionsChecked;
+            discontinuedCheck.Checked = optionsChecked;
+            reorderCheck.Checked = optionsChecked;
         }
        /// <summary>
        /// Constructor for editing. The given grid row is the source for SetToNull, and the header
        /// and title switch to edit wording immediately.
        /// </summary>
-       public PartParametersForm(DataGridViewRow dgr, string sr, string odkud, int sqlng, bool enabled, bool EnableFunkceSTime)
+       public PartParametersForm(DataGridViewRow row, string category, string text, int recordId, bool enabled, bool optionsChecked)
         {//edit
             InitializeComponent();
-            SelectedRow = dgr;
-            initialValue = sr;
+            SelectedRow = row;
+            initialValue = category;
             controlsEnabled = enabled;
-            initialText = odkud;
-            this.recordId = sqlng;
+            initialText = text;
+            this.recordId = recordId;
            HeaderBar.Text = Translate.LngM("Editace záznamu", "Edit of record");
            this.Text = HeaderBar.Text;
            
            this.Icon = System.Drawing.Icon.FromHandle(((Bitmap)statusIcons.Images[3]).GetHicon());
 
-            activeCheck.Checked = EnableFunkceSTime;
-            visibleCheck.Checked = EnableFunkceSTime;
-            taxableCheck.Checked = EnableFunkceSTime;
-            discontinuedCheck.Checked = EnableFunkceSTime;
-            reorderCheck.Checked = EnableFunkceSTime;
+            activeCheck.Checked = optionsChecked;
+            visibleCheck.Checked = optionsChecked;
+            taxableCheck.Checked = optionsChecked;
+            discontinuedCheck.Checked = optionsChecked;
+            reorderCheck.Checked = optionsChecked;
         }
         /// <summary>
         /// Stores extra text for later use by the dialog. Calling this again replaces the earlier
         /// value.
         /// </summary>
-        public void SetExtraInfo(string ss)
+        public void SetExtraInfo(string info)
         {
-            extraInfo = ss;
+            extraInfo = info;
 
         }
 
