@@ -295,27 +295,27 @@ public sealed class RecordEditorForm2 : OperationForm
         string tabTag = ValueHelpers.NullSafeToString(this.mainTabControl.SelectedTab.Tag);
         // Errors from a previous attempt are cleared, so only the current failures are shown.
         errorProvider1.Clear();
-        int ef = 0;
+        int errorCount = 0;
 
         if (tabTag == StringResolver.ResolveString(-1194251288))
         {
             if (this.hoursTypeComboBox.SelectedIndex == -1)
             {
                 errorProvider1.SetError(this.hoursTypeComboBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257)));
-                ef++;
+                errorCount++;
             }
 
             decimal hoursQuantity = this.hoursQuantityUpDown.Value;
             if (!ValueHelpers.IsDouble(hoursQuantity.ToString()))
             {
                 errorProvider1.SetError(this.hoursQuantityUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
-                ef++;
+                errorCount++;
             }
 
             if (!ValueHelpers.IsDouble(this.hoursTextBox.Text))
             {
                 errorProvider1.SetError(this.hoursTextBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-                ef++;
+                errorCount++;
             }
         }
         else if (tabTag == StringResolver.ResolveString(-1194197043) || tabTag == string.Empty)
@@ -323,12 +323,12 @@ public sealed class RecordEditorForm2 : OperationForm
             if (!ValueHelpers.IsDouble(this.primaryAmountTextBox.Text))
             {
                 errorProvider1.SetError(this.primaryAmountTextBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                ef++;
+                errorCount++;
             }
             else if (double.Parse(this.primaryAmountTextBox.Text) > this.maxPrimaryAmount)
             {
                 errorProvider1.SetError(this.primaryAmountTextBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194197832), StringResolver.ResolveString(-1194197835)), this.maxPrimaryAmount));
-                ef++;
+                errorCount++;
             }
 
             // The secondary amount is optional. An empty box is neither parsed nor checked against
@@ -338,19 +338,19 @@ public sealed class RecordEditorForm2 : OperationForm
                 if (!ValueHelpers.IsDouble(this.secondaryAmountTextBox.Text))
                 {
                     errorProvider1.SetError(this.secondaryAmountTextBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194212753), StringResolver.ResolveString(-1194212764)));
-                    ef++;
+                    errorCount++;
                 }
                 else if (double.Parse(this.secondaryAmountTextBox.Text) > this.maxSecondaryAmount)
                 {
                     errorProvider1.SetError(this.secondaryAmountTextBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194212504), StringResolver.ResolveString(-1194212507)), this.maxSecondaryAmount));
-                    ef++;
+                    errorCount++;
                 }
             }
 
             if (this.itemComboBox.SelectedIndex == -1)
             {
                 errorProvider1.SetError(this.itemComboBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
-                ef++;
+                errorCount++;
             }
         }
         else if (tabTag == StringResolver.ResolveString(-1194251880))
@@ -358,31 +358,31 @@ public sealed class RecordEditorForm2 : OperationForm
             if (!ValueHelpers.IsDouble(this.ratioQuantityUpDown.Value.ToString()))
             {
                 errorProvider1.SetError(this.ratioQuantityUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
-                ef++;
+                errorCount++;
             }
 
             if (this.ratioResultTextBox.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(this.ratioResultTextBox.Text))
             {
                 errorProvider1.SetError(this.ratioResultTextBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                ef++;
+                errorCount++;
             }
 
             if (this.ratioOffsetTextBox.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(this.ratioOffsetTextBox.Text))
             {
                 errorProvider1.SetError(this.ratioOffsetTextBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                ef++;
+                errorCount++;
             }
 
             // The ratio tab needs a result or an offset. This is tested only when nothing else
             // failed, so one error marker is shown at a time.
-            if (ef == 0 && this.ratioResultTextBox.Text.Trim().Length == 0 && this.ratioOffsetTextBox.Text.Trim().Length == 0)
+            if (errorCount == 0 && this.ratioResultTextBox.Text.Trim().Length == 0 && this.ratioOffsetTextBox.Text.Trim().Length == 0)
             {
                 errorProvider1.SetError(this.ratioResultTextBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                ef++;
+                errorCount++;
             }
         }
 
-        if (ef == 0)
+        if (errorCount == 0)
         {
             return true;
         }
