@@ -1219,29 +1219,29 @@ public sealed class RecordEditForm : OperationForm
     {
         // Only the selected tab is validated, identified by its Tag. A tab without a Tag matches
         // no branch and is accepted.
-        string s = ValueHelpers.NullSafeToString(MainTabControl.SelectedTab.Tag);
+        string tabTag = ValueHelpers.NullSafeToString(MainTabControl.SelectedTab.Tag);
         errorProvider1.Clear();
-        int iE = 0;
-        if (s == StringResolver.ResolveString(-1194251288))
+        int errorCount = 0;
+        if (tabTag == StringResolver.ResolveString(-1194251288))
         {
             if (TypeComboBox.SelectedIndex == -1)
             {
                 errorProvider1.SetError(TypeComboBox, Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257)));
-                iE++;
+                errorCount++;
             }
-            decimal d = CountUpDown.Value;
-            if (!ValueHelpers.IsDouble(d.ToString()))
+            decimal count = CountUpDown.Value;
+            if (!ValueHelpers.IsDouble(count.ToString()))
             {
                 errorProvider1.SetError(CountUpDown, Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
-                iE++;
+                errorCount++;
             }
             if (!ValueHelpers.IsDouble(AmountBox.Text))
             {
                 errorProvider1.SetError(AmountBox, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-                iE++;
+                errorCount++;
             }
         }
-        else if (s == StringResolver.ResolveString(-1194218014))
+        else if (tabTag == StringResolver.ResolveString(-1194218014))
         {
             // A Cislo of -1 is how the tolerance box reports an entry it could not read as a
             // number. Such an entry is flagged here, and the limit comparison below is skipped for
@@ -1249,36 +1249,36 @@ public sealed class RecordEditForm : OperationForm
             if (MinToleranceBox.Cislo == -1d)
             {
                 errorProvider1.SetError(MinToleranceBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                iE++;
+                errorCount++;
             }
             else if (MinToleranceBox.Cislo > dWatermarkCircuit && dWatermarkCircuit != 0)
             {
                 errorProvider1.SetError(MinToleranceBox, string.Format(Translate.LngM(StringResolver.ResolveString(-1194316442), StringResolver.ResolveString(-1194316525)), dWatermarkCircuit));
-                iE++;
+                errorCount++;
             }
             if (MaxToleranceBox.Cislo == -1d)
             {
                 errorProvider1.SetError(MaxToleranceBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                iE++;
+                errorCount++;
             }
             else if (MaxToleranceBox.Cislo > dWatermarkWeight && dWatermarkWeight != 0)
             {
                 errorProvider1.SetError(MaxToleranceBox, string.Format(Translate.LngM(StringResolver.ResolveString(-1194316114), StringResolver.ResolveString(-1194316453)), dWatermarkWeight));
-                iE++;
+                errorCount++;
             }
             if (!ValueHelpers.IsDouble(MainValueBox.Text))
             {
                 errorProvider1.SetError(MainValueBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                iE++;
+                errorCount++;
             }
             else if (double.Parse(MainValueBox.Text) > dWatermarkArea && dWatermarkArea != 0)
             {
                 errorProvider1.SetError(MainValueBox, string.Format(Translate.LngM(StringResolver.ResolveString(-1194115481), StringResolver.ResolveString(-1194316496)), dWatermarkArea));
-                iE++;
+                errorCount++;
             }
 
             // Nová kontrola minimální tloušťka
-            if (iE == 0)
+            if (errorCount == 0)
             {
                 AdoSQLite idb = new AdoSQLite();
                 idb.SetQuery = "SELECT min_thickness FROM [Hm_List] WHERE Id_Hm_List = :wID_MATERIAL";
@@ -1293,41 +1293,41 @@ public sealed class RecordEditForm : OperationForm
                 if (dWatermarkWeightTemp > dBase)
                 {
                     errorProvider1.SetError(MaxToleranceBox, string.Format(Translate.LngM(StringResolver.ResolveString(-1194115372), StringResolver.ResolveString(-1194115391)), dWatermarkWeightTemp, dBase));
-                    iE++;
+                    errorCount++;
                 }
             }
         }
-        else if (s == StringResolver.ResolveString(-1194251880))
+        else if (tabTag == StringResolver.ResolveString(-1194251880))
         {
             if (!ValueHelpers.IsDouble(RatioUpDown.Value.ToString()))
             {
                 errorProvider1.SetError(RatioUpDown, Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
-                iE++;
+                errorCount++;
             }
             if (RatioBox.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(RatioBox.Text))
             {
                 errorProvider1.SetError(RatioBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                iE++;
+                errorCount++;
             }
             if (ExtraValueBox.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(ExtraValueBox.Text))
             {
                 errorProvider1.SetError(ExtraValueBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                iE++;
+                errorCount++;
             }
-            if (iE == 0)
+            if (errorCount == 0)
             {
                 // Each of the two fields may be left blank on its own, but not both. The error is
                 // placed on RatioBox when both are empty.
                 if (RatioBox.Text.Trim().Length == 0 && ExtraValueBox.Text.Trim().Length == 0)
                 {
                     errorProvider1.SetError(RatioBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                    iE++;
+                    errorCount++;
                 }
             }
         }
         // The dialog is accepted only if no check on the active tab set an error. Tabs that are
         // not selected are never checked.
-        if (iE == 0) return true;
+        if (errorCount == 0) return true;
         return false;
     }
     #endregion
