@@ -74,8 +74,7 @@ public sealed class TabPageTreeControl : UserControl
     /// </summary>
     public void LoadData()
     {
-        bool flag = !string.IsNullOrWhiteSpace(this.TabKey);
-        if (flag)
+        if (!string.IsNullOrWhiteSpace(this.TabKey))
         {
             this.LoadFromKey();
         }
@@ -99,8 +98,7 @@ public sealed class TabPageTreeControl : UserControl
 
     private void LoadFromTabPages()
     {
-        bool flag = this.TargetTabControl == null;
-        if (!flag)
+        if (this.TargetTabControl != null)
         {
             // The first two tab pages are skipped. Rows are built only from index 2 onward, and
             // TreeAfterSelect uses the same starting index, so row order and page lookup stay
@@ -110,8 +108,7 @@ public sealed class TabPageTreeControl : UserControl
                 // Each page gets a new Guid string in its Tag if the Tag is null or empty. That
                 // Tag becomes the row key, and TreeAfterSelect compares it to select the page. An
                 // existing non-empty Tag is left unchanged.
-                bool flag2 = string.IsNullOrEmpty(ValueHelpers.NullSafeToString(this.TargetTabControl.TabPages[i].Tag));
-                if (flag2)
+                if (string.IsNullOrEmpty(ValueHelpers.NullSafeToString(this.TargetTabControl.TabPages[i].Tag)))
                 {
                     this.TargetTabControl.TabPages[i].Tag = Guid.NewGuid().ToString();
                 }
@@ -167,15 +164,13 @@ public sealed class TabPageTreeControl : UserControl
     {
         foreach (TreeNode treeNode in parent.Nodes)
         {
-            bool flag = treeNode.Tag.Equals(tag);
-            if (flag)
+            if (treeNode.Tag.Equals(tag))
             {
                 return treeNode;
             }
 
             TreeNode treeNode2 = this.FindNodeByTag(tag, treeNode);
-            bool flag2 = treeNode2 != null;
-            if (flag2)
+            if (treeNode2 != null)
             {
                 return treeNode2;
             }
@@ -186,8 +181,7 @@ public sealed class TabPageTreeControl : UserControl
 
     public TreeNode FindNodeByKey(object key)
     {
-        TreeNode result = null;
-        return result;
+        return null;
     }
 
     /// <summary>
@@ -203,14 +197,12 @@ public sealed class TabPageTreeControl : UserControl
         TextBox textBox2 = tabPage.Controls.Find(StringResolver.ResolveString(-1194256276), true).FirstOrDefault<Control>() as TextBox;
         string text = string.Empty;
         string text2 = string.Empty;
-        bool flag = !string.IsNullOrWhiteSpace(textBox.Text);
-        if (flag)
+        if (!string.IsNullOrWhiteSpace(textBox.Text))
         {
             text = StringResolver.ResolveString(-1194234886) + textBox.Text;
         }
 
-        bool flag2 = !string.IsNullOrWhiteSpace(textBox2.Text);
-        if (flag2)
+        if (!string.IsNullOrWhiteSpace(textBox2.Text))
         {
             text2 = StringResolver.ResolveString(-1194323538) + textBox2.Text;
         }
@@ -318,8 +310,7 @@ public sealed class TabPageTreeControl : UserControl
     private void BuildNodePath(TreeNode node, bool nextIndex)
     {
         this.pathBuilder.Length = 0;
-        bool flag = nextIndex;
-        if (flag)
+        if (nextIndex)
         {
             this.pathBuilder.Insert(0, node.Index + 1);
         }
@@ -332,8 +323,7 @@ public sealed class TabPageTreeControl : UserControl
         while (treeNode.Parent != null)
         {
             treeNode = treeNode.Parent;
-            bool flag2 = this.pathBuilder.Length == 0 && nextIndex;
-            if (flag2)
+            if (this.pathBuilder.Length == 0 && nextIndex)
             {
                 this.pathBuilder.Insert(0, treeNode.Index + 1 + StringResolver.ResolveString(-1194242738));
             }
@@ -351,8 +341,7 @@ public sealed class TabPageTreeControl : UserControl
     private bool IsSamePath()
     {
         bool result;
-        bool flag = this.pathBuilder.ToString() == this.lastPath;
-        if (flag)
+        if (this.pathBuilder.ToString() == this.lastPath)
         {
             result = true;
         }
@@ -404,17 +393,13 @@ public sealed class TabPageTreeControl : UserControl
     /// </summary>
     private void TreeAfterSelect(object sender, TreeViewEventArgs e)
     {
-        bool flag = !this.syncCheckBox.Checked;
-        if (!flag)
+        if (this.syncCheckBox.Checked)
         {
-            bool flag2 = this.TargetTabControl == null;
-            if (!flag2)
+            if (this.TargetTabControl != null)
             {
                 for (int i = 2; i < this.TargetTabControl.TabPages.Count; i++)
                 {
-                    bool flag3 = ValueHelpers.NullSafeToString(this.TargetTabControl.TabPages[i].Tag) ==
-                                 ValueHelpers.NullSafeToString(e.Node.Tag);
-                    if (flag3)
+                    if (ValueHelpers.NullSafeToString(this.TargetTabControl.TabPages[i].Tag) == ValueHelpers.NullSafeToString(e.Node.Tag))
                     {
                         this.TargetTabControl.SelectedIndex = i;
                         return;
@@ -433,8 +418,7 @@ public sealed class TabPageTreeControl : UserControl
 
     protected override void Dispose(bool disposing)
     {
-        bool flag = disposing && this.components != null;
-        if (flag)
+        if (disposing && this.components != null)
         {
             this.components.Dispose();
         }
@@ -521,8 +505,7 @@ public sealed class TabPageTreeControl : UserControl
         this.reloadButton.Click += new EventHandler(delegate(object sender, EventArgs e)
         {
             DialogResult dialogResult = MessageBox.Show(Translate.LngM(StringResolver.ResolveString(-1194059852), StringResolver.ResolveString(-1194059872)), StringResolver.ResolveString(-1194234587), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            bool flag = dialogResult == DialogResult.No;
-            if (!flag)
+            if (dialogResult != DialogResult.No)
             {
                 this.treeGridView.Nodes.Clear();
                 this.LoadFromTabPages();
