@@ -348,38 +348,32 @@ public sealed class ValueRecord
             num += 1;
             this.tenthValue = global::tpv.ValueHelpers.IsInteger2(array[num], -1, true);
             num += 1;
-            bool flag = this.fourthValue != -1;
-            if (flag)
+            if (this.fourthValue != -1)
             {
                 this.fourthOverride = -1;
             }
 
-            flag = this.sixthValue != -1;
-            if (flag)
+            if (this.sixthValue != -1)
             {
                 this.sixthOverride = -1;
             }
 
-            flag = this.seventhValue != -1;
-            if (flag)
+            if (this.seventhValue != -1)
             {
                 this.seventhOverride = -1;
             }
 
-            flag = this.eighthValue != -1;
-            if (flag)
+            if (this.eighthValue != -1)
             {
                 this.eighthOverride = -1;
             }
 
-            flag = this.ninthValue != -1;
-            if (flag)
+            if (this.ninthValue != -1)
             {
                 this.ninthOverride = -1;
             }
 
-            flag = this.tenthValue != -1;
-            if (flag)
+            if (this.tenthValue != -1)
             {
                 this.tenthOverride = -1;
             }
