@@ -75,7 +75,7 @@ internal sealed class RecordTabsBuilder
             TabPage tp = new TabPage(dtTabControlDef.Rows[i][StringResolver.ResolveString(-1194237821)].ToString());
             tp.Tag = tabID;
             tp.BorderStyle = BorderStyle.FixedSingle;
-            ((TabControl)tab).TabPages.Add(tp);
+            tab.TabPages.Add(tp);
             // Controls are 200 px wide, but never wider than the tab width minus 159 px, so they
             // fit on narrow tabs.
             int fTabWith = tp.Width;
