@@ -277,7 +277,7 @@ public sealed class TabTreeForm : Form
 
     public TreeNode FindNodeByTagIn(object tag, TreeNode parentNode)
     {
-        TreeNode nenalezene;
+        TreeNode nalezeny;
 
         foreach (TreeNode treeNode in parentNode.Nodes)
         {
@@ -286,16 +286,15 @@ public sealed class TabTreeForm : Form
             // depth-first and returns the first match.
             if (treeNode.Tag.Equals(tag))
             {
-                nenalezene = treeNode;
-                return nenalezene;
+                return treeNode;
 
             }
 
-            nenalezene = FindNodeByTagIn(tag, treeNode);
+            nalezeny = FindNodeByTagIn(tag, treeNode);
 
-            if(nenalezene != null)
+            if(nalezeny != null)
             {
-                return nenalezene;
+                return nalezeny;
             }
 
         }
@@ -307,8 +306,7 @@ public sealed class TabTreeForm : Form
     public TreeNode FindNodeInTree(object tag)
     {
 
-        TreeNode nenalezene = null;
-        TreeNode najdene;
+        TreeNode nalezeny = null;
 
 
         // Root nodes are tested before their subtrees, and the search stops at the first subtree
@@ -318,21 +316,20 @@ public sealed class TabTreeForm : Form
 
             if (treeNode.Tag.Equals(tag))
             {
-                najdene = treeNode;
-                return najdene;
+                return treeNode;
 
             }
 
-            nenalezene = FindNodeByTagIn(tag, treeNode);
+            nalezeny = FindNodeByTagIn(tag, treeNode);
            
-            if(nenalezene != null)
+            if(nalezeny != null)
             {
                 break;
             }
 
         }
 
-        return nenalezene;
+        return nalezeny;
         
     }
 
@@ -443,7 +440,7 @@ public sealed class TabTreeForm : Form
                         vytvoritCestu(TargetNode, false);
                         if (prerovnaniNeni()) return;
                         this.Refresh();
-                        priPrvni1(TargetNode);
+                        DrawFolderDropUpEffect(TargetNode);
                     }
                     else
                     {
@@ -477,7 +474,7 @@ public sealed class TabTreeForm : Form
                         vytvoritCestu(lastnodeinparent == null ? TargetNode : lastnodeinparent, true);
                         if (prerovnaniNeni()) return;
                         this.Refresh();
-                        pokud(TargetNode, lastnodeinparent);
+                        DrawFolderDropLinesEffect(TargetNode, lastnodeinparent);
                     }
                 }
                 else
@@ -495,7 +492,7 @@ public sealed class TabTreeForm : Form
                         vytvoritCestu(TargetNode, false);
                         if (prerovnaniNeni()) return;
                         this.Refresh();
-                        pokudNavic(TargetNode);
+                        DrawFileDropUpEffect(TargetNode);
                     }
                     else if (TargetNode.Parent != null && TargetNode.Index == 0 && relativeY > TargetNode.Bounds.Height - TargetNode.Bounds.Height / 3)
                     {
@@ -510,7 +507,7 @@ public sealed class TabTreeForm : Form
                         vytvoritCestu(TargetNode, true);
                         if (prerovnaniNeni()) return;
                         this.Refresh();
-                        pokudNavic(TargetNode);
+                        DrawFileDropUpEffect(TargetNode);
                     }
                     else if (TargetNode.Nodes.Count > 0)
                     {
@@ -538,7 +535,7 @@ public sealed class TabTreeForm : Form
                         drag = drag.Insert(drag.Length, "|0");
                         if (prerovnaniNeni()) return;
                         this.Refresh();
-                        jenCarka(TargetNode);
+                        DrawFileDropChildEffect(TargetNode);
                     }
                 }
             }
@@ -548,7 +545,7 @@ public sealed class TabTreeForm : Form
     /// Draws the insert-before marker, a line across the tree at the node's top with an arrowhead
     /// at each end.
     /// </summary>
-    private void priPrvni1(TreeNode treeNode)
+    private void DrawFolderDropUpEffect(TreeNode treeNode)
     {
         Graphics g = treeView.CreateGraphics();
         int imageWidth = treeView.ImageList.Images[treeNode.ImageIndex].Size.Width + 8;
@@ -584,7 +581,7 @@ public sealed class TabTreeForm : Form
     /// Draws the insert-after marker at the node's bottom. When the drop is raised to an ancestor
     /// level, the line starts at that ancestor's indent.
     /// </summary>
-    private void pokud(TreeNode targetNode, TreeNode lastnodeinparent)
+    private void DrawFolderDropLinesEffect(TreeNode targetNode, TreeNode lastnodeinparent)
     {
         Graphics g = treeView.CreateGraphics();
 
@@ -627,7 +624,7 @@ public sealed class TabTreeForm : Form
         g.DrawLine(new Pen(Color.Black, 2), new Point(leftPos, targetNode.Bounds.Bottom), new Point(rightPos, targetNode.Bounds.Bottom));
     }
 
-    private void pokudNavic(TreeNode treeNode)
+    private void DrawFileDropUpEffect(TreeNode treeNode)
     {
         Graphics g = treeView.CreateGraphics();
         int imageWidth = treeView.ImageList.Images[treeNode.ImageIndex].Size.Width + 8;
@@ -663,7 +660,7 @@ public sealed class TabTreeForm : Form
     /// Draws a small arrow to the right of the node to show the drop will nest under it. The
     /// refresh clears any earlier marker first.
     /// </summary>
-    private void jenCarka(TreeNode treeNode)
+    private void DrawFileDropChildEffect(TreeNode treeNode)
     {
         Graphics g = treeView.CreateGraphics();
 
@@ -734,7 +731,7 @@ public sealed class TabTreeForm : Form
         return false;
     }
 
-    void subElement(object sender, EventArgs ev)
+    void subElement(object sender, EventArgs e)
     {
         subelement(treeView);
     }
