@@ -171,37 +171,37 @@ public sealed class RangeInputControl : UserControl
         this.ResumeLayout(false);
     }
 
-    public void AddValueChanged(EventHandler ev)
+    public void AddValueChanged(EventHandler handler)
     {
-        EventHandler handler2;
+        EventHandler snapshot;
         // Lock-free subscribe: if another thread swapped the delegate between the read and the
         // CompareExchange, the loop retries with the newer value, so no concurrent subscription is
         // lost.
-        EventHandler areaAddedToMapEvent = this.AreaAddedToMapEvent;
+        EventHandler current = this.valueChanged;
         do
         {
-            handler2 = areaAddedToMapEvent;
-            EventHandler value = (EventHandler)Delegate.Combine(handler2, ev);
-            areaAddedToMapEvent = Interlocked.CompareExchange<EventHandler>(ref this.AreaAddedToMapEvent, value, handler2);
+            snapshot = current;
+            EventHandler updated = (EventHandler)Delegate.Combine(snapshot, handler);
+            current = Interlocked.CompareExchange<EventHandler>(ref this.valueChanged, updated, snapshot);
         }
-        while (areaAddedToMapEvent != handler2);
+        while (current != snapshot);
     }
 
     /// <summary>
     /// Same compare-and-swap retry as AddValueChanged; removing a handler that is not subscribed
     /// leaves the list unchanged.
     /// </summary>
-    public void RemoveValueChanged(EventHandler ev)
+    public void RemoveValueChanged(EventHandler handler)
     {
-        EventHandler handler2;
-        EventHandler areaAddedToMapEvent = this.AreaAddedToMapEvent;
+        EventHandler snapshot;
+        EventHandler current = this.valueChanged;
         do
         {
-            handler2 = areaAddedToMapEvent;
-            EventHandler value = (EventHandler)Delegate.Remove(handler2, ev);
-            areaAddedToMapEvent = Interlocked.CompareExchange<EventHandler>(ref this.AreaAddedToMapEvent, value, handler2);
+            snapshot = current;
+            EventHandler updated = (EventHandler)Delegate.Remove(snapshot, handler);
+            current = Interlocked.CompareExchange<EventHandler>(ref this.valueChanged, updated, snapshot);
         }
-        while (areaAddedToMapEvent != handler2);
+        while (current != snapshot);
     }
 
     private void BtnInfoSadyLatRozmKm_Click(object sender, EventArgs e)
@@ -226,9 +226,9 @@ public sealed class RangeInputControl : UserControl
             this.maxBox.Text = dblNewMax.ToString();
             // Listeners are raised only after both boxes hold the new values, and never when the
             // dialog is cancelled.
-            if (this.AreaAddedToMapEvent != null)
+            if (this.valueChanged != null)
             {
-                this.AreaAddedToMapEvent(sender, e);
+                this.valueChanged(sender, e);
             }
         }
     }
@@ -253,5 +253,5 @@ public sealed class RangeInputControl : UserControl
     private Label lblPocetSad;
     private Label lblVelikostSady;
     private Label lblVelikostSadyLongitude;
-    private EventHandler AreaAddedToMapEvent;
+    private EventHandler valueChanged;
 }
