@@ -67,22 +67,22 @@ public sealed class PagesForm
 
     /// <summary>
     /// Adds a handler without a lock. Combine builds a new delegate, and CompareExchange stores it
-    /// only if the field still holds the snapshot S. If another thread changed the field in
+    /// only if the field still holds the snapshot. If another thread changed the field in
     /// between, the loop retries with the fresh value, so no concurrent subscription is lost.
     /// </summary>
     public void AddRowSelected(EventHandler value)
     {
-        EventHandler E;
-        EventHandler S;
-        E = rowSelected;
+        EventHandler current;
+        EventHandler snapshot;
+        current = rowSelected;
 
         do
         {
-            S = E;
-            var T = (EventHandler)Delegate.Combine(S, value);
-            E = System.Threading.Interlocked.CompareExchange(ref rowSelected, T, S);
+            snapshot = current;
+            var updated = (EventHandler)Delegate.Combine(snapshot, value);
+            current = System.Threading.Interlocked.CompareExchange(ref rowSelected, updated, snapshot);
         }
-        while ((object)E != (object)S);
+        while ((object)current != (object)snapshot);
     }
 
     /// <summary>
@@ -91,17 +91,17 @@ public sealed class PagesForm
     /// </summary>
     public void RemoveRowSelected(EventHandler value)
     {
-        EventHandler E;
-        EventHandler S;
-        E = rowSelected;
+        EventHandler current;
+        EventHandler snapshot;
+        current = rowSelected;
 
         do
         {
-            S = E;
-            var T = (EventHandler)Delegate.Remove(S, value);
-            E = System.Threading.Interlocked.CompareExchange(ref rowSelected, T, S);
+            snapshot = current;
+            var updated = (EventHandler)Delegate.Remove(snapshot, value);
+            current = System.Threading.Interlocked.CompareExchange(ref rowSelected, updated, snapshot);
         }
-        while ((object)E != (object)S);
+        while ((object)current != (object)snapshot);
     }
 
     private EventHandler reloadRequested;
@@ -111,17 +111,17 @@ public sealed class PagesForm
     /// </summary>
     public void AddReloadRequested(EventHandler value)
     {
-        EventHandler E;
-        EventHandler S;
-        E = reloadRequested;
+        EventHandler current;
+        EventHandler snapshot;
+        current = reloadRequested;
 
         do
         {
-            S = E;
-            var T = (EventHandler)Delegate.Combine(S, value);
-            E = System.Threading.Interlocked.CompareExchange(ref reloadRequested, T, S);
+            snapshot = current;
+            var updated = (EventHandler)Delegate.Combine(snapshot, value);
+            current = System.Threading.Interlocked.CompareExchange(ref reloadRequested, updated, snapshot);
         }
-        while ((object)E != (object)S);
+        while ((object)current != (object)snapshot);
     }
 
     /// <summary>
@@ -129,17 +129,17 @@ public sealed class PagesForm
     /// </summary>
     public void RemoveReloadRequested(EventHandler value)
     {
-        EventHandler E;
-        EventHandler S;
-        E = reloadRequested;
+        EventHandler current;
+        EventHandler snapshot;
+        current = reloadRequested;
 
         do
         {
-            S = E;
-            var T = (EventHandler)Delegate.Remove(S, value);
-            E = System.Threading.Interlocked.CompareExchange(ref reloadRequested, T, S);
+            snapshot = current;
+            var updated = (EventHandler)Delegate.Remove(snapshot, value);
+            current = System.Threading.Interlocked.CompareExchange(ref reloadRequested, updated, snapshot);
         }
-        while ((object)E != (object)S);
+        while ((object)current != (object)snapshot);
     }
 
     /// <summary>
