@@ -77,13 +77,13 @@ partial class SelectionForm
         this.PagesGrid.UseBorderSelectedRow = true;
         this.PagesGrid.UseClearSelection = false;
         this.PagesGrid.UseCustomSelection = false;
-        this.PagesGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler((a, k) => {
+        this.PagesGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler((sender, e) => {
             int riadok = tpv.ValueHelpers.SelectedRow(this.PagesGrid);
             if (riadok == -1)
                 return;
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         });
-        this.PagesGrid.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler((a, k) => {
+        this.PagesGrid.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler((sender, e) => {
             
         });
         // 
@@ -201,7 +201,7 @@ partial class SelectionForm
 
 	}
 
-    private void SelectionForm_Load(object a, System.EventArgs k)
+    private void SelectionForm_Load(object sender, System.EventArgs e)
     {
         this.PagesGrid.AutoGenerateColumns = false;
         
