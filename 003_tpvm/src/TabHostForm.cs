@@ -17,12 +17,12 @@ public sealed class TabHostForm : Form
     /// ContentPanel is created inside InitializeComponent, so the data string and tab control can
     /// only be assigned after it runs.
     /// </summary>
-    public TabHostForm(TabControl TC, string s)
+    public TabHostForm(TabControl tabControl, string treeData)
     {
         InitializeComponent();
 
-        ContentPanel.treeData = s;
-        ContentPanel.tabControl = TC;
+        ContentPanel.treeData = treeData;
+        ContentPanel.tabControl = tabControl;
     }
 
     protected override void Dispose(bool disposing)
