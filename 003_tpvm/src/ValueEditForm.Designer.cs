@@ -454,7 +454,7 @@ public sealed class ValueEditForm : OperationForm
         btn_UlozitSablonu.Size = new System.Drawing.Size(21, 21);
         btn_UlozitSablonu.TabIndex = 120;
         btn_UlozitSablonu.TabStop = false;
-        btn_UlozitSablonu.Click += new System.EventHandler((object o, EventArgs e) =>
+        btn_UlozitSablonu.Click += new System.EventHandler((object sender, EventArgs e) =>
         {
             frmVypocetPlochy fr = new frmVypocetPlochy();
             new Localization(fr, toolTip1);
@@ -840,7 +840,7 @@ public sealed class ValueEditForm : OperationForm
         btn_Ulozit.Size = new System.Drawing.Size(101, 23);
         btn_Ulozit.TabIndex = 55;
         btn_Ulozit.Text = StringResolver.ResolveString(-1194231742);
-        btn_Ulozit.Click += new System.EventHandler((object o, EventArgs e) => { Close(); });
+        btn_Ulozit.Click += new System.EventHandler((object sender, EventArgs e) => { Close(); });
         // 
         // btn_UlozitPridat
         // 
@@ -987,16 +987,16 @@ public sealed class ValueEditForm : OperationForm
     }
     protected override void load_From_Link(bool combo = true)
     {
-        string cas = SelectedRow.Cells["Tabulka_ID"].Value.ToString();
+        string tabTag = SelectedRow.Cells["Tabulka_ID"].Value.ToString();
         for (int i = 0; i < mainTabControl.TabPages.Count; i++)
         {
-            if (mainTabControl.TabPages[i].Tag.ToString() == cas)
+            if (mainTabControl.TabPages[i].Tag.ToString() == tabTag)
             {
                 mainTabControl.SelectedIndex = i;
                 break;
             }
         }
-        if (cas == "Email")
+        if (tabTag == "Email")
         {
             ValueHelpers.NactiZXML(SelectedRow.Cells["XmlBiz"].FormattedValue.ToString(), mainTabControl);
             ValueHelpers.SetValueToNumericUpDown(generalQuantityNumeric, ValueHelpers.NullSafeToString(SelectedRow.Cells["Mnozstvi"].Value));
@@ -1007,7 +1007,7 @@ public sealed class ValueEditForm : OperationForm
                 CheckBoxCbo.CheckItemsCheckBoxComboBox(generalCheckCombo, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
         }
-        else if (cas == "Obvod")
+        else if (tabTag == "Obvod")
         {
             ValueHelpers.SetValueToNumericUpDown(quantityNumeric, ValueHelpers.NullSafeToString(SelectedRow.Cells["Mnozstvi"].Value));
             categoryCombo.SelectedIndex = int.Parse(SelectedRow.Cells["CisloKalkulace"].FormattedValue.ToString());
@@ -1021,17 +1021,17 @@ public sealed class ValueEditForm : OperationForm
             }
 
         }
-        else if (cas == "Vozík")
+        else if (tabTag == "Vozík")
         {
             ValueHelpers.SetValueToNumericUpDown(measurementNumeric, ValueHelpers.NullSafeToString(SelectedRow.Cells["Mnozstvi"].Value));
-            double s = double.Parse(SelectedRow.Cells["HPCUP"].Value.ToString()) / (double)measurementNumeric.Value;
-            measurementTextBox3.Text = s.ToString();
+            double perUnit = double.Parse(SelectedRow.Cells["HPCUP"].Value.ToString()) / (double)measurementNumeric.Value;
+            measurementTextBox3.Text = perUnit.ToString();
             measurementTextBox2.Text = SelectedRow.Cells["KoefObvod"].Value.ToString();
             measurementTextBox4.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250655)].Value.ToString();
             measurementTextBox1.Text = SelectedRow.Cells["HPCTotal"].Value.ToString();
         }
     }
-    private void btn_Nacist_Click(object sender, EventArgs ev)
+    private void btn_Nacist_Click(object sender, EventArgs e)
     {
         if (!errValidateFormChild()) { return; }
         if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab()) { return; }
@@ -1039,61 +1039,61 @@ public sealed class ValueEditForm : OperationForm
     }
     private bool errValidateFormChild()
     {
-        string tp = mainTabControl.SelectedTab.Tag.ToString();
-        int j = 0; errorProvider1.Clear();
+        string tabTag = mainTabControl.SelectedTab.Tag.ToString();
+        int errorCount = 0; errorProvider1.Clear();
 
-        if (tp == "Email")
+        if (tabTag == "Email")
         {
             if (generalComboBox.SelectedIndex == -1)
             {
-                errorProvider1.SetError(generalComboBox, Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257))); j++;
+                errorProvider1.SetError(generalComboBox, Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257))); errorCount++;
             }
-            decimal x = generalQuantityNumeric.Value;
-            if (!ValueHelpers.IsDouble(x.ToString()))
+            decimal quantity = generalQuantityNumeric.Value;
+            if (!ValueHelpers.IsDouble(quantity.ToString()))
             {
-                errorProvider1.SetError(generalQuantityNumeric, Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333))); j++;
+                errorProvider1.SetError(generalQuantityNumeric, Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333))); errorCount++;
             }
             if (!ValueHelpers.IsDouble(generalNumberBox.Text))
             {
-                errorProvider1.SetError(generalNumberBox, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718))); j++;
+                errorProvider1.SetError(generalNumberBox, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718))); errorCount++;
             }
         }
-        else if (tp == "Obvod")
+        else if (tabTag == "Obvod")
         {
             if (!ValueHelpers.IsDouble(toleranceValueBox.Text))
             {
-                errorProvider1.SetError(toleranceValueBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780))); j++;
+                errorProvider1.SetError(toleranceValueBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780))); errorCount++;
             }
             if (categoryCombo.SelectedIndex == -1)
             {
-                errorProvider1.SetError(categoryCombo, Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043))); j++;
+                errorProvider1.SetError(categoryCombo, Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043))); errorCount++;
             }
             if (materialCombo.SelectedIndex == -1)
             {
-                errorProvider1.SetError(materialCombo, Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043))); j++;
+                errorProvider1.SetError(materialCombo, Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043))); errorCount++;
             }
         }
-        else if (tp == "Vozík")
+        else if (tabTag == "Vozík")
         {
             if (!ValueHelpers.IsDouble(measurementNumeric.Value.ToString()))
             {
-                errorProvider1.SetError(measurementNumeric, Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333))); j++;
+                errorProvider1.SetError(measurementNumeric, Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333))); errorCount++;
             }
             if (measurementTextBox3.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(measurementTextBox3.Text))
             {
-                errorProvider1.SetError(measurementTextBox3, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780))); j++;
+                errorProvider1.SetError(measurementTextBox3, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780))); errorCount++;
             }
             if (measurementTextBox2.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(measurementTextBox2.Text))
             {
-                errorProvider1.SetError(measurementTextBox2, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780))); j++;
+                errorProvider1.SetError(measurementTextBox2, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780))); errorCount++;
             }
-            if (j == 0 && measurementTextBox3.Text.Trim().Length == 0 && measurementTextBox2.Text.Trim().Length == 0)
+            if (errorCount == 0 && measurementTextBox3.Text.Trim().Length == 0 && measurementTextBox2.Text.Trim().Length == 0)
             {
-                errorProvider1.SetError(measurementTextBox3, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780))); j++;
+                errorProvider1.SetError(measurementTextBox3, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780))); errorCount++;
             }
         }
 
-        if (j == 0) { return true; } else { return false; }
+        if (errorCount == 0) { return true; } else { return false; }
     }
 
     private void btn_UlozitPridat_Click(object sender, EventArgs e)
@@ -1112,12 +1112,12 @@ public sealed class ValueEditForm : OperationForm
     }
     private void OtevritStandard_Click(object sender, EventArgs e)
     {
-        FilteredGridForm pc = new FilteredGridForm(Columns, 59, ValueHelpers.NullSafeToString(mainTabControl.SelectedTab.Tag), -1);
-        DialogResult x = pc.ShowDialog();
-        if (x == DialogResult.OK)
+        FilteredGridForm picker = new FilteredGridForm(Columns, 59, ValueHelpers.NullSafeToString(mainTabControl.SelectedTab.Tag), -1);
+        DialogResult result = picker.ShowDialog();
+        if (result == DialogResult.OK)
         {
-            int sR = ValueHelpers.SelectedRow(pc.DataGrid);
-            SelectedRow = pc.DataGrid.Rows[sR];
+            int rowIndex = ValueHelpers.SelectedRow(picker.DataGrid);
+            SelectedRow = picker.DataGrid.Rows[rowIndex];
             load_From_Link(true);
         }
     }
