@@ -2152,11 +2152,11 @@ public sealed class RecordEditForm4 : OperationForm
         try
         {
             string skup = SelectedRow.Cells [StringResolver.ResolveString ( - 1194198569 )].Value.ToString ();
-            for ( int i1 = 0 ; i1 < this.recordTabs.TabPages.Count ; i1++ )
+            for ( int i = 0 ; i < this.recordTabs.TabPages.Count ; i++ )
             {
-                if ( recordTabs.TabPages [i1].Tag.ToString () == skup )
+                if ( recordTabs.TabPages [i].Tag.ToString () == skup )
                 {
-                    recordTabs.SelectedIndex = i1;
+                    recordTabs.SelectedIndex = i;
                     break;
                 }
             }
@@ -2175,19 +2175,19 @@ public sealed class RecordEditForm4 : OperationForm
                 tpv.ValueHelpers.SetValueToNumericUpDown ( profileQuantity, tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194235124 )].Value ) );
                 profileCombo.SelectedValue = tpv.ValueHelpers.IsInteger2 ( tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194263098 )].Value ), 0, true );
                 cboSleva_SelectedIndexChanged ( null, null );
-                string[] p1 = tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194230073 )].Value ).Split ( ';' );
-                if ( p1.Length == 2 )
+                string[] parts = tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194230073 )].Value ).Split ( ';' );
+                if ( parts.Length == 2 )
                 {
-                    int k1 = tpv.ValueHelpers.IsInteger2 ( p1 [0], 0, true );
-                    codeCombo.SelectedValue = k1;
-                    if ( k1 == -7 || k1 == -9 )
+                    int codeId = tpv.ValueHelpers.IsInteger2 ( parts [0], 0, true );
+                    codeCombo.SelectedValue = codeId;
+                    if ( codeId == -7 || codeId == -9 )
                     {
-                        profileValueBoxA.Text = p1 [p1.Length - 1];
+                        profileValueBoxA.Text = parts [parts.Length - 1];
                         profileValueBoxB.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194103631 )].FormattedValue.ToString ();
                         profileValueBoxC.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194230025 )].FormattedValue.ToString ();
                     } else
                     {
-                        profileValueBoxA.Text = p1 [p1.Length - 1];
+                        profileValueBoxA.Text = parts [parts.Length - 1];
                         profileValueBoxB.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194230025 )].FormattedValue.ToString ();
                     }
                 } else
@@ -2201,12 +2201,12 @@ public sealed class RecordEditForm4 : OperationForm
                 {
                     tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox ( profileItemsBox, SelectedRow.Cells [StringResolver.ResolveString ( - 1194251171 )].FormattedValue.ToString () );
                 }
-                string slk2 = SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString ();
-                if ( slk2.Length > 2 && slk2.Substring ( 0, 2 ).ToUpper () == StringResolver.ResolveString ( - 1194106591 ) )
+                string thicknessText = SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString ();
+                if ( thicknessText.Length > 2 && thicknessText.Substring ( 0, 2 ).ToUpper () == StringResolver.ResolveString ( - 1194106591 ) )
                 {
-                    slk2 = slk2.Substring ( 2 );
+                    thicknessText = thicknessText.Substring ( 2 );
                 }
-                if ( tpv.ValueHelpers.IsDouble ( slk2 ) )
+                if ( tpv.ValueHelpers.IsDouble ( thicknessText ) )
                 {
                     profileThicknessCombo.SelectedIndex = profileThicknessCombo.FindStringExact ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString () );
                     profileThicknessCombo.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString ();
@@ -2230,12 +2230,12 @@ public sealed class RecordEditForm4 : OperationForm
                 {
                     tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox ( lineItemsBox, SelectedRow.Cells [StringResolver.ResolveString ( - 1194251171 )].FormattedValue.ToString () );
                 }
-                string slk2 = SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString ();
-                if ( slk2.Length > 2 && slk2.Substring ( 0, 2 ).ToUpper () == StringResolver.ResolveString ( - 1194106591 ) )
+                string thicknessText = SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString ();
+                if ( thicknessText.Length > 2 && thicknessText.Substring ( 0, 2 ).ToUpper () == StringResolver.ResolveString ( - 1194106591 ) )
                 {
-                    slk2 = slk2.Substring ( 2 );
+                    thicknessText = thicknessText.Substring ( 2 );
                 }
-                if ( tpv.ValueHelpers.IsDouble ( slk2 ) )
+                if ( tpv.ValueHelpers.IsDouble ( thicknessText ) )
                 {
                     thicknessCombo.SelectedIndex = thicknessCombo.FindStringExact ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString () );
                     thicknessCombo.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194105420 )].FormattedValue.ToString ();
@@ -2247,15 +2247,15 @@ public sealed class RecordEditForm4 : OperationForm
             } else if ( skup == StringResolver.ResolveString ( - 1194251880 ) )
             {
                 tpv.ValueHelpers.SetValueToNumericUpDown ( dimensionQuantity, tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194235124 )].Value ) );
-                double d1 = tpv.ValueHelpers.IsDouble2 ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194250870 )].Value, 0d, false ) / ( double ) dimensionQuantity.Value;
-                deltaTextBox.Text = d1.ToString ();
+                double perUnit = tpv.ValueHelpers.IsDouble2 ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194250870 )].Value, 0d, false ) / ( double ) dimensionQuantity.Value;
+                deltaTextBox.Text = perUnit.ToString ();
                 offsetTextBox.Text = tpv.ValueHelpers.NullSafeToString ( SelectedRow.Cells [StringResolver.ResolveString ( - 1194250828 )].Value );
                 dimensionNoteBox.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194256830 )].FormattedValue.ToString ();
                 detailBox.Text = SelectedRow.Cells [StringResolver.ResolveString ( - 1194234918 )].FormattedValue.ToString ();
             }
-        } catch ( Exception ee1 )
+        } catch ( Exception ex )
         {
-            new tpv.ErrToLog ( ee1, this.Text, true, StringResolver.ResolveString ( - 1194234587 ) );
+            new tpv.ErrToLog ( ex, this.Text, true, StringResolver.ResolveString ( - 1194234587 ) );
         }
     }
 
@@ -2313,8 +2313,8 @@ public sealed class RecordEditForm4 : OperationForm
                 errorProvider.SetError ( mainValueBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                 chyby = chyby + 1;
             }
-            int io1 = tpv.ValueHelpers.IsInteger2 ( codeCombo.SelectedValue, 0, true );
-            if ( io1 < 0 )
+            int codeId = tpv.ValueHelpers.IsInteger2 ( codeCombo.SelectedValue, 0, true );
+            if ( codeId < 0 )
             {
                 if ( !fillKontrolaIntagerValue ( profileValueBoxA.Text ) )
                 {
@@ -2326,7 +2326,7 @@ public sealed class RecordEditForm4 : OperationForm
                     errorProvider.SetError ( profileValueBoxB, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                     chyby = chyby + 1;
                 }
-                if ( io1 == -7 || io1 == -9 )
+                if ( codeId == -7 || codeId == -9 )
                 {
                     if ( !fillKontrolaIntagerValue ( profileValueBoxC.Text ) )
                     {
@@ -2337,19 +2337,19 @@ public sealed class RecordEditForm4 : OperationForm
             }
             if ( CoefficientSet.id_Typ == 11 && profileThicknessCombo.SelectedIndex != 0 )
             {
-                string ssl1 = profileThicknessCombo.Text;
-                if ( ssl1.Length > 2 && ssl1.Substring ( 0, 2 ).ToUpper () == StringResolver.ResolveString ( - 1194106591 ) )
+                string thicknessText = profileThicknessCombo.Text;
+                if ( thicknessText.Length > 2 && thicknessText.Substring ( 0, 2 ).ToUpper () == StringResolver.ResolveString ( - 1194106591 ) )
                 {
-                    ssl1 = ssl1.Substring ( 2 );
+                    thicknessText = thicknessText.Substring ( 2 );
                 }
-                if ( !tpv.ValueHelpers.IsDouble ( ssl1 ) )
+                if ( !tpv.ValueHelpers.IsDouble ( thicknessText ) )
                 {
                     errorProvider.SetError ( profileThicknessCombo, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                     chyby = chyby + 1;
                 } else
                 {
-                    double dl1 = double.Parse ( ssl1 );
-                    if ( dl1 < 0 || dl1 > 60 )
+                    double thickness = double.Parse ( thicknessText );
+                    if ( thickness < 0 || thickness > 60 )
                     {
                         errorProvider.SetError ( profileThicknessCombo, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194192841 ), string.Format ( StringResolver.ResolveString ( - 1194192861 ), 0, 60 ) ) );
                         chyby = chyby + 1;
@@ -2438,19 +2438,19 @@ public sealed class RecordEditForm4 : OperationForm
             {
                 if ( kindCombo.SelectedIndex >= 6 || kindCombo.SelectedIndex == 1 )
                 {
-                    double a1 = tpv.ValueHelpers.IsDouble2 ( primaryValueBox.Text, 0d );
-                    double b1 = 0;
+                    double dimension = tpv.ValueHelpers.IsDouble2 ( primaryValueBox.Text, 0d );
+                    double range = 0;
                     if ( kindCombo.SelectedIndex >= 6 )
                     {
-                        b1 = tpv.ValueHelpers.IsDouble2 ( rangeTextBox.Text, 0d );
+                        range = tpv.ValueHelpers.IsDouble2 ( rangeTextBox.Text, 0d );
                     }
-                    if ( b1 == 0 )
+                    if ( range == 0 )
                     {
-                        b1 = a1;
+                        range = dimension;
                     }
-                    double c1 = tpv.ValueHelpers.IsDouble2 ( upperToleranceBox.Text, 0d );
-                    a1 = Math.Min ( a1, b1 );
-                    if ( c1 >= a1 )
+                    double tolerance = tpv.ValueHelpers.IsDouble2 ( upperToleranceBox.Text, 0d );
+                    dimension = Math.Min ( dimension, range );
+                    if ( tolerance >= dimension )
                     {
                         errorProvider.SetError ( upperToleranceBox, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194104159 ), StringResolver.ResolveString ( - 1194104482 ) ) );
                         chyby = chyby + 1;
@@ -2459,19 +2459,19 @@ public sealed class RecordEditForm4 : OperationForm
             }
             if ( CoefficientSet.id_Typ == 11 && thicknessCombo.SelectedIndex != 0 )
             {
-                string ssl1 = thicknessCombo.Text;
-                if ( ssl1.Length > 2 && ssl1.Substring ( 0, 2 ).ToUpper () == StringResolver.ResolveString ( - 1194106591 ) )
+                string thicknessText = thicknessCombo.Text;
+                if ( thicknessText.Length > 2 && thicknessText.Substring ( 0, 2 ).ToUpper () == StringResolver.ResolveString ( - 1194106591 ) )
                 {
-                    ssl1 = ssl1.Substring ( 2 );
+                    thicknessText = thicknessText.Substring ( 2 );
                 }
-                if ( !tpv.ValueHelpers.IsDouble ( ssl1 ) )
+                if ( !tpv.ValueHelpers.IsDouble ( thicknessText ) )
                 {
                     errorProvider.SetError ( thicknessCombo, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194249699 ), StringResolver.ResolveString ( - 1194249718 ) ) );
                     chyby = chyby + 1;
                 } else
                 {
-                    double dl1 = double.Parse ( ssl1 );
-                    if ( dl1 < 0 || dl1 > 60 )
+                    double thickness = double.Parse ( thicknessText );
+                    if ( thickness < 0 || thickness > 60 )
                     {
                         errorProvider.SetError ( thicknessCombo, tpv.Translate.LngM ( StringResolver.ResolveString ( - 1194192841 ), string.Format ( StringResolver.ResolveString ( - 1194192861 ), 0, 60 ) ) );
                         chyby = chyby + 1;
