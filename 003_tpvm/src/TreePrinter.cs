@@ -104,20 +104,20 @@ public sealed partial class TreePrinter
 		this.borderWidth = treeView.Width - treeView.ClientSize.Width;
 		treeView.Nodes[0].EnsureVisible();
 		Rectangle bounds = treeView.Nodes[0].Bounds;
-		int num = bounds.Height;
-		this.rowHeight = num;
+		int contentHeight = bounds.Height;
+		this.rowHeight = contentHeight;
 		bounds = treeView.Nodes[0].Bounds;
-		int num2 = bounds.Right;
+		int contentWidth = bounds.Right;
 		TreeNode treeNode;
 		// Height is the sum of all visible row heights and width is the widest right edge, e.g.
 		// three 16-pixel rows give 48.
 		for (treeNode = treeView.Nodes[0].NextVisibleNode; treeNode != null; treeNode = treeNode.NextVisibleNode)
 		{
-			num += treeNode.Bounds.Height;
+			contentHeight += treeNode.Bounds.Height;
 			bounds = treeNode.Bounds;
-			if (bounds.Right > num2)
+			if (bounds.Right > contentWidth)
 			{
-				num2 = treeNode.Bounds.Right;
+				contentWidth = treeNode.Bounds.Right;
 			}
 		}
 		int height = treeView.Height;
@@ -131,8 +131,8 @@ public sealed partial class TreePrinter
 		DockStyle dock = treeView.Dock;
 		// The control is resized to the whole content plus its border so one capture holds every
 		// row; size, border, dock and scrolling are restored after.
-		treeView.Height = num + this.borderHeight;
-		treeView.Width = num2 + this.borderWidth;
+		treeView.Height = contentHeight + this.borderHeight;
+		treeView.Width = contentWidth + this.borderWidth;
 		treeView.BorderStyle = BorderStyle.None;
 		treeView.Dock = DockStyle.None;
 		if (this.image != null)
@@ -167,10 +167,9 @@ public sealed partial class TreePrinter
 		Rectangle rectangle = new Rectangle(origin, marginBounds.Size);
 		Rectangle marginBounds2 = e.MarginBounds;
 		int height = rectangle.Height;
-		int num = this.rowHeight;
 		// Page height is cut to whole rows so no row is split, e.g. 1000 pixels at 16 per row
 		// gives 992.
-		if (height % num > 0)
+		if (height % this.rowHeight > 0)
 		{
 			rectangle.Height -= rectangle.Height % this.rowHeight;
 		}
