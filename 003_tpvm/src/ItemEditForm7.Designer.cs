@@ -290,7 +290,7 @@ public sealed partial class ItemEditForm7 : OperationForm
         this.mainCalcButton.Size = new System.Drawing.Size(21, 21);
         this.mainCalcButton.TabIndex = 142;
         this.mainCalcButton.TabStop = false;
-        this.mainCalcButton.Click += new System.EventHandler((object a, System.EventArgs k) =>
+        this.mainCalcButton.Click += new System.EventHandler((object sender, System.EventArgs e) =>
         {
             tpv.frmVypocetHm f = new tpv.frmVypocetHm();
             new tpv.Localization(f, toolTip);
@@ -670,7 +670,7 @@ public sealed partial class ItemEditForm7 : OperationForm
         this.areaCalcButton.Size = new System.Drawing.Size(21, 21);
         this.areaCalcButton.TabIndex = 131;
         this.areaCalcButton.TabStop = false;
-        this.areaCalcButton.Click += new System.EventHandler((object a, System.EventArgs k) =>
+        this.areaCalcButton.Click += new System.EventHandler((object sender, System.EventArgs e) =>
         {
             tpv.frmVypocetPlochy f = new tpv.frmVypocetPlochy();
             new tpv.Localization(f, toolTip);
@@ -875,7 +875,7 @@ public sealed partial class ItemEditForm7 : OperationForm
         this.surfaceCalcButton.Size = new System.Drawing.Size(21, 21);
         this.surfaceCalcButton.TabIndex = 120;
         this.surfaceCalcButton.TabStop = false;
-        this.surfaceCalcButton.Click += new System.EventHandler((object a, System.EventArgs k) =>
+        this.surfaceCalcButton.Click += new System.EventHandler((object sender, System.EventArgs e) =>
         {
             tpv.frmVypocetPlochy f = new tpv.frmVypocetPlochy();
             new tpv.Localization(f, toolTip);
@@ -1084,7 +1084,7 @@ public sealed partial class ItemEditForm7 : OperationForm
         this.profileCalcButton.Size = new System.Drawing.Size(21, 21);
         this.profileCalcButton.TabIndex = 130;
         this.profileCalcButton.TabStop = false;
-        this.profileCalcButton.Click += new System.EventHandler((object a, System.EventArgs k) =>
+        this.profileCalcButton.Click += new System.EventHandler((object sender, System.EventArgs e) =>
         {
             tpv.frmVypocetPlochy f = new tpv.frmVypocetPlochy();
             new tpv.Localization(f, toolTip);
@@ -2049,7 +2049,7 @@ public sealed partial class ItemEditForm7 : OperationForm
         this.closeButton.Size = new System.Drawing.Size(101, 23);
         this.closeButton.TabIndex = 55;
         this.closeButton.Text = "Zavření bez ulož.";
-        this.closeButton.Click += new System.EventHandler((object a, System.EventArgs k) => { this.Close(); });
+        this.closeButton.Click += new System.EventHandler((object sender, System.EventArgs e) => { this.Close(); });
         // 
         // saveAndAddButton
         // 

@@ -1,6 +1,6 @@
 public sealed partial class ItemEditForm7 : OperationForm
 {
-    private void ItemEditForm7_Load(object a, System.EventArgs k)
+    private void ItemEditForm7_Load(object sender, System.EventArgs e)
     {
         // The same type id 54 is passed literally to FilteredGridForm in FilterButton_Click, so
         // change both together.
@@ -33,35 +33,35 @@ public sealed partial class ItemEditForm7 : OperationForm
         areaTypeCombo.Items.Add(tpv.Translate.LngM("tpv_chkMinimaskCCM", "minimum"));
         areaTypeCombo.Items.Add(tpv.Translate.LngM("tpv_Limit_Value_Opt_Opt", "optimum"));
         areaTypeCombo.SelectedIndex = 0;
-        tpv.AdoSQLite iteration0 = new tpv.AdoSQLite { SetQuery = 
+        tpv.AdoSQLite query = new tpv.AdoSQLite { SetQuery = 
             "SELECT Benat_Typ, CisloBenatVytvo, CisloBenatZakaz FROM Zakazy_Benaty WHERE typ = @typ AND CisloObj = @objednavka GROUP BY Benat_Typ ORDER BY Benat_Typ DESC" };
-        iteration0.AddParameter("@typ", 1); iteration0.AddParameter("@objednavka", 2);
-        System.Data.DataSet ds = iteration0.ReturnDataSet();
+        query.AddParameter("@typ", 1); query.AddParameter("@objednavka", 2);
+        System.Data.DataSet ds = query.ReturnDataSet();
         // ValueMember is Benat_Typ, so FillFromRow selects by the integer type from
         // TypRozmistenyPredmetu, not by index. The query returns one result set, so the finish
         // combo gets its own copy of it.
         materialTypeCombo.DataSource = ds.Tables[0]; materialTypeCombo.DisplayMember = "CisloBenatVytvo"; materialTypeCombo.ValueMember = "Benat_Typ";
         finishTypeCombo.DataSource = ds.Tables[0].Copy(); finishTypeCombo.DisplayMember = "CisloBenatVytvo"; finishTypeCombo.ValueMember = "Benat_Typ";
-        iteration0 = new tpv.AdoSQLite { SetQuery = "SELECT ID, NazevMoznostiVyuziti FROM Sklady_MoznostiVyuziti ORDER BY ID" };
-        dimensionTypeCombo.DataSource = iteration0.ReturnDataTable(); dimensionTypeCombo.DisplayMember = "NazevMoznostiVyuziti"; dimensionTypeCombo.ValueMember = "ID";
-        iteration0.SetQuery = "SELECT ID, NazevStanuMat FROM Sklady_StavyMat ORDER BY ID";
-        surfaceSideCombo.DataSource = iteration0.ReturnDataTable(); surfaceSideCombo.DisplayMember = "NazevStanuMat"; surfaceSideCombo.ValueMember = "ID";
-        iteration0.SetQuery = "SELECT ID, NazevSkladMat FROM Sklady_StavyMat ORDER BY ID";
-        areaSideCombo.DataSource = iteration0.ReturnDataTable(); areaSideCombo.DisplayMember = "NazevSkladMat"; areaSideCombo.ValueMember = "ID";
+        query = new tpv.AdoSQLite { SetQuery = "SELECT ID, NazevMoznostiVyuziti FROM Sklady_MoznostiVyuziti ORDER BY ID" };
+        dimensionTypeCombo.DataSource = query.ReturnDataTable(); dimensionTypeCombo.DisplayMember = "NazevMoznostiVyuziti"; dimensionTypeCombo.ValueMember = "ID";
+        query.SetQuery = "SELECT ID, NazevStanuMat FROM Sklady_StavyMat ORDER BY ID";
+        surfaceSideCombo.DataSource = query.ReturnDataTable(); surfaceSideCombo.DisplayMember = "NazevStanuMat"; surfaceSideCombo.ValueMember = "ID";
+        query.SetQuery = "SELECT ID, NazevSkladMat FROM Sklady_StavyMat ORDER BY ID";
+        areaSideCombo.DataSource = query.ReturnDataTable(); areaSideCombo.DisplayMember = "NazevSkladMat"; areaSideCombo.ValueMember = "ID";
         // These two pages are removed from the control. FillFromRow's tag search cannot select
         // them, and ValidateInput never runs their branches through SelectedTab.
         detailTabs.TabPages.Remove(dimensionPage); detailTabs.TabPages.Remove(notesPage);
-        iteration0 = new tpv.AdoSQLite { SetQuery = "SELECT Dil, Nazev FROM Priprava_Zaloha WHERE Benat_Typ = @benatTyp ORDER BY Nazev" };
-        iteration0.AddParameter("@benatTyp", 6);
-        System.Data.DataTable dt = iteration0.ReturnDataTable();
+        query = new tpv.AdoSQLite { SetQuery = "SELECT Dil, Nazev FROM Priprava_Zaloha WHERE Benat_Typ = @benatTyp ORDER BY Nazev" };
+        query.AddParameter("@benatTyp", 6);
+        System.Data.DataTable dt = query.ReturnDataTable();
         // The members are set before DataSource so the binding happens once with the right
         // columns.
         mainTypeCombo.ValueMember = "Dil"; mainTypeCombo.DisplayMember = "Nazev"; mainTypeCombo.DataSource = dt;
-        iteration0 = new tpv.AdoSQLite { SetQuery = "SELECT Dil, CisloBenatVytvo||' | '||Nazev as Texto FROM Priprava_Cleneni WHERE Benat_Typ != 6 AND ID = @priCl ORDER BY Nazev" };
+        query = new tpv.AdoSQLite { SetQuery = "SELECT Dil, CisloBenatVytvo||' | '||Nazev as Texto FROM Priprava_Cleneni WHERE Benat_Typ != 6 AND ID = @priCl ORDER BY Nazev" };
         // The structure list is limited to the row whose ID equals the id passed to the
         // constructor; with the default -1 the list is normally empty.
-        iteration0.AddParameter("@priCl", _idSklad);
-        profileLinkCombo.DataSource = iteration0.ReturnDataTable(); profileLinkCombo.ValueMember = "Dil"; profileLinkCombo.DisplayMember = "Texto";
+        query.AddParameter("@priCl", _idSklad);
+        profileLinkCombo.DataSource = query.ReturnDataTable(); profileLinkCombo.ValueMember = "Dil"; profileLinkCombo.DisplayMember = "Texto";
         // The calculator fields must exist before FillFromRow and LoadFields run below, or there
         // is nothing to load them into.
         Calculator.BuildTabs(-1, CurrentTypeId, detailTabs); AddCorrectionButtons(detailTabs); ApplyNumericDecimals(detailTabs); ConfigureOperationTemplates(detailTabs);
@@ -90,13 +90,13 @@ public sealed partial class ItemEditForm7 : OperationForm
         // by one tab height (27 px from ItemSize) so the pages keep their width.
         if (detailTabs.RowCount == 2) { this.Width = this.Width + detailTabs.ItemSize.Height; detailTabs.Width += detailTabs.ItemSize.Height; }
     }
-    protected override void load_From_Link(bool a = true)
+    protected override void load_From_Link(bool flagCompareData = true)
     {
         // The category text must equal a TabPage.Tag. If no tab matches, the selection stays
         // unchanged and none of the branches below fills anything.
         string tag = SelectedRow.Cells["BunkaZal_Typ"].Value.ToString();
-        for (int iteration = 0; iteration < detailTabs.TabPages.Count; iteration++)
-        { if (detailTabs.TabPages[iteration].Tag.ToString() == tag) { detailTabs.SelectedIndex = iteration; break; } }
+        for (int tabIndex = 0; tabIndex < detailTabs.TabPages.Count; tabIndex++)
+        { if (detailTabs.TabPages[tabIndex].Tag.ToString() == tag) { detailTabs.SelectedIndex = tabIndex; break; } }
         if (tag == "Zálohy") { tpv.ValueHelpers.NactiZXML(SelectedRow.Cells["XML"].FormattedValue.ToString(), detailTabs); tpv.ValueHelpers.SetValueToNumericUpDown(mainCountUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells["Kapacita"].Value)); mainNoteBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells["Pozn"].Value); if (SelectedRow.Cells["Rozdel"].FormattedValue.ToString() != string.Empty) { tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(mainCheckCombo, SelectedRow.Cells["Rozdel"].FormattedValue.ToString()); } }
         else if (tag == "Nářadí") { tpv.ValueHelpers.SetValueToNumericUpDown(dimensionCountUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells["Kapacita"].Value)); dimensionTypeCombo.SelectedValue = SelectedRow.Cells["MoznostiVyuziti"].FormattedValue.ToString(); dimensionSideBox.Text = SelectedRow.Cells["MoznostiVyuzitiTxt"].FormattedValue.ToString(); dimensionValueBox.Text = SelectedRow.Cells["Delka"].FormattedValue.ToString(); dimensionNoteBox.Text = SelectedRow.Cells["Pozn"].FormattedValue.ToString(); }
         else if (tag == "Mezideponie") { tpv.ValueHelpers.SetValueToNumericUpDown(surfaceCountUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells["Kapacita"].Value)); surfaceTypeCombo.SelectedIndex = int.Parse(SelectedRow.Cells["TypRozmistenyPredmetu"].FormattedValue.ToString()); surfaceSideCombo.SelectedValue = SelectedRow.Cells["StavMat"].FormattedValue.ToString(); surfaceValueBox.Text = SelectedRow.Cells["Delka"].FormattedValue.ToString(); surfaceNoteBox.Text = SelectedRow.Cells["Pozn"].FormattedValue.ToString(); if (SelectedRow.Cells["Rozdel"].FormattedValue.ToString() != string.Empty) { tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(surfaceCheckCombo, SelectedRow.Cells["Rozdel"].FormattedValue.ToString()); } }
@@ -127,67 +127,67 @@ public sealed partial class ItemEditForm7 : OperationForm
     /// Both the page checks and the calculator field checks must pass before the dialog returns OK;
     /// otherwise the form stays open with the errors marked.
     /// </summary>
-    private void SaveButton_Click(object a, System.EventArgs k) { if (!ValidateInput()) { return; } if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab()) { return; } this.DialogResult = System.Windows.Forms.DialogResult.OK; this.Close(); }
+    private void SaveButton_Click(object sender, System.EventArgs e) { if (!ValidateInput()) { return; } if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab()) { return; } this.DialogResult = System.Windows.Forms.DialogResult.OK; this.Close(); }
     private bool ValidateInput()
     {
-        // Old error marks are cleared on every call. Each check adds to er instead of returning
+        // Old error marks are cleared on every call. Each check adds to errorCount instead of returning
         // early, so all bad fields on the page are marked at once.
-        string tag = detailTabs.SelectedTab.Tag.ToString(); int er = 0; errorProvider.Clear();
+        string tag = detailTabs.SelectedTab.Tag.ToString(); int errorCount = 0; errorProvider.Clear();
         if (tag == "Zálohy")
-        { if (mainTypeCombo.SelectedIndex == -1) { errorProvider.SetError(mainTypeCombo, tpv.Translate.LngM("tpv_combo_1013_1030", "Choice")); er++; } decimal kapacita = mainCountUpDown.Value; if (!tpv.ValueHelpers.IsDouble(kapacita.ToString())) { errorProvider.SetError(mainCountUpDown, tpv.Translate.LngM("tpv_m59_tpv_k49_5", "Insert value")); er++; } if (!tpv.ValueHelpers.IsDouble(mainAreaBox.Text)) { errorProvider.SetError(mainAreaBox, tpv.Translate.LngM("tpv_Limit_Value_AddStep", "Interval of items for a day")); er++; } }
+        { if (mainTypeCombo.SelectedIndex == -1) { errorProvider.SetError(mainTypeCombo, tpv.Translate.LngM("tpv_combo_1013_1030", "Choice")); errorCount++; } decimal kapacita = mainCountUpDown.Value; if (!tpv.ValueHelpers.IsDouble(kapacita.ToString())) { errorProvider.SetError(mainCountUpDown, tpv.Translate.LngM("tpv_m59_tpv_k49_5", "Insert value")); errorCount++; } if (!tpv.ValueHelpers.IsDouble(mainAreaBox.Text)) { errorProvider.SetError(mainAreaBox, tpv.Translate.LngM("tpv_Limit_Value_AddStep", "Interval of items for a day")); errorCount++; } }
         else if (tag == "Nářadí")
-        { if (!tpv.ValueHelpers.IsDouble(dimensionSideBox.Text)) { errorProvider.SetError(dimensionSideBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); er++; } if (!tpv.ValueHelpers.IsDouble(dimensionValueBox.Text)) { errorProvider.SetError(dimensionValueBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); er++; } }
+        { if (!tpv.ValueHelpers.IsDouble(dimensionSideBox.Text)) { errorProvider.SetError(dimensionSideBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); errorCount++; } if (!tpv.ValueHelpers.IsDouble(dimensionValueBox.Text)) { errorProvider.SetError(dimensionValueBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); errorCount++; } }
         else if (tag == "Mezideponie")
-        { if (!tpv.ValueHelpers.IsDouble(surfaceValueBox.Text)) { errorProvider.SetError(surfaceValueBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); er++; } if (surfaceTypeCombo.SelectedIndex == -1) { errorProvider.SetError(surfaceTypeCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); er++; } if (surfaceSideCombo.SelectedIndex == -1) { errorProvider.SetError(surfaceSideCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); er++; } }
+        { if (!tpv.ValueHelpers.IsDouble(surfaceValueBox.Text)) { errorProvider.SetError(surfaceValueBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); errorCount++; } if (surfaceTypeCombo.SelectedIndex == -1) { errorProvider.SetError(surfaceTypeCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); errorCount++; } if (surfaceSideCombo.SelectedIndex == -1) { errorProvider.SetError(surfaceSideCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); errorCount++; } }
         else if (tag == "Sklady")
-        { if (!tpv.ValueHelpers.IsDouble(areaValueBox.Text)) { errorProvider.SetError(areaValueBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); er++; } if (areaTypeCombo.SelectedIndex == -1) { errorProvider.SetError(areaTypeCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); er++; } if (areaSideCombo.SelectedIndex == -1) { errorProvider.SetError(areaSideCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); er++; } }
+        { if (!tpv.ValueHelpers.IsDouble(areaValueBox.Text)) { errorProvider.SetError(areaValueBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); errorCount++; } if (areaTypeCombo.SelectedIndex == -1) { errorProvider.SetError(areaTypeCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); errorCount++; } if (areaSideCombo.SelectedIndex == -1) { errorProvider.SetError(areaSideCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); errorCount++; } }
         else if (tag == "Pracoviska")
         {
-            if (!tpv.ValueHelpers.IsDouble(profileWidthBox.Text)) { errorProvider.SetError(profileWidthBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); er++; }
-            if (!tpv.ValueHelpers.IsDouble(profileLengthBox.Text)) { errorProvider.SetError(profileLengthBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); er++; }
-            if (profileTypeCombo.SelectedIndex == -1) { errorProvider.SetError(profileTypeCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); er++; }
+            if (!tpv.ValueHelpers.IsDouble(profileWidthBox.Text)) { errorProvider.SetError(profileWidthBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); errorCount++; }
+            if (!tpv.ValueHelpers.IsDouble(profileLengthBox.Text)) { errorProvider.SetError(profileLengthBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); errorCount++; }
+            if (profileTypeCombo.SelectedIndex == -1) { errorProvider.SetError(profileTypeCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); errorCount++; }
             // The link combo may be left empty or hold a list item; free text is accepted only
             // when it is numeric.
-            if (profileLinkCombo.SelectedValue == null && profileLinkCombo.Text.Length > 0 && !tpv.ValueHelpers.IsDouble(profileLinkCombo.Text)) { errorProvider.SetError(profileLinkCombo, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); er++; }
+            if (profileLinkCombo.SelectedValue == null && profileLinkCombo.Text.Length > 0 && !tpv.ValueHelpers.IsDouble(profileLinkCombo.Text)) { errorProvider.SetError(profileLinkCombo, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); errorCount++; }
         }
         else if (tag == "Očkování")
-        { if (materialAreaBox.Visible && !tpv.ValueHelpers.IsDouble(materialAreaBox.Text)) { errorProvider.SetError(materialAreaBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); er++; } if (materialTypeCombo.SelectedIndex == -1) { errorProvider.SetError(materialTypeCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); er++; } }
+        { if (materialAreaBox.Visible && !tpv.ValueHelpers.IsDouble(materialAreaBox.Text)) { errorProvider.SetError(materialAreaBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); errorCount++; } if (materialTypeCombo.SelectedIndex == -1) { errorProvider.SetError(materialTypeCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); errorCount++; } }
         else if (tag == "Lakování")
-        { if (finishTypeCombo.SelectedIndex == -1) { errorProvider.SetError(finishTypeCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); er++; } }
-        else if (tag == "Peklení") { if (!tpv.ValueHelpers.IsDouble(coatingAreaBox.Text)) { errorProvider.SetError(coatingAreaBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); er++; } if (coatingTypeCombo.SelectedIndex == -1) { errorProvider.SetError(coatingTypeCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); er++; } }
+        { if (finishTypeCombo.SelectedIndex == -1) { errorProvider.SetError(finishTypeCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); errorCount++; } }
+        else if (tag == "Peklení") { if (!tpv.ValueHelpers.IsDouble(coatingAreaBox.Text)) { errorProvider.SetError(coatingAreaBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); errorCount++; } if (coatingTypeCombo.SelectedIndex == -1) { errorProvider.SetError(coatingTypeCombo, tpv.Translate.LngM("tpv_P_Ku17_1024", "Optimum is required value")); errorCount++; } }
         else if (tag == "60A")
-        { if (!tpv.ValueHelpers.IsDouble(quantityUpDown.Value.ToString())) { errorProvider.SetError(quantityUpDown, tpv.Translate.LngM("tpv_m59_tpv_k49_5", "Insert value")); er++; } if (areaTextBox.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(areaTextBox.Text)) { errorProvider.SetError(areaTextBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); er++; } if (lengthTextBox.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(lengthTextBox.Text)) { errorProvider.SetError(lengthTextBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); er++; } if (er == 0 && areaTextBox.Text.Trim().Length == 0 && lengthTextBox.Text.Trim().Length == 0) { errorProvider.SetError(areaTextBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); er++; } }
+        { if (!tpv.ValueHelpers.IsDouble(quantityUpDown.Value.ToString())) { errorProvider.SetError(quantityUpDown, tpv.Translate.LngM("tpv_m59_tpv_k49_5", "Insert value")); errorCount++; } if (areaTextBox.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(areaTextBox.Text)) { errorProvider.SetError(areaTextBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); errorCount++; } if (lengthTextBox.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(lengthTextBox.Text)) { errorProvider.SetError(lengthTextBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); errorCount++; } if (errorCount == 0 && areaTextBox.Text.Trim().Length == 0 && lengthTextBox.Text.Trim().Length == 0) { errorProvider.SetError(areaTextBox, tpv.Translate.LngM("tpv_Limit_Value2_AddStep", "Value must be a number")); errorCount++; } }
         // Only the selected page is checked; fields on other tabs are never validated.
-        if (er == 0) { return true; }
+        if (errorCount == 0) { return true; }
         return false;
     }
     /// <summary>
     /// The hidden check box tells the caller that another entry should follow. It is set before
     /// saving so it is already true when the dialog closes with OK.
     /// </summary>
-    private void SaveAndAddButton_Click(object a, System.EventArgs k) { forceOkCheck.Checked = true; SaveButton_Click(null, null); if (this.DialogResult != System.Windows.Forms.DialogResult.OK) { forceOkCheck.Checked = false; } }
+    private void SaveAndAddButton_Click(object sender, System.EventArgs e) { forceOkCheck.Checked = true; SaveButton_Click(null, null); if (this.DialogResult != System.Windows.Forms.DialogResult.OK) { forceOkCheck.Checked = false; } }
     /// <summary>
     /// SelectedIndex is not -1 here because the event fires only after a tab has been selected.
     /// </summary>
-    private void DetailTabs_SelectedIndexChanged(object a, System.EventArgs k) { pageTitleLabel.Text = detailTabs.TabPages[detailTabs.SelectedIndex].Text; }
+    private void DetailTabs_SelectedIndexChanged(object sender, System.EventArgs e) { pageTitleLabel.Text = detailTabs.TabPages[detailTabs.SelectedIndex].Text; }
     /// <summary>
     /// The calculator result is written back only on OK, so cancelling leaves the current text as
     /// it was.
     /// </summary>
-    private void CoatingCalcButton_Click(object a, System.EventArgs k) { tpv.frmVypocetPlochy f = new tpv.frmVypocetPlochy(); new tpv.Localization(f, toolTip); System.Windows.Forms.DialogResult dialog_result = f.ShowDialog(); if (dialog_result == System.Windows.Forms.DialogResult.OK) { coatingAreaBox.Text = f.Vysledek.ToString(); } }
-    private void MaterialCalcButton_Click(object a, System.EventArgs k) { tpv.frmVypocetPlochy f = new tpv.frmVypocetPlochy(); new tpv.Localization(f, toolTip); System.Windows.Forms.DialogResult dialog_result = f.ShowDialog(); if (dialog_result == System.Windows.Forms.DialogResult.OK) { materialAreaBox.Text = f.Vysledek.ToString(); } }
+    private void CoatingCalcButton_Click(object sender, System.EventArgs e) { tpv.frmVypocetPlochy f = new tpv.frmVypocetPlochy(); new tpv.Localization(f, toolTip); System.Windows.Forms.DialogResult dialog_result = f.ShowDialog(); if (dialog_result == System.Windows.Forms.DialogResult.OK) { coatingAreaBox.Text = f.Vysledek.ToString(); } }
+    private void MaterialCalcButton_Click(object sender, System.EventArgs e) { tpv.frmVypocetPlochy f = new tpv.frmVypocetPlochy(); new tpv.Localization(f, toolTip); System.Windows.Forms.DialogResult dialog_result = f.ShowDialog(); if (dialog_result == System.Windows.Forms.DialogResult.OK) { materialAreaBox.Text = f.Vysledek.ToString(); } }
     /// <summary>
     /// The area field and its calculator are shown only when the production number for the selected
     /// type is "T40" after upper-casing; every other value, including an empty result, hides them.
     /// The ReadyFlag guard lets callers stop this database lookup while the list is being bound.
     /// </summary>
-    private void MaterialTypeCombo_SelectedIndexChanged(object a, System.EventArgs k)
-    { if (ReadyFlag) { return; } tpv.AdoSQLite db = new tpv.AdoSQLite { SetQuery = "SELECT Cislo FROM Benaty_Vyroba WHERE Benat_Typ = @benatTyp" }; db.AddParameter("@benatTyp", materialTypeCombo.SelectedValue); string obj = db.ReturnOneValue().ToUpper(); if (obj == "T40") { materialAreaBox.Visible = true; materialCalcButton.Visible = true; materialAreaLabel.Visible = true; } else { materialAreaBox.Visible = false; materialCalcButton.Visible = false; materialAreaLabel.Visible = false; } }
-    private void SaveTemplate_Click(object a, System.EventArgs k) { TemplateStore.SaveAsTemplate(true); }
-    private void LoadTemplates_Click(object a, System.EventArgs k) { TemplateStore.NactiSablonyClick(); }
+    private void MaterialTypeCombo_SelectedIndexChanged(object sender, System.EventArgs e)
+    { if (ReadyFlag) { return; } tpv.AdoSQLite db = new tpv.AdoSQLite { SetQuery = "SELECT Cislo FROM Benaty_Vyroba WHERE Benat_Typ = @benatTyp" }; db.AddParameter("@benatTyp", materialTypeCombo.SelectedValue); string productionNumber = db.ReturnOneValue().ToUpper(); if (productionNumber == "T40") { materialAreaBox.Visible = true; materialCalcButton.Visible = true; materialAreaLabel.Visible = true; } else { materialAreaBox.Visible = false; materialCalcButton.Visible = false; materialAreaLabel.Visible = false; } }
+    private void SaveTemplate_Click(object sender, System.EventArgs e) { TemplateStore.SaveAsTemplate(true); }
+    private void LoadTemplates_Click(object sender, System.EventArgs e) { TemplateStore.NactiSablonyClick(); }
     /// <summary>
     /// The picked grid row replaces SelectedRow, and the form is refilled from it. The tab tag
     /// limits the grid to the current category.
     /// </summary>
-    private void FilterButton_Click(object a, System.EventArgs k) { FilteredGridForm f = new FilteredGridForm(Columns, 54, tpv.ValueHelpers.NullSafeToString(detailTabs.SelectedTab.Tag), -1); System.Windows.Forms.DialogResult dialog_result = f.ShowDialog(); if (dialog_result == System.Windows.Forms.DialogResult.OK) { int selRow = tpv.ValueHelpers.SelectedRow(f.DataGrid); SelectedRow = f.DataGrid.Rows[selRow]; load_From_Link(); } }
+    private void FilterButton_Click(object sender, System.EventArgs e) { FilteredGridForm f = new FilteredGridForm(Columns, 54, tpv.ValueHelpers.NullSafeToString(detailTabs.SelectedTab.Tag), -1); System.Windows.Forms.DialogResult dialog_result = f.ShowDialog(); if (dialog_result == System.Windows.Forms.DialogResult.OK) { int selRow = tpv.ValueHelpers.SelectedRow(f.DataGrid); SelectedRow = f.DataGrid.Rows[selRow]; load_From_Link(); } }
 }
