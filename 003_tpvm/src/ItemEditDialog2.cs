@@ -96,7 +96,7 @@ public sealed class ItemEditDialog2 : OperationForm
     /// Dialog for editing a grid row. It uses icon 3 and the edit header. The row is loaded in
     /// Load, after the limits and code list are in place.
     /// </summary>
-    public ItemEditDialog2(DataGridViewRow dgvRadky, string kdeSeBereCtverec, int idPol)
+    public ItemEditDialog2(DataGridViewRow dgvRadky, string nazev, int idPol)
     {
         InitializeComponent();
         SelectedRow = dgvRadky;
@@ -104,25 +104,25 @@ public sealed class ItemEditDialog2 : OperationForm
         this.Text = HeaderBar.Text;
         this.Icon = System.Drawing.Icon.FromHandle(((Bitmap)this.imageList1.Images[3]).GetHicon());
         this.id = idPol;
-        this.vychSazba = kdeSeBereCtverec;
+        this.vychSazba = nazev;
     }
     /// <summary>
     /// Copies the selected row into the tab that matches its type.
     /// </summary>
-    protected override void load_From_Link(bool odted = true)
+    protected override void load_From_Link(bool flagCompareData = true)
     {
-        string hledani = SelectedRow.Cells[StringResolver.ResolveString(-1194198569)].Value.ToString();
+        string tabTag = SelectedRow.Cells[StringResolver.ResolveString(-1194198569)].Value.ToString();
         // The tab is picked by matching its Tag against the row's type cell. If no tab matches,
         // the current selection stays.
         for (int i = 0; i < MainTabControl.TabPages.Count; i++)
         {
-            if (MainTabControl.TabPages[i].Tag.ToString() == hledani)
+            if (MainTabControl.TabPages[i].Tag.ToString() == tabTag)
             {
                 MainTabControl.SelectedIndex = i;
                 break;
             }
         }
-        if (hledani == StringResolver.ResolveString(-1194251288))
+        if (tabTag == StringResolver.ResolveString(-1194251288))
         {
             // The Pc tab first fills its controls from the stored XML, then overrides quantity,
             // note and checked items from the row cells.
@@ -134,7 +134,7 @@ public sealed class ItemEditDialog2 : OperationForm
             if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
                 CheckBoxCbo.CheckItemsCheckBoxComboBox(CalcCheckComboBox, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
         }
-        else if (hledani == StringResolver.ResolveString(-1194218543))
+        else if (tabTag == StringResolver.ResolveString(-1194218543))
         {
             ValueHelpers.SetValueToNumericUpDown(CodeNumericUpDown, ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             ThirdTextBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194198556)].FormattedValue.ToString();
@@ -148,14 +148,14 @@ public sealed class ItemEditDialog2 : OperationForm
             if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
                 CheckBoxCbo.CheckItemsCheckBoxComboBox(ItemCheckComboBox, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
         }
-        else if (hledani == StringResolver.ResolveString(-1194251880))
+        else if (tabTag == StringResolver.ResolveString(-1194251880))
         {
             ValueHelpers.SetValueToNumericUpDown(MeasureNumericUpDown, ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
             // The stored total is turned back into a per-unit value by dividing by the quantity.
             // Example: a total of 120 with quantity 4 shows 30. The designer sets a Minimum of 1,
             // which keeps the divisor above zero.
-            double CenaPuv = double.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194250870)].Value.ToString()) / ((double)MeasureNumericUpDown.Value);
-            MeasureResultBox.Text = CenaPuv.ToString();
+            double unitValue = double.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194250870)].Value.ToString()) / ((double)MeasureNumericUpDown.Value);
+            MeasureResultBox.Text = unitValue.ToString();
             MeasureTextBoxTwo.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250828)].Value.ToString();
             MeasureNoteBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194318471)].Value.ToString();
             MeasureTextBoxOne.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].Value.ToString();
@@ -167,7 +167,7 @@ public sealed class ItemEditDialog2 : OperationForm
         {
             return;
         }
-        // The extra calculator check runs only when fvy is positive. If it fails, the dialog stays
+        // The extra calculator check runs only when Calculator.ItemCount is positive. If it fails, the dialog stays
         // open.
         if (Calculator.ItemCount > 0 && !Calculator.ValidateCurrentTab())
         {
@@ -186,24 +186,24 @@ public sealed class ItemEditDialog2 : OperationForm
         string typ = ValueHelpers.NullSafeToString(MainTabControl.SelectedTab.Tag);
         // Old error marks are cleared first, so only this run's errors show.
         ep.Clear();
-        int navrat = 0;
+        int errorCount = 0;
         if (typ == StringResolver.ResolveString(-1194251288))
         {
             if (CalcComboBox.SelectedIndex == -1)
             {
                 ep.SetError(CalcComboBox, Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257)));
-                navrat++;
+                errorCount++;
             }
             decimal pocetMj = this.CalcNumericUpDown.Value;
             if (!ValueHelpers.IsDouble(pocetMj.ToString()))
             {
                 ep.SetError(CalcNumericUpDown, Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
-                navrat++;
+                errorCount++;
             }
             if (!ValueHelpers.IsDouble(CalcResultBox.Text))
             {
                 ep.SetError(CalcResultBox, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-                navrat++;
+                errorCount++;
             }
 
         }
@@ -213,32 +213,32 @@ public sealed class ItemEditDialog2 : OperationForm
             if (!ValueHelpers.IsDouble(ThirdTextBox.Text))
             {
                 ep.SetError(ThirdTextBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                navrat++;
+                errorCount++;
             }
             else if (double.Parse(ThirdTextBox.Text) > vychSazbaPocetHlav && vychSazbaPocetHlav != 0)
             {
                 ep.SetError(ThirdTextBox, string.Format(Translate.LngM(StringResolver.ResolveString(-1194316442), StringResolver.ResolveString(-1194316525)), vychSazbaPocetHlav));
-                navrat++;
+                errorCount++;
             }
             if (!ValueHelpers.IsDouble(SecondTextBox.Text))
             {
                 ep.SetError(SecondTextBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                navrat++;
+                errorCount++;
             }
             else if (double.Parse(SecondTextBox.Text) > vychSazbaPocetMj && vychSazbaPocetMj != 0)
             {
                 ep.SetError(SecondTextBox, string.Format(Translate.LngM(StringResolver.ResolveString(-1194316114), StringResolver.ResolveString(-1194316453)), vychSazbaPocetMj));
-                navrat++;
+                errorCount++;
             }
             if (!ValueHelpers.IsDouble(FirstTextBox.Text))
             {
                 ep.SetError(FirstTextBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                navrat++;
+                errorCount++;
             }
             else if (double.Parse(FirstTextBox.Text) > vychSazbaPocetReg && vychSazbaPocetReg != 0)
             {
                 ep.SetError(FirstTextBox, string.Format(Translate.LngF(StringResolver.ResolveString(-1194316496)), vychSazbaPocetReg));
-                navrat++;
+                errorCount++;
             }
         }
         else if (typ == StringResolver.ResolveString(-1194251880))
@@ -246,29 +246,29 @@ public sealed class ItemEditDialog2 : OperationForm
             if (!ValueHelpers.IsDouble(MeasureNumericUpDown.Value.ToString()))
             {
                 ep.SetError(MeasureNumericUpDown, Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
-                navrat++;
+                errorCount++;
             }
             if (MeasureResultBox.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(MeasureResultBox.Text))
             {
                 ep.SetError(MeasureResultBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                navrat++;
+                errorCount++;
             }
             if (MeasureTextBoxTwo.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(MeasureTextBoxTwo.Text))
             {
                 ep.SetError(MeasureTextBoxTwo, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                navrat++;
+                errorCount++;
             }
             // The Measure tab needs at least one of its two amount boxes filled. This check runs
             // only when no other error was counted, so a field never gets a second message on top
             // of a format error.
-            if (navrat == 0 && MeasureResultBox.Text.Trim().Length == 0 && MeasureTextBoxTwo.Text.Trim().Length == 0)
+            if (errorCount == 0 && MeasureResultBox.Text.Trim().Length == 0 && MeasureTextBoxTwo.Text.Trim().Length == 0)
             {
                 ep.SetError(MeasureResultBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-                navrat++;
+                errorCount++;
             }
         }
-        // Returns true only when no check added to navrat.
-        if (navrat == 0) return true;
+        // Returns true only when no check added to errorCount.
+        if (errorCount == 0) return true;
         return false;
     }
     /// <summary>
@@ -291,24 +291,24 @@ public sealed class ItemEditDialog2 : OperationForm
     /// </summary>
     void PeopleCountClick(object sender, EventArgs e)
     {
-        frmVypocetHm sloupec = new frmVypocetHm();
-        Localization localization1 = new Localization(sloupec, toolTip1);
-        System.Windows.Forms.DialogResult result = sloupec.ShowDialog();
+        frmVypocetHm calcForm = new frmVypocetHm();
+        Localization localization1 = new Localization(calcForm, toolTip1);
+        System.Windows.Forms.DialogResult result = calcForm.ShowDialog();
         if (result == DialogResult.OK)
         {
-            CalcResultBox.Text = sloupec.Vysledek.ToString(StringResolver.ResolveString(-1194243899));
+            CalcResultBox.Text = calcForm.Vysledek.ToString(StringResolver.ResolveString(-1194243899));
         }
     }
     void btVypisVychoziMj_Click(object sender, EventArgs e)
     {
         // Type 43 matches CurrentTypeId set in Load. The list is filtered by the current tab's
         // Tag.
-        FilteredGridForm count = new FilteredGridForm(Columns, 43, ValueHelpers.NullSafeToString(MainTabControl.SelectedTab.Tag), -1);
-        DialogResult result = count.ShowDialog();
+        FilteredGridForm filterForm = new FilteredGridForm(Columns, 43, ValueHelpers.NullSafeToString(MainTabControl.SelectedTab.Tag), -1);
+        DialogResult result = filterForm.ShowDialog();
         if (result == DialogResult.OK)
         {
-            int checkBoxAbc = ValueHelpers.SelectedRow(count.DataGrid);
-            SelectedRow = count.DataGrid.Rows[checkBoxAbc];
+            int selectedRowIndex = ValueHelpers.SelectedRow(filterForm.DataGrid);
+            SelectedRow = filterForm.DataGrid.Rows[selectedRowIndex];
             // Refills the form from the row picked in the list, as when opening an existing entry.
             load_From_Link(true);
         }
@@ -316,22 +316,22 @@ public sealed class ItemEditDialog2 : OperationForm
     void btnRedoUndoClick(object sender, EventArgs e)
     {
         // Temporaries let the two values trade places without losing either one.
-        string p = SecondTextBox.Text;
-        string j = ThirdTextBox.Text;
-        SecondTextBox.Text = j;
-        ThirdTextBox.Text = p;
+        string secondText = SecondTextBox.Text;
+        string thirdText = ThirdTextBox.Text;
+        SecondTextBox.Text = thirdText;
+        ThirdTextBox.Text = secondText;
         
     }
     /// <summary>
     /// Disposes designer components only when called from Dispose, not from a finalizer.
     /// </summary>
-    protected override void Dispose(bool v)
+    protected override void Dispose(bool disposing)
     {
-        if (v && components != null)
+        if (disposing && components != null)
         {
             components.Dispose();
         }
-        base.Dispose(v);
+        base.Dispose(disposing);
     }
     private void InitializeComponent()
     {
@@ -1222,10 +1222,10 @@ public sealed class ItemEditDialog2 : OperationForm
           if (SelectedRow != null) { HeaderBar.Text = Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245)); }
           this.Text = HeaderBar.Text;
           this.lbl1Text.Text = this.MainTabControl.TabPages[this.MainTabControl.SelectedIndex].Text;
-          AdoSQLite stv = new AdoSQLite();
-          stv.SetQuery = StringResolver.ResolveString(-1194316251);
-          stv.AddParameter(StringResolver.ResolveString(-1194235842), id);
-          dt = stv.ReturnDataTable();
+          AdoSQLite query = new AdoSQLite();
+          query.SetQuery = StringResolver.ResolveString(-1194316251);
+          query.AddParameter(StringResolver.ResolveString(-1194235842), id);
+          dt = query.ReturnDataTable();
           FirstTextBox.Text = vychSazba;
           vychSazbaPocetReg = double.Parse(dt.Rows[0][0].ToString());
           vychSazbaPocetMj = double.Parse(dt.Rows[0][2].ToString());
@@ -1239,10 +1239,10 @@ public sealed class ItemEditDialog2 : OperationForm
           SecondNumericUpDown.Minimum = 0;
           FirstNumericUpDown.Minimum = 0;
           this.SecondNumericUpDown.Value = 0;
-          stv = new AdoSQLite();
-          stv.SetQuery = StringResolver.ResolveString(-1194212601);
-          stv.AddParameter(StringResolver.ResolveString(-1194237257), 6);
-          DataTable dataTable1 = stv.ReturnDataTable();
+          query = new AdoSQLite();
+          query.SetQuery = StringResolver.ResolveString(-1194212601);
+          query.AddParameter(StringResolver.ResolveString(-1194237257), 6);
+          DataTable dataTable1 = query.ReturnDataTable();
           this.CalcComboBox.ValueMember = StringResolver.ResolveString(-1194237917);
           this.CalcComboBox.DisplayMember = StringResolver.ResolveString(-1194251087);
           this.CalcComboBox.DataSource = dataTable1;
