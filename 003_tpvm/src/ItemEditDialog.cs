@@ -359,13 +359,11 @@ public sealed partial class ItemEditDialog : OperationForm
     /// </summary>
     private System.Drawing.Bitmap ApplyColorScale(System.Drawing.Image img, float light)
     {
-        float val = light;
-
         float[][] arrayColorMatrix = new float[][]
          {
-            new float[] {val, 0, 0, 0, 0},
-            new float[] {0, val, 0, 0, 0},
-            new float[] {0, 0, val, 0, 0},
+            new float[] {light, 0, 0, 0, 0},
+            new float[] {0, light, 0, 0, 0},
+            new float[] {0, 0, light, 0, 0},
             new float[] {0, 0, 0, 1, 0},
             new float[] {0, 0, 0, 0, 1}
          };
@@ -603,43 +601,43 @@ public sealed partial class ItemEditDialog : OperationForm
                 // fields separated by ';'. For example, "a;b;c/d;e;f" fills the first two groups:
                 // ThirdCodeBox=a, SecondCodeBox=b, FirstCodeBox=c, FifthNameBox=d, printTextI=e
                 // and SecondNameBox=f. Groups after the fourth are ignored.
-                string poy = SelectedRow.Cells[StringResolver.ResolveString(-1194230073)].Value.ToString();
-                string[] pol = poy.Split('/');
+                string packedGroups = SelectedRow.Cells[StringResolver.ResolveString(-1194230073)].Value.ToString();
+                string[] groups = packedGroups.Split('/');
 
-                for (int i = 0; i < pol.Length; i++)
+                for (int i = 0; i < groups.Length; i++)
                 {
-                    string pom = pol[i];
+                    string group = groups[i];
 
                     // Every group that is read must have at least three ';' parts. A shorter group
                     // throws IndexOutOfRangeException, which goes to the catch and leaves the
                     // later groups and the note unfilled. Extra parts after the third are ignored.
-                    string[] por = pom.Split(';');
+                    string[] parts = group.Split(';');
 
                     // Inside each group the order is reversed. Part 0 goes to the last box of the
                     // set and part 2 to the first.
                     if (i == 0)
                     {
-                        ThirdCodeBox.Text = por[0];
-                        SecondCodeBox.Text = por[1];
-                        FirstCodeBox.Text = por[2];
+                        ThirdCodeBox.Text = parts[0];
+                        SecondCodeBox.Text = parts[1];
+                        FirstCodeBox.Text = parts[2];
                     }
                     else if (i == 1)
                     {
-                        FifthNameBox.Text = por[0];
-                        printTextI.Text = por[1];
-                        SecondNameBox.Text = por[2];
+                        FifthNameBox.Text = parts[0];
+                        printTextI.Text = parts[1];
+                        SecondNameBox.Text = parts[2];
                     }
                     else if (i == 2)
                     {
-                        FourthNameBox.Text = por[0];
-                        printTextF.Text = por[1];
-                        FirstNameBox.Text = por[2];
+                        FourthNameBox.Text = parts[0];
+                        printTextF.Text = parts[1];
+                        FirstNameBox.Text = parts[2];
                     }
                     else if (i == 3)
                     {
-                        ThirdNameBox.Text = por[0];
-                        printTextE.Text = por[1];
-                        printTextB.Text = por[2];
+                        ThirdNameBox.Text = parts[0];
+                        printTextE.Text = parts[1];
+                        printTextB.Text = parts[2];
                     }
                 }
 
@@ -685,8 +683,8 @@ public sealed partial class ItemEditDialog : OperationForm
         if (!this.ValidateInputs())
             return;
 
-        // The calculation check is consulted only when fvy is positive. Because && short-circuits,
-        // fwb is not called at all otherwise. A false result keeps the dialog open.
+        // The calculation check is consulted only when Calculator.ItemCount is positive. Because && short-circuits,
+        // ValidateCurrentTab is not called at all otherwise. A false result keeps the dialog open.
         if (this.Calculator.ItemCount > 0 && !this.Calculator.ValidateCurrentTab())
             return;
 

@@ -321,8 +321,8 @@ public sealed class ItemEditForm2 : OperationForm {
     }
 
     /// <summary>
-    /// OK path. Input validation runs first. Then, if the calculator reports a positive fvy, its
-    /// own check (fwb) must also pass before the dialog closes with OK.
+    /// OK path. Input validation runs first. Then, if the calculator reports a positive ItemCount, its
+    /// own check (ValidateCurrentTab) must also pass before the dialog closes with OK.
     /// </summary>
     private void BtnOk_Click(object sender, EventArgs e) {
         if (!this.ValidateInput()) {
