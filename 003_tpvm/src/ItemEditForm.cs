@@ -225,32 +225,32 @@ public sealed partial class ItemEditForm : OperationForm
     /// Stores a value supplied by the caller before the dialog is shown. It replaces the empty
     /// default.
     /// </summary>
-    public void SetInitialValue(string vyber)
+    public void SetInitialValue(string value)
     {
-        initialValue = vyber;
+        initialValue = value;
     }
 
     /// <summary>
     /// Fills the dialog from SelectedRow. It needs SelectedRow, so it only works with the
     /// constructor that takes a row.
     /// </summary>
-    protected override void load_From_Link(bool vyp = true)
+    protected override void load_From_Link(bool flagCompareData = true)
     {
         try
         {
             // The line's kind is read once and drives both which tab opens and which group of
             // controls is filled. A row without this cell, or with a null value, throws here and
             // is caught below, leaving the dialog unfilled.
-            string akcio = SelectedRow.Cells[StringResolver.ResolveString(-1194198569)].Value.ToString();
+            string tabTag = SelectedRow.Cells[StringResolver.ResolveString(-1194198569)].Value.ToString();
 
             // Each tab's Tag holds the kind it edits, so the tab whose Tag matches the row's kind
             // is selected. Every tab needs a non-null Tag, because ToString on a missing one
             // throws before a match is found. If no tab matches, the selection stays where it was.
-            for (int TPage = 0; TPage < mainTabs.TabPages.Count; TPage++)
+            for (int tabIndex = 0; tabIndex < mainTabs.TabPages.Count; tabIndex++)
             {
-                if (mainTabs.TabPages[TPage].Tag.ToString() == akcio)
+                if (mainTabs.TabPages[tabIndex].Tag.ToString() == tabTag)
                 {
-                    mainTabs.SelectedIndex = TPage;
+                    mainTabs.SelectedIndex = tabIndex;
                     break;
                 }
             }
@@ -258,7 +258,7 @@ public sealed partial class ItemEditForm : OperationForm
             // Only one branch runs per row. Each kind fills its own tab's controls from mostly the
             // same set of columns, so the same column can feed different boxes depending on the
             // kind.
-            if (akcio == StringResolver.ResolveString(-1194251288))
+            if (tabTag == StringResolver.ResolveString(-1194251288))
             {
                 // This kind also restores control values from the serialized text in this cell
                 // across all of mainTabs, and then sets the count and name on top of them.
@@ -270,7 +270,7 @@ public sealed partial class ItemEditForm : OperationForm
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
                     tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(layerChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
-            else if (akcio == StringResolver.ResolveString(-1194251341))
+            else if (tabTag == StringResolver.ResolveString(-1194251341))
             {
                 // The type combo is bound to integer values, so the cell must hold an integer
                 // string. Anything else makes int.Parse throw, and the controls after it in this
@@ -293,7 +293,7 @@ public sealed partial class ItemEditForm : OperationForm
                 reportExtraUpDown.Value = (decimal)tpv.ValueHelpers.IsInteger2(SelectedRow.Cells[StringResolver.ResolveString(-1194287073)].Value, 0, true);
                 optionalValueBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194287089)].Value);
             }
-            else if (akcio == StringResolver.ResolveString(-1194251771))
+            else if (tabTag == StringResolver.ResolveString(-1194251771))
             {
                 secondaryTypeCombo.SelectedValue = int.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194270991)].Value.ToString());
                 tpv.ValueHelpers.SetValueToNumericUpDown(widthUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
@@ -309,7 +309,7 @@ public sealed partial class ItemEditForm : OperationForm
                 reportExtraUpDown2.Value = (decimal)tpv.ValueHelpers.IsInteger2(SelectedRow.Cells[StringResolver.ResolveString(-1194287073)].Value, 0, true);
                 reportExtraBox2.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194287089)].Value);
             }
-            else if (akcio == StringResolver.ResolveString(-1194251634))
+            else if (tabTag == StringResolver.ResolveString(-1194251634))
             {
                 thicknessTypeCombo.SelectedValue = int.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194270991)].Value.ToString());
                 tpv.ValueHelpers.SetValueToNumericUpDown(heightUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
@@ -319,7 +319,7 @@ public sealed partial class ItemEditForm : OperationForm
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
                     tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListD, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
-            else if (akcio == StringResolver.ResolveString(-1194251944))
+            else if (tabTag == StringResolver.ResolveString(-1194251944))
             {
                 depthTypeCombo.SelectedValue = int.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194270991)].Value.ToString());
                 tpv.ValueHelpers.SetValueToNumericUpDown(depthUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
@@ -331,7 +331,7 @@ public sealed partial class ItemEditForm : OperationForm
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
                     tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListE, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
-            else if (akcio == StringResolver.ResolveString(-1194243875))
+            else if (tabTag == StringResolver.ResolveString(-1194243875))
             {
                 fifthTypeCombo.SelectedValue = int.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194270991)].Value.ToString());
                 tpv.ValueHelpers.SetValueToNumericUpDown(countUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
@@ -349,7 +349,7 @@ public sealed partial class ItemEditForm : OperationForm
                 primaryExtraBox.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194287073)].Value);
                 reportMinTolerance.Text = tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194287089)].Value);
             }
-            else if (akcio == StringResolver.ResolveString(-1194319859))
+            else if (tabTag == StringResolver.ResolveString(-1194319859))
             {
                 tpv.ValueHelpers.SetValueToNumericUpDown(countUpDown2, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 summaryNoteBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
@@ -359,7 +359,7 @@ public sealed partial class ItemEditForm : OperationForm
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
                     tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(checkListA, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
-            else if (akcio == StringResolver.ResolveString(-1194271568))
+            else if (tabTag == StringResolver.ResolveString(-1194271568))
             {
                 // Unlike the other kinds, this count goes through decimal.Parse directly with no
                 // null handling. An empty or null cell throws, and the value must lie within the
@@ -370,7 +370,7 @@ public sealed partial class ItemEditForm : OperationForm
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
                     tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(detailsChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
-            else if (akcio == StringResolver.ResolveString(-1194272521))
+            else if (tabTag == StringResolver.ResolveString(-1194272521))
             {
                 tpv.ValueHelpers.SetValueToNumericUpDown(multiplierUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 lengthValueBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250888)].Value.ToString();
@@ -379,7 +379,7 @@ public sealed partial class ItemEditForm : OperationForm
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
                     tpv.CheckBoxCbo.CheckItemsCheckBoxComboBox(reportChecks, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
             }
-            else if (akcio == StringResolver.ResolveString(-1194251880))
+            else if (tabTag == StringResolver.ResolveString(-1194251880))
             {
                 tpv.ValueHelpers.SetValueToNumericUpDown(extraCountUpDown, tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
                 // The stored cell holds a total for the whole line, so the box shows the value per
