@@ -8,7 +8,7 @@ public sealed partial class ItemEditForm : OperationForm
 	/// marker beside every failing control.
 	/// </summary>
 	private bool ValidateInputs() {
-		string tabTag = tpv.ValueHelpers.NullSafeToString(((global::System.Windows.Forms.TabControl)mainTabs).SelectedTab.Tag);
+		string tabTag = tpv.ValueHelpers.NullSafeToString(mainTabs.SelectedTab.Tag);
 		int errorCount = 0;
 		// Markers from the previous run are cleared first, so a control that was fixed no longer
 		// shows an error while the others are set again below.
@@ -21,47 +21,47 @@ public sealed partial class ItemEditForm : OperationForm
 		double detailsValue;
 		double lengthValue;
 		if (tabTag == StringResolver.ResolveString(-1194251288)) {
-			if (((global::System.Windows.Forms.ListControl)layerTypeCombo).SelectedIndex == -1) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)layerTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257)));
+			if (layerTypeCombo.SelectedIndex == -1) {
+				errorProvider.SetError(layerTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194249254), StringResolver.ResolveString(-1194249257)));
 				errorCount++;
 			}
-			decimal layerCount = ((global::System.Windows.Forms.NumericUpDown)counterUpDown).Value;
+			decimal layerCount = counterUpDown.Value;
 			if (!tpv.ValueHelpers.IsDouble(layerCount.ToString())) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)counterUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+				errorProvider.SetError(counterUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
 				errorCount++;
 			}
 			if (!tpv.ValueHelpers.IsDouble(layerValueBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)layerValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(layerValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 		}
 		else if (tabTag == StringResolver.ResolveString(-1194319859)) {
-			decimal summaryCount = ((global::System.Windows.Forms.NumericUpDown)countUpDown2).Value;
+			decimal summaryCount = countUpDown2.Value;
 			if (!tpv.ValueHelpers.IsDouble(summaryCount.ToString())) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)countUpDown2, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+				errorProvider.SetError(countUpDown2, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
 				errorCount++;
 			}
 			if (!tpv.ValueHelpers.IsDouble(summaryNoteBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)summaryNoteBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(summaryNoteBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			if (!tpv.ValueHelpers.IsDouble(summaryMaxBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)summaryMaxBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(summaryMaxBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			if (!tpv.ValueHelpers.IsDouble(summaryValueBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)summaryValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(summaryValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 		}
 		else if (tabTag == StringResolver.ResolveString(-1194251341)) {
-			decimal nameCount = ((global::System.Windows.Forms.NumericUpDown)counterUpDown).Value;
+			decimal nameCount = counterUpDown.Value;
 			if (!tpv.ValueHelpers.IsDouble(nameCount.ToString())) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)counterUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+				errorProvider.SetError(counterUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
 				errorCount++;
 			}
 			if (!tpv.ValueHelpers.IsDouble(nameBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)nameBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(nameBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			else {
@@ -70,174 +70,174 @@ public sealed partial class ItemEditForm : OperationForm
 				// IsDouble already rejected. Both bounds are inclusive: a value equal to
 				// lowerLimit or maxLimit passes.
 				if (nameValue < lowerLimit || nameValue > maxLimit) {
-					errorProvider.SetError((global::System.Windows.Forms.Control)nameBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(nameBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
 					errorCount++;
 				}
 			}
 			// Cislo of -1.0 is what these checks treat as "no usable number", so a real entry of
 			// exactly -1 is reported as invalid too.
 			if (maxTolerance.Cislo == -1.0) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)maxTolerance, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(maxTolerance, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			if (lowerToleranceBox.Cislo == -1.0) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)lowerToleranceBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(lowerToleranceBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
-			if (((global::System.Windows.Forms.ListControl)toleranceTypeCombo).SelectedIndex == -1) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)toleranceTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+			if (toleranceTypeCombo.SelectedIndex == -1) {
+				errorProvider.SetError(toleranceTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
 				errorCount++;
 			}
 			// This entry may be left empty; it is checked as a number only when it holds something
 			// other than whitespace.
 			if (optionalValueBox.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(optionalValueBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)optionalValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(optionalValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 		}
 		else if (tabTag == StringResolver.ResolveString(-1194251771)) {
-			decimal widthCount = ((global::System.Windows.Forms.NumericUpDown)widthUpDown).Value;
+			decimal widthCount = widthUpDown.Value;
 			if (!tpv.ValueHelpers.IsDouble(widthCount.ToString())) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)widthUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+				errorProvider.SetError(widthUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
 				errorCount++;
 			}
 			if (!tpv.ValueHelpers.IsDouble(heightValueBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)heightValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(heightValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			else {
 				heightValue = double.Parse(heightValueBox.Text);
 				if (heightValue < lowerLimit || heightValue > maxLimit) {
-					errorProvider.SetError((global::System.Windows.Forms.Control)heightValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(heightValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
 					errorCount++;
 				}
 			}
 			if (minToleranceBox.Cislo == -1.0) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)minToleranceBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(minToleranceBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			// A blank max tolerance is allowed here, unlike the min tolerance above; it is flagged
 			// only when it holds text that did not give a number.
-			if (((global::TpvControls.MyTextBox)maxToleranceBox).Text.Length > 0 && maxToleranceBox.Cislo == -1.0 && ((global::TpvControls.MyTextBox)maxToleranceBox).Text.Length > 0) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)maxToleranceBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+			if (maxToleranceBox.Text.Length > 0 && maxToleranceBox.Cislo == -1.0 && maxToleranceBox.Text.Length > 0) {
+				errorProvider.SetError(maxToleranceBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			// Compares only when both tolerances hold numbers. Max must be strictly below min: min
 			// 0.5 with max 0.5 or 0.7 is flagged, while max 0.3 passes.
 			if (minToleranceBox.Cislo > -1.0 && maxToleranceBox.Cislo > -1.0 && maxToleranceBox.Cislo >= minToleranceBox.Cislo) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)maxToleranceBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249971), StringResolver.ResolveString(-1194249926)));
+				errorProvider.SetError(maxToleranceBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249971), StringResolver.ResolveString(-1194249926)));
 				errorCount++;
 			}
-			if (((global::System.Windows.Forms.ListControl)secondaryTypeCombo).SelectedIndex == -1) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)secondaryTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+			if (secondaryTypeCombo.SelectedIndex == -1) {
+				errorProvider.SetError(secondaryTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
 				errorCount++;
 			}
 		}
 		else if (tabTag == StringResolver.ResolveString(-1194251634)) {
-			decimal heightCount = ((global::System.Windows.Forms.NumericUpDown)heightUpDown).Value;
+			decimal heightCount = heightUpDown.Value;
 			if (!tpv.ValueHelpers.IsDouble(heightCount.ToString())) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)heightUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+				errorProvider.SetError(heightUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
 				errorCount++;
 			}
 			if (!tpv.ValueHelpers.IsDouble(thicknessValueBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)thicknessValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(thicknessValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			else {
 				thicknessValue = double.Parse(thicknessValueBox.Text);
 				if (thicknessValue < lowerLimit || thicknessValue > maxLimit) {
-					errorProvider.SetError((global::System.Windows.Forms.Control)thicknessValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(thicknessValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
 					errorCount++;
 				}
 			}
 			if (clearanceBox.Cislo == -1.0) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)clearanceBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(clearanceBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
-			if (((global::System.Windows.Forms.ListControl)thicknessTypeCombo).SelectedIndex == -1) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)thicknessTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+			if (thicknessTypeCombo.SelectedIndex == -1) {
+				errorProvider.SetError(thicknessTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
 				errorCount++;
 			}
 		}
 		else if (tabTag == StringResolver.ResolveString(-1194251944)) {
-			decimal depthCount = ((global::System.Windows.Forms.NumericUpDown)depthUpDown).Value;
+			decimal depthCount = depthUpDown.Value;
 			if (!tpv.ValueHelpers.IsDouble(depthCount.ToString())) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)depthUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+				errorProvider.SetError(depthUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
 				errorCount++;
 			}
 			if (!tpv.ValueHelpers.IsDouble(depthValueBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)depthValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(depthValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			else {
 				depthValue = double.Parse(depthValueBox.Text);
 				if (depthValue < lowerLimit || depthValue > maxLimit) {
-					errorProvider.SetError((global::System.Windows.Forms.Control)depthValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(depthValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
 					errorCount++;
 				}
 			}
 			if (!tpv.ValueHelpers.IsDouble(fourthMaxBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)fourthMaxBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(fourthMaxBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			if (!tpv.ValueHelpers.IsDouble(fourthValueBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)fourthValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(fourthValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			// Length is taken without Trim here, so whitespace alone counts as an entry and then
 			// fails the number check.
 			if (extraNoteBox.Text.Length > 0 && !tpv.ValueHelpers.IsDouble(extraNoteBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)extraNoteBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(extraNoteBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
-			if (((global::System.Windows.Forms.ListControl)depthTypeCombo).SelectedIndex == -1) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)depthTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+			if (depthTypeCombo.SelectedIndex == -1) {
+				errorProvider.SetError(depthTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
 				errorCount++;
 			}
 		}
 		else if (tabTag == StringResolver.ResolveString(-1194243875)) {
-			decimal fifthCount = ((global::System.Windows.Forms.NumericUpDown)countUpDown).Value;
+			decimal fifthCount = countUpDown.Value;
 			if (!tpv.ValueHelpers.IsDouble(fifthCount.ToString())) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)countUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+				errorProvider.SetError(countUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
 				errorCount++;
 			}
 			if (!tpv.ValueHelpers.IsDouble(fifthNameBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)fifthNameBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(fifthNameBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			else {
 				fifthValue = double.Parse(fifthNameBox.Text);
 				if (fifthValue < lowerLimit || fifthValue > maxLimit) {
-					errorProvider.SetError((global::System.Windows.Forms.Control)fifthNameBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(fifthNameBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
 					errorCount++;
 				}
 			}
 			if (!tpv.ValueHelpers.IsDouble(fifthValueBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)fifthValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(fifthValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
-			if (((global::System.Windows.Forms.ListControl)fifthTypeCombo).SelectedIndex == -1) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)fifthTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
+			if (fifthTypeCombo.SelectedIndex == -1) {
+				errorProvider.SetError(fifthTypeCombo, tpv.Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
 				errorCount++;
 			}
 			// Both optional entries on this page are checked only when non-blank after trimming.
-			if (((global::TpvControls.MyTextBox)primaryExtraBox).Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(((global::TpvControls.MyTextBox)primaryExtraBox).Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)primaryExtraBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+			if (primaryExtraBox.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(primaryExtraBox.Text)) {
+				errorProvider.SetError(primaryExtraBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
-			if (((global::TpvControls.MyTextBox)reportMinTolerance).Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(((global::TpvControls.MyTextBox)reportMinTolerance).Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)reportMinTolerance, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+			if (reportMinTolerance.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(reportMinTolerance.Text)) {
+				errorProvider.SetError(reportMinTolerance, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 		}
 		else if (tabTag == StringResolver.ResolveString(-1194271568)) {
-			decimal additionCount = ((global::System.Windows.Forms.NumericUpDown)additionUpDown).Value;
+			decimal additionCount = additionUpDown.Value;
 			if (!tpv.ValueHelpers.IsDouble(additionCount.ToString())) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)additionUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+				errorProvider.SetError(additionUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
 				errorCount++;
 			}
 			if (!tpv.ValueHelpers.IsDouble(detailsNameBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)detailsNameBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(detailsNameBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			else {
@@ -245,53 +245,53 @@ public sealed partial class ItemEditForm : OperationForm
 				// shared lowerLimit and maxLimit as the other pages.
 				detailsValue = double.Parse(detailsNameBox.Text);
 				if (detailsValue < lowerLimit || detailsValue > maxLimit) {
-					errorProvider.SetError((global::System.Windows.Forms.Control)detailsNameBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(detailsNameBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
 					errorCount++;
 				}
 			}
 		}
 		else if (tabTag == StringResolver.ResolveString(-1194272521)) {
-			decimal multiplierCount = ((global::System.Windows.Forms.NumericUpDown)multiplierUpDown).Value;
+			decimal multiplierCount = multiplierUpDown.Value;
 			if (!tpv.ValueHelpers.IsDouble(multiplierCount.ToString())) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)multiplierUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+				errorProvider.SetError(multiplierUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
 				errorCount++;
 			}
 			if (!tpv.ValueHelpers.IsDouble(lengthValueBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)lengthValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(lengthValueBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 			else {
 				lengthValue = double.Parse(lengthValueBox.Text);
 				if (lengthValue < lowerLimit || lengthValue > maxLimit) {
-					errorProvider.SetError((global::System.Windows.Forms.Control)lengthValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(lengthValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
 					errorCount++;
 				}
 			}
 			if (!tpv.ValueHelpers.IsDouble(finalNoteBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)finalNoteBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
+				errorProvider.SetError(finalNoteBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
 				errorCount++;
 			}
 		}
 		else if (tabTag == StringResolver.ResolveString(-1194251880)) {
-			if (!tpv.ValueHelpers.IsDouble(((global::System.Windows.Forms.NumericUpDown)extraCountUpDown).Value.ToString())) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)extraCountUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
+			if (!tpv.ValueHelpers.IsDouble(extraCountUpDown.Value.ToString())) {
+				errorProvider.SetError(extraCountUpDown, tpv.Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
 				errorCount++;
 			}
 			// Each of the two entries on this page is optional on its own, but a non-blank one
 			// must be a number.
 			if (extraSecondBox.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(extraSecondBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)extraSecondBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+				errorProvider.SetError(extraSecondBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
 				errorCount++;
 			}
 			if (commentBox.Text.Trim().Length > 0 && !tpv.ValueHelpers.IsDouble(commentBox.Text)) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)commentBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+				errorProvider.SetError(commentBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
 				errorCount++;
 			}
 			// At least one of the two must be filled. This runs only when nothing else on the page
 			// failed, so the marker on extraSecondBox is not set twice, and it lands there even
 			// when commentBox is also blank.
 			if (errorCount == 0 && extraSecondBox.Text.Trim().Length == 0 && commentBox.Text.Trim().Length == 0) {
-				errorProvider.SetError((global::System.Windows.Forms.Control)extraSecondBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
+				errorProvider.SetError(extraSecondBox, tpv.Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
 				errorCount++;
 			}
 		}
@@ -343,7 +343,7 @@ public sealed partial class ItemEditForm : OperationForm
 	/// </summary>
 	private void OnPickValueClick(object sender, global::System.EventArgs e) {
 		global::TpvControls.MyButton button = (global::TpvControls.MyButton)sender;
-		string targetName = tpv.ValueHelpers.NullSafeToString(((global::System.Windows.Forms.Control)button).Tag);
+		string targetName = tpv.ValueHelpers.NullSafeToString(button.Tag);
 		global::TpvControls.MyTextBox target = tpv.ValueHelpers.FindControlByName(button, targetName);
 		if (target != null) {
 			ValueInputForm2 inputForm = new ValueInputForm2(true, false, false);
@@ -361,7 +361,7 @@ public sealed partial class ItemEditForm : OperationForm
 	private void OnCalculateHmClick(object sender, global::System.EventArgs e) {
 		global::tpv.frmVypocetHm calcForm = new global::tpv.frmVypocetHm();
 		new global::tpv.Localization(calcForm, hintTip);
-		global::System.Windows.Forms.DialogResult result = ((global::System.Windows.Forms.Form)calcForm).ShowDialog();
+		global::System.Windows.Forms.DialogResult result = calcForm.ShowDialog();
 		if (result == global::System.Windows.Forms.DialogResult.OK) {
 			layerValueBox.Text = calcForm.Vysledek.ToString(StringResolver.ResolveString(-1194243899));
 		}
@@ -378,7 +378,7 @@ public sealed partial class ItemEditForm : OperationForm
 	private void OnSelectRowClick(object sender, global::System.EventArgs e) {
 		// The list is opened with the selected tab's Tag, the same key ValidateInputs uses to
 		// choose its page.
-		FilteredGridForm gridForm = new FilteredGridForm(Columns, 12, tpv.ValueHelpers.NullSafeToString(((global::System.Windows.Forms.TabControl)mainTabs).SelectedTab.Tag), -1);
+		FilteredGridForm gridForm = new FilteredGridForm(Columns, 12, tpv.ValueHelpers.NullSafeToString(mainTabs.SelectedTab.Tag), -1);
 		global::System.Windows.Forms.DialogResult result = gridForm.ShowDialog();
 		if (result == global::System.Windows.Forms.DialogResult.OK) {
 			int rowIndex = tpv.ValueHelpers.SelectedRow(gridForm.DataGrid);
@@ -394,10 +394,10 @@ public sealed partial class ItemEditForm : OperationForm
 	/// check runs until ValidateInputs.
 	/// </summary>
 	private void OnSwapTextsClick(object sender, global::System.EventArgs e) {
-		string maxText = ((global::TpvControls.MyTextBox)maxTolerance).Text;
-		string lowerText = ((global::TpvControls.MyTextBox)lowerToleranceBox).Text;
-		((global::TpvControls.MyTextBox)maxTolerance).Text = lowerText;
-		((global::TpvControls.MyTextBox)lowerToleranceBox).Text = maxText;
+		string maxText = maxTolerance.Text;
+		string lowerText = lowerToleranceBox.Text;
+		maxTolerance.Text = lowerText;
+		lowerToleranceBox.Text = maxText;
 	}
 
 	/// <summary>
