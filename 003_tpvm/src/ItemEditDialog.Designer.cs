@@ -375,7 +375,7 @@ public sealed partial class ItemEditDialog : OperationForm
         this.MainTabs.SizeMode = TabSizeMode.Fixed;
         this.MainTabs.TabIndex = 0;
         this.MainTabs.ZarovnaniTextu = TpvControls.TextAlign.CenterLeft;
-        this.MainTabs.SelectedIndexChanged += (object a, EventArgs k) =>
+        this.MainTabs.SelectedIndexChanged += (object sender, EventArgs e) =>
         {
             gradientLabel.Text = MainTabs.TabPages[MainTabs.SelectedIndex].Text;                                    
             if (SelectedRow == null)
@@ -3723,7 +3723,7 @@ public sealed partial class ItemEditDialog : OperationForm
         this.Controls.Add(this.MainTabs);
         this.Name = StringResolver.ResolveString(-1194261137);
         this.Text = StringResolver.ResolveString(-1194261225);
-        this.Load += new EventHandler((object a, EventArgs k) =>
+        this.Load += new EventHandler((object sender, EventArgs e) =>
         {
             TopLimitUpDown.Minimum = new decimal(0);
             SecondaryCountUpDown.Minimum = new decimal(0);
