@@ -125,9 +125,9 @@ public sealed class ItemListForm : System.Windows.Forms.Form
 			ItemsGrid.UseClearSelection = false;
 			ItemsGrid.UseCustomSelection = false;
 			ItemsGrid.UsePaintBackground = false;
-			ItemsGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler((object a, System.Windows.Forms.DataGridViewCellEventArgs k) =>
+			ItemsGrid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler((object sender, System.Windows.Forms.DataGridViewCellEventArgs e) =>
 			{
-				if (k.RowIndex < 0)
+				if (e.RowIndex < 0)
 					return;
 				DialogResult = System.Windows.Forms.DialogResult.OK;
 				Close();
@@ -189,7 +189,7 @@ public sealed class ItemListForm : System.Windows.Forms.Form
 			ShowInTaskbar = false;
 			StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Závitníky";
-			Load += new System.EventHandler((object a, System.EventArgs k) =>
+			Load += new System.EventHandler((object sender, System.EventArgs e) =>
 			{
 				ItemsGrid.UseBorderSelectedRow = tpv.AppSettings.App_UseBorderSelectedRow;
 				ItemsGrid.UseAlternateRowsCellsStyle = tpv.AppSettings.App_AlternateRowsStyle;
