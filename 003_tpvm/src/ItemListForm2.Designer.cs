@@ -208,7 +208,7 @@ public sealed class ItemListForm2 : System.Windows.Forms.Form
 		base.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 		this.Text = "Adresár záznamov ";
 		base.Load += new System.EventHandler(this.Form_Load);
-		base.KeyUp += new System.Windows.Forms.KeyEventHandler(delegate(object obj, System.Windows.Forms.KeyEventArgs e)
+		base.KeyUp += new System.Windows.Forms.KeyEventHandler(delegate(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
 			if (e.KeyCode == System.Windows.Forms.Keys.Escape)
 			{
@@ -222,7 +222,7 @@ public sealed class ItemListForm2 : System.Windows.Forms.Form
 		base.PerformLayout();
 	}
 
-	private void Form_Load(object obj, System.EventArgs e)
+	private void Form_Load(object sender, System.EventArgs e)
 	{
 		this.Grid.UseBorderSelectedRow = tpv.AppSettings.App_UseBorderSelectedRow;
 		this.Grid.UseAlternateRowsCellsStyle = tpv.AppSettings.App_AlternateRowsStyle;
