@@ -46,20 +46,20 @@ public sealed class ItemLookupForm : Form
   /// </summary>
   private void OnDetailsSelectionChanged(object sender, EventArgs e)
   {
-    var chb = tpv.ValueHelpers.SelectedRow(DetailsGrid);
-    if (chb == -1)
+    var detailsRow = tpv.ValueHelpers.SelectedRow(DetailsGrid);
+    if (detailsRow == -1)
       return;
 
     // The saved time is read from the other grid, so the preview always belongs to the time
     // selected there.
-    var course = tpv.ValueHelpers.SelectedRow(SavedTimesGrid);
+    var timeRow = tpv.ValueHelpers.SelectedRow(SavedTimesGrid);
 
     AdoSQLite Ado = new AdoSQLite();
     Ado.SetQuery = "select SUBORFILES from SETTINGS where pracovnepole = :pracovnepole and TIMEDATA = :TIMEDATA and control = :control and SETTINGFILES = :SETTINGFILES";
     Ado.AddParameter(":pracovnepole", WorkspaceComboBox.Text);
-    Ado.AddParameter(":TIMEDATA", SavedTimesGrid[0, course].FormattedValue);
-    Ado.AddParameter(":control", DetailsGrid[0,chb].FormattedValue);
-    Ado.AddParameter(":SETTINGFILES", DetailsGrid[1, chb].FormattedValue);
+    Ado.AddParameter(":TIMEDATA", SavedTimesGrid[0, timeRow].FormattedValue);
+    Ado.AddParameter(":control", DetailsGrid[0,detailsRow].FormattedValue);
+    Ado.AddParameter(":SETTINGFILES", DetailsGrid[1, detailsRow].FormattedValue);
     DataTable tb = Ado.ReturnDataTable();
 
     // Shows the first match only; an empty result makes Rows[0] throw.
@@ -167,17 +167,17 @@ public sealed class ItemLookupForm : Form
     this.SavedTimesGrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
     this.SavedTimesGrid.Size = new System.Drawing.Size(572, 159);
     this.SavedTimesGrid.TabIndex = 2;
-    this.SavedTimesGrid.SelectionChanged += delegate(Object a, EventArgs k)
+    this.SavedTimesGrid.SelectionChanged += delegate(Object sender, EventArgs e)
     {
-      var subItary = tpv.ValueHelpers.SelectedRow(SavedTimesGrid);
-      if (subItary == -1)
+      var timeRow = tpv.ValueHelpers.SelectedRow(SavedTimesGrid);
+      if (timeRow == -1)
         return;
 
       AdoSQLite Ado = new AdoSQLite();
 
       Ado.SetQuery = "select control, SETTINGFILES, KONTROLASTRING, POSITION, SIZE from SETTINGS where pracovnepole = :pracovnepole and TIMEDATA = :TIMEDATA";
       Ado.AddParameter(":pracovnepole", WorkspaceComboBox.Text);
-      Ado.AddParameter(":TIMEDATA", SavedTimesGrid[0, subItary].FormattedValue);
+      Ado.AddParameter(":TIMEDATA", SavedTimesGrid[0, timeRow].FormattedValue);
 
       DetailsGrid.DataSource = Ado.ReturnDataTable();
       return;
@@ -327,7 +327,7 @@ public sealed class ItemLookupForm : Form
     this.DiscardButton.Size = new System.Drawing.Size(101, 23);
     this.DiscardButton.TabIndex = 5;
     this.DiscardButton.Text = "Neuložit";
-    this.DiscardButton.Click += delegate(Object a, EventArgs k)
+    this.DiscardButton.Click += delegate(Object sender, EventArgs e)
     {
       Close();
       return;
@@ -355,7 +355,7 @@ public sealed class ItemLookupForm : Form
     this.ShowIcon = false;
     this.ShowInTaskbar = false;
     this.Text = "Pokročilé nastavení ";
-    this.Load += delegate(Object a, EventArgs k)
+    this.Load += delegate(Object sender, EventArgs e)
     {
       SavedTimesGrid.AutoGenerateColumns = false;
       DetailsGrid.AutoGenerateColumns = false;
