@@ -25,10 +25,10 @@ public sealed class ModeSelectionForm : Form
   /// </summary>
   private void OnFormLoad(object sender, EventArgs e)
   {
-    var kam = ValueHelpers.ReturnBoolean(AppSettings.GetValueFromUserXML("ForcePDF"), true);
+    var forcePdf = ValueHelpers.ReturnBoolean(AppSettings.GetValueFromUserXML("ForcePDF"), true);
 
     // Checking the off button unchecks the on button, since both share one container.
-    OffRadioButton.Checked = !kam;
+    OffRadioButton.Checked = !forcePdf;
 
   }
 
@@ -103,7 +103,7 @@ public sealed class ModeSelectionForm : Form
     this.DiscardButton.Size = new System.Drawing.Size(101, 23);
     this.DiscardButton.TabIndex = 8;
     this.DiscardButton.Text = "Neuložit";
-    this.DiscardButton.Click += new System.EventHandler(delegate(Object a, EventArgs k)
+    this.DiscardButton.Click += new System.EventHandler(delegate(Object sender, EventArgs e)
       {
         Close();
         return;
