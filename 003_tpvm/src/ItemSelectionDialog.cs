@@ -26,23 +26,23 @@ public sealed partial class ItemSelectionDialog : Form
         // Tab 0 moves items between partners; tab 1 adjusts quantities by a percentage.
         if (tabMain.SelectedIndex == 0)
         {
-            string select_databaze_value = ValueHelpers.NullSafeToString(comboSubcategory.SelectedValue);
-            string ref_select_databaze_value = ValueHelpers.NullSafeToString(comboItem.SelectedValue);
+            string sourcePartner = ValueHelpers.NullSafeToString(comboSubcategory.SelectedValue);
+            string targetPartner = ValueHelpers.NullSafeToString(comboItem.SelectedValue);
 
-            if (!ValueHelpers.IsInteger(select_databaze_value))
+            if (!ValueHelpers.IsInteger(sourcePartner))
             {
                 errorProvider.SetError(comboSubcategory, Translate.LngF("PidinejATo"));
                 error++;
             }
 
-            if (!ValueHelpers.IsInteger(ref_select_databaze_value))
+            if (!ValueHelpers.IsInteger(targetPartner))
             {
                 errorProvider.SetError(comboItem, Translate.LngF("PidinejATo"));
                 error++;
             }
 
             // Source and target partner must differ, compared only once both hold integers.
-            if (error == 0 && select_databaze_value == ref_select_databaze_value)
+            if (error == 0 && sourcePartner == targetPartner)
             {
                 errorProvider.SetError(comboItem, Translate.LngF("AhojMilyMoliStupno"));
                 error++;
@@ -87,15 +87,15 @@ public sealed partial class ItemSelectionDialog : Form
         var select_value = ValueHelpers.NullSafeToString(comboCategory.SelectedValue);
         string sql = string.Empty;
 
-        AdoSQLite qso = new AdoSQLite();
+        AdoSQLite query = new AdoSQLite();
 
-        qso.SetQuery = "select * from prs where " +
+        query.SetQuery = "select * from prs where " +
                                       "isnull(deleted,0) <> 1 " +
                                       "and ( ( isnull(pcategory,0) & 1 = 1 and isnull(pcategory2,'') = '' ) or ( isnull(pcategory2,'') = :typ ) ) " +
                                       sql;
 
-        qso.AddParameter(":typ", select_value);
-        DataTable dt = qso.ReturnDataTable();
+        query.AddParameter(":typ", select_value);
+        DataTable dt = query.ReturnDataTable();
 
         // Unbinds first so the member names are set before the new table is attached.
         comboSubcategory.DataSource = null;
@@ -133,16 +133,16 @@ public sealed partial class ItemSelectionDialog : Form
         string sql = string.Empty;
 
 
-        AdoSQLite qso = new AdoSQLite();
+        AdoSQLite query = new AdoSQLite();
 
-        qso.SetQuery = "select * from prs where " +
+        query.SetQuery = "select * from prs where " +
                                       "isnull(deleted,0) <> 1 " +
                                       "and ( ( isnull(pcategory,0) & 1 = 1 and isnull(pcategory2,'') = '' ) or ( isnull(pcategory2,'') = :typ ) ) " +
                                       sql;
 
-        qso.AddParameter(":typ", select_value);
+        query.AddParameter(":typ", select_value);
 
-        DataTable dt = qso.ReturnDataTable();
+        DataTable dt = query.ReturnDataTable();
 
         comboSubtype.DataSource = null;
         comboSubtype.DisplayMember = "prkhnazev";
