@@ -43,14 +43,14 @@ public sealed class MeasurementEditDialog : OperationForm
     /// <summary>
     /// Konstruktor pre úpravu záznamu
     /// </summary>
-    /// <param name="mynaNaUpravu"></param>
+    /// <param name="riadokNaUpravu"></param>
     /// <param name="KodRastra"></param>
-    public MeasurementEditDialog(DataGridViewRow mynaNaUpravu, int KodRastra)
+    public MeasurementEditDialog(DataGridViewRow riadokNaUpravu, int KodRastra)
     {
         iniciujForm();
         // SelectedRow is set here, before Load runs. Load uses it to decide between the edit path
         // and the new-record path.
-        this.SelectedRow = mynaNaUpravu;
+        this.SelectedRow = riadokNaUpravu;
         this.HeaderBar.Text = Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
         this.Text = HeaderBar.Text;
         // Image 3 marks edit mode and image 2 marks new-record mode. GetHicon creates a new icon
@@ -100,11 +100,11 @@ public sealed class MeasurementEditDialog : OperationForm
         // The limit diagonal comes from the stored height and depth only, and width is checked on
         // its own. Example: H=30, D=40 gives sqrt(900+1600)=50, and 50 stays 50 after Ceiling.
         // H=10, D=10 gives 14.142..., which is rounded up to 15.
-        double Podsvetlenie = Math.Sqrt(Math.Pow(H_Ciernobielych, 2) + Math.Pow(D_Ciernobielych, 2));
+        double presnaUhlopriecka = Math.Sqrt(Math.Pow(H_Ciernobielych, 2) + Math.Pow(D_Ciernobielych, 2));
         // The value is rounded up so that input equal to the stored height and depth always passes
         // the check in Validuj. Rounding also allows a small margin above the exact diagonal.
         // Example: a limit of 15 lets 10 × 11 pass (about 14.87).
-        this.Upriecka_Rastra = Math.Ceiling(Podsvetlenie);
+        this.Upriecka_Rastra = Math.Ceiling(presnaUhlopriecka);
 
 
         // The watermarks show a dimension's limit only when that limit is positive. A zero limit
@@ -208,8 +208,8 @@ public sealed class MeasurementEditDialog : OperationForm
             // The stored total is divided by the quantity to show a per-unit value. Example: a
             // total of 120 with quantity 4 shows 30. The quantity control's minimum is 1, so the
             // divisor is never zero.
-            double cobuduN = (double.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194250870)].Value.ToString()) / (Double)QuantityAltUpDown.Value);
-            UnitValueTextBox.Text = cobuduN.ToString();
+            double hodnotaNaJednotku = (double.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194250870)].Value.ToString()) / (Double)QuantityAltUpDown.Value);
+            UnitValueTextBox.Text = hodnotaNaJednotku.ToString();
             AltSideTextBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250828)].Value.ToString();
             DescriptionTextBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194250655)].Value.ToString();
             RemarksTextBox.Text = SelectedRow.Cells[StringResolver.ResolveString(-1194234918)].Value.ToString();
