@@ -43,7 +43,7 @@ public partial class OperationForm : System.Windows.Forms.Form
       string tooltipCBOEng = Translate.LngM("_Tooltip_ComboBox_Korekce_Equations", "Correction equations");
       string tooltipBtnEng = Translate.LngM("_Tooltip_Button_Korekce_Enginneering", "Add correction");
 
-      PresentationControls.CheckBoxComboBox tab;
+      PresentationControls.CheckBoxComboBox checkCombo;
       MyButton btnNewAdd;
 
       foreach (TabPage tabPage in tabOperace.TabPages)
@@ -52,33 +52,33 @@ public partial class OperationForm : System.Windows.Forms.Form
         {
           if (objControl2 is PresentationControls.CheckBoxComboBox)
           {
-            tab = (PresentationControls.CheckBoxComboBox)objControl2;
+            checkCombo = (PresentationControls.CheckBoxComboBox)objControl2;
             // DropDown style lets the user type into the box, which the KeyPress and KeyDown
             // handlers rely on.
-            tab.DropDownStyle = ComboBoxStyle.DropDown;
-            toolTip.SetToolTip(tab, tooltipCBOEng);
-            tab.KeyPress += CheckBoxCbo.cbo_KeyPress;
-            tab.MouseClick += CheckBoxCbo.cbo_MouseClick;
-            tab.SelectedValueChanged += CheckBoxCbo.cbo_SelectedValueChanged;
-            tab.KeyDown += CheckBoxCbo.cbo_KeyDown;
+            checkCombo.DropDownStyle = ComboBoxStyle.DropDown;
+            toolTip.SetToolTip(checkCombo, tooltipCBOEng);
+            checkCombo.KeyPress += CheckBoxCbo.cbo_KeyPress;
+            checkCombo.MouseClick += CheckBoxCbo.cbo_MouseClick;
+            checkCombo.SelectedValueChanged += CheckBoxCbo.cbo_SelectedValueChanged;
+            checkCombo.KeyDown += CheckBoxCbo.cbo_KeyDown;
 
 
             btnNewAdd = new MyButton();
             btnNewAdd.Width = 10;
-            btnNewAdd.Height = tab.Height;
-            Point pointne = tab.Location;
+            btnNewAdd.Height = checkCombo.Height;
+            Point comboLocation = checkCombo.Location;
             // The "~" button is 10 pixels wide and placed 3 pixels right of its combo box, at the
             // same height as the box.
-            Point point = new Point(pointne.X + tab.Width + 3, tab.Location.Y);
+            Point point = new Point(comboLocation.X + checkCombo.Width + 3, checkCombo.Location.Y);
             btnNewAdd.Location = point;
             // The Tag stores the combo box name so the click handler can find the box it corrects.
-            btnNewAdd.Tag = tab.Name;
+            btnNewAdd.Tag = checkCombo.Name;
             btnNewAdd.Text = "~";
             // A TabIndex one above the combo box makes Tab move from the box to its button.
-            btnNewAdd.TabIndex = tab.TabIndex + 1;
+            btnNewAdd.TabIndex = checkCombo.TabIndex + 1;
             // The button is added to the combo box's own parent, not to the tab page, so it sits
             // next to the box.
-            tab.Parent.Controls.Add(btnNewAdd);
+            checkCombo.Parent.Controls.Add(btnNewAdd);
             btnNewAdd.Click += CheckBoxCbo.btnAddCorrection_Click;
             toolTip.SetToolTip(btnNewAdd, tooltipBtnEng);
           }
