@@ -91,42 +91,41 @@ public sealed class ItemEditForm4 : Form
 	{
 		this.errorProvider.Clear();
 
-		// x counts validation errors and y counts filled identifying fields; saving goes ahead
-		// only when x stays 0.
-		int x = 0;
-		int y = 0;
+		// Saving goes ahead only when errorCount stays 0.
+		int errorCount = 0;
+		int filledCount = 0;
 		if (this.nameTextBox.Text.Trim().Length != 0)
 		{
-			y++;
+			filledCount++;
 		}
 		if (this.registrationTextBox.Text.Trim().Length != 0)
 		{
-			y++;
+			filledCount++;
 		}
 		if (this.insurerCodeTextBox.Text.Trim().Length != 0)
 		{
-			y++;
+			filledCount++;
 		}
 		// At least one of name, registration or insurer code must be non-blank; the error is shown
 		// on the name box only.
-		if (y < 1)
+		if (filledCount < 1)
 		{
 			this.errorProvider.SetError(this.nameTextBox, Translate.LngM("tpv.Shared.cx.m3", "Zadej název zdravotní pojišťovny nebo kod zp nebo registrační číslo "));
-			x++;
+			errorCount++;
 		}
 		if (this.codeTextBox.Text.Trim() == string.Empty)
 		{
 			this.errorProvider.SetError(this.codeTextBox, Translate.LngM("tpv.Shared.cx.m6", "Zadej zkratku zdravotní pojišťovny"));
-			x++;
+			errorCount++;
 		}
 		//test int
 		if ((this.registrationTextBox.Text.Trim() != String.Empty) && (!(ValueHelpers.IsInteger(this.registrationTextBox.Text))))
 		{
 			this.errorProvider.SetError(this.registrationTextBox, Translate.LngM("global.ErrorIs", "Špatně zadané číslo!"));
-			x++;
+			errorCount++;
 		}
 
-		if (x > 0)
+		if (errorCount > 0)
 		{
 			return;
 		}
