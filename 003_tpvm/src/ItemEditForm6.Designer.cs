@@ -12,7 +12,7 @@ public partial class ItemEditForm6
 	{
 		InitializeComponent();
 		isNew = novy;
-		((TabControl)mainTabs).DrawItem += new DrawItemEventHandler(OnTabDrawItem);
+		mainTabs.DrawItem += new DrawItemEventHandler(OnTabDrawItem);
 		Icon = System.Drawing.Icon.FromHandle(((Bitmap)buttonImages.Images[2]).GetHicon());
 		callerIndex = formIndex;
 	}
@@ -20,7 +20,7 @@ public partial class ItemEditForm6
 	public ItemEditForm6(DataGridViewRow drRadek, int formIndex)
 	{
 		InitializeComponent();
-		((TabControl)mainTabs).DrawItem += new DrawItemEventHandler(OnTabDrawItem);
+		mainTabs.DrawItem += new DrawItemEventHandler(OnTabDrawItem);
 		SelectedRow = drRadek;
 		HeaderBar.Text = StringResolver.ResolveString(-1194139004);
 		Text = HeaderBar.Text;
@@ -44,7 +44,7 @@ public partial class ItemEditForm6
 		}
 
 		Text = HeaderBar.Text;
-		headerLabel.Text = ((TabControl)mainTabs).TabPages[((TabControl)mainTabs).SelectedIndex].Text;
+		headerLabel.Text = mainTabs.TabPages[mainTabs.SelectedIndex].Text;
 
 		pricingModeCombo.Items.Add(Translate.LngM(StringResolver.ResolveString(-1194191987), StringResolver.ResolveString(-1194191942)));
 		pricingModeCombo.Items.Add(Translate.LngM(StringResolver.ResolveString(-1194191963), StringResolver.ResolveString(-1194192302)));
@@ -53,31 +53,31 @@ public partial class ItemEditForm6
 		modeCombo.Items.Add(Translate.LngM(StringResolver.ResolveString(-1194191963), StringResolver.ResolveString(-1194192302)));
 		modeCombo.SelectedIndex = 0;
 
-		AdoSQLite z = new AdoSQLite();
-		z = new AdoSQLite();
+		AdoSQLite query = new AdoSQLite();
+		query = new AdoSQLite();
 		if (CurrentTypeId == 63) {
-			z.SetQuery = StringResolver.ResolveString(-1194192258);
+			query.SetQuery = StringResolver.ResolveString(-1194192258);
 		} else {
-			z.SetQuery = StringResolver.ResolveString(-1194114107);
+			query.SetQuery = StringResolver.ResolveString(-1194114107);
 		}
 
-		DataTable o = z.ReturnDataTable();
-		profileCombo.DataSource = o;
-		profileCombo.DisplayMember = o.Columns[1].ToString();
-		profileCombo.ValueMember = o.Columns[0].ToString();
+		DataTable profiles = query.ReturnDataTable();
+		profileCombo.DataSource = profiles;
+		profileCombo.DisplayMember = profiles.Columns[1].ToString();
+		profileCombo.ValueMember = profiles.Columns[0].ToString();
 		ValueHelpers.SetComboProfil(profileCombo);
 
-		z = new AdoSQLite();
+		query = new AdoSQLite();
 		if (CurrentTypeId == 63) {
-			z.SetQuery = StringResolver.ResolveString(-1194114555);
+			query.SetQuery = StringResolver.ResolveString(-1194114555);
 		} else {
-			z.SetQuery = StringResolver.ResolveString(-1194114555);
+			query.SetQuery = StringResolver.ResolveString(-1194114555);
 		}
 
-		DataTable da = z.ReturnDataTable();
-		discountCombo2.DataSource = da;
-		discountCombo2.DisplayMember = da.Columns[1].ToString();
-		discountCombo2.ValueMember = da.Columns[0].ToString();
+		DataTable discounts = query.ReturnDataTable();
+		discountCombo2.DataSource = discounts;
+		discountCombo2.DisplayMember = discounts.Columns[1].ToString();
+		discountCombo2.ValueMember = discounts.Columns[0].ToString();
 		ValueHelpers.SetComboProfilOst(discountCombo2);
 
 		unitCombo.Items.Add(Translate.LngM(StringResolver.ResolveString(-1194217653), StringResolver.ResolveString(-1194217664)));
@@ -114,14 +114,14 @@ public partial class ItemEditForm6
 			prorezCheck.Checked = isNew;
 			prorezCheck2.Checked = isNew;
 			if (OperationText != string.Empty) {
-				for (int i = 0; i < ((TabControl)mainTabs).TabPages.Count; i++) {
-					if (((TabControl)mainTabs).TabPages[i].Tag.ToString() == OperationText) {
-						((TabControl)mainTabs).SelectedIndex = i;
+				for (int i = 0; i < mainTabs.TabPages.Count; i++) {
+					if (mainTabs.TabPages[i].Tag.ToString() == OperationText) {
+						mainTabs.SelectedIndex = i;
 						break;
 					}
 				}
 			} else {
-				((TabControl)mainTabs).SelectedIndex = TemplateStore.SelectedIndex(0);
+				mainTabs.SelectedIndex = TemplateStore.SelectedIndex(0);
 			}
 		}
 
@@ -138,8 +138,8 @@ public partial class ItemEditForm6
 	{
 		Graphics graph = e.Graphics;
 		Brush textBrush;
-		TabPage tabPage = ((TabControl)mainTabs).TabPages[e.Index];
-		Rectangle tabBounds = ((TabControl)mainTabs).GetTabRect(e.Index);
+		TabPage tabPage = mainTabs.TabPages[e.Index];
+		Rectangle tabBounds = mainTabs.GetTabRect(e.Index);
 		if (e.State == DrawItemState.Selected) {
 			textBrush = new SolidBrush(Color.White);
 			using (SolidBrush backBrush = new SolidBrush(Color.FromArgb(54, 54, 54))) {
@@ -152,7 +152,7 @@ public partial class ItemEditForm6
 			}
 		}
 
-		Font fn = ((TabControl)mainTabs).Font;
+		Font fn = mainTabs.Font;
 
 		StringFormat stformat = new StringFormat();
 		stformat.Alignment = StringAlignment.Center;
@@ -166,19 +166,19 @@ public partial class ItemEditForm6
 			return;
 		}
 
-		AdoSQLite z = new AdoSQLite();
-		z.SetQuery = (StringResolver.ResolveString(-1194192221));
-		z.AddParameters[StringResolver.ResolveString(-1194216067)] = ValueHelpers.NullSafeToString(profileCombo.SelectedValue);
+		AdoSQLite query = new AdoSQLite();
+		query.SetQuery = (StringResolver.ResolveString(-1194192221));
+		query.AddParameters[StringResolver.ResolveString(-1194216067)] = ValueHelpers.NullSafeToString(profileCombo.SelectedValue);
 
-		DataTable da = z.ReturnDataTable();
-		discountCombo.DataSource = da;
-		discountCombo.DisplayMember = da.Columns[1].ToString();
-		discountCombo.ValueMember = da.Columns[0].ToString();
-		if (da.Rows.Count > 1 && ValueHelpers.IsInteger2(da.Rows[0][0].ToString(), 0, true) < 0) {
+		DataTable discounts = query.ReturnDataTable();
+		discountCombo.DataSource = discounts;
+		discountCombo.DisplayMember = discounts.Columns[1].ToString();
+		discountCombo.ValueMember = discounts.Columns[0].ToString();
+		if (discounts.Rows.Count > 1 && ValueHelpers.IsInteger2(discounts.Rows[0][0].ToString(), 0, true) < 0) {
 			discountCombo.SelectedIndex = 1;
 		}
 
-		AutoCompleteHelper.VlozNaseptavac(discountCombo, da);
+		AutoCompleteHelper.VlozNaseptavac(discountCombo, discounts);
 		LoadProfileImage();
 	}
 
@@ -192,16 +192,16 @@ public partial class ItemEditForm6
 	protected override void load_From_Link(Boolean aktualizovatSeznam = true)
 	{
 		try {
-			string ktera = SelectedRow.Cells[StringResolver.ResolveString(-1194198569)].Value.ToString();
-			for (int i = 0; i < ((TabControl)mainTabs).TabPages.Count; i++) {
+			string tabTag = SelectedRow.Cells[StringResolver.ResolveString(-1194198569)].Value.ToString();
+			for (int i = 0; i < mainTabs.TabPages.Count; i++) {
 				// nastaveni spravneho tabulatoru
-				if (((TabControl)mainTabs).TabPages[i].Tag.ToString() == ktera) {
-					((TabControl)mainTabs).SelectedIndex = i;
+				if (mainTabs.TabPages[i].Tag.ToString() == tabTag) {
+					mainTabs.SelectedIndex = i;
 					break;
 				}
 			}
 			// vyplneni controlu
-			if (ktera == StringResolver.ResolveString(-1194257105)) {
+			if (tabTag == StringResolver.ResolveString(-1194257105)) {
 				modeCombo.SelectedIndex = int.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194106492)].FormattedValue.ToString());
 				ValueHelpers.SetValueToNumericUpDown(quantityUpDown, ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
 				ValueHelpers.LookupAndSetValue(profileCombo, ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194263098)].Value), string.Empty, -1);
@@ -241,7 +241,7 @@ public partial class ItemEditForm6
 				if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty) {
 					CheckBoxCbo.CheckItemsCheckBoxComboBox(categoryCheckCombo, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
 				}
-			} else if (ktera == StringResolver.ResolveString(-1194219331)) {
+			} else if (tabTag == StringResolver.ResolveString(-1194219331)) {
 				pricingModeCombo.SelectedIndex = int.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194106492)].FormattedValue.ToString());
 				discountCombo2.SelectedValue = int.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194263098)].FormattedValue.ToString());
 				ValueHelpers.SetValueToNumericUpDown(quantityUpDown2, ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
@@ -269,7 +269,7 @@ public partial class ItemEditForm6
 				if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty) {
 					CheckBoxCbo.CheckItemsCheckBoxComboBox(categoryCheckCombo2, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
 				}
-			} else if (ktera == StringResolver.ResolveString(-1194251880)) {
+			} else if (tabTag == StringResolver.ResolveString(-1194251880)) {
 				ValueHelpers.SetValueToNumericUpDown(rateUpDown, ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194235124)].Value));
 				double rate = ValueHelpers.IsDouble2(SelectedRow.Cells[StringResolver.ResolveString(-1194103857)].Value, 0d, false) / Convert.ToDouble(rateUpDown.Value);
 				rateBox.Text = rate.ToString();
@@ -293,100 +293,100 @@ public partial class ItemEditForm6
 
 	private bool ValidateInputs()
 	{
-		int pocet = 0;
+		int errorCount = 0;
 		errorProvider.Clear();
-		if (((TabControl)mainTabs).SelectedIndex == 0) {
+		if (mainTabs.SelectedIndex == 0) {
 			decimal quantity = quantityUpDown.Value;
 			if (!ValueHelpers.IsDouble(quantity.ToString())) {
 				errorProvider.SetError(quantityUpDown, Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
-				pocet++;
+				errorCount++;
 			}
 
 			if (!ValueHelpers.IsDouble(amountBox.Text)) {
 				errorProvider.SetError(amountBox, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-				pocet++;
+				errorCount++;
 			}
 
 			int discountId = ValueHelpers.IsInteger2(discountCombo.SelectedValue, 0, true);
 			if (discountId < 0) {
 				if (!ValueHelpers.IsDouble(discountValue1.Text)) {
 					errorProvider.SetError(discountValue1, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-					pocet++;
+					errorCount++;
 				}
 
 				if (!ValueHelpers.IsDouble(discountValue2.Text) && discountValue2.Visible) {
 					errorProvider.SetError(discountValue2, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-					pocet++;
+					errorCount++;
 				}
 
 				if (discountId == -7 || discountId == -9) {
 					if (!ValueHelpers.IsDouble(discountValue3.Text)) {
 						errorProvider.SetError(discountValue3, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-						pocet++;
+						errorCount++;
 					}
 				}
 			}
 
 			if (unitCombo.SelectedIndex != 0) {
-				string wn = unitCombo.Text;
-				if (wn.Length > 2 && wn.Substring(0, 2).ToUpper() == StringResolver.ResolveString(-1194106591)) {
-					wn = wn.Substring(2);
+				string unitText = unitCombo.Text;
+				if (unitText.Length > 2 && unitText.Substring(0, 2).ToUpper() == StringResolver.ResolveString(-1194106591)) {
+					unitText = unitText.Substring(2);
 				}
 
-				if (!ValueHelpers.IsDouble(wn)) {
+				if (!ValueHelpers.IsDouble(unitText)) {
 					errorProvider.SetError(unitCombo, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-					pocet++;
+					errorCount++;
 				} else {
-					double wv = Convert.ToDouble(wn);
-					if (wv < 0 || wv > 60) {
+					double unitValue = Convert.ToDouble(unitText);
+					if (unitValue < 0 || unitValue > 60) {
 						errorProvider.SetError(unitCombo, Translate.LngM(StringResolver.ResolveString(-1194192841), string.Format(StringResolver.ResolveString(-1194192861), 0, 60)));
-						pocet++;
+						errorCount++;
 					}
 				}
 			}
 
 			if (profileCombo.SelectedIndex == -1) {
 				errorProvider.SetError(profileCombo, Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
-				pocet++;
+				errorCount++;
 			}
 
 			if (discountCombo.SelectedIndex == -1) {
 				errorProvider.SetError(discountCombo, Translate.LngM(StringResolver.ResolveString(-1194236767), StringResolver.ResolveString(-1194235043)));
-				pocet++;
+				errorCount++;
 			}
-		} else if (((TabControl)mainTabs).SelectedIndex == 1) {
+		} else if (mainTabs.SelectedIndex == 1) {
 			decimal quantity2 = quantityUpDown2.Value;
 			if (!ValueHelpers.IsDouble(quantity2.ToString())) {
 				errorProvider.SetError(quantityUpDown2, Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
-				pocet++;
+				errorCount++;
 			}
 
 			if (!ValueHelpers.IsDouble(amountBox2.Text)) {
 				errorProvider.SetError(amountBox2, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-				pocet++;
+				errorCount++;
 			}
 
 			if (!ValueHelpers.IsDouble(priceBox2.Text)) {
 				errorProvider.SetError(priceBox2, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-				pocet++;
+				errorCount++;
 			}
 
 			if (discountCombo2.SelectedIndex < 2 && !ValueHelpers.IsDouble(discountValueBox2.Text)) {
 				errorProvider.SetError(discountValueBox2, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-				pocet++;
+				errorCount++;
 			}
 
 			// kontrola, jestli je vlozen tolerovany rozmer a jestlizy ano, jestli je double
 			if (discountCombo2.SelectedIndex == 6 || discountCombo2.SelectedIndex == 8) {
 				if (!ValueHelpers.IsDouble(toleranceBox.Text)) {
 					errorProvider.SetError(toleranceBox, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-					pocet++;
+					errorCount++;
 				}
 			}
 
 			// kontrola, jestli je delka hrany vetsi nez velikost vnejsi ci vnitrni hrany
 			// dalsi moznost je, ze by delka hrany byla stejna jako velikost vnejsi ci vnitrni hrany - chyba
-			if (pocet == 0) {
+			if (errorCount == 0) {
 				if (discountCombo2.SelectedIndex >= 6 || discountCombo2.SelectedIndex == 1) {
 					double min = ValueHelpers.IsDouble2(amountBox2.Text, 0d);
 					double tol = 0;
@@ -399,45 +399,45 @@ public partial class ItemEditForm6
 						tol = min;
 					}
 
-					double wub = ValueHelpers.IsDouble2(priceBox2.Text, 0d);
+					double edgeLength = ValueHelpers.IsDouble2(priceBox2.Text, 0d);
 					min = Math.Min(min, tol);
-					if (wub >= min) {
+					if (edgeLength >= min) {
 						errorProvider.SetError(priceBox2, Translate.LngM(StringResolver.ResolveString(-1194104159), StringResolver.ResolveString(-1194104482)));
-						pocet++;
+						errorCount++;
 					}
 				}
 			}
 
 			if (unitCombo2.SelectedIndex != 0) {
-				string wu = unitCombo2.Text;
-				if (wu.Length > 2 && wu.Substring(0, 2).ToUpper() == StringResolver.ResolveString(-1194106591)) {
-					wu = wu.Substring(2);
+				string unitText2 = unitCombo2.Text;
+				if (unitText2.Length > 2 && unitText2.Substring(0, 2).ToUpper() == StringResolver.ResolveString(-1194106591)) {
+					unitText2 = unitText2.Substring(2);
 				}
 
-				if (!ValueHelpers.IsDouble(wu)) {
+				if (!ValueHelpers.IsDouble(unitText2)) {
 					errorProvider.SetError(unitCombo2, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-					pocet++;
+					errorCount++;
 				} else {
-					double wva = Convert.ToDouble(wu);
-					if (wva < 0 || wva > 60) {
+					double unitValue2 = Convert.ToDouble(unitText2);
+					if (unitValue2 < 0 || unitValue2 > 60) {
 						errorProvider.SetError(unitCombo2, Translate.LngM(StringResolver.ResolveString(-1194192841), string.Format(StringResolver.ResolveString(-1194192861), 0, 60)));
-						pocet++;
+						errorCount++;
 					}
 				}
 			}
-		} else if (((TabControl)mainTabs).SelectedIndex == 2) {
+		} else if (mainTabs.SelectedIndex == 2) {
 			if (!ValueHelpers.IsDouble(rateUpDown.Value.ToString())) {
 				errorProvider.SetError(rateUpDown, Translate.LngM(StringResolver.ResolveString(-1194249314), StringResolver.ResolveString(-1194249333)));
-				pocet++;
+				errorCount++;
 			}
 
 			if (!ValueHelpers.IsDouble(rateBox.Text)) {
 				errorProvider.SetError(rateBox, Translate.LngM(StringResolver.ResolveString(-1194236769), StringResolver.ResolveString(-1194236780)));
-				pocet++;
+				errorCount++;
 			}
 		}
 
-		if (pocet == 0) {
+		if (errorCount == 0) {
 			return true;
 		} else {
 			return false;
@@ -631,7 +631,7 @@ public partial class ItemEditForm6
 
 	private void OnPickFromListClick(object sender, EventArgs e)
 	{
-		FilteredGridForm hl = new FilteredGridForm(Columns, 8, ValueHelpers.NullSafeToString(((TabControl)mainTabs).SelectedTab.Tag), -1);
+		FilteredGridForm hl = new FilteredGridForm(Columns, 8, ValueHelpers.NullSafeToString(mainTabs.SelectedTab.Tag), -1);
 		DialogResult bdg = hl.ShowDialog();
 		if (bdg == DialogResult.OK) {
 			int index = ValueHelpers.SelectedRow(hl.DataGrid);
