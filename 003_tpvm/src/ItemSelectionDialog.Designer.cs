@@ -442,19 +442,19 @@ partial class ItemSelectionDialog : Form
 
         void onLoad(object sender, System.EventArgs e)
         {
-            AdoSQLite isso = new AdoSQLite();
+            AdoSQLite query = new AdoSQLite();
 
-            isso.SetQuery = @"select preppref,prkhnazev,prosobu,petsoubeh,popispraci,prcena3val,prcena4val,prcena5val,prksec,pcategory,pcategory2,pcountry,deleted,prpoz,peridpartner from prs where isnull(deleted,0) <> 1 and (pcategory & 1) = 1
+            query.SetQuery = @"select preppref,prkhnazev,prosobu,petsoubeh,popispraci,prcena3val,prcena4val,prcena5val,prksec,pcategory,pcategory2,pcountry,deleted,prpoz,peridpartner from prs where isnull(deleted,0) <> 1 and (pcategory & 1) = 1
 and isnull(peridpartner, '') <> '' and isnull(peridpartner, '') <> :par1 order by prkhnazev";
 
-            DataTable key_palm = isso.ReturnDataTable();
+            DataTable partners = query.ReturnDataTable();
 
-            comboCategory.DataSource = (object)key_palm;
+            comboCategory.DataSource = partners;
             comboCategory.ValueMember = "preppref";
             comboCategory.DisplayMember = "prkhnazev";
             comboCategory.SelectedValue = "GEL";
 
-            comboTypeFilter.DataSource = (object)key_palm.Copy();
+            comboTypeFilter.DataSource = partners.Copy();
             comboTypeFilter.ValueMember = "preppref";
             comboTypeFilter.DisplayMember = "prkhnazev";
             comboTypeFilter.SelectedValue = "GEL";
