@@ -263,9 +263,9 @@ public sealed class ModuleMenuControl : UserControl
     {
         if (tpv.App.Jazyk != 0)
         {
-            AdoSQLite cls = new AdoSQLite();
-            cls.SetQuery = "SELECT NAZEV, iJAZYK_ENG, TOOLTIP FROM HW_UziM_Moduly";
-            System.Data.DataTable dt = cls.ReturnDataTable();
+            AdoSQLite query = new AdoSQLite();
+            query.SetQuery = "SELECT NAZEV, iJAZYK_ENG, TOOLTIP FROM HW_UziM_Moduly";
+            System.Data.DataTable dt = query.ReturnDataTable();
 
             for (int i = 0; i < this.cmTPVMenu.Items.Count; i++)
             {
