@@ -3757,42 +3757,42 @@ public sealed partial class ItemEditDialog : OperationForm
 
             Ado.SetQuery = StringResolver.ResolveString(-1194251096);
             DataTable dt2 = Ado.ReturnDataTable();
-            int iPrimarniHash = 1;
+            int primaryId = 1;
             foreach (DataRow Rw in dt2.Select(StringResolver.ResolveString(-1194249469)))
             {
-                iPrimarniHash = int.Parse(Rw[StringResolver.ResolveString(-1194237917)].ToString());
+                primaryId = int.Parse(Rw[StringResolver.ResolveString(-1194237917)].ToString());
                 break;
             }
 
             comboLayoutC.DataSource = dt2.Copy();
             comboLayoutC.DisplayMember = dt2.Columns[1].ToString();
             comboLayoutC.ValueMember = dt2.Columns[0].ToString();
-            comboLayoutC.SelectedValue = iPrimarniHash;
+            comboLayoutC.SelectedValue = primaryId;
 
             comboLayoutD.DataSource = dt2.Copy();
             comboLayoutD.DisplayMember = dt2.Columns[1].ToString();
             comboLayoutD.ValueMember = dt2.Columns[0].ToString();
-            comboLayoutD.SelectedValue = iPrimarniHash;
+            comboLayoutD.SelectedValue = primaryId;
 
             comboOptionB.DataSource = dt2.Copy();
             comboOptionB.DisplayMember = dt2.Columns[1].ToString();
             comboOptionB.ValueMember = dt2.Columns[0].ToString();
-            comboOptionB.SelectedValue = iPrimarniHash;
+            comboOptionB.SelectedValue = primaryId;
 
             comboDetailB.DataSource = dt2.Copy();
             comboDetailB.DisplayMember = dt2.Columns[1].ToString();
             comboDetailB.ValueMember = dt2.Columns[0].ToString();
-            comboDetailB.SelectedValue = iPrimarniHash;
+            comboDetailB.SelectedValue = primaryId;
 
             comboExtraA.DataSource = dt2.Copy();
             comboExtraA.DisplayMember = dt2.Columns[1].ToString();
             comboExtraA.ValueMember = dt2.Columns[0].ToString();
-            comboExtraA.SelectedValue = iPrimarniHash;
+            comboExtraA.SelectedValue = primaryId;
 
             printComboA.DataSource = dt2.Copy();
             printComboA.DisplayMember = dt2.Columns[1].ToString();
             printComboA.ValueMember = dt2.Columns[0].ToString();
-            printComboA.SelectedValue = iPrimarniHash;
+            printComboA.SelectedValue = primaryId;
 
             NominalValueBox.Text = rowKey;
             SecondValueBox.Text = rowKey;
