@@ -130,7 +130,7 @@ public sealed class ItemPickerDialog : Form
 		this.postup.Size = new System.Drawing.Size(101, 23);
 		this.postup.TabIndex = 136;
 		this.postup.Text = "&Pokračovat";
-		this.postup.Click += new System.EventHandler(delegate(Object o,EventArgs ops)
+		this.postup.Click += new System.EventHandler(delegate(Object sender,EventArgs e)
 		                                             {
 		                                             	this.DialogResult = System.Windows.Forms.DialogResult.OK;this.Close();
 		                                             });
@@ -166,7 +166,7 @@ public sealed class ItemPickerDialog : Form
 		this.ShowInTaskbar = false;
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 		this.Text = "Vyberte materiál";
-		this.Load += new System.EventHandler(delegate(Object o,EventArgs ops)
+		this.Load += new System.EventHandler(delegate(Object sender,EventArgs e)
 		                                     {
 		                                     	Label2.Text = string.Format(tpv.Translate.LngF("Vyberte požadovaný materiál pro strojní zařízení \"{0}\"."),strPK_D)+" V případě, že vaši položku nelze nalézt v nabídce, lze vybrat také volbu \"Vyhledat\".";
 																				AdoSQLite ado = new AdoSQLite();
