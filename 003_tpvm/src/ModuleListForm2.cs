@@ -47,11 +47,11 @@ sealed public class ModuleListForm2 : tpv.frmBaseFiltered {
     }
 
     private void LoadData() {
-        tpv.AdoSQLiteSaveDb admusdx = new tpv.AdoSQLiteSaveDb(false, false);
+        tpv.AdoSQLiteSaveDb db = new tpv.AdoSQLiteSaveDb(false, false);
         // Only rows with TisknoutDokladTyp=1 that are not soft-deleted are listed. The left join
         // keeps records whose user is missing. With series "A" and number 12 the label is "Doklad
         // A 12". A null series or a null number each drop out as an empty string.
-        admusdx.SetQuery = @"select " +
+        db.SetQuery = @"select " +
             " Id,Modified,IsLocal,UzivatelId,DokladovoOznaceni,DokladoveDatum,Uzivatel" +
             " from " +
             " (select du.Id,du.Modified,du.IsLocal,du.UzivatelId,ifnull('Doklad '||du.DokladovaRada,'')||' '|| ifnull(du.DokladoveCislo,'') as DokladovoOznaceni " +
@@ -60,7 +60,7 @@ sealed public class ModuleListForm2 : tpv.frmBaseFiltered {
             " left join Uzivatel u on u.Id=du.UzivatelId" +
             " where du.TisknoutDokladTyp=1 and du.IsDeleted=0) d " +
              "";
-        dt = admusdx.ReturnDataTable();
+        dt = db.ReturnDataTable();
         dataGridView1.DataSource = dt;
         // A fresh filter manager is made on every load, so no column filter carries over unless it
         // is saved and restored around the call.
@@ -113,7 +113,7 @@ sealed public class ModuleListForm2 : tpv.frmBaseFiltered {
         ValueHelpers.StornoDbSaveItem("TisknoutDoklad", int.Parse(id), true);
 
 
-        tpv.AdoSQLiteSaveDb admusdx = new tpv.AdoSQLiteSaveDb(false, false);
+        tpv.AdoSQLiteSaveDb db = new tpv.AdoSQLiteSaveDb(false, false);
         LoadData();
         this.fm.PopupClosed += new EventHandler(fm_PopupClosed);
         LoadTempFilters();
