@@ -577,15 +577,15 @@ public sealed class OperationPricingForm : Form
         oAdoHlp.AddParameterAsDate("date1", DateTime.Today.ToShortDateString());
         oAdoHlp.AddParameter("pCisKalk", sKatalAktOznac);
         oAdoHlp.SetQuery = S;
-        DataTable oTav = oAdoHlp.ReturnDataTable();
-        foreach (DataRow oBav in oTav.Rows)
+        DataTable oTabPohyby = oAdoHlp.ReturnDataTable();
+        foreach (DataRow oPohyb in oTabPohyby.Rows)
         {
-            double dCisKalkulace = tpv.ValueHelpers.IsDouble2(oBav["cislo_kalkulace"].ToString(), 0);
+            double dCisKalkulace = tpv.ValueHelpers.IsDouble2(oPohyb["cislo_kalkulace"].ToString(), 0);
             if (!oCelSlovnik.ContainsKey(dCisKalkulace))
             {
                 oCelSlovnik.Add(dCisKalkulace, new List<DataRow>());
             }
-            oCelSlovnik[dCisKalkulace].Add(oBav);
+            oCelSlovnik[dCisKalkulace].Add(oPohyb);
         }
 
         // This copies the parent's quantity while the guard still blocks recalculation.
@@ -835,32 +835,32 @@ public sealed class OperationPricingForm : Form
         }
         // Amount fields map to columns by this fixed table. The export and the printout read the
         // grid itself, so any change to this mapping changes their output too.
-        foreach (KeyValuePair<string, MeasurementRecord> oBav in oNazevSekce)
+        foreach (KeyValuePair<string, MeasurementRecord> oSekce in oNazevSekce)
         {
             dgv.Rows.Add();
-            dgv[Column1.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetDescription();
-            dgv[Column2.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetQuantity();
-            dgv[Column3.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount5();
-            dgv[Column10.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount7();
-            dgv[Column12.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount9();
-            dgv[Column11.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount8();
-            dgv[Column9.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount6();
-            dgv[Column4.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount1();
-            dgv[Column5.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount2();
-            dgv[Column6.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount3();
-            dgv[Column16.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount13();
-            dgv[Column14.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount11();
-            dgv[Column17.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount14();
-            dgv[Column15.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount12();
-            dgv[Column18.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount15();
+            dgv[Column1.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetDescription();
+            dgv[Column2.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetQuantity();
+            dgv[Column3.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount5();
+            dgv[Column10.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount7();
+            dgv[Column12.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount9();
+            dgv[Column11.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount8();
+            dgv[Column9.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount6();
+            dgv[Column4.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount1();
+            dgv[Column5.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount2();
+            dgv[Column6.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount3();
+            dgv[Column16.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount13();
+            dgv[Column14.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount11();
+            dgv[Column17.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount14();
+            dgv[Column15.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount12();
+            dgv[Column18.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount15();
             {
                 // The set-up share is set-up time ÷ (run time + set-up time) × 100. Example: 20
                 // and 80 give 80 %. The cell is left empty when there is no run time.
-                if (oBav.Value.GetAmount2() > 0)
+                if (oSekce.Value.GetAmount2() > 0)
                 {
-                    dgv[Column8.Name, dgv.Rows.Count - 1].Value = (((oBav.Value.GetAmount3() / (oBav.Value.GetAmount2() + oBav.Value.GetAmount3())) * 100).ToString("### ### ### ##0.00") + " %");
+                    dgv[Column8.Name, dgv.Rows.Count - 1].Value = (((oSekce.Value.GetAmount3() / (oSekce.Value.GetAmount2() + oSekce.Value.GetAmount3())) * 100).ToString("### ### ### ##0.00") + " %");
                 }
-                dgv[Column13.Name, dgv.Rows.Count - 1].Value = oBav.Value.GetAmount10();
+                dgv[Column13.Name, dgv.Rows.Count - 1].Value = oSekce.Value.GetAmount10();
             }
         }
         // The last row is the totals row. The sums below stop before it so that it is never added
