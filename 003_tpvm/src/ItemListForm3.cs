@@ -181,7 +181,7 @@ public sealed class ItemListForm3 : tpv.frmBaseFiltered
     {
         // Starts at the largest double; with an empty list this value is returned and no row
         // matches it.
-        double minimum = 1.7976931348623157E+308;
+        double minimum = double.MaxValue;
         for (int i = 0; i < values.Count; i++)
         {
             ValueHolder item = values[i];
