@@ -61,7 +61,7 @@ public sealed class ItemListForm5 : tpv.frmBaseFiltered
                 // The Id is read as formatted text from the hidden id column and later parsed with
                 // int.Parse, so an empty or non-numeric cell throws instead of cancelling
                 // anything.
-                string str = this.dataGridView1[this.idColumn.Name, rowIndex].FormattedValue.ToString();
+                string id = this.dataGridView1[this.idColumn.Name, rowIndex].FormattedValue.ToString();
                 if (MessageBox.Show(Translate.LngM("Vymazat záznam ?", "MainForm"), "Odebrat záznam", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.No)
                 {
                     // Active filters are saved, switched off and rebuilt around the reload,
@@ -69,7 +69,7 @@ public sealed class ItemListForm5 : tpv.frmBaseFiltered
                     // this the user would lose the filter they had set.
                     this.SaveTempFilters();
                     this.fm.ActivateAllFilters(false);
-                    ValueHelpers.StornoDbSaveItem("wb_User_Exceptions", int.Parse(str), true);
+                    ValueHelpers.StornoDbSaveItem("wb_User_Exceptions", int.Parse(id), true);
                     AdoSQLiteSaveDb db = new AdoSQLiteSaveDb(false, false);
                     this.LoadData();
                     this.fm.PopupClosed += new EventHandler(this.fm_PopupClosed);
