@@ -70,7 +70,7 @@ public sealed partial class ItemEditForm : OperationForm
 				// IsDouble already rejected. Both bounds are inclusive: a value equal to
 				// lowerLimit or maxLimit passes.
 				if (nameValue < lowerLimit || nameValue > maxLimit) {
-					errorProvider.SetError(nameBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(nameBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), lowerLimit.ToString(), maxLimit.ToString()));
 					errorCount++;
 				}
 			}
@@ -108,7 +108,7 @@ public sealed partial class ItemEditForm : OperationForm
 			else {
 				heightValue = double.Parse(heightValueBox.Text);
 				if (heightValue < lowerLimit || heightValue > maxLimit) {
-					errorProvider.SetError(heightValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(heightValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), lowerLimit.ToString(), maxLimit.ToString()));
 					errorCount++;
 				}
 			}
@@ -146,7 +146,7 @@ public sealed partial class ItemEditForm : OperationForm
 			else {
 				thicknessValue = double.Parse(thicknessValueBox.Text);
 				if (thicknessValue < lowerLimit || thicknessValue > maxLimit) {
-					errorProvider.SetError(thicknessValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(thicknessValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), lowerLimit.ToString(), maxLimit.ToString()));
 					errorCount++;
 				}
 			}
@@ -172,7 +172,7 @@ public sealed partial class ItemEditForm : OperationForm
 			else {
 				depthValue = double.Parse(depthValueBox.Text);
 				if (depthValue < lowerLimit || depthValue > maxLimit) {
-					errorProvider.SetError(depthValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(depthValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), lowerLimit.ToString(), maxLimit.ToString()));
 					errorCount++;
 				}
 			}
@@ -208,7 +208,7 @@ public sealed partial class ItemEditForm : OperationForm
 			else {
 				fifthValue = double.Parse(fifthNameBox.Text);
 				if (fifthValue < lowerLimit || fifthValue > maxLimit) {
-					errorProvider.SetError(fifthNameBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(fifthNameBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), lowerLimit.ToString(), maxLimit.ToString()));
 					errorCount++;
 				}
 			}
@@ -245,7 +245,7 @@ public sealed partial class ItemEditForm : OperationForm
 				// shared lowerLimit and maxLimit as the other pages.
 				detailsValue = double.Parse(detailsNameBox.Text);
 				if (detailsValue < lowerLimit || detailsValue > maxLimit) {
-					errorProvider.SetError(detailsNameBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(detailsNameBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), lowerLimit.ToString(), maxLimit.ToString()));
 					errorCount++;
 				}
 			}
@@ -263,7 +263,7 @@ public sealed partial class ItemEditForm : OperationForm
 			else {
 				lengthValue = double.Parse(lengthValueBox.Text);
 				if (lengthValue < lowerLimit || lengthValue > maxLimit) {
-					errorProvider.SetError(lengthValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), (object)lowerLimit.ToString(), (object)maxLimit.ToString()));
+					errorProvider.SetError(lengthValueBox, string.Format(tpv.Translate.LngM(StringResolver.ResolveString(-1194249519), StringResolver.ResolveString(-1194249522)), lowerLimit.ToString(), maxLimit.ToString()));
 					errorCount++;
 				}
 			}

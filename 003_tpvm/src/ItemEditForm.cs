@@ -341,7 +341,7 @@ public sealed partial class ItemEditForm : OperationForm
                 // This kind reads the same column as a decimal-places count with a fallback of 1,
                 // not 0 as the other kinds use. The value is turned to a string first so a null
                 // cell reaches the fallback.
-                reportDecimalUpDown.Value = (decimal)tpv.ValueHelpers.IsInteger2((object)tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194230125)].Value), 1, true);
+                reportDecimalUpDown.Value = tpv.ValueHelpers.IsInteger2(tpv.ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194230125)].Value), 1, true);
                 reportHeaderCheck.Checked = bool.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194242057)].FormattedValue.ToString());
                 reportTotalCheck.Checked = bool.Parse(SelectedRow.Cells[StringResolver.ResolveString(-1194242164)].FormattedValue.ToString());
                 if (SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString() != string.Empty)
