@@ -42,7 +42,7 @@ public sealed class EntryEditForm4 : Form
     /// Holds the record id in edit mode. It stays -1 for a new record, and every mode check
     /// compares against -1, so -1 must never be passed as an id.
     /// </summary>
-    private int mytwo = -1;
+    private int idRecord = -1;
 
     public EntryEditForm4()
     {
@@ -62,7 +62,7 @@ public sealed class EntryEditForm4 : Form
     {
         InitializeComponent();
         this.LoadCategories(1);
-        this.mytwo = id;
+        this.idRecord = id;
         this.myKategorie.Text = kategorie;
         this.myDatum.Text = datum;
         this.myMnozstvo.Text = mnozstvo;
@@ -85,13 +85,13 @@ public sealed class EntryEditForm4 : Form
     /// The flag is true only on an explicit Dispose, so the container is released only then and not
     /// during finalization.
     /// </summary>
-    protected override void Dispose(bool issue)
+    protected override void Dispose(bool disposing)
     {
-        if ((issue && (this.components != null)))
+        if ((disposing && (this.components != null)))
         {
             this.components.Dispose();
         }
-        base.Dispose(issue);
+        base.Dispose(disposing);
     }
 
     private void InitializeComponent()
@@ -384,7 +384,7 @@ public sealed class EntryEditForm4 : Form
         this.myZiadost.Size = new System.Drawing.Size(101, 23);
         this.myZiadost.TabIndex = 11;
         this.myZiadost.Text = StringResolver.ResolveString(-1194225581);
-        this.myZiadost.Click += new System.EventHandler((object issue, System.EventArgs query) =>
+        this.myZiadost.Click += new System.EventHandler((object sender, System.EventArgs e) =>
         {
             this.Close();
         });
@@ -468,7 +468,7 @@ public sealed class EntryEditForm4 : Form
         this.Name = StringResolver.ResolveString(-1194307289);
         this.ShowInTaskbar = false;
         this.Text = StringResolver.ResolveString(-1194306830);
-        this.Load += new System.EventHandler((object issue, System.EventArgs query) => { Pismo.ZmenaPisma(this); });
+        this.Load += new System.EventHandler((object sender, System.EventArgs e) => { Pismo.ZmenaPisma(this); });
         ((System.ComponentModel.ISupportInitialize)(this.myError)).EndInit();
         this.ResumeLayout(false);
         this.PerformLayout();
@@ -479,13 +479,13 @@ public sealed class EntryEditForm4 : Form
     /// Binds the category combo to the first column of the query result and builds suggestions from
     /// its non-empty values. Any failure is logged and leaves the combo as it was.
     /// </summary>
-    public void LoadCategories(int issue)
+    public void LoadCategories(int filterId)
     {
         try
         {
             AdoSQLite query = new AdoSQLite();
             query.SetQuery = StringResolver.ResolveString(-1194307124);
-            query.AddParameter(StringResolver.ResolveString(-1194233757), issue);
+            query.AddParameter(StringResolver.ResolveString(-1194233757), filterId);
             List<string> list = new List<string>();
             DataTable dt = query.ReturnDataTable();
             this.myKategorie.DataSource = dt;
@@ -520,31 +520,31 @@ public sealed class EntryEditForm4 : Form
     /// Validates every field first, then saves. All errors are shown together, and nothing is
     /// written while any remain.
     /// </summary>
-    private void myOKSave_Click(object issue, System.EventArgs query)
+    private void myOKSave_Click(object sender, System.EventArgs e)
     {
         this.myError.Clear();
         // Counts the failed checks. Each failure marks its own field, so several can be reported
         // in one click.
-        int octal = 0;
+        int errorCount = 0;
         // Date and quantity are required only for a new record, because in edit mode they are
         // read-only and not saved.
-        if (mytwo == -1)
+        if (idRecord == -1)
         {
             if (this.myDatum.Text.Trim() == string.Empty)
             {
                 this.myError.SetError(this.myDatum, Translate.LngM(StringResolver.ResolveString(-1194307484), StringResolver.ResolveString(-1194307567)));
-                octal++;
+                errorCount++;
             }
             if (this.myMnozstvo.Text.Trim() == string.Empty)
             {
                 this.myError.SetError(this.myMnozstvo, Translate.LngM(StringResolver.ResolveString(-1194307523), StringResolver.ResolveString(-1194307542)));
-                octal++;
+                errorCount++;
             }
         }
         if (this.myKategorie.Text.Trim() == string.Empty)
         {
             this.myError.SetError(this.myKategorie, Translate.LngM(StringResolver.ResolveString(-1194307362), StringResolver.ResolveString(-1194307381)));
-            octal++;
+            errorCount++;
         }
         // Price fields may be left empty. Only a value that is present is checked for being a
         // number.
@@ -553,7 +553,7 @@ public sealed class EntryEditForm4 : Form
             if (!ValueHelpers.IsDouble(this.myCena.Text.Trim()))
             {
                 this.myError.SetError(this.myCena, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-                octal++;
+                errorCount++;
             }
         }
         if (this.myCenaBezDPH.Text.Trim() != string.Empty)
@@ -561,7 +561,7 @@ public sealed class EntryEditForm4 : Form
             if (!ValueHelpers.IsDouble(this.myCenaBezDPH.Text.Trim()))
             {
                 this.myError.SetError(this.myCenaBezDPH, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-                octal++;
+                errorCount++;
             }
         }
         if (this.mySazbaDPH.Text.Trim() != string.Empty)
@@ -569,7 +569,7 @@ public sealed class EntryEditForm4 : Form
             if (!ValueHelpers.IsDouble(this.mySazbaDPH.Text.Trim()))
             {
                 this.myError.SetError(this.mySazbaDPH, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-                octal++;
+                errorCount++;
             }
         }
         if (this.myTabakovaDan.Text.Trim() != string.Empty)
@@ -577,51 +577,51 @@ public sealed class EntryEditForm4 : Form
             if (!ValueHelpers.IsDouble(this.myTabakovaDan.Text.Trim()))
             {
                 this.myError.SetError(this.myTabakovaDan, Translate.LngM(StringResolver.ResolveString(-1194249699), StringResolver.ResolveString(-1194249718)));
-                octal++;
+                errorCount++;
             }
         }
-        if (octal > 0)
+        if (errorCount > 0)
         { return; }
-        AdoSQLite sum = new AdoSQLite();
+        AdoSQLite query = new AdoSQLite();
 
-        if (this.mytwo == -1)
+        if (this.idRecord == -1)
         {
             try
             {
-                sum.SetQuery = StringResolver.ResolveString(-1194307358);
-                sum.AddParameter(StringResolver.ResolveString(-1194310080), this.myDatum.Text.Trim());
-                sum.AddParameter(StringResolver.ResolveString(-1194234640), this.myMnozstvo.Text.Trim());
+                query.SetQuery = StringResolver.ResolveString(-1194307358);
+                query.AddParameter(StringResolver.ResolveString(-1194310080), this.myDatum.Text.Trim());
+                query.AddParameter(StringResolver.ResolveString(-1194234640), this.myMnozstvo.Text.Trim());
                 // A count above zero means a record with this date and quantity already exists.
                 // The new one is rejected and the date field is marked.
-                int view = sum.ReturnIntOneValue();
-                if (view > 0)
+                int count = query.ReturnIntOneValue();
+                if (count > 0)
                 {
                     this.myError.SetError(this.myDatum, Translate.LngM(StringResolver.ResolveString(-1194305715), StringResolver.ResolveString(-1194305670)));
                     return;
                 }
                 // A fresh command object is used so the parameters from the duplicate check are
                 // not carried into the insert.
-                sum = new AdoSQLite();
-                sum.SetQuery = StringResolver.ResolveString(-1194305589);
-                sum.AddParameter(StringResolver.ResolveString(-1194309708), this.myKategorie.Text.Trim());
-                sum.AddParameter(StringResolver.ResolveString(-1194305811), this.myDatum.Text.Trim());
-                sum.AddParameter(StringResolver.ResolveString(-1194305903), this.myMnozstvo.Text.Trim());
-                sum.AddParameterAsDouble(StringResolver.ResolveString(-1194305907), this.myCena.Text);
-                sum.AddParameterAsDouble(StringResolver.ResolveString(-1194305865), this.myCenaBezDPH.Text);
-                sum.AddParameterAsDouble(StringResolver.ResolveString(-1194306215), this.mySazbaDPH.Text);
-                sum.AddParameterAsDouble(StringResolver.ResolveString(-1194306228), this.myTabakovaDan.Text);
-                sum.AddParameter(StringResolver.ResolveString(-1194306185), this.myPoznamka.Text.Trim());
-                sum.AddParameter(StringResolver.ResolveString(-1194306204), this.myExtra1.Text.Trim());
-                sum.AddParameter(StringResolver.ResolveString(-1194306293), this.myExtra2.Text.Trim());
-                sum.AddParameter(StringResolver.ResolveString(-1194233832), DateTime.Now);
-                sum.AddParameter(StringResolver.ResolveString(-1194233845), System.Environment.MachineName);
-                sum.AddParameter(StringResolver.ResolveString(-1194233800), System.Environment.UserName);
-                sum.AddParameter(StringResolver.ResolveString(-1194233816), tpv.App.LogonName);
-                sum.ExecuteCommand();
+                query = new AdoSQLite();
+                query.SetQuery = StringResolver.ResolveString(-1194305589);
+                query.AddParameter(StringResolver.ResolveString(-1194309708), this.myKategorie.Text.Trim());
+                query.AddParameter(StringResolver.ResolveString(-1194305811), this.myDatum.Text.Trim());
+                query.AddParameter(StringResolver.ResolveString(-1194305903), this.myMnozstvo.Text.Trim());
+                query.AddParameterAsDouble(StringResolver.ResolveString(-1194305907), this.myCena.Text);
+                query.AddParameterAsDouble(StringResolver.ResolveString(-1194305865), this.myCenaBezDPH.Text);
+                query.AddParameterAsDouble(StringResolver.ResolveString(-1194306215), this.mySazbaDPH.Text);
+                query.AddParameterAsDouble(StringResolver.ResolveString(-1194306228), this.myTabakovaDan.Text);
+                query.AddParameter(StringResolver.ResolveString(-1194306185), this.myPoznamka.Text.Trim());
+                query.AddParameter(StringResolver.ResolveString(-1194306204), this.myExtra1.Text.Trim());
+                query.AddParameter(StringResolver.ResolveString(-1194306293), this.myExtra2.Text.Trim());
+                query.AddParameter(StringResolver.ResolveString(-1194233832), DateTime.Now);
+                query.AddParameter(StringResolver.ResolveString(-1194233845), System.Environment.MachineName);
+                query.AddParameter(StringResolver.ResolveString(-1194233800), System.Environment.UserName);
+                query.AddParameter(StringResolver.ResolveString(-1194233816), tpv.App.LogonName);
+                query.ExecuteCommand();
                 // The activity entry uses the same record-type code in both modes, 24, with 6 for
                 // an insert and 5 for an update. For a new record the id passed here is still -1.
-                tpv.ActivityLog save = new tpv.ActivityLog(this.Text, 24, 6, this.mytwo);
-                save.UlozitLog();
+                tpv.ActivityLog activityLog = new tpv.ActivityLog(this.Text, 24, 6, this.idRecord);
+                activityLog.UlozitLog();
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 Close();
             }
@@ -636,31 +636,31 @@ public sealed class EntryEditForm4 : Form
             {
                 // The history copy is written first, in the same transaction as the update, so a
                 // failed update also discards the copy.
-                sum.SetQuery = ValueHelpers.GetQueryForSaveHistory(StringResolver.ResolveString(-1194306245));
-                sum.AddParameter(StringResolver.ResolveString(-1194235842), this.mytwo);
-                sum.ExcecuteCommandTransaction();
+                query.SetQuery = ValueHelpers.GetQueryForSaveHistory(StringResolver.ResolveString(-1194306245));
+                query.AddParameter(StringResolver.ResolveString(-1194235842), this.idRecord);
+                query.ExcecuteCommandTransaction();
                 // The same command object is reused for the update, so the id is added again
                 // together with the new values.
-                sum.SetQuery = StringResolver.ResolveString(-1194306270);
-                sum.AddParameter(StringResolver.ResolveString(-1194235842), mytwo);
-                sum.AddParameter(StringResolver.ResolveString(-1194309708), this.myKategorie.Text.Trim());
-                sum.AddParameterAsDouble(StringResolver.ResolveString(-1194305907), this.myCena.Text);
-                sum.AddParameterAsDouble(StringResolver.ResolveString(-1194305865), this.myCenaBezDPH.Text);
-                sum.AddParameterAsDouble(StringResolver.ResolveString(-1194306215), this.mySazbaDPH.Text);
-                sum.AddParameterAsDouble(StringResolver.ResolveString(-1194306228), this.myTabakovaDan.Text);
-                sum.AddParameter(StringResolver.ResolveString(-1194306185), this.myPoznamka.Text.Trim());
-                sum.AddParameter(StringResolver.ResolveString(-1194306204), this.myExtra1.Text.Trim());
-                sum.AddParameter(StringResolver.ResolveString(-1194306293), this.myExtra2.Text.Trim());
-                sum.AddParameter(StringResolver.ResolveString(-1194233832), DateTime.Now);
-                sum.AddParameter(StringResolver.ResolveString(-1194233845), System.Environment.MachineName);
-                sum.AddParameter(StringResolver.ResolveString(-1194233800), System.Environment.UserName);
-                sum.AddParameter(StringResolver.ResolveString(-1194233816), tpv.App.LogonName);
-                sum.ExcecuteCommandTransaction();
+                query.SetQuery = StringResolver.ResolveString(-1194306270);
+                query.AddParameter(StringResolver.ResolveString(-1194235842), idRecord);
+                query.AddParameter(StringResolver.ResolveString(-1194309708), this.myKategorie.Text.Trim());
+                query.AddParameterAsDouble(StringResolver.ResolveString(-1194305907), this.myCena.Text);
+                query.AddParameterAsDouble(StringResolver.ResolveString(-1194305865), this.myCenaBezDPH.Text);
+                query.AddParameterAsDouble(StringResolver.ResolveString(-1194306215), this.mySazbaDPH.Text);
+                query.AddParameterAsDouble(StringResolver.ResolveString(-1194306228), this.myTabakovaDan.Text);
+                query.AddParameter(StringResolver.ResolveString(-1194306185), this.myPoznamka.Text.Trim());
+                query.AddParameter(StringResolver.ResolveString(-1194306204), this.myExtra1.Text.Trim());
+                query.AddParameter(StringResolver.ResolveString(-1194306293), this.myExtra2.Text.Trim());
+                query.AddParameter(StringResolver.ResolveString(-1194233832), DateTime.Now);
+                query.AddParameter(StringResolver.ResolveString(-1194233845), System.Environment.MachineName);
+                query.AddParameter(StringResolver.ResolveString(-1194233800), System.Environment.UserName);
+                query.AddParameter(StringResolver.ResolveString(-1194233816), tpv.App.LogonName);
+                query.ExcecuteCommandTransaction();
                 // The transaction is committed only after both statements have succeeded. The
                 // dialog closes only when it reaches this point.
-                sum.ConfirmTransaction();
-                tpv.ActivityLog save = new tpv.ActivityLog(this.Text, 24, 5, this.mytwo);
-                save.UlozitLog();
+                query.ConfirmTransaction();
+                tpv.ActivityLog activityLog = new tpv.ActivityLog(this.Text, 24, 5, this.idRecord);
+                activityLog.UlozitLog();
 
                 this.DialogResult = System.Windows.Forms.DialogResult.OK;
                 Close();
@@ -669,7 +669,7 @@ public sealed class EntryEditForm4 : Form
             {
                 // Rolls back the history copy and any partial update, so the stored record is left
                 // as it was before the click.
-                sum.RejectTransaction();
+                query.RejectTransaction();
                 new ErrToLog(ex, this.Text, true, StringResolver.ResolveString(-1194234587));
             }
         }
