@@ -14,7 +14,7 @@ public sealed partial class AttachmentForm : Form
     /// validation and save all branch on this sentinel, so it must stay -1 unless the int
     /// constructor is used.
     /// </summary>
-    private int Intover = -1;
+    private int IntID_prilohy = -1;
     private string StringNazovSuboru = string.Empty;
     /// <summary>
     /// Module ID passed to the module-availability check before saving and to every activity log
@@ -47,7 +47,7 @@ public sealed partial class AttachmentForm : Form
     public AttachmentForm(int varID)
     {
         InitializeComponent();
-        Intover = varID;
+        IntID_prilohy = varID;
         this.Text = Translate.LngM("Editovať prílohu", "Prilohu_Editv");
     }
 
@@ -56,14 +56,14 @@ public sealed partial class AttachmentForm : Form
         NacitajTypPrilohy_do_combobox();
         // In edit mode the row is read once to fill the fields. Rows[0] assumes the ID exists; an
         // unknown ID leaves an empty table and indexing it throws.
-        if (Intover != -1)
+        if (IntID_prilohy != -1)
         {
             AdoSQLite conn = new AdoSQLite();
             conn.SetConnStringToSaveDb(false, false);
             conn.SetQuery = @"SELECT PRIL_BLOB, PRIL_NAZOV, ID_typ_prilohy, PRIL_POZN
                               FROM tab_priloha
                               Where ID = @ID_priloh";
-            conn.AddParameter("@ID_priloh", Intover);
+            conn.AddParameter("@ID_priloh", IntID_prilohy);
             DataTable newdt = conn.ReturnDataTable();
             TextBox_subor.Text = newdt.Rows[0]["PRIL_POZN"].ToString();
             TextBox_nazov.Text = newdt.Rows[0]["PRIL_NAZOV"].ToString();
@@ -116,7 +116,7 @@ public sealed partial class AttachmentForm : Form
         ErrorProvider1.Clear();
         // In add mode single saving needs at least one queued file, and a name when exactly one is
         // queued. Folder mode only checks that the folder exists.
-        if (Intover == -1)
+        if (IntID_prilohy == -1)
         {
             if (radioButton_ukladat_jednotlive.Checked)
             {
@@ -160,7 +160,7 @@ public sealed partial class AttachmentForm : Form
         {
             AdoSQLite conn = new AdoSQLite();
             conn.SetConnStringToSaveDb(false, false);
-            if (Intover == -1)
+            if (IntID_prilohy == -1)
             {
                 // Each queued path, or in folder mode each file of the folder, is read fully into
                 // memory and inserted as its own row. The same
@@ -229,7 +229,7 @@ public sealed partial class AttachmentForm : Form
                 }
                 conn.ConfirmTransaction();
                 //ulozenie logu
-                ActivityLog log = new ActivityLog(this.Text, Intid_moduly, (int)ActivityLog.Enum_A_N.ADD, Intover);
+                ActivityLog log = new ActivityLog(this.Text, Intid_moduly, (int)ActivityLog.Enum_A_N.ADD, IntID_prilohy);
                 log.UlozitLog();
                 DialogResult = DialogResult.OK;
                 Close();
@@ -244,25 +244,25 @@ public sealed partial class AttachmentForm : Form
                 conn.AddParameter("@PRIL_NAZOV", TextBox_nazov.Text);
                 conn.AddParameter("@PRIL_POZN", TextBox_popis.Text);
                 conn.AddParameter("@ID_typ_prilohy", comboBox_typ_prilohy.SelectedValue);
-                conn.AddParameter("@ID", Intover);
+                conn.AddParameter("@ID", IntID_prilohy);
                 conn.ExecuteCommand();
                 //ulozenie logu EDIT
-                ActivityLog log = new ActivityLog(this.Text, Intid_moduly, (int)ActivityLog.Enum_A_N.UPDATE, Intover);
+                ActivityLog log = new ActivityLog(this.Text, Intid_moduly, (int)ActivityLog.Enum_A_N.UPDATE, IntID_prilohy);
                 log.UlozitLog();
                 DialogResult = DialogResult.OK;
                 Close();
             }
         }
-        catch (Exception f)
+        catch (Exception ex)
         {
-            ErrToLog err = new ErrToLog(@"Nepodarilo sa pridať prílohu.", f, this.Text, true, @"");
+            ErrToLog err = new ErrToLog(@"Nepodarilo sa pridať prílohu.", ex, this.Text, true, @"");
         }
     }
 
-    private void TextBox_Subor_DragDrop(object sender, DragEventArgs k)
+    private void TextBox_Subor_DragDrop(object sender, DragEventArgs e)
     {
         // Only the first dropped path is taken; the rest are ignored.
-        string[] files = (string[])k.Data.GetData(DataFormats.FileDrop);
+        string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
         TextBox TextB = (TextBox)sender;
         foreach (string file in files)
         {
@@ -271,16 +271,16 @@ public sealed partial class AttachmentForm : Form
         }
     }
 
-    private void TextBox_Subor_DragEnter(object sender, DragEventArgs k)
+    private void TextBox_Subor_DragEnter(object sender, DragEventArgs e)
     {
-        if (k.Data.GetDataPresent(DataFormats.FileDrop)) k.Effect = DragDropEffects.Copy;
+        if (e.Data.GetDataPresent(DataFormats.FileDrop)) e.Effect = DragDropEffects.Copy;
     }
 
     /// <summary>
     /// This handler is shared with the folder box. A folder path fails File.Exists, so it never
     /// overwrites the name.
     /// </summary>
-    private void TextBox_Subor_TextChanged(object sender, EventArgs k)
+    private void TextBox_Subor_TextChanged(object sender, EventArgs e)
     {
         if (File.Exists(TextBox_subor.Text))
         {
@@ -288,7 +288,7 @@ public sealed partial class AttachmentForm : Form
         }
     }
 
-    private void button_novyTyp_Click(object sender, EventArgs k)
+    private void button_novyTyp_Click(object sender, EventArgs e)
     {
         InputBoxResult result = InputBox.Show(Translate.LngM(@"Pridaj nový typ prílohy", "nove_OT_priloha"), @"Pridaj nový typ prílohy", String.Empty);
         if (result.ReturnCode == DialogResult.OK)
@@ -324,7 +324,7 @@ public sealed partial class AttachmentForm : Form
 
     }
 
-    private void buttonVymazat_Click(object sender, EventArgs k)
+    private void buttonVymazat_Click(object sender, EventArgs e)
     {
         // '-1' is the placeholder value set by the loader; that entry is not deleted.
         if (comboBox_typ_prilohy.SelectedValue.ToString() == "-1")
@@ -410,11 +410,11 @@ public sealed partial class AttachmentForm : Form
         ZmenTypNacitaniaPrilohy();
     }
 
-    private void listView_prilohy_DragDrop(object sender, DragEventArgs k)
+    private void listView_prilohy_DragDrop(object sender, DragEventArgs e)
     {
-        if (k.Data.GetDataPresent(DataFormats.FileDrop))
+        if (e.Data.GetDataPresent(DataFormats.FileDrop))
         {
-            string[] files = (string[])k.Data.GetData(DataFormats.FileDrop);
+            string[] files = (string[])e.Data.GetData(DataFormats.FileDrop);
             // Duplicate paths are skipped by exact string match against what is already queued;
             // paths repeated inside one drop are all added.
             List<string> existing = listView_prilohy.Items.Cast<ListViewItem>().Select(c => c.Text).ToList();
