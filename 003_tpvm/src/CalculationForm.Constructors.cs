@@ -15,25 +15,25 @@ public sealed partial class CalculationForm : OperationForm
     /// Opens the dialog for a new entry: only the caption, type id and tag are kept, the header
     /// text is left as set up by fei, and the icon comes from image 2.
     /// </summary>
-    internal CalculationForm(string a, int k, string x)
+    internal CalculationForm(string caption, int typeId, string tag)
     {
         this.fei();
-        this.caption = a;
-        this.CurrentTypeId = k;
-        this.tag = x;
+        this.caption = caption;
+        this.CurrentTypeId = typeId;
+        this.tag = tag;
         this.Icon = Icon.FromHandle(((Bitmap)this.iconImages.Images[2]).GetHicon());
     }
     /// <summary>
     /// Opens the dialog for a row picked from a grid; the header gets a translated title, the
     /// window title copies it, and the icon comes from image 3.
     /// </summary>
-    internal CalculationForm(DataGridViewRow a, string k, int x, string y)
+    internal CalculationForm(DataGridViewRow row, string caption, int typeId, string tag)
     {
         this.fei();
-        this.SelectedRow = a;
-        this.caption = k;
-        this.CurrentTypeId = x;
-        this.tag = y;
+        this.SelectedRow = row;
+        this.caption = caption;
+        this.CurrentTypeId = typeId;
+        this.tag = tag;
         this.HeaderBar.Text = tpv.Translate.LngM(StringResolver.ResolveString(-1194251162), StringResolver.ResolveString(-1194251245));
         // Copied after the header is set so both show the same translated title.
         this.Text = this.HeaderBar.Text;

@@ -6,10 +6,10 @@ public sealed partial class CalculationForm : OperationForm {
 
 
     /// <summary>
-    /// a names the single box to reload. An empty string reloads all of them. Any other value
+    /// comboName names the single box to reload. An empty string reloads all of them. Any other value
     /// reloads nothing here.
     /// </summary>
-    private void LoadLookupCombos(string a) {
+    private void LoadLookupCombos(string comboName) {
         AdoSQLite sqlite = new AdoSQLite();
         sqlite.SetQuery = "SELECT smagyar_form.azon, " + Translate.LngM("quivtel.nev", "nev") + " AS nev FROM smagyar_form INNER JOIN vrtak ON smagyar_form.quivid = vrtak.id WHERE vrtak.tnybolt_id = ? AND smagyar_form.tiltott = 0";
         sqlite.AddParameter("?1", CurrentTypeId);
@@ -20,7 +20,7 @@ public sealed partial class CalculationForm : OperationForm {
         // When the first table is empty, PrimaryLookupCombo keeps its old data. The boxes below
         // are rebound no matter how many rows their table has.
         if (tuzprod.Rows.Count > 0) {
-            if (a == string.Empty || a == "PrimaryLookupCombo") {
+            if (comboName == string.Empty || comboName == "PrimaryLookupCombo") {
                 // The current selection is read before rebinding, because setting DataSource
                 // resets it. -1 means nothing usable was selected, so nothing is restored.
                 int azon = ValueHelpers.IsInteger2(PrimaryLookupCombo.SelectedValue, -1, true);
@@ -39,7 +39,7 @@ public sealed partial class CalculationForm : OperationForm {
         }
         // ItemTypeCombo, SecondaryLookupCombo, SelectionBox8 and QuaternaryLookupCombo all list
         // the same table, each from its own copy.
-        if (a == string.Empty || a == "ItemTypeCombo") {
+        if (comboName == string.Empty || comboName == "ItemTypeCombo") {
             int azon = ValueHelpers.IsInteger2(ItemTypeCombo.SelectedValue, -1, true);
             ItemTypeCombo.DisplayMember = "nev";
             ItemTypeCombo.ValueMember = "azon";
@@ -47,7 +47,7 @@ public sealed partial class CalculationForm : OperationForm {
             ValueHelpers.SetComboNuz(ItemTypeCombo, ksize);
             if (azon != -1) { ItemTypeCombo.SelectedValue = azon; }
         }
-        if (a == string.Empty || a == "SecondaryLookupCombo") {
+        if (comboName == string.Empty || comboName == "SecondaryLookupCombo") {
             int azon = ValueHelpers.IsInteger2(SecondaryLookupCombo.SelectedValue, -1, true);
             SecondaryLookupCombo.DisplayMember = "nev";
             SecondaryLookupCombo.ValueMember = "azon";
@@ -55,7 +55,7 @@ public sealed partial class CalculationForm : OperationForm {
             ValueHelpers.SetComboNuz(SecondaryLookupCombo, ksize);
             if (azon != -1) { SecondaryLookupCombo.SelectedValue = azon; }
         }
-        if (a == string.Empty || a == "SelectionBox8") {
+        if (comboName == string.Empty || comboName == "SelectionBox8") {
             int azon = ValueHelpers.IsInteger2(SelectionBox8.SelectedValue, -1, true);
             SelectionBox8.DisplayMember = "nev";
             SelectionBox8.ValueMember = "azon";
@@ -63,7 +63,7 @@ public sealed partial class CalculationForm : OperationForm {
             ValueHelpers.SetComboNuz(SelectionBox8, ksize);
             if (azon != -1) { SelectionBox8.SelectedValue = azon; }
         }
-        if (a == string.Empty || a == "QuaternaryLookupCombo") {
+        if (comboName == string.Empty || comboName == "QuaternaryLookupCombo") {
             int azon = ValueHelpers.IsInteger2(QuaternaryLookupCombo.SelectedValue, -1, true);
             QuaternaryLookupCombo.DisplayMember = "nev";
             QuaternaryLookupCombo.ValueMember = "azon";
@@ -74,10 +74,10 @@ public sealed partial class CalculationForm : OperationForm {
     }
 
     /// <summary>
-    /// Reloads the two vrtak boxes for the current type and the fixed ClientListCombo list. a
+    /// Reloads the two vrtak boxes for the current type and the fixed ClientListCombo list. comboName
     /// selects one box by name, or all when empty.
     /// </summary>
-    private void LoadVrtakCombos(string a) {
+    private void LoadVrtakCombos(string comboName) {
         AdoSQLite sqlite = new AdoSQLite();
 
         sqlite.SetQuery = "SELECT id AS azon, " + Translate.LngM("quivtel.nev", "nev") + " AS nev, erk FROM vrtak WHERE tnybolt_id = ? AND tiltott = 0";
@@ -87,7 +87,7 @@ public sealed partial class CalculationForm : OperationForm {
 
         // With no vrtak rows for the type, both client boxes keep their old data and selection.
         if (quiv.Rows.Count > 0) {
-            if (a == string.Empty || a == "ClientVrtakFirst") {
+            if (comboName == string.Empty || comboName == "ClientVrtakFirst") {
                 int vrt = ValueHelpers.IsInteger2(ClientVrtakFirst.SelectedValue, -1, true);
                 ClientVrtakFirst.DisplayMember = "nev";
                 ClientVrtakFirst.ValueMember = "azon";
@@ -98,7 +98,7 @@ public sealed partial class CalculationForm : OperationForm {
                 ValueHelpers.SetComboVrtak(ClientVrtakFirst, context.GetSecondValue());
                 if (vrt != -1) { ClientVrtakFirst.SelectedValue = vrt; }
             }
-            if (a == string.Empty || a == "ClientVrtakSecond") {
+            if (comboName == string.Empty || comboName == "ClientVrtakSecond") {
                 int vrt = ValueHelpers.IsInteger2(ClientVrtakSecond.SelectedValue, -1, true);
                 ClientVrtakSecond.DisplayMember = "nev";
                 ClientVrtakSecond.ValueMember = "azon";
@@ -109,7 +109,7 @@ public sealed partial class CalculationForm : OperationForm {
             }
         }
 
-        if (a == string.Empty || a == "ClientListCombo") {
+        if (comboName == string.Empty || comboName == "ClientListCombo") {
             sqlite = new AdoSQLite();
             // This list is built inline and does not depend on the current type, so it needs no
             // parameter. azon runs from 0 to 4, and 0 is the '-' entry that gets selected.
@@ -128,8 +128,8 @@ public sealed partial class CalculationForm : OperationForm {
     /// Reloads SelectionBox45 with the vrtak rows whose erk is -2 for the current type. When there
     /// are no rows, the box keeps its old contents.
     /// </summary>
-    private void LoadVrtakListCombo(string a) {
-        if (a == string.Empty || a == "SelectionBox45") {
+    private void LoadVrtakListCombo(string comboName) {
+        if (comboName == string.Empty || comboName == "SelectionBox45") {
             // Read before the query, while the old binding still holds the user's choice.
             int vrt = ValueHelpers.IsInteger2(SelectionBox45.SelectedValue, -1, true);
 
@@ -152,10 +152,10 @@ public sealed partial class CalculationForm : OperationForm {
     /// Fills the lookup boxes that begin with a '-' row and restores each box from its context
     /// value. -1 in the context means no stored choice, so the '-' row is selected.
     /// </summary>
-    private void LoadSelectionCombos(string a) {
+    private void LoadSelectionCombos(string comboName) {
         AdoSQLite sqlite = new AdoSQLite();
 
-        if (a == string.Empty || a == "ReasonCombo") {
+        if (comboName == string.Empty || comboName == "ReasonCombo") {
             sqlite.SetQuery = "SELECT id AS azon_erpenz, 0 AS track, '-' AS nev UNION ALL SELECT azon AS azon_erpenz, 1 AS track, " + Translate.LngM("quivtel.nev", "nev") + " AS nev FROM erpenz WHERE tiltott = 0 ORDER BY track ASC, nev ASC";
             // Only this second query is run, since it replaces the text set on the line above. Row
             // 0 is a fixed '-' entry with id 0 and track 0, so sorting by track first keeps it at
@@ -180,7 +180,7 @@ public sealed partial class CalculationForm : OperationForm {
             }
         }
 
-        if (a == string.Empty || a == "SelectionBox29") {
+        if (comboName == string.Empty || comboName == "SelectionBox29") {
             sqlite = new AdoSQLite();
             sqlite.SetQuery = "SELECT 0 AS id_erpenz, 0 AS track, '-' AS nev UNION ALL SELECT id AS id_erpenz, 1 AS track, " + Translate.LngM("quivtel.nev", "nev") + " AS nev FROM berneslevel WHERE tiltott = 0 ORDER BY track ASC, nev ASC";
             sqlite.AddParameter("?1", CurrentTypeId);
@@ -202,7 +202,7 @@ public sealed partial class CalculationForm : OperationForm {
 
         // ItemCombo and ItemMirrorCombo are always reloaded together from one query. Naming either
         // one reloads both, and each gets its own copy of the rows.
-        if (a == string.Empty || a == "ItemCombo" || a == "ItemMirrorCombo") {
+        if (comboName == string.Empty || comboName == "ItemCombo" || comboName == "ItemMirrorCombo") {
             sqlite = new AdoSQLite();
             sqlite.SetQuery = "SELECT 0 AS id_erpenz, 0 AS track, '-' AS nev UNION ALL SELECT id AS id_erpenz, 1 AS track, " + Translate.LngM("quivtel.nev", "nev") + " AS nev FROM erpenz WHERE tnybolt_id = ? AND tiltott = 0 AND erk = 1 ORDER BY track ASC, nev ASC";
             sqlite.AddParameter("?1", CurrentTypeId);
@@ -228,7 +228,7 @@ public sealed partial class CalculationForm : OperationForm {
             }
         }
 
-        if (a == string.Empty || a == "CategoryCombo") {
+        if (comboName == string.Empty || comboName == "CategoryCombo") {
             sqlite = new AdoSQLite();
             sqlite.SetQuery = "SELECT 0 AS id_erpenz, 0 AS track, '-' AS nev UNION ALL SELECT id AS id_erpenz, 1 AS track, nev AS nev FROM burkolat WHERE tiltott = 0 ORDER BY track ASC, nev ASC";
             sqlite.AddParameter("?1", CurrentTypeId);
@@ -249,7 +249,7 @@ public sealed partial class CalculationForm : OperationForm {
             }
         }
 
-        if (a == string.Empty || a == "CategoryMirrorCombo") {
+        if (comboName == string.Empty || comboName == "CategoryMirrorCombo") {
             sqlite = new AdoSQLite();
             sqlite.SetQuery = "SELECT 0 AS id_erpenz, 0 AS track, '-' AS nev UNION ALL SELECT id AS id_erpenz, 1 AS track, nev AS nev FROM burkolat WHERE tiltott = 0 ORDER BY track ASC, nev ASC";
             sqlite.AddParameter("?1", CurrentTypeId);
@@ -268,7 +268,7 @@ public sealed partial class CalculationForm : OperationForm {
             }
         }
 
-        if (a == string.Empty || a == "FourthItemCombo") {
+        if (comboName == string.Empty || comboName == "FourthItemCombo") {
             sqlite = new AdoSQLite();
             sqlite.SetQuery = "SELECT 0 AS id_erpenz, 0 AS track, '-' AS nev UNION ALL SELECT id AS id_erpenz, 1 AS track, " + Translate.LngM("quivtel.nev", "nev") + " AS nev FROM logaritmikus WHERE tnybolt_id = ? AND tiltott = 0 ORDER BY track ASC, nev ASC";
             sqlite.AddParameter("?1", CurrentTypeId);
@@ -287,7 +287,7 @@ public sealed partial class CalculationForm : OperationForm {
             }
         }
 
-        if (a == string.Empty || a == "OrderCombo") {
+        if (comboName == string.Empty || comboName == "OrderCombo") {
             sqlite = new AdoSQLite();
             sqlite.SetQuery = "SELECT 0 AS id_erpenz, 0 AS track, '-' AS nev UNION ALL SELECT id AS id_erpenz, 1 AS track, nev AS nev FROM vmodell WHERE tnybolt_id = ? AND tiltott = 0 ORDER BY track ASC, nev ASC";
             sqlite.AddParameter("?1", CurrentTypeId);
@@ -306,7 +306,7 @@ public sealed partial class CalculationForm : OperationForm {
             }
         }
 
-        if (a == string.Empty || a == "GroupCombo") {
+        if (comboName == string.Empty || comboName == "GroupCombo") {
             sqlite = new AdoSQLite();
             sqlite.SetQuery = "SELECT 0 AS id_erpenz, 0 AS track, '-' AS nev, 0 AS erk UNION ALL SELECT id AS id_erpenz, 1 AS track, " + Translate.LngM("quivtel.nev", "nev") + " AS nev, vltozat.erk AS erk FROM vltozat WHERE tnybolt_id = ? AND tiltott = 0 ORDER BY track ASC, nev ASC";
             sqlite.AddParameter("?1", CurrentTypeId);
@@ -332,7 +332,7 @@ public sealed partial class CalculationForm : OperationForm {
 
         // The fixed options are added only on a full reload. Items.Add appends, so a second full
         // reload would list every option twice.
-        if (a == string.Empty) {
+        if (comboName == string.Empty) {
             // Option text comes from Translate.LngM with a key and a fallback text. The item order
             // sets the meaning of SelectedIndex, which starts at 0.
             OptionComboA.Items.Add(Translate.LngM("ComboBox.Item.131593", "PCB + akkumulátor"));
@@ -389,7 +389,7 @@ public sealed partial class CalculationForm : OperationForm {
         }
     }
 
-    private void LoadReasonCombo(bool a) {
+    private void LoadReasonCombo(bool setSelection) {
         // The current ReadyFlag is saved and cleared so that handlers checking it can skip work
         // while the data source and selection change. It is put back at the end, so a caller that
         // had it false still gets false.
@@ -406,7 +406,7 @@ public sealed partial class CalculationForm : OperationForm {
         TemplateComboBox.DisplayMember = "csoportnev";
         // The selection is set only when asked. Otherwise the box keeps whatever binding picks,
         // which is normally the '-' row with id 0.
-        if (a) {
+        if (setSelection) {
             if (dset.Tables[1].Rows.Count > 0) {
                 // The value is passed as a string while the azon column comes from the database. A
                 // selection only takes effect if the value matches a row's azon.

@@ -17,14 +17,14 @@ public sealed partial class CalculationForm : OperationForm
     {
         // The tab's Tag picks the block to run. A Tag that matches no key runs no block, so y
         // stays 0 and the tab counts as valid.
-        string q = ItemTabControl.SelectedTab.Tag.ToString();
-        bool x = false;
+        string tabKey = ItemTabControl.SelectedTab.Tag.ToString();
+        bool isValid = false;
         int y = 0;
         // Clearing first keeps marks from a previous run or another tab from surviving. Each block
         // then adds only its own marks.
         validationErrors.Clear();
 
-        if (q == StringResolver.ResolveString(-1194251308))
+        if (tabKey == StringResolver.ResolveString(-1194251308))
         {
             // Only this one field is checked on this tab.
             if (!ValueHelpers.IsDouble(InputBox36.Text))
@@ -34,7 +34,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194076397))
+        if (tabKey == StringResolver.ResolveString(-1194076397))
         {
             // NumberBox values are formatted back to text so they go through the same parse rule
             // as typed fields.
@@ -53,7 +53,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194089513))
+        if (tabKey == StringResolver.ResolveString(-1194089513))
         {
             // SelectedIndex of -1 means no list entry is chosen. Each required selection is
             // counted on its own, so several can fail in one pass.
@@ -194,7 +194,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194089696))
+        if (tabKey == StringResolver.ResolveString(-1194089696))
         {
             if (SelectionBox7.SelectedIndex == -1)
             {
@@ -308,7 +308,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194081269))
+        if (tabKey == StringResolver.ResolveString(-1194081269))
         {
             if (SelectionBox42.SelectedIndex == -1)
             {
@@ -403,7 +403,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194089989))
+        if (tabKey == StringResolver.ResolveString(-1194089989))
         {
             if (SelectionBox68.SelectedIndex == -1)
             {
@@ -453,7 +453,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194090297))
+        if (tabKey == StringResolver.ResolveString(-1194090297))
         {
             if (PipeTypeCombo.SelectedIndex == -1)
             {
@@ -532,7 +532,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194088743))
+        if (tabKey == StringResolver.ResolveString(-1194088743))
             {
                 if (FirstTypeCombo.SelectedIndex == -1)
                 {
@@ -675,7 +675,7 @@ public sealed partial class CalculationForm : OperationForm
 
             }
 
-        if (q == StringResolver.ResolveString(-1194089169))
+        if (tabKey == StringResolver.ResolveString(-1194089169))
         {
             if (SelectionBox13.SelectedIndex == -1)
             {
@@ -714,7 +714,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194089047))
+        if (tabKey == StringResolver.ResolveString(-1194089047))
         {
             if (SelectionBox14.SelectedIndex == -1)
             {
@@ -741,7 +741,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194089395))
+        if (tabKey == StringResolver.ResolveString(-1194089395))
         {
             if (SelectionBox15.SelectedIndex == -1)
             {
@@ -795,7 +795,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194087843))
+        if (tabKey == StringResolver.ResolveString(-1194087843))
         {
             if (SelectionBox20.SelectedIndex == -1)
             {
@@ -816,7 +816,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194087927))
+        if (tabKey == StringResolver.ResolveString(-1194087927))
         {
             if (SecondTypeCombo.SelectedIndex == -1)
             {
@@ -942,7 +942,7 @@ public sealed partial class CalculationForm : OperationForm
 
         }
         
-        if (q == StringResolver.ResolveString(-1194088888))
+        if (tabKey == StringResolver.ResolveString(-1194088888))
         {
             if (SelectionBox70.SelectedIndex == -1)
             {
@@ -963,7 +963,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194300095))
+        if (tabKey == StringResolver.ResolveString(-1194300095))
         {
             if (SelectionBox25.SelectedIndex == -1)
             {
@@ -1116,7 +1116,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194088145))
+        if (tabKey == StringResolver.ResolveString(-1194088145))
         {
             if (SelectionBox28.SelectedIndex == -1)
             {
@@ -1239,7 +1239,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194251944))
+        if (tabKey == StringResolver.ResolveString(-1194251944))
         {
             if (SelectionBox31.SelectedIndex == -1)
             {
@@ -1366,7 +1366,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194088155))
+        if (tabKey == StringResolver.ResolveString(-1194088155))
         {
             if (SelectionBox55.SelectedIndex == -1)
             {
@@ -1513,7 +1513,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194087979))
+        if (tabKey == StringResolver.ResolveString(-1194087979))
         {
             if (SelectionBox35.SelectedIndex == -1)
             {
@@ -1605,7 +1605,7 @@ public sealed partial class CalculationForm : OperationForm
 
         }
 
-        if (q == StringResolver.ResolveString(-1194088011))
+        if (tabKey == StringResolver.ResolveString(-1194088011))
         {
             if (SelectionBox60.SelectedIndex == -1)
             {
@@ -1663,7 +1663,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194088032))
+        if (tabKey == StringResolver.ResolveString(-1194088032))
         {
             if (PairComboA.SelectedIndex == -1)
             {
@@ -1801,7 +1801,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194088442))
+        if (tabKey == StringResolver.ResolveString(-1194088442))
         {
             if (FourthTypeCombo.SelectedIndex == -1)
             {
@@ -1996,7 +1996,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194088263))
+        if (tabKey == StringResolver.ResolveString(-1194088263))
         {
             if (SelectionBox75.SelectedIndex == -1)
             {
@@ -2131,7 +2131,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194079202))
+        if (tabKey == StringResolver.ResolveString(-1194079202))
         {
             if (SelectionBox71.SelectedIndex == -1)
             {
@@ -2158,7 +2158,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194086407))
+        if (tabKey == StringResolver.ResolveString(-1194086407))
         {
             if (SelectionBox46.SelectedIndex == -1)
             {
@@ -2219,7 +2219,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194086675))
+        if (tabKey == StringResolver.ResolveString(-1194086675))
         {
             if (SelectionBox49.SelectedIndex == -1)
             {
@@ -2264,7 +2264,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194086759))
+        if (tabKey == StringResolver.ResolveString(-1194086759))
         {
             if (SelectionBox52.SelectedIndex == -1)
             {
@@ -2309,7 +2309,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194251880))
+        if (tabKey == StringResolver.ResolveString(-1194251880))
         {
             if (!ValueHelpers.IsDouble(NumberBox16.Value.ToString()))
             {
@@ -2340,7 +2340,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194087145))
+        if (tabKey == StringResolver.ResolveString(-1194087145))
         {
             if (!ValueHelpers.IsDouble(InputBox49.Text))
             {
@@ -2349,7 +2349,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194087411))
+        if (tabKey == StringResolver.ResolveString(-1194087411))
         {
             if (!ValueHelpers.IsDouble(InputBox56.Text))
             {
@@ -2358,7 +2358,7 @@ public sealed partial class CalculationForm : OperationForm
             }
         }
 
-        if (q == StringResolver.ResolveString(-1194085688))
+        if (tabKey == StringResolver.ResolveString(-1194085688))
         {
             if (!ValueHelpers.IsDouble(InputBox68.Text))
             {
@@ -2371,11 +2371,11 @@ public sealed partial class CalculationForm : OperationForm
         // Any failure counted on the tab makes the result false. Only y == 0 yields true.
         if (y > 0)
         {
-            x = false;
+            isValid = false;
         }
         else
         {
-            x = true;
+            isValid = true;
         }
 
         // The marks are removed here only after the result has already been decided.
@@ -2385,7 +2385,7 @@ public sealed partial class CalculationForm : OperationForm
         }
 
 
-        return x;
+        return isValid;
     }
 
  
