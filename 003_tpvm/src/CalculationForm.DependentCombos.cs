@@ -85,10 +85,10 @@ public sealed partial class CalculationForm : OperationForm
 			this.SelectionBox22.DataSource = adoSQLite.ReturnDataTable();
 			this.SelectionBox22.DisplayMember = StringResolver.ResolveString(-1194251341);
 			this.SelectionBox22.ValueMember = StringResolver.ResolveString(-1194237917);
-			int num = this.SelectionBox22.FindStringExact(selectedText);
-			if (num != -1)
+			int index = this.SelectionBox22.FindStringExact(selectedText);
+			if (index != -1)
 			{
-				this.SelectionBox22.SelectedIndex = num;
+				this.SelectionBox22.SelectedIndex = index;
 			}
 		}
 		catch (Exception exception)
@@ -114,19 +114,19 @@ public sealed partial class CalculationForm : OperationForm
 		if (changedCombo == null || changedCombo.Name == this.ReasonCombo.Name)
 		{
 			adoSQLite = new AdoSQLite();
-			string text = string.Empty;
+			string query = string.Empty;
 			// A specific sentinel value picks the alternative query, which takes no parameter. Any
 			// other value filters the list by the selected key.
 			if (ValueHelpers.NullSafeToString(this.ReasonCombo.SelectedValue) == StringResolver.ResolveString(-1194251842))
 			{
-				text = text + StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194161485), StringResolver.ResolveString(-1194161496)) + StringResolver.ResolveString(-1194161842);
+				query = query + StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194161485), StringResolver.ResolveString(-1194161496)) + StringResolver.ResolveString(-1194161842);
 			}
 			else
 			{
-				text = StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194161800), StringResolver.ResolveString(-1194161803)) + StringResolver.ResolveString(-1194161868);
+				query = StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194161800), StringResolver.ResolveString(-1194161803)) + StringResolver.ResolveString(-1194161868);
 				adoSQLite.AddParameter(StringResolver.ResolveString(-1194161370), this.ReasonCombo.SelectedValue);
 			}
-			adoSQLite.SetQuery = text;
+			adoSQLite.SetQuery = query;
 			DataTable dataTable = adoSQLite.ReturnDataTable();
 			this.SelectionBox24.DataSource = dataTable;
 			this.SelectionBox24.DisplayMember = StringResolver.ResolveString(-1194162082);
@@ -175,17 +175,17 @@ public sealed partial class CalculationForm : OperationForm
 		if (changedCombo == null || changedCombo.Name == this.FourthItemCombo.Name)
 		{
 			adoSQLite = new AdoSQLite();
-			string text2 = string.Empty;
+			string query = string.Empty;
 			if (ValueHelpers.NullSafeToString(this.FourthItemCombo.SelectedValue) == StringResolver.ResolveString(-1194251842))
 			{
-				text2 = text2 + StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194161485), StringResolver.ResolveString(-1194161496)) + StringResolver.ResolveString(-1194161842);
+				query = query + StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194161485), StringResolver.ResolveString(-1194161496)) + StringResolver.ResolveString(-1194161842);
 			}
 			else
 			{
-				text2 = StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194162091), StringResolver.ResolveString(-1194162110)) + StringResolver.ResolveString(-1194162171);
+				query = StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194162091), StringResolver.ResolveString(-1194162110)) + StringResolver.ResolveString(-1194162171);
 				adoSQLite.AddParameter(StringResolver.ResolveString(-1194162008), this.FourthItemCombo.SelectedValue);
 			}
-			adoSQLite.SetQuery = text2;
+			adoSQLite.SetQuery = query;
 			DataTable dataTable3 = adoSQLite.ReturnDataTable();
 			this.SelectionBox38.DataSource = dataTable3;
 			this.SelectionBox38.DisplayMember = StringResolver.ResolveString(-1194162082);
@@ -206,16 +206,16 @@ public sealed partial class CalculationForm : OperationForm
 		if (changedCombo == null || changedCombo.Name == this.ItemMirrorCombo.Name)
 		{
 			adoSQLite = new AdoSQLite();
-			string text3 = string.Empty;
+			string query = string.Empty;
 			if (ValueHelpers.NullSafeToString(this.ItemMirrorCombo.SelectedValue) == StringResolver.ResolveString(-1194251842))
 			{
-				text3 = text3 + StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194161485), StringResolver.ResolveString(-1194161496)) + StringResolver.ResolveString(-1194161842);
+				query = query + StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194161485), StringResolver.ResolveString(-1194161496)) + StringResolver.ResolveString(-1194161842);
 			}
 			else
 			{
-				text3 = StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194161800), StringResolver.ResolveString(-1194161803)) + StringResolver.ResolveString(-1194162011);
+				query = StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194161800), StringResolver.ResolveString(-1194161803)) + StringResolver.ResolveString(-1194162011);
 			}
-			adoSQLite.SetQuery = text3;
+			adoSQLite.SetQuery = query;
 			// The parameter is added on both branches, even when the sentinel query is chosen.
 			adoSQLite.AddParameter(StringResolver.ResolveString(-1194162008), this.ItemMirrorCombo.SelectedValue);
 			DataTable dataTable4 = adoSQLite.ReturnDataTable();
@@ -286,16 +286,16 @@ public sealed partial class CalculationForm : OperationForm
 		if (changedCombo == null || changedCombo.Name == this.GroupCombo.Name)
 		{
 			adoSQLite = new AdoSQLite();
-			string text4 = string.Empty;
+			string query = string.Empty;
 			if (ValueHelpers.NullSafeToString(this.GroupCombo.SelectedValue) == StringResolver.ResolveString(-1194251842))
 			{
-				text4 = StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194161485), StringResolver.ResolveString(-1194161496)) + StringResolver.ResolveString(-1194161842);
+				query = StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194161485), StringResolver.ResolveString(-1194161496)) + StringResolver.ResolveString(-1194161842);
 			}
 			else
 			{
-				text4 = StringResolver.ResolveString(-1194160572);
+				query = StringResolver.ResolveString(-1194160572);
 			}
-			adoSQLite.SetQuery = text4;
+			adoSQLite.SetQuery = query;
 			adoSQLite.AddParameter(StringResolver.ResolveString(-1194160784), this.GroupCombo.SelectedValue);
 			DataTable dataTable7 = adoSQLite.ReturnDataTable();
 			this.GroupDetailCombo.DataSource = dataTable7;
@@ -342,16 +342,16 @@ public sealed partial class CalculationForm : OperationForm
 			ImageHelper imageHelper = new ImageHelper();
 			pictureBox.Image = null;
 			// Non-integer keys become -1, which is still passed on to LoadImage.
-			int num = ValueHelpers.IsInteger2(ValueHelpers.NullSafeToString(((MyComboBox)combo).SelectedValue), -1, true);
+			int selectedKey = ValueHelpers.IsInteger2(ValueHelpers.NullSafeToString(((MyComboBox)combo).SelectedValue), -1, true);
 			// One named combo passes an extra fourth argument to LoadImage. All the others pass an
 			// empty string.
 			if (((MyComboBox)combo).Name == StringResolver.ResolveString(-1194141954))
 			{
-				imageHelper.LoadImage(pictureBox, StringResolver.ResolveString(-1194160788), StringResolver.ResolveString(-1194212751), num, StringResolver.ResolveString(-1194160867));
+				imageHelper.LoadImage(pictureBox, StringResolver.ResolveString(-1194160788), StringResolver.ResolveString(-1194212751), selectedKey, StringResolver.ResolveString(-1194160867));
 			}
 			else
 			{
-				imageHelper.LoadImage(pictureBox, StringResolver.ResolveString(-1194160788), StringResolver.ResolveString(-1194212751), num, string.Empty);
+				imageHelper.LoadImage(pictureBox, StringResolver.ResolveString(-1194160788), StringResolver.ResolveString(-1194212751), selectedKey, string.Empty);
 			}
 		}
 		catch (Exception exception)
