@@ -41,8 +41,8 @@ public sealed partial class CalcEditForm
                     ValueHelpers.SetValueToNumericUpDown(FirstValueNumeric, item);
                 }
 
-                string typ600 = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
-                ValueHelpers.SetComboValue(CategoryCombo, typ600, 0);
+                string rowType = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
+                ValueHelpers.SetComboValue(CategoryCombo, rowType, 0);
 
                 CodeTextBox.Text = SourceRow.Cells[StringResolver.ResolveString(-1193986593)].FormattedValue.ToString();
                 // IsDouble2 with a default of 0 gives 0 when the width cell is not numeric, so the
@@ -76,8 +76,8 @@ public sealed partial class CalcEditForm
                     ValueHelpers.SetValueToNumericUpDown(SecondValueNumeric, item);
                 }
 
-                string typ600 = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
-                ValueHelpers.SetComboValue(SecondSelectBox, typ600, 0);
+                string rowType = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
+                ValueHelpers.SetComboValue(SecondSelectBox, rowType, 0);
                 // isInteger is taken from SecondKeyBox before this branch changes anything. It
                 // reflects the key set by an earlier type selection, not by this row.
                 bool isInteger = ValueHelpers.IsInteger(SecondKeyBox.Text);
@@ -129,8 +129,8 @@ public sealed partial class CalcEditForm
                     ValueHelpers.SetValueToNumericUpDown(ThirdValueNumeric, item);
                 }
 
-                string typ600 = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
-                ValueHelpers.SetComboValue(PrimaryCombo, typ600, 0);
+                string rowType = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
+                ValueHelpers.SetComboValue(PrimaryCombo, rowType, 0);
                 bool isInteger = ValueHelpers.IsInteger(ThirdKeyBox.Text);
 
                 ThirdTextBox.Text = SourceRow.Cells[StringResolver.ResolveString(-1193986593)].FormattedValue.ToString();
@@ -172,15 +172,15 @@ public sealed partial class CalcEditForm
                 // This call's result is not used. The combo is filled from the formatted value on
                 // the next lines.
                 ValueHelpers.NullSafeToString(SourceRow.Cells[StringResolver.ResolveString(-1193961096)].Value);
-                string typ600 = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
-                ValueHelpers.SetComboValue(FourthSelectBox, typ600, 0);
+                string rowType = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
+                ValueHelpers.SetComboValue(FourthSelectBox, rowType, 0);
 
                 // When the checked cell is numeric, the stored text is taken to hold the type name
                 // on its first line and the user's note on the lines after it. Only the note part
                 // goes into the note box.
-                bool isDou = ValueHelpers.IsDouble(SourceRow.Cells[StringResolver.ResolveString(-1193986737)].FormattedValue.ToString());
+                bool isDouble = ValueHelpers.IsDouble(SourceRow.Cells[StringResolver.ResolveString(-1193986737)].FormattedValue.ToString());
                 string text = SourceRow.Cells[StringResolver.ResolveString(-1193986593)].FormattedValue.ToString();
-                if (isDou)
+                if (isDouble)
                 {
                     string[] splitText = text.Split('\n');
                     if (splitText.Length >= 2)
@@ -250,8 +250,8 @@ public sealed partial class CalcEditForm
                     ValueHelpers.SetValueToNumericUpDown(FifthValueNumeric, item);
                 }
 
-                string typ600 = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
-                ValueHelpers.SetComboValue(FifthSelectBox, typ600, 0);
+                string rowType = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
+                ValueHelpers.SetComboValue(FifthSelectBox, rowType, 0);
                 BaseCostTextBox.Text = ValueHelpers.IsDouble2(SourceRow.Cells[StringResolver.ResolveString(-1193986811)].Value, 0, false).ToString();
 
                 // On this tab the key box decides which cell fills FifthTextBox. A numeric key
@@ -345,8 +345,8 @@ public sealed partial class CalcEditForm
                     ValueHelpers.SetValueToNumericUpDown(SixthValueNumeric, item);
                 }
 
-                string typ600 = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
-                ValueHelpers.SetComboValue(SixthSelectBox, typ600, 0);
+                string rowType = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
+                ValueHelpers.SetComboValue(SixthSelectBox, rowType, 0);
 
                 SixthTextBox.Text = SourceRow.Cells[StringResolver.ResolveString(-1193986593)].FormattedValue.ToString();
                 SixthWidthBox.Text = ValueHelpers.IsDouble2(SourceRow.Cells[StringResolver.ResolveString(-1193986811)].Value, 0, false).ToString();
@@ -374,25 +374,25 @@ public sealed partial class CalcEditForm
                     ValueHelpers.SetValueToNumericUpDown(FirstValueNumeric, item);
                 }
 
-                string typ600 = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
+                string rowType = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();
                 // The stored kind is mapped through VLoperaceNaTyp together with the alternate
                 // cell before it is used to select the profile.
-                typ600 = ValueHelpers.VLoperaceNaTyp(typ600, SourceRow.Cells[StringResolver.ResolveString(-1194123104)].Value, false);
+                rowType = ValueHelpers.VLoperaceNaTyp(rowType, SourceRow.Cells[StringResolver.ResolveString(-1194123104)].Value, false);
 
                 // One kind, when paired with the checked unit (compared in upper case), is
                 // replaced by another kind, and its volume goes into the extra box.
-                if (typ600 == StringResolver.ResolveString(-1194200854) && SourceRow.Cells[StringResolver.ResolveString(-1194121365)].FormattedValue.ToString().ToUpper()== StringResolver.ResolveString(-1194108275))
+                if (rowType == StringResolver.ResolveString(-1194200854) && SourceRow.Cells[StringResolver.ResolveString(-1194121365)].FormattedValue.ToString().ToUpper()== StringResolver.ResolveString(-1194108275))
                 {
                     SelectionExtraBox.Text = SourceRow.Cells[StringResolver.ResolveString(-1194111750)].Value.ToString();
-                    typ600 = StringResolver.ResolveString(-1193959802);
+                    rowType = StringResolver.ResolveString(-1193959802);
                 }
 
-                if (!string.IsNullOrEmpty(typ600))
+                if (!string.IsNullOrEmpty(rowType))
                 {
                     // The combo is selected by value, converted to an int. When the kind is empty,
                     // the first entry is used instead. Any failure there, for example an empty
                     // list, is ignored.
-                    ProfileComboBox.SelectedValue = ValueHelpers.VLoperaceNaInt(typ600, string.Empty);
+                    ProfileComboBox.SelectedValue = ValueHelpers.VLoperaceNaInt(rowType, string.Empty);
                 }
                 else
                 {
@@ -408,7 +408,7 @@ public sealed partial class CalcEditForm
 
                 // The extra box gets the depth cell only for this kind. Otherwise it keeps the
                 // volume set above or its previous text.
-                if (typ600 == StringResolver.ResolveString(-1194244866))
+                if (rowType == StringResolver.ResolveString(-1194244866))
                 {
                     SelectionExtraBox.Text = ValueHelpers.IsDouble2(SourceRow.Cells[StringResolver.ResolveString(-1193985296)].Value, 0, false).ToString();
                 }
@@ -459,17 +459,17 @@ public sealed partial class CalcEditForm
                     MainTabs.Appearance = TabAppearance.FlatButtons;
                     // The old header height is kept before ItemSize changes, so the same amount
                     // can be taken from the tab control, the form width and its size limits.
-                    int ee = MainTabs.ItemSize.Height;
+                    int headerHeight = MainTabs.ItemSize.Height;
                     MainTabs.ItemSize = new System.Drawing.Size(0, 1);
                     MainTabs.SizeMode = TabSizeMode.Fixed;
 
-                    MainTabs.Width -= ee;
+                    MainTabs.Width -= headerHeight;
                     // The minimum width shrinks first, and the maximum width is then set to that
                     // new minimum. This keeps the two limits consistent before the form width
                     // itself is reduced.
-                    this.MinimumSize = new System.Drawing.Size(this.MinimumSize.Width - ee, this.MinimumSize.Height);
+                    this.MinimumSize = new System.Drawing.Size(this.MinimumSize.Width - headerHeight, this.MinimumSize.Height);
                     this.MaximumSize = new System.Drawing.Size(this.MinimumSize.Width, this.MaximumSize.Height);
-                    this.Width -= ee;
+                    this.Width -= headerHeight;
                 }
             }
         }
@@ -518,20 +518,20 @@ public sealed partial class CalcEditForm
             DataTable dt = s.ReturnDataTable();
 
             article = dt.Rows[0][0].ToString();
-            string dd = article;
+            string priceLabelText = article;
             // A special article is swapped for a side-specific one. Index 0 and index 1 of the
-            // side combo each give their own article. dd keeps the label shown next to the price.
+            // side combo each give their own article. priceLabelText keeps the label shown next to the price.
             if (ProfileSideCombo.SelectedIndex==0 && article.ToUpper()==StringResolver.ResolveString(-1194121225))
             {
                 article = StringResolver.ResolveString(-1194285632);
-                dd = StringResolver.ResolveString(-1194122321);
+                priceLabelText = StringResolver.ResolveString(-1194122321);
             }
             else
             {
                 if (ProfileSideCombo.SelectedIndex == 1 && article.ToUpper() == StringResolver.ResolveString(-1194121225))
                 {
                     article = StringResolver.ResolveString(-1193995152);
-                    dd = StringResolver.ResolveString(-1194122321);
+                    priceLabelText = StringResolver.ResolveString(-1194122321);
                 }
             }
             FirstUnitBox.Text = article;
@@ -545,7 +545,7 @@ public sealed partial class CalcEditForm
             }
             else
             {
-                FirstInfoLabel.Text = dt.Rows[0][StringResolver.ResolveString(-1193994382)].ToString() + StringResolver.ResolveString(-1194240358) + dd;
+                FirstInfoLabel.Text = dt.Rows[0][StringResolver.ResolveString(-1193994382)].ToString() + StringResolver.ResolveString(-1194240358) + priceLabelText;
                 FirstHeightBox.Text = dt.Rows[0][StringResolver.ResolveString(-1194040496)].ToString();
             }
 
