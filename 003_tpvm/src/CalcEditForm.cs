@@ -119,8 +119,7 @@ public sealed partial class CalcEditForm : Form
         LoadComboData(FifthSelectBox, StringResolver.ResolveString(-1194200862), FlagCheckBox5, string.Empty, false);
         LoadComboData(SixthSelectBox, StringResolver.ResolveString(-1194261018), FlagCheckBox6, string.Empty, false);
         AdoSQLite adoSQLite = new AdoSQLite();
-        string setQuery = StringResolver.ResolveString(-1193960889);
-        adoSQLite.SetQuery = setQuery;
+        adoSQLite.SetQuery = StringResolver.ResolveString(-1193960889);
         DataSet dataSet = adoSQLite.ReturnDataSet();
         ProfileComboBox.DataSource = dataSet.Tables[0];
         ProfileComboBox.DisplayMember = StringResolver.ResolveString(-1194236241);

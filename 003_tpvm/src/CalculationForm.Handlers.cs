@@ -79,12 +79,12 @@ public sealed partial class CalculationForm : OperationForm {
       }
 
 	  private void PickFourthItem(object sender, EventArgs e) {
-		  ToolSelectionForm dialog = new ToolSelectionForm (this.CurrentTypeId, tpv.ValueHelpers.IsInteger2 ((object) (tpv.ValueHelpers.NullSafeToString (FourthItemCombo.SelectedValue)), -1, true), 4);
+		  ToolSelectionForm dialog = new ToolSelectionForm (this.CurrentTypeId, tpv.ValueHelpers.IsInteger2 (tpv.ValueHelpers.NullSafeToString (FourthItemCombo.SelectedValue), -1, true), 4);
 		  dialog.ShowInTaskbar = false;
 		  new tpv.Localization ((Form) dialog, this.helpToolTip);
 		  DialogResult result = dialog.ShowDialog ();
 		  if (result == DialogResult.OK) {
-			  int rowIndex = tpv.ValueHelpers.SelectedRow ((DataGridView) dialog.ItemsGrid);
+			  int rowIndex = tpv.ValueHelpers.SelectedRow (dialog.ItemsGrid);
 			  if (rowIndex != -1) {
 				  tpv.AdoSQLite db = new tpv.AdoSQLite ();
 				  db.SetQuery = StringResolver.ResolveString (-1193975439);
@@ -141,7 +141,7 @@ public sealed partial class CalculationForm : OperationForm {
 
       private void PickThirdItem(object sender, EventArgs e)
       {
-          ToolSelectionForm dialog = new ToolSelectionForm(this.CurrentTypeId, tpv.ValueHelpers.IsInteger2((object)tpv.ValueHelpers.NullSafeToString(SelectionBox29.SelectedValue), -1, true), 2);
+          ToolSelectionForm dialog = new ToolSelectionForm(this.CurrentTypeId, tpv.ValueHelpers.IsInteger2(tpv.ValueHelpers.NullSafeToString(SelectionBox29.SelectedValue), -1, true), 2);
           dialog.ShowInTaskbar = false;
           new tpv.Localization(dialog, this.helpToolTip);
           DialogResult result = dialog.ShowDialog();
@@ -374,7 +374,7 @@ public sealed partial class CalculationForm : OperationForm {
 
       private void PickResultRow(object sender, EventArgs e)
       {
-          ItemListForm4 dialog = new ItemListForm4(this.CurrentTypeId, tpv.ValueHelpers.IsInteger2((object)tpv.ValueHelpers.NullSafeToString(ItemTypeCombo.SelectedValue), -1, true), OptionRadio5.Checked);
+          ItemListForm4 dialog = new ItemListForm4(this.CurrentTypeId, tpv.ValueHelpers.IsInteger2(tpv.ValueHelpers.NullSafeToString(ItemTypeCombo.SelectedValue), -1, true), OptionRadio5.Checked);
           dialog.ShowInTaskbar = false;
           new tpv.Localization(dialog, helpToolTip);
           var result = dialog.ShowDialog();
