@@ -31,10 +31,10 @@ public sealed class EntryEditForm2 : Form
     /// <summary>
     /// -1 means a new row is inserted on save; any other value is the ID of the row to update.
     /// </summary>
-    private int BigInt1 = -1;
+    private int idRecord = -1;
 
     /// <summary>
-    /// Add mode: BigInt1 stays -1 and the title keeps its designer text.
+    /// Add mode: idRecord stays -1 and the title keeps its designer text.
     /// </summary>
     public EntryEditForm2()
     {
@@ -44,14 +44,14 @@ public sealed class EntryEditForm2 : Form
     }
 
     /// <summary>
-    /// Edit mode: Big1 is the ID of the row to update and to show in the fields.
+    /// Edit mode: id is the ID of the row to update and to show in the fields.
     /// </summary>
-    public EntryEditForm2(int Big1)
+    public EntryEditForm2(int id)
     {
         InitializeComponent();
         this.lblGradient1.Text = Translate.LngM("Úprava", "Editation");
         Text = this.lblGradient1.Text;
-        this.BigInt1 = Big1;
+        this.idRecord = id;
         base.Icon = Icon.FromHandle(((Bitmap)this.il_List.Images[3]).GetHicon());
     }
 
@@ -226,7 +226,7 @@ public sealed class EntryEditForm2 : Form
         ((Control)But_Cancel).Size = new System.Drawing.Size(101, 23);
         ((Control)But_Cancel).TabIndex = 6;
         ((Control)But_Cancel).Text = "Stornovat";
-        ((Control)But_Cancel).Click += delegate(object a0, EventArgs a1)
+        ((Control)But_Cancel).Click += delegate(object sender, EventArgs e)
         {
             Close();
         };
@@ -242,7 +242,7 @@ public sealed class EntryEditForm2 : Form
         ((Control)But_Ok).Size = new System.Drawing.Size(101, 23);
         ((Control)But_Ok).TabIndex = 5;
         ((Control)But_Ok).Text = "Uložit";
-        ((Control)But_Ok).Click += delegate(object a0, EventArgs a1)
+        ((Control)But_Ok).Click += delegate(object sender, EventArgs e)
         {
             this.ep_ErrorProvider.Clear();
             int BigInt = 0;
@@ -266,7 +266,7 @@ public sealed class EntryEditForm2 : Form
                 return;
             }
             AdoSQLite adoSQLite = new AdoSQLite();
-            if (this.BigInt1 == -1)
+            if (this.idRecord == -1)
             {
                 adoSQLite.SetQuery = "INSERT INTO  changepriorita \r\n    (\r\n     Cesta, Priorita, [Query], Zaznamy, SouborOut, Aktiv, Deleted, DatumKdy, PcJmeno, PcUzivatel,\r\n     Uzivatel \r\n     ) \r\n     values \r\n     (\r\n     @Cesta, @Priorita, @Query, @Zaznamy, @SouborOut, 0, 0, @DatumKdy, @PcJmeno, @PcUzivatel, \r\n     @Uzivatel \r\n     ) ";
                 adoSQLite.AddParameter("@Cesta", this.CB_Cesta.Text);
@@ -293,7 +293,7 @@ public sealed class EntryEditForm2 : Form
             adoSQLite.AddParameter("@PcJmeno", Environment.MachineName);
             adoSQLite.AddParameter("@PcUzivatel", Environment.UserName);
             adoSQLite.AddParameter("@Uzivatel", App.LogonName);
-            adoSQLite.AddParameter("@ID", this.BigInt1);
+            adoSQLite.AddParameter("@ID", this.idRecord);
             adoSQLite.ExecuteCommand();
             base.DialogResult = DialogResult.OK;
             Close();
@@ -322,17 +322,17 @@ public sealed class EntryEditForm2 : Form
         base.Name = "Izmena_PrioritaPDF";
         base.ShowInTaskbar = false;
         Text = "Přidání / Úprava priorit";
-        base.Load += delegate(object a0, EventArgs a1)
+        base.Load += delegate(object sender, EventArgs e)
         {
             AdoSQLite adoSQLite = new AdoSQLite();
             adoSQLite.SetQuery = "SELECT DISTINCT Cesta FROM ChangePriorita \r\n            WHERE Deleted = 0 ORDER BY Cesta; \r\n            SELECT Cesta, Priorita, [Query], Zaznamy, SouborOut FROM ChangePriorita WHERE ID = @ID";
-            adoSQLite.AddParameter("@ID", this.BigInt1);
+            adoSQLite.AddParameter("@ID", this.idRecord);
             DataSet dataSet = adoSQLite.ReturnDataSet();
             this.CB_Cesta.DataSource = dataSet.Tables[0];
-            ((ListControl)this.CB_Cesta).DisplayMember = "Cesta";
-            ((ListControl)this.CB_Cesta).ValueMember = "Cesta";
-            this.cbkers(this.CB_Cesta, dataSet.Tables[0]);
-            if (this.BigInt1 != -1 && dataSet.Tables[1].Rows.Count > 0)
+            this.CB_Cesta.DisplayMember = "Cesta";
+            this.CB_Cesta.ValueMember = "Cesta";
+            this.SetAutoComplete(this.CB_Cesta, dataSet.Tables[0]);
+            if (this.idRecord != -1 && dataSet.Tables[1].Rows.Count > 0)
             {
                 this.CB_Cesta.Text = dataSet.Tables[1].Rows[0]["Cesta"].ToString();
                 this.TB_Priorita.Text = dataSet.Tables[1].Rows[0]["Priorita"].ToString();
@@ -352,7 +352,7 @@ public sealed class EntryEditForm2 : Form
     /// Fills the combo box's suggestions from the first column of dtTable, skipping null and empty
     /// values.
     /// </summary>
-    private void cbkers(MyComboBox TextBox1_, DataTable dtTable)
+    private void SetAutoComplete(MyComboBox comboBox, DataTable dtTable)
     {
         List<string> list = new List<string>();
         if (dtTable.Rows.Count > 0)
@@ -371,22 +371,22 @@ public sealed class EntryEditForm2 : Form
             // Autocomplete and the key handler are attached only when at least one value is left.
             if (AutoCompleteStringCollection1.Count > 0)
             {
-                ((ComboBox)TextBox1_).DropDownStyle = ComboBoxStyle.DropDown;
-                ((ComboBox)TextBox1_).AutoCompleteSource = AutoCompleteSource.CustomSource;
-                ((ComboBox)TextBox1_).AutoCompleteCustomSource = AutoCompleteStringCollection1;
-                ((ComboBox)TextBox1_).AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-                ((Control)TextBox1_).KeyDown += new KeyEventHandler(this.KeyPress2);
+                comboBox.DropDownStyle = ComboBoxStyle.DropDown;
+                comboBox.AutoCompleteSource = AutoCompleteSource.CustomSource;
+                comboBox.AutoCompleteCustomSource = AutoCompleteStringCollection1;
+                comboBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+                comboBox.KeyDown += new KeyEventHandler(this.CloseDropDownOnKeyDown);
             }
         }
     }
     /// <summary>
     /// Any key press closes an open drop-down list, so typing works with the suggestions.
     /// </summary>
-    private void KeyPress2(object Button1_, KeyEventArgs e)
+    private void CloseDropDownOnKeyDown(object sender, KeyEventArgs e)
     {
-        if ((Button1_ as ComboBox).DroppedDown)
+        if ((sender as ComboBox).DroppedDown)
         {
-            (Button1_ as ComboBox).DroppedDown = false;
+            (sender as ComboBox).DroppedDown = false;
         }
     }
 
