@@ -98,22 +98,22 @@ public sealed class CopyOptionsForm : Form
 	/// per-user settings keys and picks which panels are shown; an optional source combo box fills
 	/// the stock-card lookup.
 	/// </summary>
-	public CopyOptionsForm(string dumkaFormu = "", string ss = "", MyComboBox cmbZtpConst = null)
+	public CopyOptionsForm(string callerFormName = "", string filter = "", MyComboBox sourceCombo = null)
 	{
 		InitializeComponent();
-		formName = dumkaFormu;
-		usageFilter = ss;
-		sourceComboBox = cmbZtpConst;
+		formName = callerFormName;
+		usageFilter = filter;
+		sourceComboBox = sourceCombo;
 	}
 
-	public void SetSourceMode(int pEdit)
+	public void SetSourceMode(int mode)
 	{
-		sourceMode = pEdit;
+		sourceMode = mode;
 	}
 
-	public void SetDialogLevel(int pCheckOnly)
+	public void SetDialogLevel(int level)
 	{
-		dialogLevel = pCheckOnly;
+		dialogLevel = level;
 	}
 
 	public bool IsTextReplaced()
@@ -121,9 +121,9 @@ public sealed class CopyOptionsForm : Form
 		return textReplaced;
 	}
 
-	public void SetLineCount(double p)
+	public void SetLineCount(double count)
 	{
-		lineCount = p;
+		lineCount = count;
 	}
 
 	private void cancelButton_Click(object sender, EventArgs e)
@@ -243,7 +243,7 @@ public sealed class CopyOptionsForm : Form
 		selectButton.Size = new Size(101, 23);
 		selectButton.TabIndex = 3;
 		selectButton.Text = "Vybrat";
-		selectButton.Click += new EventHandler((object w, EventArgs e) =>
+		selectButton.Click += new EventHandler((object sender, EventArgs e) =>
 		{
 			int intNS = 1;
 			if (firstCopyRadio.Checked)
@@ -684,11 +684,11 @@ public sealed class CopyOptionsForm : Form
 		this.ShowIcon = false;
 		this.ShowInTaskbar = false;
 		this.Text = "Rozšířené nastavení";
-		this.Load += new EventHandler((object w, EventArgs e) =>
+		this.Load += new EventHandler((object sender, EventArgs e) =>
 		{
 			try
 			{
-				var d = ValueHelpers.IsInteger2(AppSettings.GetValueFromUserXML(AppSettings.RegKey.Kopirovani_radku_do_kalkulace.ToString() + formName), 3, true);
+				var savedOption = ValueHelpers.IsInteger2(AppSettings.GetValueFromUserXML(AppSettings.RegKey.Kopirovani_radku_do_kalkulace.ToString() + formName), 3, true);
 				var l = ValueHelpers.ReturnBoolean(AppSettings.GetValueFromUserXML("ZkratitPozn" + formName), true);
 				rememberChoiceCheckBox.Checked = l;
 				if (sourceMode == 1)
@@ -697,11 +697,11 @@ public sealed class CopyOptionsForm : Form
 					firstCopyRadio.Enabled = false;
 					secondCopyRadio.Enabled = false;
 				}
-				else if (d == 1)
+				else if (savedOption == 1)
 				{
 					firstCopyRadio.Checked = true;
 				}
-				else if (d == 2)
+				else if (savedOption == 2)
 				{
 					secondCopyRadio.Checked = true;
 				}
@@ -709,12 +709,12 @@ public sealed class CopyOptionsForm : Form
 				{
 					defaultCopyRadio.Checked = true;
 				}
-				d = ValueHelpers.IsInteger2(AppSettings.GetValueFromUserXML(AppSettings.RegKey.Zkraceny_nazev.ToString() + formName), 1, true);
-				if (d == 1)
+				savedOption = ValueHelpers.IsInteger2(AppSettings.GetValueFromUserXML(AppSettings.RegKey.Zkraceny_nazev.ToString() + formName), 1, true);
+				if (savedOption == 1)
 				{
 					shortDescriptionFirstRadio.Checked = true;
 				}
-				else if (d == 2)
+				else if (savedOption == 2)
 				{
 					shortDescriptionSecondRadio.Checked = true;
 				}
