@@ -689,8 +689,8 @@ public sealed class CopyOptionsForm : Form
 			try
 			{
 				var savedOption = ValueHelpers.IsInteger2(AppSettings.GetValueFromUserXML(AppSettings.RegKey.Kopirovani_radku_do_kalkulace.ToString() + formName), 3, true);
-				var l = ValueHelpers.ReturnBoolean(AppSettings.GetValueFromUserXML("ZkratitPozn" + formName), true);
-				rememberChoiceCheckBox.Checked = l;
+				var rememberChoice = ValueHelpers.ReturnBoolean(AppSettings.GetValueFromUserXML("ZkratitPozn" + formName), true);
+				rememberChoiceCheckBox.Checked = rememberChoice;
 				if (sourceMode == 1)
 				{
 					defaultCopyRadio.Checked = true;
