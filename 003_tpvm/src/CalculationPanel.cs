@@ -111,9 +111,9 @@ public sealed class CalculationPanel : UserControl
         return mass;
     }
 
-    public void SetProfileSettings(tpv.promAkoef a)
+    public void SetProfileSettings(tpv.promAkoef settings)
     {
-        profileSettings = a;
+        profileSettings = settings;
     }
 
     private void CalculationPanel_Load(object sender, EventArgs e)
@@ -639,24 +639,24 @@ public sealed class CalculationPanel : UserControl
         }
     }
 
-    internal void LoadFromXml(string p)
+    internal void LoadFromXml(string xml)
     {
-        var ds9 = new DataSet();
+        var dataSet = new DataSet();
         // With XmlResolver set to null, external entities and DTD references in the saved XML are
         // not fetched.
-        ds9.ReadXml(new XmlTextReader(new System.IO.StringReader(p)) { XmlResolver = null });
+        dataSet.ReadXml(new XmlTextReader(new System.IO.StringReader(xml)) { XmlResolver = null });
         // Only the first table and its first row are used. Each column is matched to a control of
         // the same name, and columns with no matching control are skipped.
-        DataTable dt = ds9.Tables[0];
+        DataTable dt = dataSet.Tables[0];
         for (int i = 0; i < dt.Columns.Count; i++)
         {
-            string nt = dt.Columns[i].ColumnName;
-            Control oControl = Controls.Find(nt, true).FirstOrDefault();
+            string columnName = dt.Columns[i].ColumnName;
+            Control oControl = Controls.Find(columnName, true).FirstOrDefault();
             if (oControl != null)
             {
                 if (oControl is TpvControls.MyTextBox)
                 {
-                    oControl.Text = dt.Rows[0][nt].ToString();
+                    oControl.Text = dt.Rows[0][columnName].ToString();
                 }
                 else
                     if (oControl is TpvControls.MyNumericUpDown)
@@ -664,7 +664,7 @@ public sealed class CalculationPanel : UserControl
                     TpvControls.MyNumericUpDown myn = (TpvControls.MyNumericUpDown)oControl;
                     // The stored text is parsed as a decimal. Text that does not parse, or a value
                     // outside the control's Minimum and Maximum, throws.
-                    myn.Value = decimal.Parse(dt.Rows[0][nt].ToString());
+                    myn.Value = decimal.Parse(dt.Rows[0][columnName].ToString());
                 }
                 else
                     if (oControl is TpvControls.MyComboBox)
@@ -672,7 +672,7 @@ public sealed class CalculationPanel : UserControl
                     TpvControls.MyComboBox txtb = (TpvControls.MyComboBox)oControl;
                     // The combo value is set as a string. It takes effect only if the bound value
                     // compares equal to that string.
-                    txtb.SelectedValue = dt.Rows[0][nt].ToString();
+                    txtb.SelectedValue = dt.Rows[0][columnName].ToString();
                 }
             }
         }
@@ -682,20 +682,20 @@ public sealed class CalculationPanel : UserControl
     /// Same lookup as LoadFromXml, but only text boxes are filled. Combos and the quantity box keep
     /// their current values.
     /// </summary>
-    internal void LoadTextFromXml(string p)
+    internal void LoadTextFromXml(string xml)
     {
-        DataSet ds9 = new DataSet();
-        ds9.ReadXml(new XmlTextReader(new System.IO.StringReader(p)) { XmlResolver = null });
-        DataTable dt = ds9.Tables[0];
+        DataSet dataSet = new DataSet();
+        dataSet.ReadXml(new XmlTextReader(new System.IO.StringReader(xml)) { XmlResolver = null });
+        DataTable dt = dataSet.Tables[0];
         for (int i = 0; i < dt.Columns.Count; i++)
         {
-            string nt = dt.Columns[i].ColumnName;
-            Control oControl = Controls.Find(nt, true).FirstOrDefault();
+            string columnName = dt.Columns[i].ColumnName;
+            Control oControl = Controls.Find(columnName, true).FirstOrDefault();
             if (oControl != null)
             {
                 if (oControl is TpvControls.MyTextBox)
                 {
-                    oControl.Text = dt.Rows[0][nt].ToString();
+                    oControl.Text = dt.Rows[0][columnName].ToString();
                 }
             }
         }
