@@ -20,23 +20,23 @@ public sealed class FilteredGridForm : System.Windows.Forms.Form
     private System.Windows.Forms.StatusStrip statusFind;
     private System.Windows.Forms.ToolStripStatusLabel tsslResult;
     private System.Windows.Forms.DataGridViewColumnCollection inColumns;
-    private int itmp = -1;
-    private int itmp2 = -1;
-    private string strtmp = string.Empty;
+    private int typeId = -1;
+    private int importId = -1;
+    private string numberSuffix = string.Empty;
     protected DgvFilterPopup.DgvFilterManager FilterManager;
     protected System.Drawing.Rectangle[] SortArrowBounds = new System.Drawing.Rectangle[] { };
 
     /// <summary>
-    /// _type selects which number column is matched, _strtmp is appended to the configured prefix,
-    /// and _itmp is only used by type 57.
+    /// type selects which number column is matched, suffix is appended to the configured prefix,
+    /// and importNumber is only used by type 57.
     /// </summary>
-    public FilteredGridForm(System.Windows.Forms.DataGridViewColumnCollection _cols, int _type, string _strtmp, int _itmp = -1)
+    public FilteredGridForm(System.Windows.Forms.DataGridViewColumnCollection columns, int type, string suffix, int importNumber = -1)
     {
         InitializeComponent();
-        inColumns = _cols;
-        itmp = _type;
-        strtmp = _strtmp;
-        itmp2 = _itmp;
+        inColumns = columns;
+        typeId = type;
+        numberSuffix = suffix;
+        importId = importNumber;
     }
 
     protected override void Dispose(bool disposing)
@@ -210,39 +210,39 @@ public sealed class FilteredGridForm : System.Windows.Forms.Form
 
             int[] dsmOneCodeS = new int[] { 7, 8, 11, 12, 42, 14, 43, 44, 45, 55, 63 };
             string baseqr = "select " + AllFnc.NumsCodesNames + " from number ";
-            if (dsmOneCodeS.Contains(itmp))
+            if (dsmOneCodeS.Contains(typeId))
             {
                 //domácí, mezinárodní, fax, klapka, gsm, intern, biper    
                 sql.SetQuery = baseqr + " where num_code = @num_code ";
-                sql.AddParameter("@num_code", AppSettings.Main_NumberCode + strtmp);
+                sql.AddParameter("@num_code", AppSettings.Main_NumberCode + numberSuffix);
             }
-            else if (itmp == 18)
+            else if (typeId == 18)
             {
                 //statní
                 sql.SetQuery = baseqr + " where num_name = @num_code ";
-                sql.AddParameter("@num_code", AppSettings.Main_NumberName1 + strtmp);
+                sql.AddParameter("@num_code", AppSettings.Main_NumberName1 + numberSuffix);
             }
-            else if (itmp == 59)
+            else if (typeId == 59)
             {
                 //spojení 
                 sql.SetQuery = baseqr + " where num_s_name = @num_code ";
-                sql.AddParameter("@num_code", AppSettings.Main_NumberName1 + strtmp);
+                sql.AddParameter("@num_code", AppSettings.Main_NumberName1 + numberSuffix);
             }
-            else if (itmp == 57)
+            else if (typeId == 57)
             {
                 //serial i , najde (NE SKUPINU) podle čísla s v zařízení
 
                 sql.SetQuery = baseqr + " where num_name = @num_code  AND num_code != @snImport";
-                sql.AddParameter("@num_code", AppSettings.Main_NumberName1 + strtmp);
-                sql.AddParameter("@snImport", itmp2); //sem se hodí za značku id čísla závozu.
+                sql.AddParameter("@num_code", AppSettings.Main_NumberName1 + numberSuffix);
+                sql.AddParameter("@snImport", importId); //sem se hodí za značku id čísla závozu.
             }
             else
             {
                 //nepodstatné,
                 sql.SetQuery = baseqr + " where num_code = @num_code ";
-                sql.AddParameter("@num_code", AppSettings.Main_NumberName1 + strtmp);
+                sql.AddParameter("@num_code", AppSettings.Main_NumberName1 + numberSuffix);
             }
-            sql.AddParameter("@idNumber", itmp);
+            sql.AddParameter("@idNumber", typeId);
             #endregion
 
             //ukládá do tabulky
