@@ -52,12 +52,12 @@ public sealed class EntryEditDialog : OperationForm
         this.Icon = System.Drawing.Icon.FromHandle(((System.Drawing.Bitmap)this.imgLstObrazky.Images[2]).GetHicon());
     }
 
-    public EntryEditDialog(DataGridViewRow _DGVRow)
+    public EntryEditDialog(DataGridViewRow row)
     {
         InitializeComponent();
         // SelectedRow must be set before Load runs, because Load fills the fields from it only
         // when it is not null.
-        SelectedRow = _DGVRow;
+        SelectedRow = row;
         HeaderBar.Text = Translate.LngM("Upravit sloupec", "EDITCOLUMN0001");
         this.Text = HeaderBar.Text;
         this.Icon = System.Drawing.Icon.FromHandle(((System.Drawing.Bitmap)this.imgLstObrazky.Images[3]).GetHicon());
@@ -631,11 +631,11 @@ public sealed class EntryEditDialog : OperationForm
 
         // This selects the page whose Tag matches. If no page matches, the selection stays
         // unchanged and neither branch below fills any field.
-        for (int e1 = 0; e1 < mainTabControl.TabPages.Count; e1++)
+        for (int i = 0; i < mainTabControl.TabPages.Count; i++)
         {
-            if (mainTabControl.TabPages[e1].Tag.ToString() == tab_tag)
+            if (mainTabControl.TabPages[i].Tag.ToString() == tab_tag)
             {
-                mainTabControl.SelectedIndex = e1;
+                mainTabControl.SelectedIndex = i;
                 break;
             }
         }
@@ -679,41 +679,41 @@ public sealed class EntryEditDialog : OperationForm
 
     /// <summary>
     /// Only the selected tab is checked. Fields on the other tab are never looked at. The method
-    /// returns true only when no error was recorded in baCh.
+    /// returns true only when no error was recorded in errorCount.
     /// </summary>
     private bool tbCRUD_Validace_Dat()
     {
         int selIndex = mainTabControl.SelectedIndex;
         string tabTag = mainTabControl.SelectedTab.Tag.ToString();
-        int baCh = 0;
+        int errorCount = 0;
 
         // Markers left over from an earlier attempt are removed, so only the current errors are
         // shown.
         this.errorProvider1.Clear();
         if (tabTag == "SekceVlastnosti")
         {
-            if (typeComboBox.SelectedIndex == -1) { this.errorProvider1.SetError(this.typeComboBox, Translate.LngM("Povinná položka. Zvolte, jak bude prvek zobrazen v Lite", "ERRORPROVIDERCM001822")); baCh = baCh + 1; }
+            if (typeComboBox.SelectedIndex == -1) { this.errorProvider1.SetError(this.typeComboBox, Translate.LngM("Povinná položka. Zvolte, jak bude prvek zobrazen v Lite", "ERRORPROVIDERCM001822")); errorCount = errorCount + 1; }
             // A NumericUpDown value is always a decimal, so this check can only fail if IsDouble
             // rejects the value's culture-specific text.
             decimal decRC = quantityUpDown.Value;
-            if (!ValueHelpers.IsDouble(decRC.ToString())) { this.errorProvider1.SetError(this.quantityUpDown, Translate.LngM("Položka musí být číslo", "ERRORPROVIDERCM001823")); baCh = baCh + 1; }
-            if(!ValueHelpers.IsDouble(resultTextBox.Text)) { this.errorProvider1.SetError(this.resultTextBox, Translate.LngM("Položka musí být číslo", "ERRORPROVIDERCM001823")); baCh = baCh + 1; }
+            if (!ValueHelpers.IsDouble(decRC.ToString())) { this.errorProvider1.SetError(this.quantityUpDown, Translate.LngM("Položka musí být číslo", "ERRORPROVIDERCM001823")); errorCount = errorCount + 1; }
+            if(!ValueHelpers.IsDouble(resultTextBox.Text)) { this.errorProvider1.SetError(this.resultTextBox, Translate.LngM("Položka musí být číslo", "ERRORPROVIDERCM001823")); errorCount = errorCount + 1; }
         }
         else if (tabTag == "SekceKalkulColeni")
         {
-            if(!ValueHelpers.IsDouble(computedValueUpDown.Value.ToString())){this.errorProvider1.SetError(this.computedValueUpDown, Translate.LngM("Položka musí být číslo","ERRORPROVIDERCM001823")); baCh = baCh +1;}
+            if(!ValueHelpers.IsDouble(computedValueUpDown.Value.ToString())){this.errorProvider1.SetError(this.computedValueUpDown, Translate.LngM("Položka musí být číslo","ERRORPROVIDERCM001823")); errorCount = errorCount +1;}
             if (this.valueTextBox.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(this.valueTextBox.Text)) 
-            { this.errorProvider1.SetError(this.valueTextBox, Translate.LngM("Položka musí být číslo", "ERRORPROVIDERCM001823")); baCh = baCh + 1; }
+            { this.errorProvider1.SetError(this.valueTextBox, Translate.LngM("Položka musí být číslo", "ERRORPROVIDERCM001823")); errorCount = errorCount + 1; }
             if (this.computedTextBox.Text.Trim().Length > 0 && !ValueHelpers.IsDouble(this.computedTextBox.Text)) 
-            {this.errorProvider1.SetError(this.computedTextBox, Translate.LngM("Položka musí být číslo", "ERRORPROVIDERCM001823")); baCh = baCh + 1;}
+            {this.errorProvider1.SetError(this.computedTextBox, Translate.LngM("Položka musí být číslo", "ERRORPROVIDERCM001823")); errorCount = errorCount + 1;}
             // This check runs only when every other check passed, and it needs at least one of the
             // two boxes filled. Both boxes empty is an error, and the error is shown on
             // computedTextBox.
-            if (baCh == 0 && this.computedTextBox.Text.Trim().Length == 0 && this.valueTextBox.Text.Trim().Length == 0) 
-            {this.errorProvider1.SetError(this.computedTextBox, Translate.LngM("Pole musí být vyplněno", "ERRORPROVIDERCM001822")); baCh = baCh + 1;}
+            if (errorCount == 0 && this.computedTextBox.Text.Trim().Length == 0 && this.valueTextBox.Text.Trim().Length == 0) 
+            {this.errorProvider1.SetError(this.computedTextBox, Translate.LngM("Pole musí být vyplněno", "ERRORPROVIDERCM001822")); errorCount = errorCount + 1;}
         }
 
-        if (baCh == 0) { return true; } else { return false; }
+        if (errorCount == 0) { return true; } else { return false; }
     }
 
     /// <summary>

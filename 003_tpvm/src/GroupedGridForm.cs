@@ -21,10 +21,10 @@ public sealed class GroupedGridForm : tpv.frmBaseFiltered
 
     #region Konstruktor
 
-    public GroupedGridForm(DataGridView dgv1)
+    public GroupedGridForm(DataGridView sourceGrid)
     {
         InitializeComponent();
-        dgv = dgv1;
+        dgv = sourceGrid;
     }
 
     #endregion
