@@ -49,7 +49,7 @@ public sealed class EntryEditForm3 : System.Windows.Forms.Form
 	private MyTextBox mtbSrvKusovnik;
 	private System.Windows.Forms.ErrorProvider epTpv;
 	private System.Windows.Forms.ImageList ilIkon;
-	int fcomod = -1;
+	int idFirmy = -1;
 
 	//Konstruktor prazdny (novy radek)
 	public EntryEditForm3()
@@ -73,7 +73,7 @@ public sealed class EntryEditForm3 : System.Windows.Forms.Form
 		InitializeComponent();
 		// The mode holds the id of the edited row. A value of -1 means a new record and selects
 		// the insert branch on save.
-		fcomod = mode;
+		idFirmy = mode;
 		mtbKod.Text = kodfir;
 		mtbFak.Text = fakult; 
 		mtbHeslo.Text = heslo;
@@ -630,9 +630,9 @@ public sealed class EntryEditForm3 : System.Windows.Forms.Form
 
 	private void PristupFirDial_Load(object sender, System.EventArgs e)
 	{
-		// The caption depends on the mode: -1 shows the heading for a new record, any other value
+		// The caption depends on idFirmy: -1 shows the heading for a new record, any other value
 		// the heading for editing.
-		if (fcomod == -1)
+		if (idFirmy == -1)
 		{
 			lblGradient1.Text = Translate.LngM(this.Name,"frmPristupFirDial_3");
 		}
@@ -674,7 +674,7 @@ public sealed class EntryEditForm3 : System.Windows.Forms.Form
 		}
 
 		AdoSQLite sql = new AdoSQLite();
-		if (fcomod == -1)
+		if (idFirmy == -1)
 		{
 			try
 			{
@@ -685,7 +685,7 @@ public sealed class EntryEditForm3 : System.Windows.Forms.Form
 				PridatParametry(sql);
 				sql.ExecuteCommand();
 				// Insert and edit log different action codes (6 and 5) with the same category 23.
-				ActivityLog log = new ActivityLog(this.Text, 23, 6, fcomod);
+				ActivityLog log = new ActivityLog(this.Text, 23, 6, idFirmy);
 				log.UlozitLog();
 				// The dialog is closed with OK only after a successful save. On failure it stays
 				// open with the user's input.
@@ -705,16 +705,16 @@ public sealed class EntryEditForm3 : System.Windows.Forms.Form
 				// new one is inserted under the same id, so the record keeps its id. Both steps
 				// run in one transaction, so a failed insert must not leave the row deleted.
 				sql.SetQuery = "DELETE FROM firmy WHERE id = @id";
-				sql.AddParameter("@id", fcomod);
+				sql.AddParameter("@id", idFirmy);
 				sql.ExcecuteCommandTransaction();
 				sql.SetQuery = "INSERT INTO firmy (id, firma, ident, kodfir, fakult, heslo, srvdat, srvprog, srvrez, srvpre, kusov, port, logdir, username, role, mindir, datum, pocitac, uzivatel, logon) " +
 					"VALUES (@id, @firma, @ident, @kodfir, @fakult, @heslo, @srvdat, @srvprog, @srvrez, @srvpre, @kusov, @port, @logdir, @user, @role, @min, @datum, @pocitac, @uzivatel, @logon)";
-				sql.AddParameter("@id", fcomod);
+				sql.AddParameter("@id", idFirmy);
 				PridatParametry(sql);
 				sql.ExcecuteCommandTransaction();
 				// Commits only after both the delete and the insert have succeeded.
 				sql.ConfirmTransaction();
-				ActivityLog log = new ActivityLog(this.Text, 23, 5, fcomod);
+				ActivityLog log = new ActivityLog(this.Text, 23, 5, idFirmy);
 				log.UlozitLog();
 				DialogResult = DialogResult.OK;
 				Close();
