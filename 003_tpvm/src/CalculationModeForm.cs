@@ -38,11 +38,11 @@ public sealed class CalculationModeForm : Form
 
 	private void OnFormLoad(object sender, EventArgs e)
 	{
-		int num = ValueHelpers.EditaceOperaceVKalkulaci();
+		int editMode = ValueHelpers.EditaceOperaceVKalkulaci();
 		Pismo.ZmenaPisma(this);
 		// Any stored value other than 0 preselects the second option and makes its button the
 		// default.
-		if (num == 0)
+		if (editMode == 0)
 		{
 			FirstOptionRadio.Checked = true;
 			firstOptionButton.Focus();
@@ -93,15 +93,15 @@ public sealed class CalculationModeForm : Form
 
 	private void OnButtonEnter(object sender, EventArgs e)
 	{
-		TpvControls.MyButton o = (TpvControls.MyButton)sender;
+		TpvControls.MyButton button = (TpvControls.MyButton)sender;
 		// Keyboard focus is shown by bold underlined text; leaving focus restores regular text.
-		o.Font = new Font(o.Font.FontFamily, o.Font.SizeInPoints, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, 238);
+		button.Font = new Font(button.Font.FontFamily, button.Font.SizeInPoints, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Point, 238);
 	}
 
 	private void OnButtonLeave(object sender, EventArgs e)
 	{
-		TpvControls.MyButton o = (TpvControls.MyButton)sender;
-		o.Font = new Font(o.Font.FontFamily, o.Font.SizeInPoints, FontStyle.Regular);
+		TpvControls.MyButton button = (TpvControls.MyButton)sender;
+		button.Font = new Font(button.Font.FontFamily, button.Font.SizeInPoints, FontStyle.Regular);
 	}
 
 	private void OnFormKeyDown(object sender, KeyEventArgs e)

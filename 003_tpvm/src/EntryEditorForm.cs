@@ -67,14 +67,14 @@ public sealed class EntryEditorForm : Form
         }
         this.Text = lblGradient1.Text;
         //
-        tpv.AdoSQLite dd = new tpv.AdoSQLite();
+        tpv.AdoSQLite query = new tpv.AdoSQLite();
         // One batch returns three result sets, read below by index: 0 for the category list, 1 for
         // the subtype list, 2 for the type list. Reordering the SELECTs shifts which table feeds
         // which combo.
-        dd.SetQuery = "SELECT @Text as Text;SELECT id,label FROM uzivatele where status=0;select id,kod from mj where typ = @typ;";
-        dd.AddParameter("@Text", _cst_PromAkoef.id);
-        dd.AddParameter("@typ", _cst_PromAkoef.typ);
-        System.Data.DataSet ds = dd.ReturnDataSet();
+        query.SetQuery = "SELECT @Text as Text;SELECT id,label FROM uzivatele where status=0;select id,kod from mj where typ = @typ;";
+        query.AddParameter("@Text", _cst_PromAkoef.id);
+        query.AddParameter("@typ", _cst_PromAkoef.typ);
+        System.Data.DataSet ds = query.ReturnDataSet();
         DataTable dt = ds.Tables[0];
         categoryComboBox.DisplayMember = dt.Columns["label"].ToString();
         categoryComboBox.ValueMember = dt.Columns["id"].ToString();
@@ -270,17 +270,17 @@ public sealed class EntryEditorForm : Form
     //
     private void btnCal_Click(object sender, EventArgs e)
     {
-        TpvControls.MyButton ctr=(TpvControls.MyButton)sender;
-        string s=tpv.ValueHelpers.NullSafeToString(ctr.Tag);
-        TpvControls.MyTextBox ctr1=tpv.ValueHelpers.FindControlByName(ctr, s);
-        if (ctr1 != null)
+        TpvControls.MyButton button=(TpvControls.MyButton)sender;
+        string targetName=tpv.ValueHelpers.NullSafeToString(button.Tag);
+        TpvControls.MyTextBox targetBox=tpv.ValueHelpers.FindControlByName(button, targetName);
+        if (targetBox != null)
         {
             ValueInputForm2 frm = new ValueInputForm2(true, false, true);
             DialogResult dialogResult = frm.ShowDialog();
             if (dialogResult == DialogResult.OK)
             {
                 // The target text is overwritten only when the input dialog returns OK.
-                ctr1.Text = frm.GetValue().ToString();
+                targetBox.Text = frm.GetValue().ToString();
             }
 
         }
@@ -407,8 +407,8 @@ public sealed class EntryEditorForm : Form
 
     private void btnPopisKat_Click(object sender, EventArgs e)
     {
-        PageLayoutForm c01 = new PageLayoutForm();
-        c01.ShowDialog();
+        PageLayoutForm form = new PageLayoutForm();
+        form.ShowDialog();
     }
 
     #region Designer

@@ -237,26 +237,26 @@ public sealed class EntryEditorForm2 : Form
 	private void SaveButton_Click(object sender, EventArgs e)
 	{
 		errorProvider.Clear();
-		int num = 0;
+		int errorCount = 0;
 		if (keyTextBox.Text.Trim().Length == 0)
 		{
 			errorProvider.SetError(keyTextBox, Translate.LngM("Укажите обозначение стола тип", "Обязательное поле"));
-			num++;
+			errorCount++;
 		}
 		else if (valueTextBox.Text.Trim().Length == 0)
 		{
 			// The missing-description error is shown on keyTextBox, and only when the designation
 			// is filled, so at most one error appears per click.
 			errorProvider.SetError(keyTextBox, Translate.LngF("Укажите описание стола"));
-			num++;
+			errorCount++;
 		}
 		// The duplicate check runs only for new entries that passed both required-field checks;
 		// existing entries that passed them close with OK directly.
-		if (num <= 0 && entryId == -1)
+		if (errorCount <= 0 && entryId == -1)
 		{
 			check_duplicator();
 		}
-		else if (num <= 0)
+		else if (errorCount <= 0)
 		{
 			DialogResult = DialogResult.OK;
 			Close();
@@ -302,17 +302,17 @@ public sealed class EntryEditorForm2 : Form
 
 	private void ColorButton_Click(object sender, EventArgs e)
 	{
-		ColorDialog obj = new ColorDialog();
+		ColorDialog colorDialog = new ColorDialog();
 		// The dialog opens on the current background of valueTextBox; only Cancel leaves it
 		// unchanged.
-		obj.Color = valueTextBox.BackColor;
-		obj.AllowFullOpen = false;
-		obj.AnyColor = false;
-		obj.SolidColorOnly = true;
-		DialogResult dialogResult = obj.ShowDialog();
+		colorDialog.Color = valueTextBox.BackColor;
+		colorDialog.AllowFullOpen = false;
+		colorDialog.AnyColor = false;
+		colorDialog.SolidColorOnly = true;
+		DialogResult dialogResult = colorDialog.ShowDialog();
 		if (dialogResult == DialogResult.OK)
 		{
-			valueTextBox.BackColor = obj.Color;
+			valueTextBox.BackColor = colorDialog.Color;
 		}
 	}
 }

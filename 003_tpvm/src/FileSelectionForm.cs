@@ -293,19 +293,19 @@ public sealed class FileSelectionForm : Form
         this.addToOrderMenuItem.Click += new EventHandler(delegate(object sender, EventArgs e)
         {
             this.fileGrid.EndEdit();
-            bool flag = false;
-            int num = 0;
-            while (num < this.fileGrid.Rows.Count)
+            bool anySelected = false;
+            int rowIndex = 0;
+            while (rowIndex < this.fileGrid.Rows.Count)
             {
-                if (!(this.fileGrid[this.selectColumn.Name, num].FormattedValue.ToString() == "True"))
+                if (!(this.fileGrid[this.selectColumn.Name, rowIndex].FormattedValue.ToString() == "True"))
                 {
-                    num++;
+                    rowIndex++;
                     continue;
                 }
-                flag = true;
+                anySelected = true;
                 break;
             }
-            if (flag)
+            if (anySelected)
             {
                 base.DialogResult = DialogResult.OK;
                 base.Close();
@@ -342,8 +342,8 @@ public sealed class FileSelectionForm : Form
                 string[] array = this.filePaths;
                 for (int i = 0; i < array.Length; i++)
                 {
-                    string text = array[i];
-                    FileInfo fileInfo = new FileInfo(text);
+                    string filePath = array[i];
+                    FileInfo fileInfo = new FileInfo(filePath);
                     SplashScreenTPV.UdpateStatusText(string.Format(Translate.LngF("Načítám soubor {0}"),fileInfo.Name));
                     if (this.selectLayers)
                     {
@@ -352,15 +352,15 @@ public sealed class FileSelectionForm : Form
                     DXF_Canvas dXF_Canvas = new DXF_Canvas();
                     dXF_Canvas.VyberVrstev = this.selectLayers;
                     dXF_Canvas.pictureBox1.Size = new Size(608,608);
-                    dXF_Canvas.ReadFromFile(text);
+                    dXF_Canvas.ReadFromFile(filePath);
                     if (this.selectLayers)
                     {
                         SplashScreenTPV.SetOpacityTo100();
                     }
                     double mainScale = dXF_Canvas.mainScale;
-                    double num = Math.Max(dXF_Canvas.RozmerA(),dXF_Canvas.RozmerB());
-                    num *= mainScale;
-                    Image image = dXF_Canvas.DrawToImage(num);
+                    double imageSize = Math.Max(dXF_Canvas.RozmerA(),dXF_Canvas.RozmerB());
+                    imageSize *= mainScale;
+                    Image image = dXF_Canvas.DrawToImage(imageSize);
                     this.fileGrid.Rows.Add();
                     int count = this.fileGrid.Rows.Count - 1;
                     this.fileGrid[this.selectColumn.Name,count].Value = true;
@@ -388,14 +388,14 @@ public sealed class FileSelectionForm : Form
                     this.fileGrid[this.optionOneColumn.Name,count].Value = this.optionOne;
                     this.fileGrid[this.optionTwoColumn.Name,count].Value = this.optionTwo;
                     this.fileGrid[this.optionThreeColumn.Name,count].Value = this.optionThree;
-                    string text2 = string.Empty;
+                    string holesText = string.Empty;
                     foreach (KeyValuePair<double,int> current in dXF_Canvas.otvory)
                     {
-                        text2 = text2 + current.Key.ToString() + ":" + current.Value.ToString() + ",";
+                        holesText = holesText + current.Key.ToString() + ":" + current.Value.ToString() + ",";
                     }
-                    if (!string.IsNullOrEmpty(text2))
+                    if (!string.IsNullOrEmpty(holesText))
                     {
-                        this.fileGrid[this.holesColumn.Name,count].Value = text2;
+                        this.fileGrid[this.holesColumn.Name,count].Value = holesText;
                     }
                 }
                 ValueHelpers.setColumnsWidth(this.fileGrid, false, 55, true, false);
