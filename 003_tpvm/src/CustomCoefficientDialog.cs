@@ -97,7 +97,7 @@ public sealed class CustomCoefficientDialog : System.Windows.Forms.Form
 		cancelButton.Size = new System.Drawing.Size(101, 23);
 		cancelButton.TabIndex = 165;
 		cancelButton.Text = "Storno";
-		cancelButton.Click += (object _p1, System.EventArgs _p2) => CancelButton_Click(_p1, _p2);
+		cancelButton.Click += (object sender, System.EventArgs e) => CancelButton_Click(sender, e);
 		//
 		//okButton
 		//
@@ -111,7 +111,7 @@ public sealed class CustomCoefficientDialog : System.Windows.Forms.Form
 		okButton.Size = new System.Drawing.Size(101, 23);
 		okButton.TabIndex = 164;
 		okButton.Text = "OK";
-		okButton.Click += (object _p1, System.EventArgs _p2) => OkButton_Click(_p1, _p2);
+		okButton.Click += (object sender, System.EventArgs e) => OkButton_Click(sender, e);
 		//
 		//Label5
 		//
@@ -209,7 +209,7 @@ public sealed class CustomCoefficientDialog : System.Windows.Forms.Form
 		this.ShowInTaskbar = false;
 		this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 		this.Text = "Kurzové koeficienty";
-		this.Load += (_p1,_p2) => this.Form_Load(_p1,_p2);
+		this.Load += (sender, e) => this.Form_Load(sender, e);
 		((System.ComponentModel.ISupportInitialize)errorProvider).EndInit();
 		((System.ComponentModel.ISupportInitialize)this.secondNumericUpDown).EndInit();
 		((System.ComponentModel.ISupportInitialize)this.firstNumericUpDown).EndInit();
