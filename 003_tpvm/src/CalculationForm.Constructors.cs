@@ -13,11 +13,11 @@ public sealed partial class CalculationForm : OperationForm
 
     /// <summary>
     /// Opens the dialog for a new entry: only the caption, type id and tag are kept, the header
-    /// text is left as set up by fei, and the icon comes from image 2.
+    /// text is left as set up by InitializeComponent, and the icon comes from image 2.
     /// </summary>
     internal CalculationForm(string caption, int typeId, string tag)
     {
-        this.fei();
+        this.InitializeComponent();
         this.caption = caption;
         this.CurrentTypeId = typeId;
         this.tag = tag;
@@ -29,7 +29,7 @@ public sealed partial class CalculationForm : OperationForm
     /// </summary>
     internal CalculationForm(DataGridViewRow row, string caption, int typeId, string tag)
     {
-        this.fei();
+        this.InitializeComponent();
         this.SelectedRow = row;
         this.caption = caption;
         this.CurrentTypeId = typeId;

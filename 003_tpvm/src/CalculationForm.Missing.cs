@@ -15,7 +15,7 @@ public sealed partial class CalculationForm
     private MyButton dzd;
 
     /// <summary>The designer code of this dialog (its InitializeComponent) is not in the first commit.</summary>
-    private void fei()
+    private void InitializeComponent()
     {
         DesignerFallback.CreateFields(this);
     }
