@@ -40,8 +40,8 @@ internal static class AssemblyResolver
 		{
 			return;
 		}
-		string[] array;
-		int num;
+		string[] entries;
+		int entryCount;
 		Dictionary<string, LazyAssembly> dictionary;
 		// Double-checked lock; the table is published only after it is fully built.
 		lock (ownAssembly)
@@ -52,21 +52,21 @@ internal static class AssemblyResolver
 			}
 			// Entries are separated by ':'; within each, fields split on '|' give the assembly
 			// name first, then its resource names.
-			array = StringResolver.ResolveString(-1194060465).Split(':');
-			num = array.Length;
-			dictionary = new Dictionary<string, LazyAssembly>(171, (IEqualityComparer<string>)StringComparer.Ordinal);
-			for (int i = 0; i != num; i++)
+			entries = StringResolver.ResolveString(-1194060465).Split(':');
+			entryCount = entries.Length;
+			dictionary = new Dictionary<string, LazyAssembly>(171, StringComparer.Ordinal);
+			for (int i = 0; i != entryCount; i++)
 			{
-				string text = array[i];
-				string[] array2 = text.Split('|');
-				LazyAssembly lazyAssembly = new LazyAssembly(array2[0]);
-				int num2 = array2.Length;
-				for (int j = 1; j != num2; j++)
+				string entry = entries[i];
+				string[] fields = entry.Split('|');
+				LazyAssembly lazyAssembly = new LazyAssembly(fields[0]);
+				int fieldCount = fields.Length;
+				for (int j = 1; j != fieldCount; j++)
 				{
-					string text2 = array2[j];
+					string resourceName = fields[j];
 					// Add throws on a duplicate resource name, so each name must map to exactly
 					// one assembly.
-					dictionary.Add(text2, lazyAssembly);
+					dictionary.Add(resourceName, lazyAssembly);
 				}
 			}
 			resourceAssemblies = dictionary;

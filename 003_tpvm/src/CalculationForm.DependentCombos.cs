@@ -127,8 +127,7 @@ public sealed partial class CalculationForm : OperationForm
 				adoSQLite.AddParameter(StringResolver.ResolveString(-1194161370), this.ReasonCombo.SelectedValue);
 			}
 			adoSQLite.SetQuery = query;
-			DataTable dataTable = adoSQLite.ReturnDataTable();
-			this.SelectionBox24.DataSource = dataTable;
+			this.SelectionBox24.DataSource = adoSQLite.ReturnDataTable();
 			this.SelectionBox24.DisplayMember = StringResolver.ResolveString(-1194162082);
 			this.SelectionBox24.ValueMember = StringResolver.ResolveString(-1194245091);
 			// A saved choice is restored only when an override exists (not -1) and the parent
@@ -155,8 +154,7 @@ public sealed partial class CalculationForm : OperationForm
 			adoSQLite = new AdoSQLite();
 			adoSQLite.SetQuery = StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194162091), StringResolver.ResolveString(-1194162110)) + StringResolver.ResolveString(-1194161868);
 			adoSQLite.AddParameter(StringResolver.ResolveString(-1194161370), this.CategoryCombo.SelectedValue);
-			DataTable dataTable2 = adoSQLite.ReturnDataTable();
-			this.SelectionBox34.DataSource = dataTable2;
+			this.SelectionBox34.DataSource = adoSQLite.ReturnDataTable();
 			this.SelectionBox34.DisplayMember = StringResolver.ResolveString(-1194162082);
 			this.SelectionBox34.ValueMember = StringResolver.ResolveString(-1194245091);
 			if (this.context.GetFourthOverride() != -1 && ValueHelpers.NullSafeToString(this.CategoryCombo.SelectedValue) == this.context.GetFourthValue().ToString())
@@ -186,8 +184,7 @@ public sealed partial class CalculationForm : OperationForm
 				adoSQLite.AddParameter(StringResolver.ResolveString(-1194162008), this.FourthItemCombo.SelectedValue);
 			}
 			adoSQLite.SetQuery = query;
-			DataTable dataTable3 = adoSQLite.ReturnDataTable();
-			this.SelectionBox38.DataSource = dataTable3;
+			this.SelectionBox38.DataSource = adoSQLite.ReturnDataTable();
 			this.SelectionBox38.DisplayMember = StringResolver.ResolveString(-1194162082);
 			this.SelectionBox38.ValueMember = StringResolver.ResolveString(-1194245091);
 			if (this.context.GetSeventhOverride() != -1 && ValueHelpers.NullSafeToString(this.FourthItemCombo.SelectedValue) == this.context.GetSeventhValue().ToString())
@@ -218,8 +215,7 @@ public sealed partial class CalculationForm : OperationForm
 			adoSQLite.SetQuery = query;
 			// The parameter is added on both branches, even when the sentinel query is chosen.
 			adoSQLite.AddParameter(StringResolver.ResolveString(-1194162008), this.ItemMirrorCombo.SelectedValue);
-			DataTable dataTable4 = adoSQLite.ReturnDataTable();
-			this.SelectionBox58.DataSource = dataTable4;
+			this.SelectionBox58.DataSource = adoSQLite.ReturnDataTable();
 			this.SelectionBox58.DisplayMember = StringResolver.ResolveString(-1194162082);
 			this.SelectionBox58.ValueMember = StringResolver.ResolveString(-1194245091);
 			if (this.context.GetSixthOverride() != -1 && ValueHelpers.NullSafeToString(this.ItemMirrorCombo.SelectedValue) == this.context.GetSixthValue().ToString())
@@ -242,8 +238,7 @@ public sealed partial class CalculationForm : OperationForm
 			adoSQLite = new AdoSQLite();
 			adoSQLite.SetQuery = StringResolver.ResolveString(-1194161509) + Translate.LngM(StringResolver.ResolveString(-1194162091), StringResolver.ResolveString(-1194162110)) + StringResolver.ResolveString(-1194161868);
 			adoSQLite.AddParameter(StringResolver.ResolveString(-1194161370), this.CategoryMirrorCombo.SelectedValue);
-			DataTable dataTable5 = adoSQLite.ReturnDataTable();
-			this.SelectionBox59.DataSource = dataTable5;
+			this.SelectionBox59.DataSource = adoSQLite.ReturnDataTable();
 			this.SelectionBox59.DisplayMember = StringResolver.ResolveString(-1194162082);
 			this.SelectionBox59.ValueMember = StringResolver.ResolveString(-1194245091);
 			if (this.context.GetFourthOverride() != -1 && ValueHelpers.NullSafeToString(this.CategoryMirrorCombo.SelectedValue) == this.context.GetFourthValue().ToString())
@@ -264,8 +259,7 @@ public sealed partial class CalculationForm : OperationForm
 			adoSQLite = new AdoSQLite();
 			adoSQLite.SetQuery = StringResolver.ResolveString(-1194160183);
 			adoSQLite.AddParameter(StringResolver.ResolveString(-1194162008), this.OrderCombo.SelectedValue);
-			DataTable dataTable6 = adoSQLite.ReturnDataTable();
-			this.OrderDetailCombo.DataSource = dataTable6;
+			this.OrderDetailCombo.DataSource = adoSQLite.ReturnDataTable();
 			this.OrderDetailCombo.DisplayMember = StringResolver.ResolveString(-1194162082);
 			this.OrderDetailCombo.ValueMember = StringResolver.ResolveString(-1194245091);
 			if (this.context.GetEighthOverride() != -1 && ValueHelpers.NullSafeToString(this.OrderCombo.SelectedValue) == this.context.GetEighthValue().ToString())
@@ -297,8 +291,7 @@ public sealed partial class CalculationForm : OperationForm
 			}
 			adoSQLite.SetQuery = query;
 			adoSQLite.AddParameter(StringResolver.ResolveString(-1194160784), this.GroupCombo.SelectedValue);
-			DataTable dataTable7 = adoSQLite.ReturnDataTable();
-			this.GroupDetailCombo.DataSource = dataTable7;
+			this.GroupDetailCombo.DataSource = adoSQLite.ReturnDataTable();
 			this.GroupDetailCombo.DisplayMember = StringResolver.ResolveString(-1194162082);
 			this.GroupDetailCombo.ValueMember = StringResolver.ResolveString(-1194245091);
 		}
