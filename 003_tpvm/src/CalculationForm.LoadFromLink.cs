@@ -90,15 +90,15 @@ public sealed partial class CalculationForm : OperationForm
 			// skipped.
 			if (ValueHelpers.NullSafeToString(SecondaryLookupCombo.SelectedValue) == StringResolver.ResolveString(-1194251842))
 			{
-				string cAbb = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
-				if (!string.IsNullOrEmpty(cAbb))
+				string xmlText = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
+				if (!string.IsNullOrEmpty(xmlText))
 				{
 					DataSet ds = new DataSet();
 					// DTD processing is ignored and XmlResolver is null, so the stored XML cannot
 					// pull in external entities or documents. Only the first table and its first
 					// row are read. A missing column throws ArgumentException, and a table with no
 					// rows throws IndexOutOfRangeException.
-					ds.ReadXml(new XmlTextReader(new StringReader(cAbb)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
+					ds.ReadXml(new XmlTextReader(new StringReader(xmlText)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
 					DataTable dt = ds.Tables[0];
 					InputBox142.Text = dt.Rows[0][StringResolver.ResolveString(-1194084866)].ToString();
 					InputBox141.Text = dt.Rows[0][StringResolver.ResolveString(-1194084884)].ToString();
@@ -185,13 +185,13 @@ public sealed partial class CalculationForm : OperationForm
 			}
 			if (ValueHelpers.NullSafeToString(QuaternaryLookupCombo.SelectedValue) == StringResolver.ResolveString(-1194251842))
 			{
-				string cAbb = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
-				if (!string.IsNullOrEmpty(cAbb))
+				string xmlText = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
+				if (!string.IsNullOrEmpty(xmlText))
 				{
 					DataSet ds = new DataSet();
 					// Same XML rules as the other special-shape readers: no DTD, no external
 					// resolution, and only row 0 of table 0. Missing columns throw.
-					ds.ReadXml(new XmlTextReader(new StringReader(cAbb)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
+					ds.ReadXml(new XmlTextReader(new StringReader(xmlText)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
 					DataTable dt = ds.Tables[0];
 					InputBox149.Text = dt.Rows[0][StringResolver.ResolveString(-1194082730)].ToString();
 					InputBox150.Text = dt.Rows[0][StringResolver.ResolveString(-1194082695)].ToString();
@@ -272,11 +272,11 @@ public sealed partial class CalculationForm : OperationForm
 			// SelectedValue, so the XML is skipped.
 			if (ValueHelpers.NullSafeToString(SelectionBox8.SelectedValue) == StringResolver.ResolveString(-1194251842))
 			{
-				string cAbb = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
-				if (!string.IsNullOrEmpty(cAbb))
+				string xmlText = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
+				if (!string.IsNullOrEmpty(xmlText))
 				{
 					DataSet ds = new DataSet();
-					ds.ReadXml(new XmlTextReader(new StringReader(cAbb)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
+					ds.ReadXml(new XmlTextReader(new StringReader(xmlText)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
 					DataTable dt = ds.Tables[0];
 					InputBox143.Text = dt.Rows[0][StringResolver.ResolveString(-1194097688)].ToString();
 					InputBox144.Text = dt.Rows[0][StringResolver.ResolveString(-1194097762)].ToString();
@@ -338,13 +338,13 @@ public sealed partial class CalculationForm : OperationForm
 			{
 				CheckBoxCbo.CheckItemsCheckBoxComboBox(MultiSelectBox5, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
 			}
-			string cAbb = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
-			if (!string.IsNullOrEmpty(cAbb))
+			string xmlText = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
+			if (!string.IsNullOrEmpty(xmlText))
 			{
 				DataSet ds = new DataSet();
 				// Unlike most tabs, this one reads the XML whenever the cell is non-empty, with no
 				// combo selection gating it.
-				ds.ReadXml(new XmlTextReader(new StringReader(cAbb)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
+				ds.ReadXml(new XmlTextReader(new StringReader(xmlText)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
 				DataTable dt = ds.Tables[0];
 				// The extra third argument is passed only for values taken from XML, so XML text
 				// and grid cell text may be interpreted differently.
@@ -376,11 +376,11 @@ public sealed partial class CalculationForm : OperationForm
 			}
 			if (ValueHelpers.NullSafeToString(ItemTypeCombo.SelectedValue) == StringResolver.ResolveString(-1194251842))
 			{
-				string cAbb = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
-				if (!string.IsNullOrEmpty(cAbb))
+				string xmlText = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
+				if (!string.IsNullOrEmpty(xmlText))
 				{
 					DataSet ds = new DataSet();
-					ds.ReadXml(new XmlTextReader(new StringReader(cAbb)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
+					ds.ReadXml(new XmlTextReader(new StringReader(xmlText)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
 					DataTable dt = ds.Tables[0];
 					InputBox232.Text = dt.Rows[0][StringResolver.ResolveString(-1194098553)].ToString();
 					InputBox233.Text = dt.Rows[0][StringResolver.ResolveString(-1194098512)].ToString();
@@ -452,11 +452,11 @@ public sealed partial class CalculationForm : OperationForm
 			// non-empty and equals the special value.
 			if (ValueHelpers.NullSafeToString(ClientVrtakFirst.SelectedValue) != string.Empty && ValueHelpers.NullSafeToString(ClientVrtakFirst.SelectedValue) == StringResolver.ResolveString(-1194251842))
 			{
-				string cAbb = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
-				if (!string.IsNullOrEmpty(cAbb))
+				string xmlText = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
+				if (!string.IsNullOrEmpty(xmlText))
 				{
 					DataSet ds = new DataSet();
-					ds.ReadXml(new XmlTextReader(new StringReader(cAbb)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
+					ds.ReadXml(new XmlTextReader(new StringReader(xmlText)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
 					DataTable dt = ds.Tables[0];
 					InputBox159.Text = dt.Rows[0][StringResolver.ResolveString(-1194097524)].ToString();
 					InputBox160.Text = dt.Rows[0][StringResolver.ResolveString(-1194097486)].ToString();
@@ -492,11 +492,11 @@ public sealed partial class CalculationForm : OperationForm
 			{
 				CheckBoxCbo.CheckItemsCheckBoxComboBox(MultiSelectBox10, SelectedRow.Cells[StringResolver.ResolveString(-1194251171)].FormattedValue.ToString());
 			}
-			string cAbb = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
-			if (!string.IsNullOrEmpty(cAbb))
+			string xmlText = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
+			if (!string.IsNullOrEmpty(xmlText))
 			{
 				DataSet ds = new DataSet();
-				ds.ReadXml(new XmlTextReader(new StringReader(cAbb)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
+				ds.ReadXml(new XmlTextReader(new StringReader(xmlText)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
 				DataTable dt = ds.Tables[0];
 				OptionCheck39.Checked = ValueHelpers.ReturnBoolean(dt.Rows[0][StringResolver.ResolveString(-1194096360)].ToString(), false, true);
 				OptionCheck38.Checked = dt.Columns.Contains(StringResolver.ResolveString(-1194085292));
@@ -579,11 +579,11 @@ public sealed partial class CalculationForm : OperationForm
 			}
 			if (ValueHelpers.NullSafeToString(ClientVrtakSecond.SelectedValue) != string.Empty && ValueHelpers.NullSafeToString(ClientVrtakSecond.SelectedValue) == StringResolver.ResolveString(-1194251842))
 			{
-				string cAbb = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
-				if (!string.IsNullOrEmpty(cAbb))
+				string xmlText = ValueHelpers.NullSafeToString(SelectedRow.Cells[StringResolver.ResolveString(-1194251194)].Value);
+				if (!string.IsNullOrEmpty(xmlText))
 				{
 					DataSet ds = new DataSet();
-					ds.ReadXml(new XmlTextReader(new StringReader(cAbb)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
+					ds.ReadXml(new XmlTextReader(new StringReader(xmlText)) { DtdProcessing = DtdProcessing.Ignore, XmlResolver = null });
 					DataTable dt = ds.Tables[0];
 					InputBox161.Text = dt.Rows[0][StringResolver.ResolveString(-1194093662)].ToString();
 					InputBox162.Text = dt.Rows[0][StringResolver.ResolveString(-1194093984)].ToString();

@@ -571,13 +571,13 @@ public sealed class EntryDialog : Form
         this.Text = "Režimová operace";
         this.FormClosing += new System.Windows.Forms.FormClosingEventHandler((sender, e) =>
         {
-            saveAndLoadFrm ab = new saveAndLoadFrm();
-            ab.SaveFormControls(this);
+            saveAndLoadFrm formState = new saveAndLoadFrm();
+            formState.SaveFormControls(this);
         });
         this.Load += new System.EventHandler((sender, e) =>
         {
-            saveAndLoadFrm bc = new saveAndLoadFrm();
-            bc.LoadFormControls(this);
+            saveAndLoadFrm formState = new saveAndLoadFrm();
+            formState.LoadFormControls(this);
         });
         ((System.ComponentModel.ISupportInitialize)(this.quantityUpDown)).EndInit();
         this.ResumeLayout(false);
