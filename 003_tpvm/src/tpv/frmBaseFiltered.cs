@@ -55,7 +55,7 @@ namespace tpv
             this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Location = new Point(5, 5);
-            this.dataGridView1.CellDoubleClick += delegate (object s, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) OpenRow(e.RowIndex); };
+            this.dataGridView1.CellDoubleClick += delegate (object sender, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) OpenRow(e.RowIndex); };
             this.dataGridView1.CellPainting += new DataGridViewCellPaintingEventHandler(this.dataGridView1_CellPainting);
             this.mylblGradient3.Dock = DockStyle.Top;
             this.panel1.Dock = DockStyle.Fill;

@@ -268,9 +268,9 @@ namespace tpv
             this.dgvOperace.Location = new Point(6, 100);
             this.dgvOperace.Size = new Size(990, 380);
             this.dgvOperace.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.dgvOperace.CellBeginEdit += delegate (object s, DataGridViewCellCancelEventArgs e) { this.puvodniH = Convert.ToString(this.dgvOperace[e.ColumnIndex, e.RowIndex].Value); };
+            this.dgvOperace.CellBeginEdit += delegate (object sender, DataGridViewCellCancelEventArgs e) { this.puvodniH = Convert.ToString(this.dgvOperace[e.ColumnIndex, e.RowIndex].Value); };
             this.dgvOperace.CellEndEdit += new DataGridViewCellEventHandler(this.dgvOperace_CellEndEdit);
-            this.dgvOperace.CellDoubleClick += delegate (object s, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) Zadani(e.RowIndex); };
+            this.dgvOperace.CellDoubleClick += delegate (object sender, DataGridViewCellEventArgs e) { if (e.RowIndex >= 0) Zadani(e.RowIndex); };
 
             this.numPocKusuVDavce.Maximum = 1000000;
             this.numPocKusuVDavce.Minimum = 1;
