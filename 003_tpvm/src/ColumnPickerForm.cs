@@ -519,16 +519,16 @@ public sealed class ColumnPickerForm : Form
                 // cells stay empty.
                 if (i > 1)
                 {
-                    var utb = this.tabs.TabPages[i].Controls.Find(StringResolver.ResolveString(-1194256365), true).FirstOrDefault() as TextBox;
-                    this.TabGrid[this.colText1.Index, this.TabGrid.Rows.Count - 1].Value = utb.Text;
+                    var textBox = this.tabs.TabPages[i].Controls.Find(StringResolver.ResolveString(-1194256365), true).FirstOrDefault() as TextBox;
+                    this.TabGrid[this.colText1.Index, this.TabGrid.Rows.Count - 1].Value = textBox.Text;
 
-                    utb = this.tabs.TabPages[i].Controls.Find(StringResolver.ResolveString(-1194256276), true).FirstOrDefault() as TextBox;
-                    this.TabGrid[this.colText2.Index, this.TabGrid.Rows.Count - 1].Value = utb.Text;
+                    textBox = this.tabs.TabPages[i].Controls.Find(StringResolver.ResolveString(-1194256276), true).FirstOrDefault() as TextBox;
+                    this.TabGrid[this.colText2.Index, this.TabGrid.Rows.Count - 1].Value = textBox.Text;
 
-                    var nud = this.tabs.TabPages[i].Controls.Find(StringResolver.ResolveString(-1194212701), true).FirstOrDefault() as NumericUpDown;
+                    var amountBox = this.tabs.TabPages[i].Controls.Find(StringResolver.ResolveString(-1194212701), true).FirstOrDefault() as NumericUpDown;
                     // Rounds half away from zero to a whole number: 2.5 gives 3, 3.5 gives 4, 2.4
                     // gives 2.
-                    this.TabGrid[this.colAmount.Index, this.TabGrid.Rows.Count - 1].Value = Math.Round((double)nud.Value, MidpointRounding.AwayFromZero);
+                    this.TabGrid[this.colAmount.Index, this.TabGrid.Rows.Count - 1].Value = Math.Round((double)amountBox.Value, MidpointRounding.AwayFromZero);
 
                     this.TabGrid[this.colTabIndex.Index, this.TabGrid.Rows.Count - 1].Value = i;
                 }
@@ -545,10 +545,10 @@ public sealed class ColumnPickerForm : Form
             // red. A non-numeric value makes int.Parse throw.
             for (int i = 2; i < this.tabs.TabPages.Count; i++)
             {
-                var t_name = tpv.ValueHelpers.NullSafeToString(this.tabs.TabPages[i].AccessibleName);
-                if (!string.IsNullOrEmpty(t_name))
+                var colorText = tpv.ValueHelpers.NullSafeToString(this.tabs.TabPages[i].AccessibleName);
+                if (!string.IsNullOrEmpty(colorText))
                 {
-                    var color = Color.FromArgb(int.Parse(t_name));
+                    var color = Color.FromArgb(int.Parse(colorText));
 
                     this.TabGrid[this.colTable.Name, i].Style.BackColor = color;
                 }
@@ -571,14 +571,14 @@ public sealed class ColumnPickerForm : Form
             this.TabGrid[this.colSelected.Index, this.TabGrid.Rows.Count - 1].Value = true;
             this.TabGrid[this.colTable.Index, this.TabGrid.Rows.Count - 1].Value = this.tabs.TabPages[tabIndex].Text;
 
-            var utb = this.tabs.TabPages[tabIndex].Controls.Find(StringResolver.ResolveString(-1194256365), true).FirstOrDefault() as TextBox;
-            this.TabGrid[this.colText1.Index, this.TabGrid.Rows.Count - 1].Value = utb.Text;
+            var textBox = this.tabs.TabPages[tabIndex].Controls.Find(StringResolver.ResolveString(-1194256365), true).FirstOrDefault() as TextBox;
+            this.TabGrid[this.colText1.Index, this.TabGrid.Rows.Count - 1].Value = textBox.Text;
 
-            utb = this.tabs.TabPages[tabIndex].Controls.Find(StringResolver.ResolveString(-1194256276), true).FirstOrDefault() as TextBox;
-            this.TabGrid[this.colText2.Index, this.TabGrid.Rows.Count - 1].Value = utb.Text;
+            textBox = this.tabs.TabPages[tabIndex].Controls.Find(StringResolver.ResolveString(-1194256276), true).FirstOrDefault() as TextBox;
+            this.TabGrid[this.colText2.Index, this.TabGrid.Rows.Count - 1].Value = textBox.Text;
 
-            var nud = this.tabs.TabPages[tabIndex].Controls.Find(StringResolver.ResolveString(-1194212701), true).FirstOrDefault() as NumericUpDown;
-            this.TabGrid[this.colAmount.Index, this.TabGrid.Rows.Count - 1].Value = Math.Round((double)nud.Value, MidpointRounding.AwayFromZero);
+            var amountBox = this.tabs.TabPages[tabIndex].Controls.Find(StringResolver.ResolveString(-1194212701), true).FirstOrDefault() as NumericUpDown;
+            this.TabGrid[this.colAmount.Index, this.TabGrid.Rows.Count - 1].Value = Math.Round((double)amountBox.Value, MidpointRounding.AwayFromZero);
             this.TabGrid[this.colTabIndex.Index, this.TabGrid.Rows.Count - 1].Value = tabIndex;
         }
 
