@@ -199,16 +199,16 @@ public sealed partial class CalcEditForm
         Load += HandleLoad;
     }
 
-    public CalcEditForm(ComboBox jednotky, string mena, double maxCena, bool rozsirene) : this()
+    public CalcEditForm(ComboBox jednotky, string mena, double dalsiCisloOperace, bool rozsirene) : this()
     {
         CaptionText = mena;
     }
 
-    public CalcEditForm(ComboBox jednotky, int index, int x, int y, string mena, double maxCena, bool rozsirene) : this(jednotky, mena, maxCena, rozsirene)
+    public CalcEditForm(ComboBox jednotky, int index, int x, int y, string mena, double dalsiCisloOperace, bool rozsirene) : this(jednotky, mena, dalsiCisloOperace, rozsirene)
     {
     }
 
-    public CalcEditForm(DataGridViewRow radek, ComboBox jednotky, string mena, double maxCena, bool rozsirene) : this(jednotky, mena, maxCena, rozsirene)
+    public CalcEditForm(DataGridViewRow radek, ComboBox jednotky, string mena, double dalsiCisloOperace, bool rozsirene) : this(jednotky, mena, dalsiCisloOperace, rozsirene)
     {
         SourceRow = radek;
     }

@@ -63,7 +63,7 @@ public sealed class EntryEditForm3 : System.Windows.Forms.Form
 	}
 
 	//Konstruktor s parametry (oprava radku)
-	public EntryEditForm3(int mode,string firma,string ident, string kodfir, string heslo, string fakult, string srvdat, 
+	public EntryEditForm3(int id,string firma,string ident, string kodfir, string heslo, string fakult, string srvdat, 
 		string srvprog, string srvrez, string srvpre, string kusov, string port, string logdir, string user, 
 		string role, string min)
 	{
@@ -71,9 +71,9 @@ public sealed class EntryEditForm3 : System.Windows.Forms.Form
 		// Required for Windows Form Designer support
 		//
 		InitializeComponent();
-		// The mode holds the id of the edited row. A value of -1 means a new record and selects
+		// The id is that of the edited row. A value of -1 means a new record and selects
 		// the insert branch on save.
-		idFirmy = mode;
+		idFirmy = id;
 		mtbKod.Text = kodfir;
 		mtbFak.Text = fakult; 
 		mtbHeslo.Text = heslo;
