@@ -162,7 +162,19 @@ namespace tpv.Tests
             MainForm f = NoveOkno();
             try
             {
-                ZavritDialogy(f, () => { f.Show(); Application.DoEvents(); });
+                ZavritDialogy(f, () =>
+                {
+                    // Load starts the advert's thread (the copy is unregistered): its dialog is let come and closed
+                    // here, not during a later click or the next test's dialog
+                    bool reklama = false;
+                    Timer hlidac = new Timer { Interval = 20 };
+                    hlidac.Tick += (a, e) => { foreach (Form o in new List<Form>(TpvEditDb.OtevreneFormy())) if (o is frmAdvertisement11) { reklama = true; o.Close(); } };
+                    hlidac.Start();
+                    f.Show();
+                    for (DateTime konec = DateTime.Now.AddSeconds(15); !reklama && DateTime.Now < konec; Thread.Sleep(10)) Application.DoEvents();
+                    hlidac.Stop();
+                    hlidac.Dispose();
+                });
                 List<RibbonButton> tlacitka = new List<RibbonButton>();
                 foreach (RibbonTab t in TpvEditDb.Pole<Ribbon>(f, "mainRibbon").Tabs)
                     foreach (RibbonPanel p in t.Panels)
