@@ -167,6 +167,16 @@ public sealed class AboutForm3 : Form
         System.Diagnostics.Process.Start(adr);
     } // btnZpouzitiDalsiProgramu_Click
 
+    private void btnZobrazeniLogu_Click(object sender, EventArgs e)
+    {
+        if (!File.Exists(ErrToLog.LogFile))
+        {
+            MessageBox.Show(Translate.LngM("_o_programu", "Log programu zatím neobsahuje žádný záznam."), "Log programu", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            return;
+        }
+        System.Diagnostics.Process.Start(ErrToLog.LogFile);
+    }
+
     private void btnZavrit_Click(object sender, EventArgs e)
     {
         Close();
@@ -373,7 +383,7 @@ public sealed class AboutForm3 : Form
         this.btnZobrazeniLogu.Size = new Size(101, 23);
         this.btnZobrazeniLogu.TabIndex = 20;
         this.btnZobrazeniLogu.Text = "Log programu";
-        this.btnZobrazeniLogu.Click += new EventHandler(this.btnZpouzitiDalsiProgramu_Click);
+        this.btnZobrazeniLogu.Click += new EventHandler(this.btnZobrazeniLogu_Click);
         this.btnLicenceProgramu.BackColor = Color.Gainsboro;
         this.btnLicenceProgramu.Location = new System.Drawing.Point(381, 268);
         this.btnLicenceProgramu.Name = "btnLicenceProgramu";

@@ -122,6 +122,20 @@ namespace tpv.Tests
             }
         }
 
+        // "Log programu" opens the error log, not the guide to other programs; with no log yet it says so.
+        [Fact]
+        public void AboutLogButton_ShowsProgramLog()
+        {
+            string stranou = ErrToLog.LogFile + ".stranou";
+            if (File.Exists(ErrToLog.LogFile)) File.Move(ErrToLog.LogFile, stranou);
+            try
+            {
+                using (AboutForm3 info = new AboutForm3())
+                    Assert.Equal(new[] { "Log programu" }, TpvEditDb.Hlaseni(() => TpvEditDb.Klik(TpvEditDb.Pole<Control>(info, "btnZobrazeniLogu"))));
+            }
+            finally { if (File.Exists(stranou)) File.Move(stranou, ErrToLog.LogFile); }
+        }
+
         /// <summary>The handler the program registers at start for errors that no window handles (Launcher).</summary>
         internal static ThreadExceptionEventHandler ObsluhaProgramu()
         {
