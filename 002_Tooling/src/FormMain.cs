@@ -45,7 +45,7 @@ sealed class UpdateChecker
         paDoneEvent = new ManualResetEvent(false);
     }
 
-    private static string aktualizaci_url = "http://updates.example/TPV/Aktualizace-TPV.xml"; //produkcni -  internetova
+    private static string aktualizaci_url = "https://updates.example/TPV/Aktualizace-TPV.xml"; //produkcni -  internetova
 
     /// <summary>Start vypoctu</summary>
     public void Start()
