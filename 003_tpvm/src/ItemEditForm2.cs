@@ -2374,7 +2374,7 @@ public sealed class ItemEditForm2 : OperationForm {
             this.CmbMaterial.DisplayMember = externalItems.Columns["kod"].ToString();
             this.CmbMaterial.ValueMember = externalItems.Columns["idkod"].ToString();
             AutoCompleteHelper.VlozNaseptavac(this.CmbMaterial, externalItems);
-            System.Data.DataTable units = dataSet.Tables[1];
+            System.Data.DataTable units = rates.Copy();
             if (units.Rows.Count == 0) {
                 this.CmbSecondary.Enabled = false;
                 this.CmbSecondary.BackColor = System.Drawing.SystemColors.Control;
@@ -2383,7 +2383,7 @@ public sealed class ItemEditForm2 : OperationForm {
                 this.CmbSecondary.DisplayMember = units.Columns["mat"].ToString();
                 this.CmbSecondary.ValueMember = units.Columns["idtypcen"].ToString();
             }
-            System.Data.DataTable substituteUnits = dataSet.Tables[2];
+            System.Data.DataTable substituteUnits = rates.Copy();
             if (substituteUnits.Rows.Count == 0) {
                 this.CmbPrimary.Enabled = false;
                 this.CmbPrimary.BackColor = System.Drawing.SystemColors.Control;

@@ -207,5 +207,20 @@ namespace tpv.Tests
             Assert.Equal(3d, f.CalculateWeightedValue("0,10,50", "5,4,3", 50));
             Assert.Equal(-1d, f.CalculateWeightedValue("10,50", "4,3", 5));
         }
-    }
+
+        private static Exception Nacti(Form f)
+        {
+            return Record.Exception(() => TpvEditDb.Volej(f, "OnLoad", EventArgs.Empty));
+        }
+
+        // Svařování OK: dotaz externích položek vrací jednu tabulku; seznamy jednotek (mat, idtypcen)
+        // se plní ze sazeb, prázdné sazby je vypnou a otevření pokračuje.
+        [Fact]
+        public void SvarovaniOK_Otevreni_JednotkyZeSazeb()
+        {
+            ItemEditForm2 f = new ItemEditForm2(-1, 18, new promAkoef { id = 1, typ = "x" });
+            Nacti(f);
+            Assert.False(f.CmbSecondary.Enabled);
+            Assert.False(f.CmbPrimary.Enabled);
+        }    }
 }
