@@ -76,8 +76,8 @@ public sealed class EntryEditorForm : Form
         query.AddParameter("@typ", _cst_PromAkoef.typ);
         System.Data.DataSet ds = query.ReturnDataSet();
         DataTable dt = ds.Tables[0];
-        categoryComboBox.DisplayMember = dt.Columns["label"].ToString();
-        categoryComboBox.ValueMember = dt.Columns["id"].ToString();
+        categoryComboBox.DisplayMember = dt.Columns["Text"].ToString();
+        categoryComboBox.ValueMember = dt.Columns["Text"].ToString();
         //
         tpv.AutoCompleteHelper.VlozNaseptavac(categoryComboBox, dt);
         // dod

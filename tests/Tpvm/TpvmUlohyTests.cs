@@ -222,5 +222,14 @@ namespace tpv.Tests
             Nacti(f);
             Assert.False(f.CmbSecondary.Enabled);
             Assert.False(f.CmbPrimary.Enabled);
+        }
+
+        // Úprava prom. AKO: první tabulka dávky nese id sady ve sloupci Text a otevření projde.
+        [Fact]
+        public void PromAko_Otevreni_KategorieZeSloupceText()
+        {
+            EntryEditorForm f = new EntryEditorForm(new promAkoef { id = 5, typ = "x" });
+            TpvEditDb.Volej(f, "frmFilkaTitleEdit_Load", null, EventArgs.Empty);
+            Assert.Equal("Text", f.categoryComboBox.ValueMember);
         }    }
 }
