@@ -42,7 +42,7 @@ public sealed class ItemLookupForm : Form
 
   /// <summary>
   /// Previews one check. The four parameters pick the row by workspace, saved time, control and
-  /// setting file. The -1 guard skips the call made while the grid has no selected row.
+  /// setting file. The -1 guards skip the call made while either grid has no selected row.
   /// </summary>
   private void OnDetailsSelectionChanged(object sender, EventArgs e)
   {
@@ -53,6 +53,8 @@ public sealed class ItemLookupForm : Form
     // The saved time is read from the other grid, so the preview always belongs to the time
     // selected there.
     var timeRow = tpv.ValueHelpers.SelectedRow(SavedTimesGrid);
+    if (timeRow == -1)
+      return;
 
     AdoSQLite Ado = new AdoSQLite();
     Ado.SetQuery = "select SUBORFILES from SETTINGS where pracovnepole = :pracovnepole and TIMEDATA = :TIMEDATA and control = :control and SETTINGFILES = :SETTINGFILES";

@@ -231,5 +231,21 @@ namespace tpv.Tests
             EntryEditorForm f = new EntryEditorForm(new promAkoef { id = 5, typ = "x" });
             TpvEditDb.Volej(f, "frmFilkaTitleEdit_Load", null, EventArgs.Empty);
             Assert.Equal("Text", f.categoryComboBox.ValueMember);
+        }
+
+        // Pokročilé nastavení: pracovní pole bez uložených časů a v kontrolách zbylý vybraný řádek;
+        // změna výběru kontrol nic nenačte a nespadne.
+        [Fact]
+        public void PokrocileNastaveni_BezUlozenehoCasu_NicNenacte()
+        {
+            ItemLookupForm f = new ItemLookupForm();
+            DataGridView kontroly = P<DataGridView>(f, "DetailsGrid");
+            kontroly.SelectionChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), f, "OnDetailsSelectionChanged");
+            kontroly.Rows.Add("c", "s", "k");
+            kontroly.Rows[0].Selected = true;
+
+            TpvEditDb.Volej(f, "OnDetailsSelectionChanged", null, EventArgs.Empty);
+
+            Assert.Equal(string.Empty, P<TextBox>(f, "PreviewTextBox").Text);
         }    }
 }
