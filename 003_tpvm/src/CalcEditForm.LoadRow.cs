@@ -369,9 +369,7 @@ public sealed partial class CalcEditForm
                     SelectionPositionBox.Text = SourceRow.Cells[StringResolver.ResolveString(-1193959788)].FormattedValue.ToString();
                     ReferenceValueBox8.Text = SourceRow.Cells[StringResolver.ResolveString(-1193986791)].FormattedValue.ToString();
                     string item = SourceRow.Cells[StringResolver.ResolveString(-1194121467)].FormattedValue.ToString();
-                    // This writes to FirstValueNumeric, the nomenclature tab's control, rather
-                    // than a control on this tab.
-                    ValueHelpers.SetValueToNumericUpDown(FirstValueNumeric, item);
+                    ValueHelpers.SetValueToNumericUpDown(SelectionValueNumeric, item);
                 }
 
                 string rowType = SourceRow.Cells[StringResolver.ResolveString(-1193961096)].FormattedValue.ToString();

@@ -247,5 +247,23 @@ namespace tpv.Tests
             TpvEditDb.Volej(f, "OnDetailsSelectionChanged", null, EventArgs.Empty);
 
             Assert.Equal(string.Empty, P<TextBox>(f, "PreviewTextBox").Text);
+        }
+
+        // Úprava operace, řádek druhu krovu s pokrývkou: počet kusů se načte do pole jeho záložky,
+        // pole záložky nomenklatury zůstane.
+        [Fact]
+        public void UpravaOperace_KrovPokryvka_PocetDoSveZalozky()
+        {
+            DataGridView g = new DataGridView();
+            foreach (int id in new[] { -1193985603, -1193959708, -1193959788, -1193986791, -1194121467, -1193961096, -1194123104, -1194121365, -1193986593, -1193986811, -1193985308, -1193986585, -1194121452 })
+                g.Columns.Add(id.ToString(), id.ToString());
+            g.Rows.Add("-1194121432", "", "", "", "3", "", "", "", "", "0", "0", "", "False");
+            CalcEditForm f = new CalcEditForm(g.Rows[0], null, "Kč", 0, false);
+            foreach (TabPage p in P<TabControl>(f, "MainTabs").TabPages) p.Tag = p.Name;
+
+            TpvEditDb.Hlaseni(() => TpvEditDb.Volej(f, "LoadSelectedRow", true));
+
+            Assert.Equal(3m, P<NumericUpDown>(f, "SelectionValueNumeric").Value);
+            Assert.Equal(0m, P<NumericUpDown>(f, "FirstValueNumeric").Value);
         }    }
 }
