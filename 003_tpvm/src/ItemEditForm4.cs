@@ -146,7 +146,7 @@ public sealed class ItemEditForm4 : Form
 				c.AddParameter("@created", DateTime.Now);
 				c.AddParameter("@createdpc", Environment.MachineName);
 				c.AddParameter("@createdby", Environment.UserName);
-				c.AddParameter("@date_change", tpv.App.LogonName);
+				c.AddParameter("@date_change", DateTime.Now);
 				c.ExecuteCommand();
 				// The log entry gets recordId, which on this path is still -1.
 				ActivityLog logEntry = new ActivityLog(this.Text, 22, 6, this.recordId);
@@ -181,7 +181,7 @@ public sealed class ItemEditForm4 : Form
 				c.AddParameter("@created", DateTime.Now);
 				c.AddParameter("@createdpc", Environment.MachineName);
 				c.AddParameter("@createdby", Environment.UserName);
-				c.AddParameter("@date_change", tpv.App.LogonName);
+				c.AddParameter("@date_change", DateTime.Now);
 				c.ExcecuteCommandTransaction();
 				c.ConfirmTransaction();
 				ActivityLog logEntry = new ActivityLog(this.Text, 22, 5, this.recordId);

@@ -265,5 +265,20 @@ namespace tpv.Tests
 
             Assert.Equal(3m, P<NumericUpDown>(f, "SelectionValueNumeric").Value);
             Assert.Equal(0m, P<NumericUpDown>(f, "FirstValueNumeric").Value);
+        }
+
+        // Zdravotní pojišťovna: nový záznam dostane do date_change datum změny.
+        [Fact]
+        public void Pojistovna_Novy_DatumZmeny()
+        {
+            ItemEditForm4 f = new ItemEditForm4();
+            P<TextBox>(f, "codeTextBox").Text = "ZP9401";
+            P<TextBox>(f, "nameTextBox").Text = "Pojišťovna";
+
+            TpvEditDb.Volej(f, "OnOkClick", null, EventArgs.Empty);
+
+            DateTime d;
+            string v = Convert.ToString(TpvEditDb.Tabulka("select date_change from mater_zp where code = 'ZP9401'").Rows[0][0]);
+            Assert.True(DateTime.TryParse(v, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out d), v);
         }    }
 }
