@@ -557,7 +557,7 @@ public sealed class EntryEditDialog : OperationForm
 
             AdoSQLite sql = new AdoSQLite();
             sql = new AdoSQLite();
-            sql.SetQuery = "SELECT Popis,ID FROM Atrib";
+            sql.SetQuery = "SELECT Popis,ID FROM Atrib WHERE ID = @ID";
             sql.AddParameter("ID", 6);
             DataTable dtAtrb = sql.ReturnDataTable();
             this.typeComboBox.ValueMember = "ID";

@@ -280,5 +280,20 @@ namespace tpv.Tests
             DateTime d;
             string v = Convert.ToString(TpvEditDb.Tabulka("select date_change from mater_zp where code = 'ZP9401'").Rows[0][0]);
             Assert.True(DateTime.TryParse(v, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out d), v);
-        }    }
+        }
+
+        // Manipulace: seznam typů zobrazení obsahuje jen atribut s id 6.
+        [Fact]
+        public void Manipulace_TypyZobrazeni_JenAtribut6()
+        {
+            Sql("INSERT OR IGNORE INTO Atrib (ID, Popis) VALUES (6, 'a6'), (9701, 'jiny')");
+            EntryEditDialog d = new EntryEditDialog();
+
+            Nacti(d);
+
+            DataTable t = (DataTable)d.typeComboBox.DataSource;
+            Assert.Equal(1, t.Rows.Count);
+            Assert.Equal("a6", t.Rows[0]["Popis"]);
+        }
+    }
 }
