@@ -207,5 +207,93 @@ namespace tpv.Tests
             Assert.Equal(3d, f.CalculateWeightedValue("0,10,50", "5,4,3", 50));
             Assert.Equal(-1d, f.CalculateWeightedValue("10,50", "4,3", 5));
         }
+
+        private static Exception Nacti(Form f)
+        {
+            return Record.Exception(() => TpvEditDb.Volej(f, "OnLoad", EventArgs.Empty));
+        }
+
+        // Svařování OK: dotaz externích položek vrací jednu tabulku; seznamy jednotek (mat, idtypcen)
+        // se plní ze sazeb, prázdné sazby je vypnou a otevření pokračuje.
+        [Fact]
+        public void SvarovaniOK_Otevreni_JednotkyZeSazeb()
+        {
+            ItemEditForm2 f = new ItemEditForm2(-1, 18, new promAkoef { id = 1, typ = "x" });
+            Nacti(f);
+            Assert.False(f.CmbSecondary.Enabled);
+            Assert.False(f.CmbPrimary.Enabled);
+        }
+
+        // Úprava prom. AKO: první tabulka dávky nese id sady ve sloupci Text a otevření projde.
+        [Fact]
+        public void PromAko_Otevreni_KategorieZeSloupceText()
+        {
+            EntryEditorForm f = new EntryEditorForm(new promAkoef { id = 5, typ = "x" });
+            TpvEditDb.Volej(f, "frmFilkaTitleEdit_Load", null, EventArgs.Empty);
+            Assert.Equal("Text", f.categoryComboBox.ValueMember);
+        }
+
+        // Pokročilé nastavení: pracovní pole bez uložených časů a v kontrolách zbylý vybraný řádek;
+        // změna výběru kontrol nic nenačte a nespadne.
+        [Fact]
+        public void PokrocileNastaveni_BezUlozenehoCasu_NicNenacte()
+        {
+            ItemLookupForm f = new ItemLookupForm();
+            DataGridView kontroly = P<DataGridView>(f, "DetailsGrid");
+            kontroly.SelectionChanged -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), f, "OnDetailsSelectionChanged");
+            kontroly.Rows.Add("c", "s", "k");
+            kontroly.Rows[0].Selected = true;
+
+            TpvEditDb.Volej(f, "OnDetailsSelectionChanged", null, EventArgs.Empty);
+
+            Assert.Equal(string.Empty, P<TextBox>(f, "PreviewTextBox").Text);
+        }
+
+        // Úprava operace, řádek druhu krovu s pokrývkou: počet kusů se načte do pole jeho záložky,
+        // pole záložky nomenklatury zůstane.
+        [Fact]
+        public void UpravaOperace_KrovPokryvka_PocetDoSveZalozky()
+        {
+            DataGridView g = new DataGridView();
+            foreach (int id in new[] { -1193985603, -1193959708, -1193959788, -1193986791, -1194121467, -1193961096, -1194123104, -1194121365, -1193986593, -1193986811, -1193985308, -1193986585, -1194121452 })
+                g.Columns.Add(id.ToString(), id.ToString());
+            g.Rows.Add("-1194121432", "", "", "", "3", "", "", "", "", "0", "0", "", "False");
+            CalcEditForm f = new CalcEditForm(g.Rows[0], null, "Kč", 0, false);
+            foreach (TabPage p in P<TabControl>(f, "MainTabs").TabPages) p.Tag = p.Name;
+
+            TpvEditDb.Hlaseni(() => TpvEditDb.Volej(f, "LoadSelectedRow", true));
+
+            Assert.Equal(3m, P<NumericUpDown>(f, "SelectionValueNumeric").Value);
+            Assert.Equal(0m, P<NumericUpDown>(f, "FirstValueNumeric").Value);
+        }
+
+        // Zdravotní pojišťovna: nový záznam dostane do date_change datum změny.
+        [Fact]
+        public void Pojistovna_Novy_DatumZmeny()
+        {
+            ItemEditForm4 f = new ItemEditForm4();
+            P<TextBox>(f, "codeTextBox").Text = "ZP9401";
+            P<TextBox>(f, "nameTextBox").Text = "Pojišťovna";
+
+            TpvEditDb.Volej(f, "OnOkClick", null, EventArgs.Empty);
+
+            DateTime d;
+            string v = Convert.ToString(TpvEditDb.Tabulka("select date_change from mater_zp where code = 'ZP9401'").Rows[0][0]);
+            Assert.True(DateTime.TryParse(v, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out d), v);
+        }
+
+        // Manipulace: seznam typů zobrazení obsahuje jen atribut s id 6.
+        [Fact]
+        public void Manipulace_TypyZobrazeni_JenAtribut6()
+        {
+            Sql("INSERT OR IGNORE INTO Atrib (ID, Popis) VALUES (6, 'a6'), (9701, 'jiny')");
+            EntryEditDialog d = new EntryEditDialog();
+
+            Nacti(d);
+
+            DataTable t = (DataTable)d.typeComboBox.DataSource;
+            Assert.Equal(1, t.Rows.Count);
+            Assert.Equal("a6", t.Rows[0]["Popis"]);
+        }
     }
 }
