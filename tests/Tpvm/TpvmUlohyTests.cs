@@ -231,6 +231,7 @@ namespace tpv.Tests
             EntryEditorForm f = new EntryEditorForm(new promAkoef { id = 5, typ = "x" });
             TpvEditDb.Volej(f, "frmFilkaTitleEdit_Load", null, EventArgs.Empty);
             Assert.Equal("Text", f.categoryComboBox.ValueMember);
+            Assert.Equal(1, f.categoryComboBox.Items.Count);
         }
 
         // Pokročilé nastavení: pracovní pole bez uložených časů a v kontrolách zbylý vybraný řádek;

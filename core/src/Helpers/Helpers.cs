@@ -49,12 +49,13 @@ namespace tpv
         }
     }
 
-    /// <summary>Našeptávač comba z hodnot tabulky (sloupec DisplayMember, jinak první).</summary>
+    /// <summary>Naplní combo tabulkou a dá mu našeptávač z jejích hodnot (sloupec DisplayMember, jinak první).</summary>
     public static class AutoCompleteHelper
     {
         public static void VlozNaseptavac(ComboBox cbo, DataTable dt)
         {
             if (cbo == null || dt == null || dt.Columns.Count == 0) return;
+            cbo.DataSource = dt;
             string sloupec = !string.IsNullOrEmpty(cbo.DisplayMember) && dt.Columns.Contains(cbo.DisplayMember) ? cbo.DisplayMember : dt.Columns[0].ColumnName;
             AutoCompleteStringCollection c = new AutoCompleteStringCollection();
             foreach (DataRow r in dt.Rows)
