@@ -341,6 +341,8 @@ namespace TpvEdit
                     // becomes permanent until ConfirmTransaction, and an exception before it goes
                     // to the catch block without confirming.
                     sqlIns.ExcecuteCommandTransaction();
+                    sqlIns.SetQuery = "select last_insert_rowid()";
+                    int idNovy = sqlIns.ReturnIntOneValueTransaction();
 
                     if (cmbTypKalkulace.SelectedValue.ToString().ToUpper() != "H")
                     {
@@ -352,9 +354,9 @@ namespace TpvEdit
                                 // insert.
                                 fce.IsInteger2(dgvNormy[0, i].Value, -1, true);
 
-                                // These rows are inserted without _norma_id, unlike the edit path,
-                                // so nothing in this statement links them to the new record.
-                                sqlIns.SetQuery = "insert into tpv_kalk_vkony_extended (_norma_minuty,_norma_koef,_hm,_updated,_user_machine,_user_name,_user_login) values (:norma_minuty,:norma_koef,:hm,:_updated,:_user_machine,:_user_name,:_user_login)";
+                                // Like the edit path, _norma_id links the rows to the new record.
+                                sqlIns.SetQuery = "insert into tpv_kalk_vkony_extended (_norma_minuty,_norma_koef,_norma_id,_hm,_updated,_user_machine,_user_name,_user_login) values (:norma_minuty,:norma_koef,:_norma_id,:hm,:_updated,:_user_machine,:_user_name,:_user_login)";
+                                sqlIns.AddParameter("_norma_id", idNovy);
                                 sqlIns.AddParameterAsDouble("norma_minuty", dgvNormy[1, i].FormattedValue.ToString());
                                 sqlIns.AddParameterAsDouble("norma_koef", dgvNormy[2, i].FormattedValue.ToString());
                                 sqlIns.AddParameterAsDouble("hm", dgvNormy[3, i].FormattedValue.ToString());
