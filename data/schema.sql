@@ -171,8 +171,9 @@ CREATE TABLE Ohybacky_Koef (id INTEGER PRIMARY KEY, Nazov TEXT, id_Typ INTEGER, 
 CREATE TABLE OhybovySystem (storno BOOLEAN, nazov TEXT);
 CREATE TABLE OP (id INTEGER PRIMARY KEY, nazev TEXT, idMena INTEGER, kod TEXT, printNazev TEXT, idGroup INTEGER, idTax INTEGER, idTaxDoprava INTEGER, idTaxBal INTEGER, dop_cast, dop_cenik, dop_castCenik, dop_minCena DOUBLE, dop_pesec, sikovat, viditelny, PDPH, forma, provedeni, castNahradAplikace DOUBLE, zarucni, hotelovy, spotrebni, IdMoznostCekana INTEGER, Zobr, kod2 TEXT, Cena DOUBLE, Parsing, generovatIdNabidka, generovatIdBrugareb, generovatIdSmart, idMasterId INTEGER, Vyroba_kampan, sikovatPovin, idOpMaster INTEGER, logInsertDate DATETIME, logInsertComputer TEXT, logInsertWinLogon TEXT, logInsertAppLogon TEXT);
 CREATE TABLE OP_ceny (idOpMaster INTEGER, Level_kod TEXT, Cena DOUBLE, Popis TEXT, logInsertDate DATETIME, logInsertComputer TEXT, logInsertWinLogon TEXT, logInsertAppLogon TEXT);
-CREATE TABLE OP_opLevel (idOpMaster INTEGER, Level DOUBLE, logInsertDate DATETIME, logInsertComputer TEXT, logInsertWinLogon TEXT, logInsertAppLogon TEXT);
-CREATE TABLE OP_vs (idParent INTEGER, noDesignCena DOUBLE, logInsertDate DATETIME, logInsertComputer TEXT, logInsertWinLogon TEXT, logInsertAppLogon TEXT);
+CREATE TABLE OP_OPEetModel (OPVs_id INTEGER, OPLevel_id DOUBLE, ParetModelOp_id DOUBLE, logInsertDate DATETIME, logInsertComputer TEXT, logInsertWinLogon TEXT, logInsertAppLogon TEXT);
+CREATE TABLE OP_opLevel (id INTEGER PRIMARY KEY, idOpMaster INTEGER, Level DOUBLE, logInsertDate DATETIME, logInsertComputer TEXT, logInsertWinLogon TEXT, logInsertAppLogon TEXT);
+CREATE TABLE OP_vs (id INTEGER PRIMARY KEY, idParent INTEGER, noDesignCena DOUBLE, logInsertDate DATETIME, logInsertComputer TEXT, logInsertWinLogon TEXT, logInsertAppLogon TEXT);
 CREATE TABLE Operace (Id INTEGER PRIMARY KEY);
 CREATE TABLE OperaceSubjektu (ID_operace INTEGER, zkratka TEXT, Mzda, Multiplier, Subjekt, Kod_Limit TEXT, Kod_Subjekt TEXT, Sloupec_Operace);
 CREATE TABLE Operator_Pay_Sheets_Health (end_time, Kl_OS_Id INTEGER, IsDeleted BOOLEAN);

@@ -251,7 +251,10 @@ namespace TpvEdit
 
 				if (checkBox1.Checked)
 				{
-					adoSql.SetQuery = "SELECT * FROM OP_vs WHERE idParent = @pId";
+					adoSql.SetQuery = "SELECT * FROM OP_vs WHERE idParent = @pId; " +
+						"SELECT * FROM OP_opLevel WHERE idOpMaster = @pId; " +
+						"SELECT * FROM OP_ceny WHERE idOpMaster = @pId; " +
+						"SELECT m.OPVs_id AS id, m.OPLevel_id AS [Level], m.ParetModelOp_id AS Cena, m.ParetModelOp_id FROM OP_OPEetModel m INNER JOIN OP_vs v ON v.id = m.OPVs_id WHERE v.idParent = @pId";
 					adoSql.AddParameter("@pId", idOP);
 					// The code reads the tables by position. Index 0 holds the variants, 1 the
 					// levels, 2 the prices and 3 the models; note that 3 is read before 2.
