@@ -566,7 +566,7 @@ public partial class LorveLiaControl : UserControl
 			while (k < indexes.Length)
 			{
 				indexes[k] = mesh.Faces[i][k];
-				int vertexIndex = mesh.Faces[i][k];
+				int vertexIndex = Math.Abs(mesh.Faces[i][k]);
 				Vector3 vertex = new Vector3(mesh.Vertexes[vertexIndex].X, mesh.Vertexes[vertexIndex].Y, mesh.Vertexes[vertexIndex].Z);
 				_FindDrawingExtensionHeader(vertex);
 				vertex = _PointTransform(vertex, mesh.Normal);

@@ -509,7 +509,7 @@ namespace LorveLia
                                             for (int i = 0; i < face.Length; i++)
                                             {
                                                 face[i] = mesh.Faces[j][i];
-                                                int g = mesh.Faces[j][i];
+                                                int g = Math.Abs(mesh.Faces[j][i]);
                                                 Vector2 p = new Vector2(mesh.Vertexes[g].X, mesh.Vertexes[g].Y);
 
                                                 if (!MathHelper.PointInRectangle(p, StartPoint, EndPoint))

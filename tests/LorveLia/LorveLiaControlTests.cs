@@ -47,6 +47,19 @@ namespace tpv.Tests
         }
 
         [Fact]
+        public void MeshWithAHiddenEdgeIsDrawn()
+        {
+            var control = new LorveLiaControl();
+            var mesh = new Mesh();
+            mesh.Vertexes.AddRange(new[] { new Vector3(0, 0, 0), new Vector3(10, 0, 0), new Vector3(10, 10, 0) });
+            mesh.Faces.Add(new[] { 0, -1, 2 });
+            control.DXF.AddEntity(mesh);
+
+            Assert.NotNull(control.Image);
+            Assert.Equal(new Vector3(10, 10, 0), control.DXF.DrawingVariables.ExtMax);
+        }
+
+        [Fact]
         public void CircleAndEllipseIntersectInEitherOrder()
         {
             var control = new LorveLiaControl();
