@@ -136,7 +136,7 @@ CREATE TABLE ManipulaceTyp (ID INTEGER PRIMARY KEY, Nazev TEXT);
 CREATE TABLE mater_zp (id INTEGER PRIMARY KEY, code TEXT, nazev TEXT, registr TEXT, kodzp TEXT, created DATETIME, createdpc TEXT, createdby TEXT, date_change TEXT, updated DATETIME, updatedpc TEXT, updatedby TEXT);
 CREATE TABLE Material (Id INTEGER PRIMARY KEY, IdMat INTEGER, Popis TEXT, Text TEXT, Kod TEXT, Mnozstvi1 DOUBLE, Skladem, Nakladani, Prilada, CenaEx DOUBLE, Typ TEXT, IsDeleted BOOLEAN, firstchange DATETIME, firstmachine TEXT, firstpc TEXT, firstuser TEXT);
 CREATE TABLE Materialy (Id INTEGER PRIMARY KEY, NazevL TEXT, Nazev TEXT, Typ INTEGER, CisloR, Popis TEXT, Nazev2 TEXT, Rezervace, Pocet INTEGER, Podkategorie);
-CREATE TABLE Mena (kod TEXT);
+CREATE TABLE Mena (id INTEGER PRIMARY KEY, kod TEXT);
 CREATE TABLE mj (id INTEGER PRIMARY KEY, kod TEXT, typ INTEGER);
 CREATE TABLE Mnozstvi (Id INTEGER PRIMARY KEY, Mnozstvi DOUBLE);
 CREATE TABLE ModifierKoef (ModifId INTEGER, Name TEXT, koef DOUBLE, InExp BOOLEAN, PriceExp DOUBLE, PrcInExp BOOLEAN, CreateDate DATETIME, CreateComp TEXT, CreateUser TEXT, CreateUser2 TEXT);
