@@ -111,6 +111,21 @@ namespace tpv.Tests
             Assert.Equal("puvodni", P<TextBox>(f, "pag").Text);
         }
 
+        // Tolerance: se všemi třemi vstupy dotaz na toleranční pole proběhne; bez shody pole ukáže
+        // text "nenalezeno".
+        [Fact]
+        public void Tolerance_VyplneneVstupy_DotazProbehne()
+        {
+            tpv_m.frmTolerance f = new tpv_m.frmTolerance();
+            P<TextBox>(f, "paj").Text = "987654";
+            P<TextBox>(f, "pai").Text = "5";
+            P<TextBox>(f, "pah").Text = "5";
+
+            TpvEditDb.Volej(f, "_cmdVypocetTolerancniPole_Click", null, EventArgs.Empty);
+
+            Assert.Equal(Translate.LngM("LngKdoNevyplnilToSelhal vypocetTolerancniPole error", "nenalezeno"), P<TextBox>(f, "pag").Text);
+        }
+
         // Obrábění (typ 1): čas na kus TA sečte jen zaškrtnuté řádky úkonů.
         [Fact]
         public void TrObro4_SumaCasu_SectePouzeZaskrtnute()

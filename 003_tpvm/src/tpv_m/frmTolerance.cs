@@ -370,13 +370,13 @@ namespace tpv_m
             }
 
             AdoSQLite dal = new AdoSQLite();
-            dal.SetQuery = ("select Line from Toleranc where instr(Limits,spodná&nod1,1)>0 or instr(Dimension,@spodná,1)>0");
+            dal.SetQuery = ("select Line from Toleranc where instr(Limits,@spodná||@nod1)>0 or instr(Dimension,@spodná)>0");
             dal.AddParameterAsDouble(
                 "@spodná",
                 this.paj.Text);
             // Inputs are scaled by 1000 before binding, so 0.025 becomes 25. Only emptiness was
             // checked above, and double.Parse throws FormatException on non-numeric text.
-            dal.AddParameterAsDouble("&nod1", (double.Parse(this.pai.Text) * 1000));
+            dal.AddParameterAsDouble("@nod1", (double.Parse(this.pai.Text) * 1000));
             dal.AddParameterAsDouble("@value", (double.Parse(this.pah.Text) * 1000));
             System.Data.DataTable dt = dal.ReturnDataTable();
 
@@ -426,10 +426,10 @@ namespace tpv_m
             }
 
             AdoSQLite dal = new AdoSQLite();
-            dal.SetQuery = "select Line from Toleranc where instr(Dimension, &obce1, 1) > 0";
+            dal.SetQuery = "select Line from Toleranc where instr(Dimension, @obce1) > 0";
 
             dal.AddParameterAsDouble("@spodná", this.ozy.Text);
-            dal.AddParameterAsDouble("&obce1", (ValueHelpers.IsDouble2(this.ozx.Text, 0) * 1000));
+            dal.AddParameterAsDouble("@obce1", (ValueHelpers.IsDouble2(this.ozx.Text, 0) * 1000));
             dal.AddParameterAsDouble("@value", (ValueHelpers.IsDouble2(this.ozw.Text, 0) * 1000));
             System.Data.DataTable dt = dal.ReturnDataTable();
 
