@@ -363,7 +363,7 @@ Zavřít aktivní kalkulaci a načíst vybranou?"), "TPV", MessageBoxButtons.Yes
                                 strCj = dtOperace.Rows[i]["CK_Poradi"].ToString();
                                 pComp.Text = dtOperace.Rows[i]["Ka_ckstroje_Pozn"].ToString() + " - ";
                                 pComp.Tag = dtOperace.Rows[i]["Ka_ckstroje_Pozn"].ToString();
-                                if (pComp.Text == "Varianta - Varianta")
+                                if (pComp.Text == "Varianta - ")
                                 {
                                     pComp.Text = tpv.Translate.LngF(tpv.Translate.Varianta);
                                     bExistujeVarianta = true;
