@@ -222,5 +222,22 @@ namespace tpv.Tests
             Assert.Equal(3d, f.CalculateWeightedValue("0,10,50", "5,4,3", 50));
             Assert.Equal(-1d, f.CalculateWeightedValue("10,50", "4,3", 5));
         }
+
+        // Kalkulace, tiskové stroje: odečtení změní jen předaný sloupec (zde barvy), čas sloupce 9
+        // zůstane.
+        [Fact]
+        public void Kalkulace_OdecteniBarvy_MeniJenSloupecBarvy()
+        {
+            tpv_m.Kalkulace.frmKalkulace f = new tpv_m.Kalkulace.frmKalkulace();
+            DataGridView g = new DataGridView();
+            g.Columns.Add("dataGridViewTextBoxColumn9", "9");
+            g.Columns.Add("dataGridViewTextBoxColumn16", "16");
+            g.Rows.Add(10d, 20d);
+
+            TpvEditDb.Volej(f, "ApplyRowOperation", g, "dataGridViewTextBoxColumn16", 0, 5d, 2);
+
+            Assert.Equal(10d, Convert.ToDouble(g["dataGridViewTextBoxColumn9", 0].Value));
+            Assert.Equal(15d, Convert.ToDouble(g["dataGridViewTextBoxColumn16", 0].Value));
+        }
     }
 }

@@ -363,8 +363,8 @@ namespace tpv_m.Kalkulace
         }
 
         /// <summary>
-        /// op 0 multiplies and op 1 adds. op 2 subtracts, clamps the result at zero and writes
-        /// column9 whatever column was passed. Any other op leaves the row unchanged.
+        /// op 0 multiplies and op 1 adds. op 2 subtracts and clamps the result at zero. Any other op
+        /// leaves the row unchanged.
         /// </summary>
         private void ApplyRowOperation(DataGridView dgv1, string sloupec, int idx, double zmena, int op)
         {
@@ -387,7 +387,7 @@ namespace tpv_m.Kalkulace
                 // For example, an old value of 10 minus 15 is clamped to 0.
                 double d_delka = d_oldVal - zmena;
                 if (d_delka < 0) { d_delka = 0; }
-                dgv1["dataGridViewTextBoxColumn9", idx].Value = d_delka;
+                dgv1[sloupec, idx].Value = d_delka;
             }
         }
 
