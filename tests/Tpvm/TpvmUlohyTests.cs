@@ -147,6 +147,27 @@ namespace tpv.Tests
             Assert.Equal(3.75, f.TAC, 6);
         }
 
+        // Obrábění: konec operace, jehož název nástroje nemá druhou část (za '\r'), se přepočte;
+        // detail dostane nastavenou hodnotu a název popisek bez druhé části.
+        [Fact]
+        public void TrObro4_KonecOperaceBezDruheCastiNazvu_Prepocte()
+        {
+            tpv_m.frmTrObro4 f = new tpv_m.frmTrObro4 { id_Typ = 1 };
+            DataGridView g = TpvEditDb.Pole<DataGridView>(f, "dgvOperace");
+            g.Rows.Add();
+            g[P<DataGridViewColumn>(f, "OperationNumberColumn").Index, 0].Value = App.Oper.KONEC_OPER;
+            g[P<DataGridViewColumn>(f, "DetailColumn").Index, 0].Value = 2;
+            g[P<DataGridViewColumn>(f, "ToolNameColumn").Index, 0].Value = "Nůž";
+            ValueRecord cas = P<ValueRecord>(f, "timeCalculator");
+            cas.SetSecondValue(5);
+            cas.SetTextTwo("Vrták");
+
+            TpvEditDb.Volej(f, "RecalculateRows", 3, false);
+
+            Assert.Equal(5, Convert.ToInt32(g[P<DataGridViewColumn>(f, "DetailColumn").Index, 0].Value));
+            Assert.Equal("Vrták (", g[P<DataGridViewColumn>(f, "ToolNameColumn").Index, 0].Value);
+        }
+
         // Optimalizace délky: počítají se jen řádky s délkou (číslo) a počtem kusů (celé číslo);
         // neplatná hodnota v kterékoli buňce dá 0.
         [Fact]

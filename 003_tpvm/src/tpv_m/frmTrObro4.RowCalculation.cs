@@ -212,9 +212,10 @@ namespace tpv_m
                     VypoctiCas(i);
                   if (s == App.Oper.KONEC_OPER) {
                     // The tool name holds two parts split by '\r'. Here the part after it is kept
-                    // with ")" removed, and the second-value label replaces the part before it.
+                    // with ")" removed (empty when there is no '\r'), and the second-value label
+                    // replaces the part before it.
                     string[] sa = tpv.ValueHelpers.NullSafeToString(dgvOperace[this.ToolNameColumn.Index, i].Value).Split('\r');
-                    dgvOperace[this.ToolNameColumn.Index, i].Value = timeCalculator.GetTextTwo() + " (" + sa[1].Replace(")", string.Empty);
+                    dgvOperace[this.ToolNameColumn.Index, i].Value = timeCalculator.GetTextTwo() + " (" + (sa.Length > 1 ? sa[1] : string.Empty).Replace(")", string.Empty);
                   }
                   else
                     dgvOperace[this.ToolNameColumn.Index, i].Value = timeCalculator.GetTextTwo();
