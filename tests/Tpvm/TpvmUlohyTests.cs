@@ -111,6 +111,21 @@ namespace tpv.Tests
             Assert.Equal("puvodni", P<TextBox>(f, "pag").Text);
         }
 
+        // Tolerance: se všemi třemi vstupy dotaz na toleranční pole proběhne; bez shody pole ukáže
+        // text "nenalezeno".
+        [Fact]
+        public void Tolerance_VyplneneVstupy_DotazProbehne()
+        {
+            tpv_m.frmTolerance f = new tpv_m.frmTolerance();
+            P<TextBox>(f, "paj").Text = "987654";
+            P<TextBox>(f, "pai").Text = "5";
+            P<TextBox>(f, "pah").Text = "5";
+
+            TpvEditDb.Volej(f, "_cmdVypocetTolerancniPole_Click", null, EventArgs.Empty);
+
+            Assert.Equal(Translate.LngM("LngKdoNevyplnilToSelhal vypocetTolerancniPole error", "nenalezeno"), P<TextBox>(f, "pag").Text);
+        }
+
         // Obrábění (typ 1): čas na kus TA sečte jen zaškrtnuté řádky úkonů.
         [Fact]
         public void TrObro4_SumaCasu_SectePouzeZaskrtnute()
@@ -130,6 +145,27 @@ namespace tpv.Tests
             TpvEditDb.Volej(f, "SumaCasu");
 
             Assert.Equal(3.75, f.TAC, 6);
+        }
+
+        // Obrábění: konec operace, jehož název nástroje nemá druhou část (za '\r'), se přepočte;
+        // detail dostane nastavenou hodnotu a název popisek bez druhé části.
+        [Fact]
+        public void TrObro4_KonecOperaceBezDruheCastiNazvu_Prepocte()
+        {
+            tpv_m.frmTrObro4 f = new tpv_m.frmTrObro4 { id_Typ = 1 };
+            DataGridView g = TpvEditDb.Pole<DataGridView>(f, "dgvOperace");
+            g.Rows.Add();
+            g[P<DataGridViewColumn>(f, "OperationNumberColumn").Index, 0].Value = App.Oper.KONEC_OPER;
+            g[P<DataGridViewColumn>(f, "DetailColumn").Index, 0].Value = 2;
+            g[P<DataGridViewColumn>(f, "ToolNameColumn").Index, 0].Value = "Nůž";
+            ValueRecord cas = P<ValueRecord>(f, "timeCalculator");
+            cas.SetSecondValue(5);
+            cas.SetTextTwo("Vrták");
+
+            TpvEditDb.Volej(f, "RecalculateRows", 3, false);
+
+            Assert.Equal(5, Convert.ToInt32(g[P<DataGridViewColumn>(f, "DetailColumn").Index, 0].Value));
+            Assert.Equal("Vrták (", g[P<DataGridViewColumn>(f, "ToolNameColumn").Index, 0].Value);
         }
 
         // Optimalizace délky: počítají se jen řádky s délkou (číslo) a počtem kusů (celé číslo);
@@ -295,6 +331,23 @@ namespace tpv.Tests
             DataTable t = (DataTable)d.typeComboBox.DataSource;
             Assert.Equal(1, t.Rows.Count);
             Assert.Equal("a6", t.Rows[0]["Popis"]);
+        }
+
+        // Kalkulace, tiskové stroje: odečtení změní jen předaný sloupec (zde barvy), čas sloupce 9
+        // zůstane.
+        [Fact]
+        public void Kalkulace_OdecteniBarvy_MeniJenSloupecBarvy()
+        {
+            tpv_m.Kalkulace.frmKalkulace f = new tpv_m.Kalkulace.frmKalkulace();
+            DataGridView g = new DataGridView();
+            g.Columns.Add("dataGridViewTextBoxColumn9", "9");
+            g.Columns.Add("dataGridViewTextBoxColumn16", "16");
+            g.Rows.Add(10d, 20d);
+
+            TpvEditDb.Volej(f, "ApplyRowOperation", g, "dataGridViewTextBoxColumn16", 0, 5d, 2);
+
+            Assert.Equal(10d, Convert.ToDouble(g["dataGridViewTextBoxColumn9", 0].Value));
+            Assert.Equal(15d, Convert.ToDouble(g["dataGridViewTextBoxColumn16", 0].Value));
         }
     }
 }
