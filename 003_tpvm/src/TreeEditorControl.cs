@@ -873,9 +873,9 @@ node.Remove();
                         for (var tmpTreeNode = node; tmpTreeNode.Parent != null; tmpTreeNode = tmpTreeNode.Parent)
                             if ((ReferenceEquals(tmpTreeNode.Parent, draggedNode))) { fromNode = string.Empty; return; }
                         UpdateNode(node, false);
-                        // The trailing "+" marks a drop as child of this node and makes the path
-                        // differ from a plain "above" drop on the same node.
-                        nodeSB.Insert(nodeSB.Length, "+");
+                        // The trailing "|0" marks a drop as first child of this node and makes the
+                        // path differ from a plain "above" drop on the same node.
+                        nodeSB.Insert(nodeSB.Length, "|0");
                         if (NodeChanged()) return;
                         Refresh();
                         DrawFileDropChildEffect(node);
