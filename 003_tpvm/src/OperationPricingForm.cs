@@ -695,9 +695,8 @@ public sealed class OperationPricingForm : Form
                 // by the quantity. Example: 3 operations times 50 pieces gives 150.
                 double dPocetUkonu = double.Parse(tpv.ValueHelpers.NullSafeToString(dgvOperace["Column6", i].Value));
                 dPocetUkonu = (dPocetUkonu * dPocetKusu);
-                // sPodU is upper-cased, while the section keys below are compared in mixed case. A
-                // row goes to a section only when its Column2 text equals the key exactly.
-                string sPodU = tpv.ValueHelpers.NullSafeToString(dgvOperace["Column2", i].Value).ToUpper();
+                // A row goes to a section only when its Column2 text equals the key exactly.
+                string sPodU = tpv.ValueHelpers.NullSafeToString(dgvOperace["Column2", i].Value);
                 int iMnDavka = tpv.ValueHelpers.IsInteger2(tpv.ValueHelpers.NullSafeToString(dgvOperace["Column7", i].Value), 0, true);
                 double dVypDavka = 1;
                 if (sPodU == "Ukony_Dokupu" || (sPodU == "Dokupu" && tpv.ValueHelpers.VLoperaceNaTyp(dgvOperace["Vedouci", i].Value, dgvOperace["Column10", i].Value, false) == "Ukony_Dokupu"))
