@@ -260,7 +260,7 @@ public sealed partial class PartParametersForm : OperationForm {
         frm.ShowInTaskbar = false; frm.MinimizeBox = false; frm.MaximizeBox = false;
         // The values are passed as a single semicolon-separated string, so their order matters to
         // the receiving dialog.
-        frm.InputParameters= extraInfo+";"+Tab2Value.Text+";"+Tab2StartValue.Cislo+";"+Tab2StartValue.Cislo;
+        frm.InputParameters= extraInfo+";"+Tab2Value.Text+";"+Tab2StartValue.Cislo+";"+Tab2EndValue.Cislo;
         frm.StartPosition=FormStartPosition.CenterParent;
         var dr = frm.ShowDialog();
         if (dr == System.Windows.Forms.DialogResult.OK)
