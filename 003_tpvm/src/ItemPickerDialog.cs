@@ -238,9 +238,10 @@ public sealed class ItemPickerDialog : Form
 			if (dt.Rows.Count > 0)
 			{
 				// The number comes from ID_MAT of the row matching the selected value, and the
-				// name comes from NAZ_TISK.
+				// name and the print text come from NAZ_TISK.
 				dPoc = double.Parse(dt.Rows[0][0].ToString());
 				strNaz = dt.Rows[0][1].ToString();
+				strPK_Tisk = dt.Rows[0][1].ToString();
 			}
 			else
 				dPoc = -1;
