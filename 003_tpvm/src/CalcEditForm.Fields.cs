@@ -93,14 +93,15 @@ public sealed partial class CalcEditForm
     internal MyTextBox OperationTextBox7;
     internal MyTextBox PercentTextBox;
     internal MyTextBox PerformanceTextBox;
-    internal MyTextBox PositionBox1;
-    internal MyTextBox PositionBox2;
-    internal MyTextBox PositionBox3;
-    internal MyTextBox PositionBox4;
-    internal MyTextBox PositionBox5;
-    internal MyTextBox PositionBox6;
-    internal MyTextBox PositionBox7;
-    internal MyTextBox PositionBox8;
+    // The save in ucPostup reads the boxes that loading fills, by tab number.
+    internal MyTextBox PositionBox1 { get { return FirstPositionBox; } }
+    internal MyTextBox PositionBox2 { get { return SecondPositionBox; } }
+    internal MyTextBox PositionBox3 { get { return ThirdPositionBox; } }
+    internal MyTextBox PositionBox4 { get { return FourthPositionBox; } }
+    internal MyTextBox PositionBox5 { get { return FifthPositionBox; } }
+    internal MyTextBox PositionBox6 { get { return SixthPositionBox; } }
+    internal MyTextBox PositionBox7 { get { return SeventhPositionBox; } }
+    internal MyTextBox PositionBox8 { get { return SelectionPositionBox; } }
     internal MyComboBox PrimaryCombo;
     internal MyButton PrimaryHelpButton;
     internal MylblSubscript PrimaryUnitLabel;

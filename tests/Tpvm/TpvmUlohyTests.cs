@@ -294,7 +294,7 @@ namespace tpv.Tests
             DataGridView g = new DataGridView();
             foreach (int id in new[] { -1193985603, -1193959708, -1193959788, -1193986791, -1194121467, -1193961096, -1194123104, -1194121365, -1193986593, -1193986811, -1193985308, -1193986585, -1194121452 })
                 g.Columns.Add(id.ToString(), id.ToString());
-            g.Rows.Add("-1194121432", "", "", "", "3", "", "", "", "", "0", "0", "", "False");
+            g.Rows.Add("-1194121432", "", "P7", "", "3", "", "", "", "", "0", "0", "", "False");
             CalcEditForm f = new CalcEditForm(g.Rows[0], null, "Kč", 0, false);
             foreach (TabPage p in P<TabControl>(f, "MainTabs").TabPages) p.Tag = p.Name;
 
@@ -302,6 +302,7 @@ namespace tpv.Tests
 
             Assert.Equal(3m, P<NumericUpDown>(f, "SelectionValueNumeric").Value);
             Assert.Equal(0m, P<NumericUpDown>(f, "FirstValueNumeric").Value);
+            Assert.Equal("P7", ((Control)typeof(CalcEditForm).GetProperty("PositionBox8", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f, null)).Text);
         }
 
         // Zdravotní pojišťovna: nový záznam dostane do date_change datum změny.
