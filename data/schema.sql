@@ -191,7 +191,7 @@ CREATE TABLE PMConfigJed (jedn BOOLEAN);
 CREATE TABLE PMConfigPrace (idkod INTEGER, visibilityulozdb, kod TEXT);
 CREATE TABLE PMConfigRezijni (id INTEGER PRIMARY KEY);
 CREATE TABLE PMConfigVnejsi (idkod INTEGER, kod TEXT, zkod TEXT, visibilityulozdb);
-CREATE TABLE PMMaterstroj (visibilityulozdb);
+CREATE TABLE PMMaterstroj (visibilityulozdb, mat TEXT, idtypcen INTEGER);
 CREATE TABLE PMPromAkoef (PMPromAkoefIDtypcen INTEGER, PMPromAkoefIDTyp INTEGER);
 CREATE TABLE PMtypecen (idtypcen INTEGER, VisibilityUlozDB);
 CREATE TABLE Podil_vykaz (ID INTEGER PRIMARY KEY, PomerZobrazeni DOUBLE, PocetCellKZobrazeni INTEGER, Zmenil_Datum DATETIME, Zmenil_Nazev_PC TEXT, Zmenil_Jmeno_Uziv TEXT, Zmenil_UPN TEXT, ID_typ INTEGER, ID_PodilTW INTEGER, Nazev TEXT);

@@ -250,14 +250,15 @@ namespace tpv.Tests
         }
 
         // Svařování OK: dotaz externích položek vrací jednu tabulku; seznamy jednotek (mat, idtypcen)
-        // se plní ze sazeb, prázdné sazby je vypnou a otevření pokračuje.
+        // se plní ze sazeb a otevření pokračuje.
         [Fact]
         public void SvarovaniOK_Otevreni_JednotkyZeSazeb()
         {
+            Sql("INSERT INTO PMMaterstroj (visibilityulozdb, mat, idtypcen) VALUES (1, 'sazba', 2)");
             ItemEditForm2 f = new ItemEditForm2(-1, 18, new promAkoef { id = 1, typ = "x" });
             Nacti(f);
-            Assert.False(f.CmbSecondary.Enabled);
-            Assert.False(f.CmbPrimary.Enabled);
+            Assert.True(f.CmbSecondary.Enabled);
+            Assert.Equal("sazba", f.CmbPrimary.Text);
         }
 
         // Úprava prom. AKO: první tabulka dávky nese id sady ve sloupci Text a otevření projde.
