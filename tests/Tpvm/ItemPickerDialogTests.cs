@@ -18,10 +18,7 @@ namespace tpv.Tests
             using (ItemPickerDialog f = new ItemPickerDialog("x", string.Empty))
             {
                 f.Show();
-                // Seznam dostane položku přímo (jako ho plní načtení dialogu z Li_MAT).
-                ComboBox c = TpvEditDb.Pole<ComboBox>(f, "mmb");
-                c.DataSource = TpvEditDb.Tabulka("SELECT ID_MAT, NAZ_MAT FROM Li_MAT WHERE ID_MAT = 9301");
-                c.SelectedValue = 9301;
+                TpvEditDb.Pole<ComboBox>(f, "mmb").SelectedValue = 9301;
 
                 f.LoadSelection();
 

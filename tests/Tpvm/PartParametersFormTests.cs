@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 
@@ -19,22 +18,7 @@ namespace tpv.Tests
             f.Tab2StartValue.Text = "50";
             f.Tab2EndValue.Text = "40";
             string parametry = null;
-            Timer t = new Timer();
-            t.Interval = 100;
-            t.Tick += (a, e) =>
-            {
-                foreach (Form o in new List<Form>(TpvEditDb.OtevreneFormy()))
-                {
-                    if (o is tpv_m.frmVyteznostPlechu)
-                    {
-                        parametry = ((tpv_m.frmVyteznostPlechu)o).InputParameters;
-                        o.Close();
-                    }
-                }
-            };
-            t.Start();
-            try { TpvEditDb.Hlaseni(() => TpvEditDb.Volej(f, "OpenYieldDialog", null, EventArgs.Empty)); }
-            finally { t.Stop(); t.Dispose(); }
+            TpvEditDb.Zavirej<tpv_m.frmVyteznostPlechu>(() => TpvEditDb.Volej(f, "OpenYieldDialog", null, EventArgs.Empty), o => parametry = o.InputParameters);
 
             Assert.Equal(";;50;40", parametry);
         }

@@ -20,15 +20,7 @@ namespace tpv.Tests
 
             // „+“ v neregistrované kopii: brána nic neotevře (dialog, který by se otevřel, test zavře).
             List<string> dialogy = new List<string>();
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (a, e) =>
-            {
-                foreach (Form f in new List<Form>(TpvEditDb.OtevreneFormy()))
-                    if (f is OperationForm) { dialogy.Add(f.GetType().Name); f.Close(); }
-            };
-            t.Start();
-            try { Assert.Empty(TpvEditDb.Hlaseni(() => TpvEditDb.Klik(TpvEditDb.Pole<Button>(modul, "btnNovyUkon")))); }
-            finally { t.Stop(); t.Dispose(); }
+            Assert.Empty(TpvEditDb.Zavirej<OperationForm>(() => TpvEditDb.Klik(TpvEditDb.Pole<Button>(modul, "btnNovyUkon")), f => dialogy.Add(f.GetType().Name)));
             Assert.Empty(dialogy);
             Assert.Equal(0, g.Rows.Count);
 

@@ -18,15 +18,7 @@ namespace tpv.Tests
         private static int PridejUkonZModulu(tpv.frmBaseTABD modul)
         {
             List<string> dialogy = new List<string>();
-            Timer t = new Timer { Interval = 100 };
-            t.Tick += (a, e) =>
-            {
-                foreach (Form f in new List<Form>(TpvEditDb.OtevreneFormy()))
-                    if (f is OperationForm) { dialogy.Add(f.GetType().Name); f.Close(); }
-            };
-            t.Start();
-            try { Assert.Empty(TpvEditDb.Hlaseni(() => TpvEditDb.Klik(TpvEditDb.Pole<Button>(modul, "btnNovyUkon")))); }
-            finally { t.Stop(); t.Dispose(); }
+            Assert.Empty(TpvEditDb.Zavirej<OperationForm>(() => TpvEditDb.Klik(TpvEditDb.Pole<Button>(modul, "btnNovyUkon")), f => dialogy.Add(f.GetType().Name)));
             Assert.Empty(dialogy);
             return TpvEditDb.Pole<DataGridView>(modul, "dgvOperace").Rows.Count;
         }
