@@ -1292,7 +1292,7 @@ public sealed class ParameterEditForm : Form
         errorProvider.Clear();
         if (tag == "BP")
         {
-            if (ValueHelpers.IsDouble(PrimaryToleranceTextBox.Text) && !PrimaryToleranceTextBox.Text.Contains('e') || PrimaryToleranceTextBox.Text.Trim().Length == 0)
+            if (!ValueHelpers.IsDouble(PrimaryToleranceTextBox.Text) || PrimaryToleranceTextBox.Text.Contains('e') || PrimaryToleranceTextBox.Text.Trim().Length == 0)
             {
                 errorProvider.SetError(PrimaryToleranceTextBox, string.Format(Translate.LngM("Valid_aEdit.<RunValidation>b__42_0", "Hodnota žíly [{0}] není celé nebo záporné číslo!\r\n\r\nHodnota je povolena mezi -9223372036854775808 a +9223372036854775807"), PrimaryToleranceTextBox.Text));
                 errors++;
@@ -1315,7 +1315,7 @@ public sealed class ParameterEditForm : Form
         }
         else if (tag == "BP1")
         {
-            if (ValueHelpers.IsDouble(SecondaryToleranceTextBox.Text) && !SecondaryToleranceTextBox.Text.Contains('E') || SecondaryToleranceTextBox.Text.Trim().Length == 0)
+            if (!ValueHelpers.IsDouble(SecondaryToleranceTextBox.Text) || SecondaryToleranceTextBox.Text.Contains('E') || SecondaryToleranceTextBox.Text.Trim().Length == 0)
             {
                 errorProvider.SetError(SecondaryToleranceTextBox, string.Format(Translate.LngM("Valid_aEdit.<RunValidation>b__42_0", "Hodnota žíly [{0}] není celé nebo záporné číslo!\r\n\r\nHodnota je povolena mezi -9223372036854775808 a +9223372036854775807"), SecondaryToleranceTextBox.Text));
                 errors++;
@@ -1333,7 +1333,7 @@ public sealed class ParameterEditForm : Form
         }
         else if (tag == "BP2")
         {
-            if (ValueHelpers.IsDouble(TertiaryToleranceTextBox.Text) || TertiaryToleranceTextBox.Text.Trim().Length == 0)
+            if (!ValueHelpers.IsDouble(TertiaryToleranceTextBox.Text) || TertiaryToleranceTextBox.Text.Trim().Length == 0)
             {
                 errorProvider.SetError(TertiaryToleranceTextBox, string.Format(Translate.LngM("Valid_aEdit.<RunValidation>b__42_0", "Hodnota žíly [{0}] není celé nebo záporné číslo!\r\n\r\nHodnota je povolena mezi -9223372036854775808 a +9223372036854775807"), TertiaryToleranceTextBox.Text));
                 errors++;
@@ -1358,7 +1358,7 @@ public sealed class ParameterEditForm : Form
         }
         else if (tag == "BP3")
         {
-            if (ValueHelpers.IsDouble(QuaternaryToleranceTextBox.Text) || QuaternaryToleranceTextBox.Text.Trim().Length == 0)
+            if (!ValueHelpers.IsDouble(QuaternaryToleranceTextBox.Text) || QuaternaryToleranceTextBox.Text.Trim().Length == 0)
             {
                 errorProvider.SetError(QuaternaryToleranceTextBox, string.Format(Translate.LngM("Valid_aEdit.<RunValidation>b__42_0", "Hodnota žíly [{0}] není celé nebo záporné číslo!\r\n\r\nHodnota je povolena mezi -9223372036854775808 a +9223372036854775807"), QuaternaryToleranceTextBox.Text));
                 errors++;
@@ -1377,7 +1377,7 @@ public sealed class ParameterEditForm : Form
         }
         else if (tag == "SHM1")
         {
-            if (ValueHelpers.IsDouble(QuinaryToleranceTextBox.Text) || QuinaryToleranceTextBox.Text.Trim().Length == 0)
+            if (!ValueHelpers.IsDouble(QuinaryToleranceTextBox.Text) || QuinaryToleranceTextBox.Text.Trim().Length == 0)
             {
                 errorProvider.SetError(QuinaryToleranceTextBox, string.Format(Translate.LngM("Valid_aEdit.<RunValidation>b__42_0", "Hodnota žíly [{0}] není celé nebo záporné číslo!\r\n\r\nHodnota je povolena mezi -9223372036854775808 a +9223372036854775807"), QuinaryToleranceTextBox.Text));
                 errors++;
@@ -1391,7 +1391,7 @@ public sealed class ParameterEditForm : Form
         }
         else if (tag == "SHM")
         {
-            if (ValueHelpers.IsDouble(SenaryToleranceTextBox.Text) || SenaryToleranceTextBox.Text.Trim().Length == 0)
+            if (!ValueHelpers.IsDouble(SenaryToleranceTextBox.Text) || SenaryToleranceTextBox.Text.Trim().Length == 0)
             {
                 errorProvider.SetError(SenaryToleranceTextBox, string.Format(Translate.LngM("Valid_aEdit.<RunValidation>b__42_0", "Hodnota žíly [{0}] není celé nebo záporné číslo!\r\n\r\nHodnota je povolena mezi -9223372036854775808 a +9223372036854775807"), SenaryToleranceTextBox.Text));
                 errors++;
