@@ -1042,7 +1042,6 @@ new Point(right - 4, node.Bounds.Y + (node.Bounds.Height / 2)),
             if (tpv.ValueHelpers.NullSafeToString(subNode.Tag) == nodeTag)
                 checkedText = checkedText + subNode.Text + "; ";
             CollectCheckedText(subNode, nodeTag);
-            CollectCheckedText(subNode, tpv.ValueHelpers.NullSafeToString(subNode.Tag));
         }
     }
 

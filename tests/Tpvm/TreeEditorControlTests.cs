@@ -34,5 +34,22 @@ namespace tpv.Tests
                 Assert.Equal("b", a.Nodes[0].Text);
             }
         }
+
+        // Kontrola stromu před OK: každý potomek se stejným Tagem jako kořen se vypíše jednou.
+        [Fact]
+        public void KontrolaStromu_KazdyPotomekJednou()
+        {
+            TreeEditorControl c = new TreeEditorControl();
+            TreeView t = TpvEditDb.Pole<TreeView>(c, "nodeTree");
+            TreeNode a = t.Nodes.Add("a");
+            a.Tag = "x";
+            TreeNode b = a.Nodes.Add("b");
+            b.Tag = "x";
+            b.Nodes.Add("c").Tag = "x";
+
+            c.BuildCheckedText();
+
+            Assert.Equal("b; c; ", c.checkedText);
+        }
     }
 }
