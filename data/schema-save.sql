@@ -23,7 +23,7 @@ CREATE TABLE fce (vzorec TEXT);
 CREATE TABLE HromadnaDodavka (ID INTEGER PRIMARY KEY, ID_KOEF INTEGER, ID_DA INTEGER, Storno BOOLEAN DEFAULT 0);
 CREATE TABLE ImageText (text TEXT, ImType, ImId INTEGER, ImTable, ImKl);
 CREATE TABLE K_HLAVICKA (Cislo_VYK, Id_ZAK INTEGER);
-CREATE TABLE K_POSTUP (Id_ZAK INTEGER, Id_Postup INTEGER, Datum DATETIME, Cis_Postup, Typ_Pozic, Nazev_Pozic TEXT);
+CREATE TABLE K_POSTUP (Id_ZAK INTEGER, Id_Postup INTEGER, Datum DATETIME, Cis_Postup, Typ_Pozic, Nazev_Pozic TEXT, Id_Pol INTEGER);
 CREATE TABLE Kalkulace (Id_Kalkulace INTEGER PRIMARY KEY);
 CREATE TABLE Log_Rozvoj_Delky (UserDate DATETIME, UserComputer TEXT, UserName TEXT, UserLogon TEXT, UserUrl TEXT, param0, param1, param2, param3, param4, param5, param6, param7, param8, param9, paramA, paramB);
 CREATE TABLE number (id INTEGER PRIMARY KEY);

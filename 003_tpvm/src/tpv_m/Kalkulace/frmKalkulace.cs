@@ -1781,7 +1781,7 @@ namespace tpv_m.Kalkulace
                 }
                 a2 = a2.TrimEnd(' ', ',');
                 AdoSQLiteSaveDb adoSQLiteSaveDb = new AdoSQLiteSaveDb(false, false);
-                adoSQLiteSaveDb.SetQuery = "SELECT POST.Id_ZAK, POST.Id_Postup, POST.Datum, POST.Cis_Postup, POST.Typ_Pozic, POST.Nazev_Pozic, KALK.Cislo_VYK  FROM K_POSTUP POST LEFT OUTER JOIN K_HLAVICKA KALK ON POST.Id_ZAK = KALK.Id_ZAK WHERE KALK.Cislo_VYK IN (" + a2 + ") ORDER BY POST.Typ_Pozic";
+                adoSQLiteSaveDb.SetQuery = "SELECT POST.Id_ZAK, POST.Id_Postup, POST.Datum, POST.Cis_Postup, POST.Typ_Pozic, POST.Nazev_Pozic, POST.Id_Pol, KALK.Cislo_VYK  FROM K_POSTUP POST LEFT OUTER JOIN K_HLAVICKA KALK ON POST.Id_ZAK = KALK.Id_ZAK WHERE KALK.Cislo_VYK IN (" + a2 + ") ORDER BY POST.Typ_Pozic";
                 DataTable dataTable = adoSQLiteSaveDb.ReturnDataTable();
                 a2 = String.Empty;
                 String positionType = "AAAAAAAAAAPMP";
