@@ -1423,7 +1423,7 @@ public sealed class ParameterEditForm : Form
             }
             // Equal seconds mark both fields. The counter goes up twice, but only whether it is
             // zero matters.
-            if (errors == 0 && double.Parse(SeptenaryMaxTextBox.Text) == double.Parse(SeptenaryMinTextBox.Text))
+            if (errors == 0 && double.Parse(SeptenaryMaxTextBox.Text.Replace("'", "")) == double.Parse(SeptenaryMinTextBox.Text.Replace("'", "")))
             {
                 errorProvider.SetError(SeptenaryMinTextBox, Translate.LngM("Pokladna_UI.PoljePIS", "Vstupní vteřina a výstupní vteřina se nemohou rovnat!"));
                 errors++;
@@ -1432,7 +1432,7 @@ public sealed class ParameterEditForm : Form
             }
             // The ordering check runs only after equality has been ruled out, so the two messages
             // never appear together.
-            if (errors == 0 && double.Parse(SeptenaryMinTextBox.Text) > double.Parse(SeptenaryMaxTextBox.Text))
+            if (errors == 0 && double.Parse(SeptenaryMinTextBox.Text.Replace("'", "")) > double.Parse(SeptenaryMaxTextBox.Text.Replace("'", "")))
             {
                 errorProvider.SetError(SeptenaryMaxTextBox, Translate.LngM("Pokladna_UI.PoljePIS", "Vstupní vteřina nemůže být větší než výstupní vteřina!"));
                 errors++;

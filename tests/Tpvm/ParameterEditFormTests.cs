@@ -20,5 +20,18 @@ namespace tpv.Tests
             f.PrimaryToleranceTextBox.Text = "abc";
             Assert.False((bool)TpvEditDb.Volej(f, "ValidateInput"));
         }
+
+        // Pauza: vteřiny s apostrofem tisíců (3'600) kontrola přečte jako číslo a nespadne.
+        [Fact]
+        public void Pauza_VterinySApostrofem_Projde()
+        {
+            ParameterEditForm f = new ParameterEditForm(new List<string>());
+            f.MainTabControl.SelectedTab = TpvEditDb.Pole<TabPage>(f, "septenaryTab");
+            f.SeptenaryCodeTextBox.Text = "1";
+            f.SeptenaryMinTextBox.Text = "1'800";
+            f.SeptenaryMaxTextBox.Text = "3'600";
+
+            Assert.True((bool)TpvEditDb.Volej(f, "ValidateInput"));
+        }
     }
 }
