@@ -492,7 +492,13 @@ namespace TpvEdit
             myDataGridView.Columns.Clear();
 
             AdoSQLite Kalk_Ado = new AdoSQLite();
-            Kalk_Ado.SetQuery = "select * from Normativy where fk_Id_VO = @idVo;";
+            // The grid rows are the formula's Normativy entries with colId_, the method 1 columns those
+            // with colId_Os, and the values the UzivatelskeNormativy records keyed by those rows.
+            Kalk_Ado.SetQuery = "select * from Normativy where fk_Id_VO = @idVo;"
+                + " select colId_, Nazev from Normativy where fk_Id_VO = @idVo and colId_ is not null;"
+                + " select colId_Os as colId_, Nazev from Normativy where fk_Id_VO = @idVo and colId_Os is not null;"
+                + " select ifnull(fk_OsoId_TypOsoby, fk_VzOpeId_TypOperace) as colId, fk_OsoNazev as colId_Os, NormativHodnota from UzivatelskeNormativy"
+                + " where ifnull(fk_OsoId_TypOsoby, fk_VzOpeId_TypOperace) in (select colId_ from Normativy where fk_Id_VO = @idVo);";
             Kalk_Ado.AddParameter("@idVo", kod_vo);
 
             DataSet Kalk_DS = Kalk_Ado.ReturnDataSet();
