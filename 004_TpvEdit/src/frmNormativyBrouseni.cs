@@ -46,9 +46,6 @@ namespace TpvEdit
         }
         protected override void toolStripMenuItemOdstranit_Click(object sender, EventArgs e)
         {
-            // The base delete handler runs here and then again through cmdOdstranit_Click, so a
-            // menu delete calls it twice.
-            base.toolStripMenuItemOdstranit_Click(sender, e);
             cmdOdstranit_Click(null, null);
         }
         #endregion
