@@ -461,7 +461,7 @@ namespace TpvEdit
 
         protected override void toolStripMenuItemNovy_Click(object sender, EventArgs e)
         {
-            btnSmazat_Click(null, null);
+            btnNovy_Click(null, null);
         }
 
         protected override void toolStripMenuItemUpravit_Click(object sender, EventArgs e)
@@ -522,7 +522,7 @@ namespace TpvEdit
             MessageBox.Show("Násobení je možné pouze při zobrazení v základních jednotkách.", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
         }
 
-        private void btnNovy_Click(object sender, EventArgs e)
+        private void btnSmazat_Click(object sender, EventArgs e)
         {
             base.toolStripMenuItemOdstranit_Click(null, null);
         }
@@ -579,7 +579,7 @@ namespace TpvEdit
             }
         }
 
-        private void btnSmazat_Click(object sender, EventArgs e)
+        private void btnNovy_Click(object sender, EventArgs e)
         {
             if (!fce.EnableEditForUltimateVersion(true))
                 return;
@@ -612,12 +612,12 @@ namespace TpvEdit
         MyButton btnZavrit;
 
         /// <summary>
-        /// Tlačítko pro odstranění vybraného normativu.
+        /// Tlačítko pro přidání nového normativu.
         /// </summary>
         MyButton btnNovy;
 
         /// <summary>
-        /// Tlačítko pro přidání nového normativu.
+        /// Tlačítko pro odstranění vybraného normativu.
         /// </summary>
         MyButton btnEditace;
 
