@@ -104,7 +104,7 @@ namespace TpvEdit
             this.btnUpravit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnUpravit.BackColor = System.Drawing.Color.Gainsboro;
             this.btnUpravit.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnUpravit.ImageIndex = 4;
+            this.btnUpravit.ImageIndex = 3;
             this.btnUpravit.ImageList = this.imgs;
             this.btnUpravit.Location = new System.Drawing.Point(315, 105);
             this.btnUpravit.Name = "btnUpravit";
@@ -112,14 +112,14 @@ namespace TpvEdit
             this.btnUpravit.Size = new System.Drawing.Size(101, 23);
             this.btnUpravit.TabIndex = 14;
             this.btnUpravit.Text = "  &Edit  ";
-            this.btnUpravit.Click += new System.EventHandler(this.btnNovy_Click);
+            this.btnUpravit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // btnNovy
             // 
             this.btnNovy.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.btnNovy.BackColor = System.Drawing.Color.Gainsboro;
             this.btnNovy.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.btnNovy.ImageIndex = 3;
+            this.btnNovy.ImageIndex = 4;
             this.btnNovy.ImageList = this.imgs;
             this.btnNovy.Location = new System.Drawing.Point(315, 76);
             this.btnNovy.Name = "btnNovy";
@@ -127,7 +127,7 @@ namespace TpvEdit
             this.btnNovy.Size = new System.Drawing.Size(101, 23);
             this.btnNovy.TabIndex = 12;
             this.btnNovy.Text = "  &New  ";
-            this.btnNovy.Click += new System.EventHandler(this.btnEdit_Click);
+            this.btnNovy.Click += new System.EventHandler(this.btnNovy_Click);
             // 
             // mlblGradient1
             // 
