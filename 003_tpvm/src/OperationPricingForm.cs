@@ -642,14 +642,11 @@ public sealed class OperationPricingForm : Form
             dSkKoefTahuStart = double.Parse(oTabhlp.Rows[0]["tah_start"].ToString());
             dSkKoefUkoluPrac = double.Parse(oTabhlp.Rows[0]["ukolprac"].ToString());
             dSkPripZaVyrobu = double.Parse(oTabhlp.Rows[0]["pridavek"].ToString());
-            // Column 1 of the result is tah_start, not koefproceso, so the process coefficient
-            // holds the same value as dSkKoefTahuStart.
-            dSklKoefProceso = double.Parse(oTabhlp.Rows[0][1].ToString());
-            // The output coefficient is used only for "Ve hale" (index 2). Column 2 of the result
-            // is ukolprac.
+            dSklKoefProceso = double.Parse(oTabhlp.Rows[0]["koefproceso"].ToString());
+            // The output coefficient is used only for "Ve hale" (index 2).
             if (CategoryComboBox.SelectedIndex == 2)
             {
-                dSklKoefVystupu = double.Parse(oTabhlp.Rows[0][2].ToString());
+                dSklKoefVystupu = double.Parse(oTabhlp.Rows[0]["koefvystupu"].ToString());
             }
         }
         // Key order decides the row order in the grid, because the loop that writes the rows

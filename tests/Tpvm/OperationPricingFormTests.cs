@@ -32,5 +32,37 @@ namespace tpv.Tests
                 Assert.Equal("1", Convert.ToString(TpvEditDb.Pole<DataGridView>(f, "dgv")["Column2", 1].Value));
             }
         }
+
+        // Sekce "Do haly": přirážka dokupovaných úkonů bere koeficient procesu (skudl_proceso),
+        // ne koeficient startu tahu.
+        [Fact]
+        public void DoHaly_PrirazkaZKoeficientuProcesu()
+        {
+            AdoSQLite ado = new AdoSQLite();
+            ado.SetQuery = "INSERT INTO skudl_proceso (id, koeficient) VALUES (1, 0.5); INSERT INTO skudl_vystupu (id, koeficient) VALUES (1, 0); INSERT INTO skudl VALUES (0, 0.1, 0, 0, 1, 1, 1, 1)";
+            ado.ExecuteCommand();
+            tpv_m.Kalkulace.ucPostup u = new tpv_m.Kalkulace.ucPostup("CZK", new ItemDetails(), new ItemDetails(), false, false);
+            DataGridView g = TpvEditDb.Pole<DataGridView>(u, "dgvOperace");
+            g.AllowUserToAddRows = false;
+            foreach (string s in new[] { "UsekVyroby", "Column2", "Column3", "Column4", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column18", "Column21", "Vedouci" })
+                g.Columns.Add(s, s);
+            g.Rows.Add();
+            g["Column2", 0].Value = "Ukony_Externi";
+            g["Column4", 0].Value = "2";
+            g["Column6", 0].Value = "1";
+            g["Column11", 0].Value = "10";
+
+            using (OperationPricingForm f = new OperationPricingForm(u, "1"))
+            {
+                f.Show();
+                ComboBox typ = TpvEditDb.Pole<ComboBox>(f, "CategoryComboBox");
+                typ.SelectedIndex = 1;
+                string cena = TpvEditDb.Bunka(f, "dgv", "Column9", 5);
+                typ.SelectedIndex = 0;
+
+                // 2 min × 10 × 1 úkon × počet kusů, plus 50 %.
+                Assert.Equal(30d * (double)TpvEditDb.Pole<NumericUpDown>(u, "numPocKs").Value, Convert.ToDouble(cena));
+            }
+        }
     }
 }
