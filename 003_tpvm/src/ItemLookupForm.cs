@@ -57,15 +57,15 @@ public sealed class ItemLookupForm : Form
       return;
 
     AdoSQLite Ado = new AdoSQLite();
-    Ado.SetQuery = "select SUBORFILES from SETTINGS where pracovnepole = :pracovnepole and TIMEDATA = :TIMEDATA and control = :control and SETTINGFILES = :SETTINGFILES";
+    Ado.SetQuery = "select SUBORFILES from SETTINGS where pracovnepole = :pracovnepole and TIMEDATA = :TIMEDATA and control = :control and SETTINGFILES IS :SETTINGFILES";
     Ado.AddParameter(":pracovnepole", WorkspaceComboBox.Text);
     Ado.AddParameter(":TIMEDATA", SavedTimesGrid[0, timeRow].FormattedValue);
     Ado.AddParameter(":control", DetailsGrid[0,detailsRow].FormattedValue);
-    Ado.AddParameter(":SETTINGFILES", DetailsGrid[1, detailsRow].FormattedValue);
+    Ado.AddParameter(":SETTINGFILES", DetailsGrid[1, detailsRow].Value);
     DataTable tb = Ado.ReturnDataTable();
 
-    // Shows the first match only; an empty result makes Rows[0] throw.
-    PreviewTextBox.Text = tb.Rows[0][0].ToString();
+    // Shows the first match only; with no match the preview is cleared.
+    PreviewTextBox.Text = tb.Rows.Count > 0 ? tb.Rows[0][0].ToString() : string.Empty;
   }
 
   private void OnConfirmClick(object sender, EventArgs e)
