@@ -673,13 +673,12 @@ public sealed class PageSelectionForm3 : System.Windows.Forms.Form
             PageGrid[Column5.Index, PageGrid.Rows.Count - 1].Value = Math.Round((double)numeric.Value, MidpointRounding.AwayFromZero);
 
             PageGrid[Column6.Index, PageGrid.Rows.Count - 1].Value = i;
-            // The reference-entry button needs page-name columns from index 5 onward in
-            // dgvKalkulace. It is also disabled while the grid holds at most one row, and once
-            // disabled it stays disabled for the rest of the load.
-            if (dgvKalkulace.Columns.Count <= 5 || PageGrid.Rows.Count <= 1)
-            {
-                myButton5.Enabled = false;
-            }
+        }
+        // The reference-entry button needs page-name columns from index 5 onward in
+        // dgvKalkulace. It is also disabled when the filled grid holds at most one row.
+        if (dgvKalkulace.Columns.Count <= 5 || PageGrid.Rows.Count <= 1)
+        {
+            myButton5.Enabled = false;
         }
 
         for (int r = 0; r < pagesWithSteps.Count; r++)
