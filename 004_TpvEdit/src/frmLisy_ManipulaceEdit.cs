@@ -130,10 +130,8 @@ namespace TpvEdit
 					// catch, so a failed update leaves no orphan history row.
 					cmd.ExcecuteCommandTransaction();
 					cmd.SetQuery="UPDATE MANIPULACE SET HMOTNOST = ?,DELKA = ?,SIRKA = ?,CASDODVOS = ?,CASODVOS = ?,DATEUPDATE = ?,PCNAME = ?,WNAME = ? WHERE OID = ?;";
-					// OID is added first although the UPDATE's placeholder for it comes last; the
-					// binding order depends on AdoSQLite, so check it before reordering either
-					// list.
-					cmd.AddParameter("OID",ManID);
+					// The ? placeholders bind in the order the parameters are added, so OID comes
+					// last, as its placeholder does.
 					cmd.AddParameterAsDouble("HMOTNOST",tbHmotnost.Text);
 					cmd.AddParameterAsDouble("DELKA",tbDelka.Text);
 					cmd.AddParameterAsDouble("SIRKA",tbSirka.Text);
@@ -142,6 +140,7 @@ namespace TpvEdit
 					cmd.AddParameter("DATEUPDATE",DateTime.Now);
 					cmd.AddParameter("PCNAME",Environment.MachineName);
 					cmd.AddParameter("WNAME",Environment.UserName);
+					cmd.AddParameter("OID",ManID);
 					cmd.ExcecuteCommandTransaction();
 					cmd.ConfirmTransaction();
 					//logovani
