@@ -115,13 +115,13 @@ namespace TpvEdit
                 {
                     for (int i = 0; i < this.dgv.Rows.Count; i++)
                     {
-                        ado.SetQuery = fce.GetQueryForSaveHistory("UPDATE HistoryRychlost SET DateTime_Remove = @DateTime_Remove, MachineName_Remove = @MachineName_Remove, UserName_Remove = @UserName_Remove, LogonName_Remove = @LogonName_Remove WHERE DateTime_Remove IS NULL AND VychoziRychlost = @VychoziRychlost");
-                        ado.AddParameter("VychoziRychlost", this.dgv[this.KeyRecSkupin.Index, i].Value);
+                        ado.SetQuery = fce.GetQueryForSaveHistory("UPDATE HistoryRychlost SET DateTime_Remove = @DateTime_Remove, MachineName_Remove = @MachineName_Remove, UserName_Remove = @UserName_Remove, LogonName_Remove = @LogonName_Remove WHERE DateTime_Remove IS NULL AND KeyRec = @KeyRec");
+                        ado.AddParameter("KeyRec", this.dgv[this.KeyRecSkupin.Index, i].Value);
                         ado.ExcecuteCommandTransaction();
 
-                        ado.SetQuery = "UPDATE HistoryRychlost SET VychoziRychlost = @VychoziRychlost, DateTime_Change = @DateTime_Change, MachineName_Change = @MachineName_Change, UserName_Change = @UserName_Change, LogonName_Change = @LogonName_Change WHERE VychoziRychlost = @VychoziRychlost";
+                        ado.SetQuery = "UPDATE HistoryRychlost SET VychoziRychlost = @VychoziRychlost, DateTime_Change = @DateTime_Change, MachineName_Change = @MachineName_Change, UserName_Change = @UserName_Change, LogonName_Change = @LogonName_Change WHERE KeyRec = @KeyRec";
                         ado.AddParameterAsDouble("VychoziRychlost", this.dgv[this.VychoziRychlost.Index, i].FormattedValue.ToString());
-                        ado.AddParameter("VychoziRychlost", this.dgv[this.KeyRecSkupin.Index, i].Value);
+                        ado.AddParameter("KeyRec", this.dgv[this.KeyRecSkupin.Index, i].Value);
                         ado.AddParameter("DateTime_Change", DateTime.Now);
                         ado.AddParameter("MachineName_Change", Environment.MachineName);
                         ado.AddParameter("UserName_Change", Environment.UserName);
@@ -264,6 +264,7 @@ namespace TpvEdit
             // 
             // KeyRecSkupin
             // 
+            this.KeyRecSkupin.DataPropertyName = "KeyRec";
             this.KeyRecSkupin.HeaderText = "KeyRec";
             this.KeyRecSkupin.Name = "KeyRecSkupin";
             this.KeyRecSkupin.Visible = false;
