@@ -212,15 +212,15 @@ namespace TpvEdit
             int pocet_chyb = 0;
             this.chyba.Clear();
 
-            if (!fce.IsInteger(this.txtNazevRychlost.Text))
+            if (this.txtNazevRychlost.Text.Trim().Length == 0)
             {
-                this.chyba.SetError(this.txtNazevRychlost, "Zadejte hodnotu ve tvaru desetin (v cm) ");
+                this.chyba.SetError(this.txtNazevRychlost, "Zadejte název rychlosti ");
                 pocet_chyb++;
             }
 
             if (!fce.IsDouble(this.txtVychoziRychlost.Text))
             {
-                this.chyba.SetError(this.txtVychoziRychlost, "Zadejte název rychlosti ");
+                this.chyba.SetError(this.txtVychoziRychlost, "Zadejte hodnotu ve tvaru desetin (v cm) ");
                 pocet_chyb++;
             }
 
@@ -232,22 +232,22 @@ namespace TpvEdit
                 // The count ignores DateTime_Remove, so a value used by a removed entry also
                 // counts as a duplicate and cannot be entered again.
                 ado.SetQuery = "SELECT COUNT(KeyRec) FROM HistoryRychlost WHERE VychoziRychlost = @VychoziRychlost";
-                // The same text box and integer conversion are used here and in the INSERT, so the
+                // The same text box and conversion are used here and in the INSERT, so the
                 // duplicate check and the stored value always match.
-                ado.AddParameterAsInt("VychoziRychlost", this.txtNazevRychlost.Text);
+                ado.AddParameterAsDouble("VychoziRychlost", this.txtVychoziRychlost.Text);
                 int pocet = ado.ReturnIntOneValue();
                 // Returning here leaves the dialog open with no DialogResult, so the caller does
                 // not reload.
                 if (pocet > 0)
                 {
-                    this.chyba.SetError(this.txtNazevRychlost, "Zadaný vztah výchozí rychlosti je v seznamu již evidován. Zvolte jiný vztah.");
+                    this.chyba.SetError(this.txtVychoziRychlost, "Zadaný vztah výchozí rychlosti je v seznamu již evidován. Zvolte jiný vztah.");
                     pocet_chyb++;
                     return;
                 }
 
                 ado.SetQuery = "INSERT INTO HistoryRychlost (VychoziRychlost, NazevRychlost, DateTime, MachineName, UserName, LogonName) VALUES (@VychoziRychlost, @NazevRychlost, @DateTime, @MachineName, @UserName, @LogonName)";
-                ado.AddParameterAsInt("VychoziRychlost", this.txtNazevRychlost.Text);
-                ado.AddParameterAsDouble("NazevRychlost", this.txtVychoziRychlost.Text);
+                ado.AddParameterAsDouble("VychoziRychlost", this.txtVychoziRychlost.Text);
+                ado.AddParameter("NazevRychlost", this.txtNazevRychlost.Text);
                 ado.AddParameter("DateTime", DateTime.Now);
                 ado.AddParameter("MachineName", Environment.MachineName);
                 ado.AddParameter("UserName", Environment.UserName);
