@@ -167,7 +167,7 @@ namespace TpvEdit
             if (MessageBox.Show(Translate.LngM("477053", "Do you really want to remove the selected data?"), fce.msgtitle, MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 AdoSQLite oAdoSqlite = new AdoSQLite();
-                oAdoSqlite.SetQuery = "SELECT COUNT(id) from tdTypObrabenehoMat";
+                oAdoSqlite.SetQuery = "SELECT COUNT(id) from tdTypObrabenehoMat where id_Typ=@id_Typ";
                 oAdoSqlite.AddParameter("@id_Typ", id_Typ);
                 // A catalogue must keep at least one wire, so a count of one or less stops the
                 // removal before any usage check or delete runs.
