@@ -91,6 +91,7 @@ namespace TpvEdit
               adoSQLite.AddParameter("ZmenilCas", DateTime.Now);
               adoSQLite.AddParameter("ZmenilKde", System.Environment.MachineName);
               adoSQLite.AddParameter("ZmenilKdo", System.Environment.UserName);
+              adoSQLite.AddParameter("ZmenilRegUser", AppSettings.App_RegName);
               adoSQLite.AddParameter("ZmenilAppUser", App.LogonName);
               adoSQLite.ExcecuteCommandTransaction();
               IsSet = true;
