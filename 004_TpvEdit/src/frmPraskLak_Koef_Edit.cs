@@ -43,7 +43,7 @@ namespace TpvEdit
             tpv.AdoSQLite ado = new tpv.AdoSQLite();
             ado.SetQuery = "SELECT id, nazev, nazev_cz, nazev_en, id_kat, kod FROM rvc_praskLak_operace_typ WHERE (id_kat = :id_Kat) AND (drupoh = 0) ORDER BY poradi, nazev; " +
                            "SELECT nazev, cena, mn_km, gb, valuta, jedn_cena, ks_h, km, default_bool FROM rvc_praskLak_operace_typ WHERE id = :id";
-            ado.AddParameter("id_Kat", _ID);
+            ado.AddParameter("id_Kat", _ID_Typ);
             ado.AddParameter("id", _ID);
             System.Data.DataSet ds = ado.ReturnDataSet();
 
