@@ -45,6 +45,7 @@ namespace TpvEdit
                 " UNION SELECT NULL , '', NULL as sel" +
                 " ORDER BY ID_itemStore; " +
                 " SELECT * FROM VlastniKoefM_List WHERE ID_itemVlastniKoefM = :ID_itemVlastniKoefM;";
+            obList.AddParameter("Deleted", true);
 
             // The same parameter serves the second statement; for a new record -1 yields an empty
             // selection table.

@@ -67,5 +67,16 @@ namespace tpv.Tests
             Assert.Equal(pred + 1, grid.Rows.Count);
             Assert.Equal(-1, TpvEditDb.Radek(seznam, "myDataGridView1", "Nazev", "Marže A"));
         }
+
+        [Fact]
+        public void Novy_NabidneSkladyKromeStornovanych()
+        {
+            TpvEditDb.Tabulka("INSERT INTO Store (ID_itemStore, StoreName, Deleted) VALUES (901, 'Sklad platný', 0), (902, 'Sklad stornovaný', 1)");
+            frmVlastniKoefM_Edit f = Otevri(-1);
+            DataGridView sklady = TpvEditDb.Pole<DataGridView>(f, "dgvSklady");
+            string jmeno = TpvEditDb.Pole<DataGridViewColumn>(f, "colSkladName").Name;
+            Assert.NotEqual(-1, TpvEditDb.Radek(sklady, jmeno, "Sklad platný"));
+            Assert.Equal(-1, TpvEditDb.Radek(sklady, jmeno, "Sklad stornovaný"));
+        }
     }
 }
