@@ -168,6 +168,23 @@ namespace tpv.Tests
             Assert.Equal("Vrták (", g[P<DataGridViewColumn>(f, "ToolNameColumn").Index, 0].Value);
         }
 
+        // Obrábění: řádek začátku s nastaveným detailem se přepočte a souhrn o nastavených časech
+        // se sestaví (bez osamělé složené závorky ve formátu).
+        [Fact]
+        public void TrObro4_ZacatekSNastavenymDetailem_SouhrnSeSestavi()
+        {
+            tpv_m.frmTrObro4 f = new tpv_m.frmTrObro4 { id_Typ = 1 };
+            DataGridView g = TpvEditDb.Pole<DataGridView>(f, "dgvOperace");
+            g.Rows.Add();
+            g[P<DataGridViewColumn>(f, "OperationNumberColumn").Index, 0].Value = App.Oper.ZACATEK;
+            g[P<DataGridViewColumn>(f, "DetailColumn").Index, 0].Value = 2;
+            P<ValueRecord>(f, "timeCalculator").SetFirstValue(5);
+
+            string souhrn = (string)TpvEditDb.Volej(f, "RecalculateRows", 1, false);
+
+            Assert.Contains("nastaven", souhrn);
+        }
+
         // Optimalizace délky: počítají se jen řádky s délkou (číslo) a počtem kusů (celé číslo);
         // neplatná hodnota v kterékoli buňce dá 0.
         [Fact]

@@ -245,7 +245,7 @@ namespace tpv_m
 
       string strRetVal = string.Empty;
       if (j > 0)
-        strRetVal = string.Format(tpv.Translate.LngM("{0: na nastavených časů;: na nastavené časy};: na nastavených časů}", "{0: na nastavený čas;: na nastavené časy;: na nastavených časů}"), j);
+        strRetVal = string.Format(tpv.Translate.LngM("{0: na nastavených časů;: na nastavené časy;: na nastavených časů}", "{0: na nastavený čas;: na nastavené časy;: na nastavených časů}"), j);
       if (m > 0)
         strRetVal += string.Format(tpv.Translate.LngF("{0: na přednast. taktů}"), m);
       if (n > 0)
