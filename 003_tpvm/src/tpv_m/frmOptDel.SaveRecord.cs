@@ -124,6 +124,12 @@ namespace tpv_m
                         data.SetQuery = @"DELETE FROM Optika_Param Where Id = @ID;";
                         data.AddParameter("Id", currentRecord.Id);
                         data.ExcecuteCommandTransaction();
+                        // The UPDATE sets every column. Those the form does not supply keep their
+                        // stored values: the row is read here and its values are bound below under
+                        // their column names (the creation time Cas_zapis as Cas).
+                        data.SetQuery = @"SELECT *, Cas_zapis AS Cas FROM Optika Where Id = @ID;";
+                        data.AddParameter("Id", currentRecord.Id);
+                        DataTable stored = data.ReturnDataTableTransaction();
                         data.SetQuery = @"UPDATE Optika SET ID_M = @ID_M,  Cis_Zak = @Cis_Zak,Cis_Vykr=@Cis_Vykr,Cis_Op=@Cis_Op, Nazev = @Nazev, Poznamka = @Poznamka, Komu = @Komu,
                                                             Cas_zapis = @Cas,Cas_zmena = @Cas_Zmena,
         VyhradniMajitelResult = @VyhradniMajitelResult,VyhradniMajitelHistorie = @VyhradniMajitelHistorie,ZarazovanoDoLogu = @ZarazovanoDoLogu,
@@ -135,6 +141,9 @@ namespace tpv_m
         Prilezitost=@Prilezitost,KDodaniIntern=@KDodaniIntern,	KDodaniExtern=@KDodaniExtern,DatExpedice=@DatExpedice, OdvozMm=@OdvozMm,
         AktivniCinnost=@AktivniCinnost,GUID_FOLDER=@GUID_FOLDER,DIL_TYP=@DIL_TYP,COMPUTERNAME=@COMPUTERNAME,USERNAMEWINDOWS=@USERNAMEWINDOWS,USERNAMEPROGRAM=@USERNAMEPROGRAM,DATETIME=@DATETIME
                                                             WHERE ID = @ID;";
+                        foreach (DataRow row in stored.Rows)
+                            foreach (DataColumn column in stored.Columns)
+                                data.AddParameter(column.ColumnName, row[column]);
                         data.AddParameter("ID", currentRecord.Id);
                         data.AddParameter("ID_M", moduleId);
                     }
@@ -187,6 +196,7 @@ namespace tpv_m
                     data.AddParameter("Nazev", save.txtNazev.Text);
                     data.AddParameter("Poznamka", save.txtPozn.Text);
                     data.AddParameter("Komu", Environment.MachineName);
+                    data.AddParameter("COMPUTERNAME", Environment.MachineName);
                     data.AddParameter("USERNAMEWINDOWS", Environment.UserName);
                     data.AddParameter("USERNAMEPROGRAM", App.LogonName);
                     data.AddParameter("DATETIME", DateTime.Now);
