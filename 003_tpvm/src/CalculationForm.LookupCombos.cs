@@ -407,10 +407,10 @@ public sealed partial class CalculationForm : OperationForm {
         // The selection is set only when asked. Otherwise the box keeps whatever binding picks,
         // which is normally the '-' row with id 0.
         if (setSelection) {
-            if (dset.Tables[1].Rows.Count > 0) {
+            if (dset.Tables[0].Rows.Count > 0) {
                 // The value is passed as a string while the azon column comes from the database. A
                 // selection only takes effect if the value matches a row's azon.
-                TemplateComboBox.SelectedValue = dset.Tables[1].Rows[0][0].ToString();
+                TemplateComboBox.SelectedValue = dset.Tables[0].Rows[0][0].ToString();
             } else {
                 // "0" is meant to select the fixed '-' row that the query puts first with azon 0.
                 TemplateComboBox.SelectedValue = "0";
