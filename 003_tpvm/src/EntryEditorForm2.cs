@@ -269,9 +269,9 @@ public sealed class EntryEditorForm2 : Form
 
         try
         {
-            // Counts devices attached to the group whose description matches the entered
-            // designation; a match refuses the new entry.
-            adoSQLiteSaveDb.SetQuery = "SELECT devices_id FROM classis_devices WHERE classis_devices_group_id = (SELECT unid FROM classis_devices_group WHERE description = :description)";
+            // Counts the groups whose description matches the entered designation; a match
+            // refuses the new entry.
+            adoSQLiteSaveDb.SetQuery = "SELECT COUNT(*) FROM classis_devices_group WHERE description = :description";
             adoSQLiteSaveDb.AddParameter(":description", keyTextBox.Text.Trim());
             int count = adoSQLiteSaveDb.ReturnIntOneValue();
             if (count > 0)
