@@ -404,6 +404,7 @@ public sealed class ItemEditForm2 : OperationForm {
             if (errors == 0) {
                 var db = new tpv.AdoSQLite();
                 db.SetQuery = "select max(hodnota) from SkladCeniky where skladid=9 and mater=(select idmat from PpmMaterial where mat=@mat)";
+                db.AddParameter("@mat", this.CmbSource2.Text);
                 double maxPrice = double.Parse(db.ReturnOneValue());
                 // The machine check compares a per-unit price, which is the entered value divided
                 // by the count.
@@ -430,6 +431,7 @@ public sealed class ItemEditForm2 : OperationForm {
             if (errors == 0) {
                 var db = new tpv.AdoSQLite();
                 db.SetQuery = "select max(hodnota) from SkladCeniky where skladid=9 and mater=(select idmat from PpmMaterial where mat=@mat)";
+                db.AddParameter("@mat", this.CmbFormat.Text);
                 double maxPrice = double.Parse(db.ReturnOneValue());
                 // The other-costs check compares the entered value directly, with no division.
                 if (double.Parse(this.TxtGross.Text) > maxPrice) {

@@ -215,6 +215,22 @@ namespace tpv.Tests
             Assert.True((bool)TpvEditDb.Volej(f, "ValidateInput"));
         }
 
+        // Stroj: OK s platným číslem najde strop ceny v ceníku 9 podle materiálu vybrané sazby a
+        // cenu nad ním odmítne.
+        [Fact]
+        public void SvarovaniOK_StrojNadStropem_Odmitne()
+        {
+            Sql("INSERT INTO PMMaterstroj (visibilityulozdb, mat, idtypcen) VALUES (1, 'sazba', 2); INSERT INTO PpmMaterial (idmat, mat) VALUES (9202, 'sazba'); " +
+                "INSERT INTO SkladCeniky (hodnota, skladid, mater) VALUES (25, 9, 9202)");
+            ItemEditForm2 f = new ItemEditForm2(-1, 18, new promAkoef { id = 1, typ = "x" });
+            Nacti(f);
+            f.TabMain.SelectedTab = P<TabPage>(f, "TabPageMachine");
+            f.CmbSource2.Text = "sazba";
+            f.TxtWidthText.Text = "40";
+
+            Assert.False((bool)TpvEditDb.Volej(f, "ValidateInput"));
+        }
+
         // Pauza: výstupní vteřina větší než vstupní je běžný záznam a uloží se.
         [Fact]
         public void Pauza_VystupVetsiNezVstup_Projde()
