@@ -176,7 +176,7 @@ namespace LorveLia
                             lwpvl = new List<LwPolylineVertex>();
                             foreach (Vector2 p in tverts)
                             {
-                                Vector3 temp = MathHelper.Transform(p.ToVector3() + tc, item.Normal, CoordinateSystem.Object, CoordinateSystem.World);
+                                Vector3 temp = MathHelper.Transform(p.ToVector3(), item.Normal, CoordinateSystem.Object, CoordinateSystem.World) + tc;
                                 lwpvl.Add(new LwPolylineVertex(temp.X, temp.Y));
                             }
                             if (!((Ellipse)item).IsFullEllipse)
@@ -187,11 +187,11 @@ namespace LorveLia
                             {
                                 double MajorAxis = Vector2.Distance(lwpvl[0].ToVector2(), lwpvl[18].ToVector2());
                                 // angle of major axis
-                                double Rotation = Vector2.Angle(((Ellipse)item).Center.ToVector2(), lwpvl[0].ToVector2()) * MathHelper.RadToDeg;
+                                double Rotation = Vector2.Angle(tc.ToVector2(), lwpvl[0].ToVector2()) * MathHelper.RadToDeg;
                                 double StartAngle = ((Ellipse)item).StartAngle;
                                 double EndAngle = ((Ellipse)item).EndAngle;
                                 double MinorAxis = Vector2.Distance(lwpvl[9].ToVector2(), lwpvl[27].ToVector2());
-                                myDXF.AddEllipse(((Ellipse)item).Center, MajorAxis, MinorAxis, Rotation, StartAngle, EndAngle, item.Color.Index, item.Layer.Name, "");
+                                myDXF.AddEllipse(tc, MajorAxis, MinorAxis, Rotation, StartAngle, EndAngle, item.Color.Index, item.Layer.Name, "");
                             }
                             itemsChanged++;
                             remove.Add(item);

@@ -72,5 +72,27 @@ namespace tpv.Tests
             Assert.Equal(4, ellipseFirst.Count);
             Assert.Equal(ellipseFirst.Count, circleFirst.Count);
         }
+
+        // Elipsa s normálou 0,0,-1 (zrcadlená): po srovnání do normály Z leží ve světovém středu
+        // a její hlavní osa míří tam, kam ve světě mířila.
+        [Fact]
+        public void NormalizaceElipsySOpacnouNormalou_SvetovyStredAOsa()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "lorvelia-" + Guid.NewGuid().ToString("N") + ".dxf");
+            File.WriteAllLines(file, new[] { "0", "SECTION", "2", "ENTITIES",
+                "0", "ELLIPSE", "8", "0", "10", "10", "20", "0", "30", "0", "11", "3.4641016151377544", "21", "2", "31", "0",
+                "210", "0", "220", "0", "230", "-1", "40", "0.5", "41", "0", "42", "6.283185307179586",
+                "0", "ENDSEC", "0", "EOF" });
+            var control = new LorveLiaControl();
+            Assert.True(control.RecoverDXFFile(file, false));
+            File.Delete(file);
+
+            control.NormalizeEntities(control.DXF.Ellipses.ToList());
+
+            Ellipse e = Assert.Single(control.DXF.Ellipses);
+            Assert.Equal(-10, e.Center.X, 6);
+            Assert.Equal(0, e.Center.Y, 6);
+            Assert.Equal(150, e.Rotation, 6);
+        }
     }
 }
