@@ -276,7 +276,12 @@ namespace tpv.Tests
 
                 List<Form> pred = new List<Form>(f.MdiChildren);
                 ZavritDialogy(f, () => Tlacitko(f, "Otevřít uložený výpočet").PerformClick(),
-                    s => TpvEditDb.Volej(s, "OpenRow", TpvEditDb.Radek(((frmLoadFiltered)s).dataGridView1, "Nazev", save.txtNazev.Text)));
+                    s =>
+                    {
+                        // the timer may tick before the list's Load has filled the grid: the row is opened once it is there
+                        int radek = TpvEditDb.Radek(((frmLoadFiltered)s).dataGridView1, "Nazev", save.txtNazev.Text);
+                        if (radek >= 0) TpvEditDb.Volej(s, "OpenRow", radek);
+                    });
                 frmBaseTABD z = (frmBaseTABD)new List<Form>(f.MdiChildren).Find(c => !pred.Contains(c));
                 Assert.Equal(m.GetType(), z.GetType());
                 Assert.Equal(m.id_Typ, z.id_Typ);
