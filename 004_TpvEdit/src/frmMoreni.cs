@@ -494,9 +494,9 @@ namespace TpvEdit
                 from Moreni where id_Typy = @id_Typy";
             ado.AddParameter("@id_Typy", this.id_Typ);
             int ostatniNestornovane = ado.ReturnIntOneValue();
-            // Cancelling goes ahead only when the query returns at least 2. For example, 3 active
-            // records give 3 - 1 = 2, which passes. 2 active records give 1, which is refused.
-            if (ostatniNestornovane <= 1)
+            // Cancelling goes ahead only when the query returns at least 1. For example, 2 active
+            // records give 2 - 1 = 1, which passes. 1 active record gives 0, which is refused.
+            if (ostatniNestornovane < 1)
             {
                 MessageBox.Show(Translate.LngM("Nelze stornovat jedinou nestornovanou položku.", "Něco nelze stornovat. Ověřte, že ještě i po storno je zde jedna další položka v udné kategorii, která nebude stornována."), "Storno položky", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
