@@ -151,10 +151,9 @@ namespace TpvEdit
 
 			try
 			{
-				// The grid has no new-row placeholder, so this blocks deletion while two or fewer
-				// rules remain, not only the last one; with exactly two rules neither can be
-				// removed.
-				if (dgrZaznamy.Rows.Count <= 2)
+				// The grid has no new-row placeholder, so this blocks deletion only of the last
+				// remaining rule.
+				if (dgrZaznamy.Rows.Count <= 1)
 				{
 					MessageBox.Show(Translate.LngM("This record can not be removed, because it is the last record.", "Tento záznam nelze odstranit, protože se jedná o poslední záznam."), "Editace", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					return;
