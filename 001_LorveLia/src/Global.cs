@@ -639,13 +639,14 @@ namespace LorveLia
             PointF location = transf.ToPointF();
             FontFamily myFont = null;
             string fontFileName = "";
-            if (mtext.Value.Contains(@"\fgdt"))  //gdt_simboli
+            string fontValue = mtext.Value;
+            if (fontValue.Contains(@"\fgdt"))  //gdt_simboli
             {
-                mtext.Value = mtext.Value.Replace(@"\fgdt", "");    //tolgo il comando font
+                fontValue = fontValue.Replace(@"\fgdt", "");    //tolgo il comando font
             }
-            if (mtext.Value.Contains(@"\f"))
+            if (fontValue.Contains(@"\f"))
             {
-                fontFileName = mtext.Value.Substring(mtext.Value.IndexOf(@"\f") + 2);
+                fontFileName = fontValue.Substring(fontValue.IndexOf(@"\f") + 2);
                 fontFileName = fontFileName.Split('|')[0];
                 fontFileName = fontFileName.Split(';')[0];
             }
