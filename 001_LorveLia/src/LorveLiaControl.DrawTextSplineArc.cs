@@ -269,18 +269,20 @@ namespace LorveLia
 
             string Fontname = "";
 
-            // This removes the code from the entity's stored Value itself, not from a copy.
-            if (mtext.Value.Contains("\\fgdt"))
+            // This removes the code from a copy of the Value read for the font name; the entity's
+            // stored Value is left as it is.
+            string fontValue = mtext.Value;
+            if (fontValue.Contains("\\fgdt"))
             {
-                mtext.Value = mtext.Value.Replace("\\fgdt", "");
+                fontValue = fontValue.Replace("\\fgdt", "");
             }
 
             // Only the first \f code counts; the name runs up to '|' or ';'. Example:
             // "\fArial|b0;Hi" gives "Arial". A name FontFamily rejects falls back to the "txt"
             // family, or to the style family when "txt" is rejected too.
-            if (mtext.Value.Contains("\\f"))
+            if (fontValue.Contains("\\f"))
             {
-                string fonttemp = mtext.Value.Substring(mtext.Value.IndexOf("\\f") + 2);
+                string fonttemp = fontValue.Substring(fontValue.IndexOf("\\f") + 2);
                 fonttemp = fonttemp.Split('|')[0];
                 fonttemp = fonttemp.Split(';')[0];
                 Fontname = fonttemp;

@@ -94,5 +94,16 @@ namespace tpv.Tests
             Assert.Equal(0, e.Center.Y, 6);
             Assert.Equal(150, e.Rotation, 6);
         }
+
+        [Fact]
+        public void DrawingAnMTextInTheGdtFontKeepsItsText()
+        {
+            var control = new LorveLiaControl();
+            var mtext = new MText { Value = @"{\fgdt;n}10", Position = new Vector3(0, 0, 0), Height = 2.5 };
+            control.DXF.AddEntity(mtext);
+
+            Assert.NotNull(control.Image);
+            Assert.Equal(@"{\fgdt;n}10", mtext.Value);
+        }
     }
 }
