@@ -1006,7 +1006,7 @@ namespace LorveLia
 
         /// <summary>
         /// Joins an open lightweight polyline to another entity by moving one of its end vertices
-        /// onto the entity's endpoint nearest to Position. It returns true whenever pl is open.
+        /// onto the entity's endpoint nearest to Position. It returns true whenever pl is open and the entity has ends.
         /// </summary>
         private bool JoinLwPolylineEntity(LwPolyline pl, EntityObject entity, Vector2 Position)
         {
@@ -1035,8 +1035,8 @@ namespace LorveLia
                         pe1 = ((Arc)entity).StartPoint;
                         pe2 = ((Arc)entity).EndPoint;
                         break;
-                    // A closed polyline, or an entity type not listed, leaves pe1 and pe2 at the
-                    // zero vector, so the join then snaps toward the origin.
+                    // A closed polyline, or an entity type not listed (such as a circle or an
+                    // ellipse), gives no ends, so pl is left unchanged and false is returned.
                     case EntityType.Polyline:
                         Polyline opl = (Polyline)entity;
                         if (!opl.IsClosed)
@@ -1044,6 +1044,7 @@ namespace LorveLia
                             pe1 = opl.Vertexes[0].Position;
                             pe2 = opl.Vertexes[opl.Vertexes.Count - 1].Position;
                         }
+                        else return false;
                         break;
                     case EntityType.LightWeightPolyline:
                         LwPolyline olpl = (LwPolyline)entity;
@@ -1052,6 +1053,7 @@ namespace LorveLia
                             pe1 = olpl.Vertexes[0].Position.ToVector3();
                             pe2 = olpl.Vertexes[olpl.Vertexes.Count - 1].Position.ToVector3();
                         }
+                        else return false;
                         break;
                     // For splines the first and last control points are used as the ends, not fit
                     // points.
@@ -1062,7 +1064,10 @@ namespace LorveLia
                             pe1 = ospl.ControlPoints[0].Position;
                             pe2 = ospl.ControlPoints[ospl.ControlPoints.Count - 1].Position;
                         }
+                        else return false;
                         break;
+                    default:
+                        return false;
                 }
                 minL = 1e20;
                 // trova il più vicino

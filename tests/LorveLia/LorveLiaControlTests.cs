@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using LorveLia;
@@ -104,6 +105,20 @@ namespace tpv.Tests
 
             Assert.NotNull(control.Image);
             Assert.Equal(@"{\fgdt;n}10", mtext.Value);
+        }
+
+        [Fact]
+        public void JoiningAnOpenLwPolylineToACircleLeavesItsVertexes()
+        {
+            var control = new LorveLiaControl();
+            var pl = new LwPolyline(new List<LwPolylineVertex> { new LwPolylineVertex(10, 10), new LwPolylineVertex(20, 10) }, false);
+            var circle = new Circle(new Vector3(30, 10, 0), 5);
+            control.DXF.AddEntity(pl);
+            control.DXF.AddEntity(circle);
+
+            Assert.False(control.Join(pl, circle, new Vector2(24, 10)));
+            Assert.Equal(new Vector2(10, 10), pl.Vertexes[0].Position);
+            Assert.Equal(new Vector2(20, 10), pl.Vertexes[1].Position);
         }
     }
 }
