@@ -670,9 +670,9 @@ namespace LorveLia
                     {
                         Hatch hatchOne = LorveLiaControl.myDXF.DXF.Hatches[i];
                         Hatch hatchTwo = LorveLiaControl.myDXF.DXF.Hatches[k];
-                        // Hatches count as equal when they have the same number of boundary paths
-                        // and their first paths have the same number of edges. The actual geometry
-                        // is not compared.
+                        // Hatches count as equal when they have the same number of boundary paths,
+                        // their first paths have the same number of edges, and the edges of each
+                        // path, taken as segments in order, have the same start and end points.
                         if (hatchOne.BoundaryPaths.Count == hatchTwo.BoundaryPaths.Count)
                         {
                             bool toBeAdded = false;
@@ -681,7 +681,19 @@ namespace LorveLia
                                 if (hatchOne.BoundaryPaths[0].Edges.Count == hatchTwo.BoundaryPaths[0].Edges.Count)
                                 {
                                     toBeAdded = true;
-                                    
+                                    for (int j = 0; j < hatchOne.BoundaryPaths.Count; j++)
+                                    {
+                                        List<Line> segmentsOne = ToLineEntities(hatchOne.BoundaryPaths[j].Edges.Select(ed => ed.ConvertTo()), 36).OfType<Line>().ToList();
+                                        List<Line> segmentsTwo = ToLineEntities(hatchTwo.BoundaryPaths[j].Edges.Select(ed => ed.ConvertTo()), 36).OfType<Line>().ToList();
+                                        if (segmentsOne.Count != segmentsTwo.Count)
+                                            toBeAdded = false;
+                                        else
+                                            for (int m = 0; m < segmentsOne.Count; m++)
+                                                if (segmentsOne[m].StartPoint != segmentsTwo[m].StartPoint || segmentsOne[m].EndPoint != segmentsTwo[m].EndPoint)
+                                                {
+                                                    toBeAdded = false;
+                                                }
+                                    }
                                 }
                             }
                             if (toBeAdded)

@@ -120,5 +120,21 @@ namespace tpv.Tests
             Assert.Equal(new Vector2(10, 10), pl.Vertexes[0].Position);
             Assert.Equal(new Vector2(20, 10), pl.Vertexes[1].Position);
         }
+
+        [Fact]
+        public void HatchesOfTwoSeparateRectanglesAreNotCoincident()
+        {
+            var control = new LorveLiaControl();
+            foreach (double x in new[] { 0.0, 50.0 })
+            {
+                var rect = new LwPolyline(new List<LwPolylineVertex> { new LwPolylineVertex(x, 0), new LwPolylineVertex(x + 20, 0),
+                    new LwPolylineVertex(x + 20, 10), new LwPolylineVertex(x, 10) }, true);
+                var hatch = new Hatch(new HatchPattern("SOLID"), false);
+                hatch.BoundaryPaths.Add(new HatchBoundaryPath(new List<EntityObject> { rect }));
+                control.DXF.AddEntity(hatch);
+            }
+
+            Assert.Empty(MathHelper.CoincidentEntities().OfType<Hatch>());
+        }
     }
 }
