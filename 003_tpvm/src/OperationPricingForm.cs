@@ -688,9 +688,9 @@ public sealed class OperationPricingForm : Form
                 {
                     dAtrCasPriprav = 0;
                 }
-                // double.Parse throws when Column6 is empty or not a number. The result is scaled
+                // An empty or non-numeric Column6 counts as 0. The result is scaled
                 // by the quantity. Example: 3 operations times 50 pieces gives 150.
-                double dPocetUkonu = double.Parse(tpv.ValueHelpers.NullSafeToString(dgvOperace["Column6", i].Value));
+                double dPocetUkonu = tpv.ValueHelpers.IsDouble2(dgvOperace["Column6", i].Value, 0, false);
                 dPocetUkonu = (dPocetUkonu * dPocetKusu);
                 // A row goes to a section only when its Column2 text equals the key exactly.
                 string sPodU = tpv.ValueHelpers.NullSafeToString(dgvOperace["Column2", i].Value);

@@ -33,6 +33,26 @@ namespace tpv.Tests
             }
         }
 
+        // Prázdný počet úkonů (Column6) se počítá jako 0: přepočet nespadne a řádek se započte.
+        [Fact]
+        public void PrazdnyPocetUkonu_NeshodiPrepocet()
+        {
+            tpv_m.Kalkulace.ucPostup u = new tpv_m.Kalkulace.ucPostup("CZK", new ItemDetails(), new ItemDetails(), false, false);
+            DataGridView g = TpvEditDb.Pole<DataGridView>(u, "dgvOperace");
+            g.AllowUserToAddRows = false;
+            foreach (string s in new[] { "UsekVyroby", "Column2", "Column3", "Column4", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column18", "Column21", "Vedouci" })
+                g.Columns.Add(s, s);
+            g.Rows.Add();
+            g["Column2", 0].Value = "Ukony_Autom";
+
+            using (OperationPricingForm f = new OperationPricingForm(u, "1"))
+            {
+                f.Show();
+
+                Assert.Equal("1", Convert.ToString(TpvEditDb.Pole<DataGridView>(f, "dgv")["Column2", 1].Value));
+            }
+        }
+
         // Sekce "Do haly": přirážka dokupovaných úkonů bere koeficient procesu (skudl_proceso),
         // ne koeficient startu tahu.
         [Fact]
