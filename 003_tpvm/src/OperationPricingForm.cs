@@ -454,7 +454,7 @@ public sealed class OperationPricingForm : Form
         menuPisTiskpCtu.Name = "menuPisTiskpCtu";
         menuPisTiskpCtu.Size = new System.Drawing.Size(73, 20);
         menuPisTiskpCtu.Text = "Piš &tiskp.";
-        menuPisTiskpCtu.Click += new EventHandler((sender, e) => menuPisTiskpCtu_Click(true));
+        menuPisTiskpCtu.Click += new EventHandler((sender, e) => menuPisTiskpCtu_Click(false));
         // 
         // ZobrazitNVtiskuToolStripMenuItem
         // 
@@ -924,11 +924,11 @@ public sealed class OperationPricingForm : Form
     }
     private void ZobrazitNVtiskuToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        menuPisTiskpCtu_Click(false);
+        menuPisTiskpCtu_Click(true);
     }
     /// <summary>
-    /// The argument true comes from the print menu and takes the PrintPreviewNoDisplay path. false
-    /// comes from the preview menu and takes PrintDataGridView.
+    /// The argument true comes from the preview menu and takes the PrintPreviewNoDisplay path. false
+    /// comes from the print menu and takes PrintDataGridView.
     /// </summary>
     void menuPisTiskpCtu_Click(bool b)
     {

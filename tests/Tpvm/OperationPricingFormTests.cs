@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Xunit;
 
@@ -50,6 +51,34 @@ namespace tpv.Tests
                 f.Show();
 
                 Assert.Equal("1", Convert.ToString(TpvEditDb.Pole<DataGridView>(f, "dgv")["Column2", 1].Value));
+            }
+        }
+
+        // Menu "Náhled" ukáže náhled tisku (okno DGVPrinterNahled), netiskne.
+        [Fact]
+        public void MenuNahled_UkazeNahled()
+        {
+            tpv_m.Kalkulace.ucPostup u = new tpv_m.Kalkulace.ucPostup("CZK", new ItemDetails(), new ItemDetails(), false, false);
+            DataGridView g = TpvEditDb.Pole<DataGridView>(u, "dgvOperace");
+            g.AllowUserToAddRows = false;
+            foreach (string s in new[] { "UsekVyroby", "Column2", "Column3", "Column4", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column18", "Column21", "Vedouci" })
+                g.Columns.Add(s, s);
+
+            using (OperationPricingForm f = new OperationPricingForm(u, "1"))
+            {
+                f.Show();
+                List<string> okna = new List<string>();
+                Timer t = new Timer { Interval = 200 };
+                t.Tick += (o, e) =>
+                {
+                    foreach (Form o2 in new List<Form>(TpvEditDb.OtevreneFormy()))
+                        if (o2 != f) { okna.Add(o2.Name); o2.Close(); }
+                };
+                t.Start();
+                try { TpvEditDb.Pole<ToolStripMenuItem>(f, "ZobrazitNVtiskuToolStripMenuItem").PerformClick(); }
+                finally { t.Stop(); t.Dispose(); }
+
+                Assert.Contains("DGVPrinterNahled", okna);
             }
         }
 
