@@ -733,7 +733,7 @@ node.Remove();
     /// Makes the selected node the last child of its previous sibling. Any exception, for example
     /// when nothing is selected, is ignored.
     /// </summary>
-    private void outdentButton_Click(object sender, EventArgs e) {
+    private void indentButton_Click(object sender, EventArgs e) {
         try {
             TreeNode node1 = nodeTree.SelectedNode;
             TreeNode prevNode = node1.PrevNode;
@@ -752,7 +752,7 @@ node.Remove();
     /// parent among the roots. A deeper node becomes the last child of its grandparent. Exceptions
     /// are ignored.
     /// </summary>
-    private void indentButton_Click(object sender, EventArgs e) {
+    private void outdentButton_Click(object sender, EventArgs e) {
         try {
             TreeNode node1 = nodeTree.SelectedNode;
             TreeNode parentNode = node1.Parent;

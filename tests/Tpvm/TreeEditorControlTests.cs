@@ -35,6 +35,24 @@ namespace tpv.Tests
             }
         }
 
+        // Tlačítko "Left" posune vybraný uzel o úroveň výš (doleva), za jeho rodiče.
+        [Fact]
+        public void TlacitkoLeft_PosuneUzelOUrovenVys()
+        {
+            TreeEditorControl c = new TreeEditorControl();
+            TreeView t = TpvEditDb.Pole<TreeView>(c, "nodeTree");
+            TreeNode a = t.Nodes.Add("a");
+            TreeNode b = a.Nodes.Add("b");
+            t.SelectedNode = b;
+            Control left = TpvEditDb.Pole<Control>(c, "outdentButton");
+            Assert.Equal("Left", left.Text);
+
+            TpvEditDb.Klik(left);
+
+            Assert.Null(b.Parent);
+            Assert.Equal(1, b.Index);
+        }
+
         // Kontrola stromu před OK: každý potomek se stejným Tagem jako kořen se vypíše jednou.
         [Fact]
         public void KontrolaStromu_KazdyPotomekJednou()
