@@ -384,5 +384,19 @@ namespace tpv.Tests
             Assert.Equal(10d, Convert.ToDouble(g["dataGridViewTextBoxColumn9", 0].Value));
             Assert.Equal(15d, Convert.ToDouble(g["dataGridViewTextBoxColumn16", 0].Value));
         }
+
+        // Kalkulace: hromadné vyplnění z první záložky (bez postupu) otevře dialog zamčený na volbu
+        // rbOneFilePostup a nespadne.
+        [Fact]
+        public void Kalkulace_HromadneVyplneni_ZalozkaBezPostupu()
+        {
+            tpv_m.Kalkulace.frmKalkulace f = new tpv_m.Kalkulace.frmKalkulace();
+            P<TabControl>(f, "mainTabs").SelectedIndex = 0;
+            bool zamceno = false;
+
+            TpvEditDb.Zavirej<frmFillPostupOne>(() => TpvEditDb.Volej(f, "ApplyCalculation", null, EventArgs.Empty), d => zamceno = !d.rbMoreFilesPostup.Enabled);
+
+            Assert.True(zamceno);
+        }
     }
 }

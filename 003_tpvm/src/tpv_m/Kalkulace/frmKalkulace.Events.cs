@@ -115,15 +115,15 @@ namespace tpv_m.Kalkulace
 
             frmFillPostupOne f = new frmFillPostupOne();
             tpv.Localization l = new tpv.Localization(f, hintTip);
-            // On the first two tabs, and on a tab whose current id is above 0, the dialog is
-            // locked to the rbOneFilePostup option.
+            // On the first two tabs, on a tab without a process control, and on a tab whose
+            // current id is above 0, the dialog is locked to the rbOneFilePostup option.
             if (mainTabs.SelectedIndex <= 1)
             {
                 f.rbOneFilePostup.Checked = true;
                 f.rbMoreFilesPostup.Enabled = false;
             }
 
-            if (up.GetCurrentId() > 0)
+            if (up == null || up.GetCurrentId() > 0)
             {
                 f.rbOneFilePostup.Checked = true;
                 f.rbMoreFilesPostup.Enabled = false;
