@@ -11,14 +11,14 @@ namespace tpv_m.Kalkulace
             AdoSQLite query = new AdoSQLite();
             string sql = "";
             // A key that parses as a positive number is looked up by Id; anything else, including
-            // zero, negative or text keys, is looked up by Cislo with any ".5" removed.
+            // zero, negative or text keys, is looked up by Cislo with a trailing ".5" removed.
             if (ValueHelpers.IsDouble2(operationKey) > 0) {
                 sql = sql + " SELECT Operace.* FROM Operace WHERE Operace.Id=@Id ";
                 query.AddParameter("@Id", operationKey);
             } else {
                 sql = sql + StringLookup.ResolveString(-1194052315) + tpv.Translate.LngM(StringLookup.ResolveString(-1193959722), StringLookup.ResolveString(-1193959741)) + StringLookup.ResolveString(-1194052148);
                 //pokud se jedna o Cisla než typu 2.1.5 odstraním .5
-                query.AddParameter("@Cislo", operationKey.Replace(".5", ""));
+                query.AddParameter("@Cislo", operationKey.EndsWith(".5") ? operationKey.Substring(0, operationKey.Length - 2) : operationKey);
             }
             query.AddParameter("@Mena", sMena);
             query.SetQuery = sql;
