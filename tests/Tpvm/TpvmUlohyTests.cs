@@ -126,6 +126,21 @@ namespace tpv.Tests
             Assert.Equal(Translate.LngM("LngKdoNevyplnilToSelhal vypocetTolerancniPole error", "nenalezeno"), P<TextBox>(f, "pag").Text);
         }
 
+        // Tolerance: nečíselný text ve vstupu nespadne; dotaz proběhne a bez shody pole ukáže
+        // text "nenalezeno".
+        [Fact]
+        public void Tolerance_NeciselnyVstup_NespadneAHledaDal()
+        {
+            tpv_m.frmTolerance f = new tpv_m.frmTolerance();
+            P<TextBox>(f, "paj").Text = "987654";
+            P<TextBox>(f, "pai").Text = "abc";
+            P<TextBox>(f, "pah").Text = "5";
+
+            TpvEditDb.Volej(f, "_cmdVypocetTolerancniPole_Click", null, EventArgs.Empty);
+
+            Assert.Equal(Translate.LngM("LngKdoNevyplnilToSelhal vypocetTolerancniPole error", "nenalezeno"), P<TextBox>(f, "pag").Text);
+        }
+
         // Obrábění (typ 1): čas na kus TA sečte jen zaškrtnuté řádky úkonů.
         [Fact]
         public void TrObro4_SumaCasu_SectePouzeZaskrtnute()

@@ -375,9 +375,9 @@ namespace tpv_m
                 "@spodná",
                 this.paj.Text);
             // Inputs are scaled by 1000 before binding, so 0.025 becomes 25. Only emptiness was
-            // checked above, and double.Parse throws FormatException on non-numeric text.
-            dal.AddParameterAsDouble("@nod1", (double.Parse(this.pai.Text) * 1000));
-            dal.AddParameterAsDouble("@value", (double.Parse(this.pah.Text) * 1000));
+            // checked above; non-numeric text counts as 0, as in the nominal size lookup.
+            dal.AddParameterAsDouble("@nod1", (ValueHelpers.IsDouble2(this.pai.Text, 0) * 1000));
+            dal.AddParameterAsDouble("@value", (ValueHelpers.IsDouble2(this.pah.Text, 0) * 1000));
             System.Data.DataTable dt = dal.ReturnDataTable();
 
             // Only the first matching row is used. With no match, the field shows the localized
