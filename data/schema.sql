@@ -287,7 +287,7 @@ CREATE TABLE tKoefPosuvuOpracovani (HodnotaKoeficientu DOUBLE, IDVerzeKoefPosuvu
 CREATE TABLE Tloustka (id INTEGER PRIMARY KEY, nazev TEXT, tloustka DOUBLE);
 CREATE TABLE tMaterialy (ID INTEGER PRIMARY KEY, promMn);
 CREATE TABLE tMOBIL_FIRMY (Id INTEGER PRIMARY KEY, Nazev TEXT);
-CREATE TABLE Toleranc (Line, Limits, PhysT, Dimension);
+CREATE TABLE Toleranc (Line, Limits, PhysT, Dimension, DimSymbol);
 CREATE TABLE Tolerance (VybraneITstupen DOUBLE, Charakteristika TEXT, Soucast TEXT, OvalitaD TEXT, MinD TEXT, MaxD TEXT, PoliovaTol TEXT, azDno TEXT, Poukaznost TEXT, PodstataD TEXT, azHory TEXT, RozsirenaTol, DatCas DATETIME, PC TEXT, Pouzivatel TEXT, Poznamka TEXT);
 CREATE TABLE tPily (ID INTEGER PRIMARY KEY, kPily);
 CREATE TABLE tPriloha4 (ody, hv);

@@ -141,6 +141,30 @@ namespace tpv.Tests
             Assert.Equal(Translate.LngM("LngKdoNevyplnilToSelhal vypocetTolerancniPole error", "nenalezeno"), P<TextBox>(f, "pag").Text);
         }
 
+        // Tolerance, stupeň: čtyři řádky mezí se podle symbolu (Hg, hg, Ha, ha) zapíší do sloupců 1 až
+        // 4 mřížky; řádek 1 je hodnota plus mez.
+        [Fact]
+        public void Tolerance_Stupen_CtyriMezePodleSymbolu()
+        {
+            Sql("INSERT INTO Toleranc (Limits, PhysT, DimSymbol) VALUES (0.01, '7.25', 'Hg'), (0.02, '7.25', 'hg'), (0.03, '7.25', 'Ha'), (0.04, '7.25', 'ha')");
+            try
+            {
+                tpv_m.frmTolerance f = new tpv_m.frmTolerance();
+                DataGridView g = P<DataGridView>(f, "pca");
+                g.Rows.Add(3);
+                P<TextBox>(f, "pcd").Text = "7.25";
+
+                TpvEditDb.Volej(f, "ca2_Click", null, EventArgs.Empty);
+
+                Assert.Equal((7.25 + 0.01).ToString("0.00000"), g[1, 1].Value);
+                Assert.Equal((7.25 - 0.04).ToString("0.00000"), g[4, 2].Value);
+            }
+            finally
+            {
+                Sql("DELETE FROM Toleranc WHERE PhysT = '7.25'");
+            }
+        }
+
         // Obrábění (typ 1): čas na kus TA sečte jen zaškrtnuté řádky úkonů.
         [Fact]
         public void TrObro4_SumaCasu_SectePouzeZaskrtnute()

@@ -513,7 +513,7 @@ namespace tpv_m
             }
 
             AdoSQLite dal = new AdoSQLite();
-            dal.SetQuery = "select Limits from Toleranc where instr(PhysT,@value) > 0";
+            dal.SetQuery = "select Limits, DimSymbol from Toleranc where instr(PhysT,@value) > 0";
             dal.AddParameterAsDouble("@value", this.pcd.Text);
             System.Data.DataTable res = dal.ReturnDataTable();
             // The result fields and every grid cell from column 1 on are cleared before the
