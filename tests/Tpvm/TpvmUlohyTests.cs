@@ -165,6 +165,30 @@ namespace tpv.Tests
             }
         }
 
+        // Tolerance IT: čtyři řádky mezí se podle symbolu (WA, WT, WB, WC) zapíší do sloupců 1 až 4
+        // mřížky; řádek 2 je hodnota minus mez.
+        [Fact]
+        public void ToleranceIT_CtyriMezePodleSymbolu()
+        {
+            Sql("INSERT INTO Toleranc (Limits, PhysT, DimSymbol) VALUES (0.01, '8.75', 'WA'), (0.02, '8.75', 'WT'), (0.03, '8.75', 'WB'), (0.04, '8.75', 'WC')");
+            try
+            {
+                tpv_m.frmTolerance f = new tpv_m.frmTolerance();
+                DataGridView g = P<DataGridView>(f, "pbn");
+                g.Rows.Add(3);
+                P<TextBox>(f, "pbq").Text = "8.75";
+
+                TpvEditDb.Volej(f, "b_toleranceIT_Click", null, EventArgs.Empty);
+
+                Assert.Equal((8.75 + 0.01).ToString("0.000000"), g[1, 1].Value);
+                Assert.Equal((8.75 - 0.04).ToString("0.000000"), g[4, 2].Value);
+            }
+            finally
+            {
+                Sql("DELETE FROM Toleranc WHERE PhysT = '8.75'");
+            }
+        }
+
         // Obrábění (typ 1): čas na kus TA sečte jen zaškrtnuté řádky úkonů.
         [Fact]
         public void TrObro4_SumaCasu_SectePouzeZaskrtnute()

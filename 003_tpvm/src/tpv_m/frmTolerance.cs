@@ -610,7 +610,7 @@ namespace tpv_m
             }
 
             AdoSQLite dal = new AdoSQLite();
-            dal.SetQuery = "select Limits from Toleranc where instr(PhysT,@value) > 0";
+            dal.SetQuery = "select Limits, DimSymbol from Toleranc where instr(PhysT,@value) > 0";
             dal.AddParameterAsDouble("@value", this.pbq.Text);
             System.Data.DataTable res = dal.ReturnDataTable();
 
