@@ -461,5 +461,24 @@ namespace tpv.Tests
 
             Assert.True(zamceno);
         }
+
+        // Kalkulace: úprava záložky s postupem otevře okno ocenění úkonů, nezamítne ji jako
+        // blokovanou.
+        [Fact]
+        public void Kalkulace_UpravaZalozkySPostupem_OtevreOceneni()
+        {
+            tpv_m.Kalkulace.frmKalkulace f = new tpv_m.Kalkulace.frmKalkulace();
+            TabControl tabs = P<TabControl>(f, "mainTabs");
+            TabPage tp = new TabPage("Postup");
+            tp.Controls.Add(new tpv_m.Kalkulace.ucPostup("CZK", new ItemDetails(), new ItemDetails(), false, false));
+            tabs.TabPages.Add(tp);
+            tabs.SelectedTab = tp;
+
+            bool otevreno = false;
+
+            TpvEditDb.Zavirej<OperationPricingForm>(() => TpvEditDb.Volej(f, "OpenTabEditor"), o => otevreno = true);
+
+            Assert.True(otevreno);
+        }
     }
 }

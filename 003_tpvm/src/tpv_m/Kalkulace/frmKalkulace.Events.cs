@@ -111,7 +111,7 @@ namespace tpv_m.Kalkulace
         {
             // Opens the bulk-fill dialog for material prices (first dialog tab) or press times
             // (the other tab).
-            ucPostup up = (ucPostup)(mainTabs.SelectedTab.Controls.Find("ucPostup1", true)).FirstOrDefault();
+            ucPostup up = (ucPostup)(mainTabs.SelectedTab.Controls.Find("ucPostup", true)).FirstOrDefault();
 
             frmFillPostupOne f = new frmFillPostupOne();
             tpv.Localization l = new tpv.Localization(f, hintTip);
@@ -148,7 +148,7 @@ namespace tpv_m.Kalkulace
                     // touched by this loop.
                     if (f.rbMoreFilesPostup.Checked)
                     {
-                        ucPostup u = (ucPostup)(mainTabs.SelectedTab.Controls.Find("ucPostup1", true)).FirstOrDefault();
+                        ucPostup u = (ucPostup)(mainTabs.SelectedTab.Controls.Find("ucPostup", true)).FirstOrDefault();
                         // Only tabs whose current id is -1 are edited. The undo state is pushed
                         // before the grid changes so the edit can be undone as one step.
                         if (u.GetCurrentId() == -1)
@@ -162,7 +162,7 @@ namespace tpv_m.Kalkulace
                     {
                         for (int n = 2; n < mainTabs.TabCount; n++)
                         {
-                            ucPostup u = (ucPostup)(mainTabs.TabPages[n].Controls.Find("ucPostup1", true)).FirstOrDefault();
+                            ucPostup u = (ucPostup)(mainTabs.TabPages[n].Controls.Find("ucPostup", true)).FirstOrDefault();
                             if (u.GetCurrentId() == -1)
                             {
                                 u.PushUndoState(tpv.Sql.s_54);
@@ -185,7 +185,7 @@ namespace tpv_m.Kalkulace
 
                     if (f.rbMoreFilesPostup.Checked)
                     {
-                        ucPostup u = (ucPostup)(mainTabs.SelectedTab.Controls.Find("ucPostup1", true)).FirstOrDefault();
+                        ucPostup u = (ucPostup)(mainTabs.SelectedTab.Controls.Find("ucPostup", true)).FirstOrDefault();
                         if (up.GetCurrentId() == -1)
                         {
                             u.PushUndoState(tpv.Sql.s_54);
@@ -199,7 +199,7 @@ namespace tpv_m.Kalkulace
                     {
                         for (int n = 2; n < mainTabs.TabCount; n++)
                         {
-                            ucPostup u = (ucPostup)(mainTabs.TabPages[n].Controls.Find("ucPostup1", true)).FirstOrDefault();
+                            ucPostup u = (ucPostup)(mainTabs.TabPages[n].Controls.Find("ucPostup", true)).FirstOrDefault();
                             if (u.GetCurrentId() == -1)
                             {
                                 u.PushUndoState(tpv.Sql.s_54);
@@ -415,7 +415,7 @@ namespace tpv_m.Kalkulace
         {
             TabPage tp = mainTabs.SelectedTab;
 
-            ucPostup up = (ucPostup)(tp.Controls.Find("ucPostup1", true)).FirstOrDefault();
+            ucPostup up = (ucPostup)(tp.Controls.Find("ucPostup", true)).FirstOrDefault();
             // A tab without a ucPostup control is refused with a warning, and the pricing form
             // does not open.
             if (up == null)
@@ -472,7 +472,7 @@ namespace tpv_m.Kalkulace
                 AddCalculationTab(true, true);
                 // AddCalculationTab appends the new tab, so the last tab is the one that receives
                 // the loaded process.
-                ucPostup up = (ucPostup)(mainTabs.TabPages[mainTabs.TabCount - 1].Controls.Find("ucPostup1", true)).FirstOrDefault();
+                ucPostup up = (ucPostup)(mainTabs.TabPages[mainTabs.TabCount - 1].Controls.Find("ucPostup", true)).FirstOrDefault();
                 up.LoadOperation(n, false, -1m, string.Empty);
                 string sNazev = up.txtCisVykr.Text;
                 // If the drawing number is already used as a tab title, a new unique name comes
@@ -518,7 +518,7 @@ namespace tpv_m.Kalkulace
                 // -1, and bold when selected.
                 if (e.Index > 1)
                 {
-                    ucPostup up = (ucPostup)(mainTabs.TabPages[e.Index].Controls.Find("ucPostup1", true)).FirstOrDefault();
+                    ucPostup up = (ucPostup)(mainTabs.TabPages[e.Index].Controls.Find("ucPostup", true)).FirstOrDefault();
                     if (up != null && up.GetCurrentId() != -1)
                     {
                         // Each font created here is disposed right after the text is drawn.
