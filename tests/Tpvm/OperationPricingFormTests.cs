@@ -12,14 +12,22 @@ namespace tpv.Tests
     [Collection("TpvEdit databaze")]
     public class OperationPricingFormTests
     {
-        [Fact]
-        public void RadekSekce_SeZapocte()
+        // Postup s prázdnou mřížkou úkonů, jejíž sloupce souhrn čte.
+        private static tpv_m.Kalkulace.ucPostup NovyPostup()
         {
             tpv_m.Kalkulace.ucPostup u = new tpv_m.Kalkulace.ucPostup("CZK", new ItemDetails(), new ItemDetails(), false, false);
             DataGridView g = TpvEditDb.Pole<DataGridView>(u, "dgvOperace");
             g.AllowUserToAddRows = false;
             foreach (string s in new[] { "UsekVyroby", "Column2", "Column3", "Column4", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column18", "Column21", "Vedouci" })
                 g.Columns.Add(s, s);
+            return u;
+        }
+
+        [Fact]
+        public void RadekSekce_SeZapocte()
+        {
+            tpv_m.Kalkulace.ucPostup u = NovyPostup();
+            DataGridView g = TpvEditDb.Pole<DataGridView>(u, "dgvOperace");
             g.Rows.Add();
             g["Column2", 0].Value = "Ukony_Autom";
             g["Column6", 0].Value = "1";
@@ -38,11 +46,8 @@ namespace tpv.Tests
         [Fact]
         public void PrazdnyPocetUkonu_NeshodiPrepocet()
         {
-            tpv_m.Kalkulace.ucPostup u = new tpv_m.Kalkulace.ucPostup("CZK", new ItemDetails(), new ItemDetails(), false, false);
+            tpv_m.Kalkulace.ucPostup u = NovyPostup();
             DataGridView g = TpvEditDb.Pole<DataGridView>(u, "dgvOperace");
-            g.AllowUserToAddRows = false;
-            foreach (string s in new[] { "UsekVyroby", "Column2", "Column3", "Column4", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column18", "Column21", "Vedouci" })
-                g.Columns.Add(s, s);
             g.Rows.Add();
             g["Column2", 0].Value = "Ukony_Autom";
 
@@ -58,13 +63,7 @@ namespace tpv.Tests
         [Fact]
         public void MenuNahled_UkazeNahled()
         {
-            tpv_m.Kalkulace.ucPostup u = new tpv_m.Kalkulace.ucPostup("CZK", new ItemDetails(), new ItemDetails(), false, false);
-            DataGridView g = TpvEditDb.Pole<DataGridView>(u, "dgvOperace");
-            g.AllowUserToAddRows = false;
-            foreach (string s in new[] { "UsekVyroby", "Column2", "Column3", "Column4", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column18", "Column21", "Vedouci" })
-                g.Columns.Add(s, s);
-
-            using (OperationPricingForm f = new OperationPricingForm(u, "1"))
+            using (OperationPricingForm f = new OperationPricingForm(NovyPostup(), "1"))
             {
                 f.Show();
                 List<string> okna = new List<string>();
@@ -90,11 +89,8 @@ namespace tpv.Tests
             AdoSQLite ado = new AdoSQLite();
             ado.SetQuery = "INSERT INTO skudl_proceso (id, koeficient) VALUES (1, 0.5); INSERT INTO skudl_vystupu (id, koeficient) VALUES (1, 0); INSERT INTO skudl VALUES (0, 0.1, 0, 0, 1, 1, 1, 1)";
             ado.ExecuteCommand();
-            tpv_m.Kalkulace.ucPostup u = new tpv_m.Kalkulace.ucPostup("CZK", new ItemDetails(), new ItemDetails(), false, false);
+            tpv_m.Kalkulace.ucPostup u = NovyPostup();
             DataGridView g = TpvEditDb.Pole<DataGridView>(u, "dgvOperace");
-            g.AllowUserToAddRows = false;
-            foreach (string s in new[] { "UsekVyroby", "Column2", "Column3", "Column4", "Column6", "Column7", "Column8", "Column9", "Column10", "Column11", "Column18", "Column21", "Vedouci" })
-                g.Columns.Add(s, s);
             g.Rows.Add();
             g["Column2", 0].Value = "Ukony_Externi";
             g["Column4", 0].Value = "2";
